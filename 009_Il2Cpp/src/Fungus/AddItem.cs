@@ -1,0 +1,19 @@
+using GameLogic;
+using UnityEngine;
+
+namespace Fungus
+{
+    public class AddItem : Command
+    {
+        /// <summary>
+        /// Unity serializes these public fields, so each command instance gets its values in the
+        /// Fungus flowchart inspector.
+        /// </summary>
+        public string actorKey;
+        public string itemID;
+        public int num;
+        public override void OnExecute()
+        {
+        }
+    }
+}

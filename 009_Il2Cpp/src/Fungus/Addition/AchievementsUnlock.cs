@@ -1,0 +1,46 @@
+using Animancer;
+using BehaviorDesigner.Runtime;
+using HutongGames.PlayMaker;
+using Il2CppSource.VIntegral;
+using UnityEngine;
+
+namespace Fungus.Addition
+{
+	public class AchievementsUnlock : AVGCommand
+	{
+		/// <summary>
+		/// Runs once per instance: _isExecuted stays true, so later executions return early and
+		/// change nothing.
+		/// </summary>
+		private void UnlockApi()
+		{
+			if (this._isExecuted)
+			{
+				return;
+			}
+			this._isExecuted = true;
+		}
+
+		public string APIName
+		{
+			get
+			{
+				return this._apiName;
+			}
+		}
+
+		protected override void OnExecute()
+		{
+			this.UnlockApi();
+		}
+
+		protected override void OnFinish()
+		{
+			this.isDone = true;
+		}
+
+		private string _apiName;
+
+		private bool _isExecuted;
+	}
+}

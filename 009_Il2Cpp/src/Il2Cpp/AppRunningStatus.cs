@@ -1,0 +1,19 @@
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime.Runtime;
+namespace Il2Cpp;
+
+/// <summary>
+/// The numeric values are shared with native code, so the order of these states must stay.
+/// </summary>
+[OriginalName("Assembly-CSharp.dll", "", "AppRunningStatus")]
+public enum AppRunningStatus
+{
+	Created,
+	Loaded,
+	ActiveForeGround,
+	RunningForeGround,
+	PausedForeGround,
+	PausedBackGround,
+	Unloaded
+}

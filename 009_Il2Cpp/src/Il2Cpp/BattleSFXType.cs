@@ -1,0 +1,20 @@
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime.Runtime;
+using System;
+namespace Il2Cpp;
+
+/// <summary>
+/// The numeric values are shared with native code, so the order must stay.
+/// </summary>
+[OriginalName("Assembly-CSharp.dll", "", "BattleSFXType")]
+public enum BattleSFXType
+{
+	MainChar,
+	SubChar,
+	Enemy,
+	Hit,
+	Bless,
+	Object,
+	Boss
+}

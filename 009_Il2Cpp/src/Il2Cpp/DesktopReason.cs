@@ -1,0 +1,17 @@
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime.Runtime;
+namespace Il2Cpp;
+
+/// <summary>
+/// The numeric values are shared with native code, so the order must stay.
+/// </summary>
+[OriginalName("Assembly-CSharp.dll", "", "DesktopReason")]
+public enum DesktopReason
+{
+	None,
+	Welcome,
+	Avg,
+	Battle,
+	CommonTab
+}

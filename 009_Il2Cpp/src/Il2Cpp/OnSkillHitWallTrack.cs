@@ -1,0 +1,36 @@
+namespace Il2Cpp;
+
+/// <summary>
+/// Marker track for skill wall hits, kept apart from OnSkillHitTrack; it holds markers, not clips.
+/// </summary>
+[global::System.Serializable]
+public class OnSkillHitWallTrack : global::UnityEngine.Timeline.MarkerTrack
+{
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+    [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+    public unsafe OnSkillHitWallTrack() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<OnSkillHitWallTrack>.NativeClassPtr))
+    {
+        nint __stack_exception_ptr__;
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __stack_exception_ptr__);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__stack_exception_ptr__);
+    }
+
+    /// <summary>
+    /// Wraps an existing native object; no constructor runs.
+    /// </summary>
+    public OnSkillHitWallTrack(global::System.IntPtr pointer) : base(pointer)
+    {
+    }
+
+    /// <summary>
+    /// The class pointer is stored and initialised before the constructor lookup, which reads it.
+    /// </summary>
+    static unsafe OnSkillHitWallTrack()
+    {
+        global::Il2CppInterop.Runtime.Il2CppClassPointerStore<OnSkillHitWallTrack>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "OnSkillHitWallTrack");
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<OnSkillHitWallTrack>.NativeClassPtr);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<OnSkillHitWallTrack>.NativeClassPtr, 100669177);
+    }
+}

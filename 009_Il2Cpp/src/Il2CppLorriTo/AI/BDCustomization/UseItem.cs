@@ -1,0 +1,32 @@
+using System;
+using System.Threading.Tasks;
+using UnityEngine;
+
+using LorriTo.Actor.Components;
+using BehaviorDesigner.Runtime.Tasks;
+using M_Unity = Il2CppLorriTo.AI.BDCustomization.Misc.Unity;
+using BehaviorDesigner.Runtime;
+
+namespace Il2CppLorriTo.AI.BDCustomization
+{
+    /// <summary>
+    /// Behavior Designer action for using an item or skill; the task only defers to the base
+    /// Action, so it carries its settings without acting on them yet.
+    /// </summary>
+    public class UseItem : BehaviorDesigner.Runtime.Tasks.Action
+    {
+        public override void OnAwake()
+        {
+            base.OnAwake();
+        }
+
+        public override TaskStatus OnUpdate()
+        {
+            return base.OnUpdate();
+        }
+
+        public MyCharacterController controller;
+        public SharedString skillName;
+        public SharedString itemId;
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppAnimancer {
+	/// <summary>
+	/// Transition asset for a controller driven by one float parameter. Its payload is a
+	/// Float1ControllerState.Transition.
+	/// </summary>
+	public unsafe class Float1ControllerTransition : AnimancerTransition<Float1ControllerState.Transition> {
+		static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 35472, XrefRangeEnd = 35475, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+		public Float1ControllerTransition() : this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Float1ControllerTransition>.NativeClassPtr)) {
+			IntPtr exception = default;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+		
+		static Float1ControllerTransition() {
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<Float1ControllerTransition>.NativeClassPtr = IL2CPP.GetIl2CppClass("Animancer.dll", "Animancer", "Float1ControllerTransition");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Float1ControllerTransition>.NativeClassPtr);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Float1ControllerTransition>.NativeClassPtr, 100664761);
+		}
+
+		/// <summary>
+		/// Adopts an existing native instance without constructing it.
+		/// </summary>
+		public Float1ControllerTransition(IntPtr pointer) : base(pointer) {
+		}
+	}
+}

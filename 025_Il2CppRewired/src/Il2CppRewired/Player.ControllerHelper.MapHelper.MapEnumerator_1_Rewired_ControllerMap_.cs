@@ -1,0 +1,341 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+#nullable enable
+namespace Il2CppRewired;
+
+public sealed partial class Player : Il2CppSystem.Object
+{
+	public sealed partial class ControllerHelper : Il2CppSystem.Object
+	{
+		public sealed partial class MapHelper : Il2CppRewired.Utils.Classes.CodeHelper
+		{
+			public sealed partial class MapEnumerator<T> : Il2CppSystem.Object where T : ControllerMap
+			{
+				/// <summary>
+				/// Calls this object's native explicit IEnumerable&lt;T&gt;.GetEnumerator and wraps
+				/// what it returns. Iteration then runs in the native runtime, and a null native
+				/// result comes back as null.
+				/// </summary>
+				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 712092, XrefRangeEnd = 712094, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+				[CallerCount(0)]
+				public unsafe Il2CppSystem.Collections.Generic.IEnumerator<T>? System_Collections_Generic_IEnumerable_T__GetEnumerator()
+				{
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IntPtr exc = default;
+					// The argument array is null because the native method takes no parameters.
+					// Any exception thrown on the native side is handed back through exc instead
+					// of propagating.
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1___0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					// This must run before intPtr is used, because the returned pointer means
+					// nothing when the native call threw.
+					Il2CppException.RaiseExceptionIfNecessary(exc);
+					IntPtr value = intPtr;
+					Il2CppSystem.Collections.Generic.IEnumerator<T>? result;
+					if (intPtr == IntPtr.Zero)
+					{
+						result = null;
+					}
+					else
+					{
+						// Only a wrapper around the native enumerator is obtained here. No managed
+						// enumerator is built, so MoveNext, Current and Dispose all execute
+						// natively.
+						result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<T>>(value);
+					}
+					return result;
+				}
+
+				/// <summary>
+				/// This is the non-generic counterpart of the method above, with the same exception
+				/// and null handling.
+				/// </summary>
+				[CallerCount(15)]
+				[CachedScanResults(RefRangeStart = 78511, RefRangeEnd = 78526, XrefRangeStart = 78511, XrefRangeEnd = 78526, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+				public unsafe Il2CppSystem.Collections.IEnumerator? System_Collections_IEnumerable_GetEnumerator()
+				{
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IntPtr exc = default;
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					Il2CppException.RaiseExceptionIfNecessary(exc);
+					IntPtr value = intPtr;
+					Il2CppSystem.Collections.IEnumerator? result;
+					if (intPtr == IntPtr.Zero)
+					{
+						result = null;
+					}
+					else
+					{
+						result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value);
+					}
+					return result;
+				}
+
+				/// <summary>
+				/// Wraps an existing native object at pointer. No native instance is allocated
+				/// here.
+				/// </summary>
+				public MapEnumerator(IntPtr pointer)
+					: base(pointer)
+				{
+				}
+
+				/// <summary>
+				/// Int fields are read and written in place at the object's address plus the
+				/// field's byte offset. For example, an offset of 16 means the four bytes starting
+				/// 16 bytes into the object. The offset is looked up on every access, not cached.
+				/// Plain value fields need no write barrier.
+				/// </summary>
+				public unsafe int ControllerId
+				{
+					get
+					{
+						return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nsMwpviuFGuouhaUkIOrruQDPRaK));
+					}
+					set
+					{
+						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nsMwpviuFGuouhaUkIOrruQDPRaK)) = value;
+					}
+				}
+
+				public unsafe T MapValue
+				{
+					get
+					{
+						// The field's address, not its contents, is passed on with isFieldPointer
+						// set, so the helper performs the dereference for whatever T is.
+						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh));
+						return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: true, valueTypeWrapperType: false);
+					}
+				}
+
+				public unsafe int Layout
+				{
+					get
+					{
+						return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA));
+					}
+					set
+					{
+						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA)) = value;
+					}
+				}
+
+				/// <summary>
+				/// This is a reference field, so the getter maps a zero pointer to null instead of
+				/// returning a wrapper around nothing.
+				/// </summary>
+				public unsafe Player.ControllerHelper.MapHelper? ParentHelper
+				{
+					get
+					{
+						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc));
+						IntPtr value = *(IntPtr*)(void*)intPtr;
+						Player.ControllerHelper.MapHelper? result;
+						if (value == IntPtr.Zero)
+						{
+							result = null;
+						}
+						else
+						{
+							result = Il2CppObjectPool.Get<Player.ControllerHelper.MapHelper>(value);
+						}
+						return result;
+					}
+					set
+					{
+						// Reference stores go through the GC write barrier so the native collector
+						// learns of the new reference. A plain pointer write would skip that. The
+						// object pointer is fetched once and used both as the owning object and as
+						// the base of the field address.
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					}
+				}
+
+				/// <summary>
+				/// This follows the same read and barrier-write rules as ParentHelper.
+				/// </summary>
+				public unsafe Player.ControllerHelper.ControllerData? ControllerRef
+				{
+					get
+					{
+						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TrhDamUxueqCSkEpvtNSCLIegOuIA));
+						IntPtr value = *(IntPtr*)(void*)intPtr;
+						Player.ControllerHelper.ControllerData? result;
+						if (value == IntPtr.Zero)
+						{
+							result = null;
+						}
+						else
+						{
+							result = Il2CppObjectPool.Get<Player.ControllerHelper.ControllerData>(value);
+						}
+						return result;
+					}
+					set
+					{
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TrhDamUxueqCSkEpvtNSCLIegOuIA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					}
+				}
+
+				public unsafe int SortOrder
+				{
+					get
+					{
+						return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BIFuNVqsRulRbqBDMUppZyBPkjnf));
+					}
+					set
+					{
+						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BIFuNVqsRulRbqBDMUppZyBPkjnf)) = value;
+					}
+				}
+
+				public unsafe int Revision
+				{
+					get
+					{
+						return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ziIjgDBgyPPMleXRfMeXDatdFOuR));
+					}
+					set
+					{
+						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ziIjgDBgyPPMleXRfMeXDatdFOuR)) = value;
+					}
+				}
+
+				/// <summary>
+				/// This follows the same read and barrier-write rules as ParentHelper.
+				/// </summary>
+				public unsafe Il2Cpp.ActionRange? Owner
+				{
+					get
+					{
+						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PdUIbGNEPfuGTInEpdmodejlbjJcA));
+						IntPtr value = *(IntPtr*)(void*)intPtr;
+						Il2Cpp.ActionRange? result;
+						if (value == IntPtr.Zero)
+						{
+							result = null;
+						}
+						else
+						{
+							result = Il2CppObjectPool.Get<Il2Cpp.ActionRange>(value);
+						}
+						return result;
+					}
+					set
+					{
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PdUIbGNEPfuGTInEpdmodejlbjJcA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					}
+				}
+
+				public unsafe int Slot
+				{
+					get
+					{
+						return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldPtr));
+					}
+					set
+					{
+						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(nativeSlotFieldPtr)) = value;
+					}
+				}
+
+				public unsafe int Offset
+				{
+					get
+					{
+						return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rxzCxJgOzNeZYmZYuZZEDgysHjYo));
+					}
+					set
+					{
+						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rxzCxJgOzNeZYmZYuZZEDgysHjYo)) = value;
+					}
+				}
+
+				public unsafe int FlagBits
+				{
+					get
+					{
+						return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coVOkATxnAKYYwLMThqKylVfaeGN));
+					}
+					set
+					{
+						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coVOkATxnAKYYwLMThqKylVfaeGN)) = value;
+					}
+				}
+
+				public unsafe int Checksum
+				{
+					get
+					{
+						return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uDUIffKNCAMTyuNUqMgncFZIAAwgB));
+					}
+					set
+					{
+						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uDUIffKNCAMTyuNUqMgncFZIAAwgB)) = value;
+					}
+				}
+			}
+
+			public sealed partial class ControllerMapEnumerator3 : Il2CppSystem.Object
+			{
+				/// <summary>
+				/// Each of these holds a native field-info handle. The byte offset of a field
+				/// inside the object is obtained from its handle with il2cpp_field_get_offset.
+				/// </summary>
+				private static readonly IntPtr NativeFieldInfoPtr_nsMwpviuFGuouhaUkIOrruQDPRaK;
+
+				private static readonly IntPtr NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh;
+
+				private static readonly IntPtr NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA;
+
+				private static readonly IntPtr NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc;
+
+				private static readonly IntPtr NativeFieldInfoPtr_TaDGleedqDOsPGQtUsyGHWFYyoHB;
+
+				private static readonly IntPtr NativeFieldInfoPtr_SHwhpKkArdxquDhQqdQZbOkAbyuo;
+
+				private static readonly IntPtr NativeFieldInfoPtr_TrhDamUxueqCSkEpvtNSCLIegOuIA;
+
+				private static readonly IntPtr NativeFieldInfoPtr_FSmCaIItBPIUUzsQgEkePnHbqyUxA;
+
+				private static readonly IntPtr NativeFieldInfoPtr_ziIjgDBgyPPMleXRfMeXDatdFOuR;
+
+				private static readonly IntPtr NativeFieldInfoPtr_PdUIbGNEPfuGTInEpdmodejlbjJcA;
+
+				private static readonly IntPtr thirdValueFieldPtr;
+
+				private static readonly IntPtr NativeFieldInfoPtr_rxzCxJgOzNeZYmZYuZZEDgysHjYo;
+
+				/// <summary>
+				/// These hold native method-info handles, which il2cpp_runtime_invoke takes to run
+				/// the enumerator's methods inside the native runtime.
+				/// </summary>
+				private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+			}
+		}
+	}
+}

@@ -1,0 +1,233 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppRewired;
+using IntPtr = System.IntPtr;
+
+namespace Il2Cpp;
+
+public partial class RewiredInputBridge2 : PlatformInputManager
+{
+    /// <summary>
+    /// Runs once, before the first use of this type. Every handle is resolved here, so a lookup
+    /// that throws leaves the type unusable for the rest of the process, not just one member.
+    /// </summary>
+    static RewiredInputBridge2()
+    {
+        // Every later lookup takes this pointer as its first argument, so this assignment must
+        // come first. The class is found by assembly file, an empty namespace and its native type
+        // name. If the game ships a rebuilt assembly whose type names differ, this and every
+        // lookup below must be updated together.
+        Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr =
+            IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "vYWcWXWkfdzqeKRJWYTYiIgTdjax");
+        // Runs the native class's own static initialisation before any field or method handle is
+        // used. Reading static native state through a handle before this could see fields that
+        // were never set. It takes the class pointer just stored, so it must stay after the lookup
+        // above.
+        IL2CPP.il2cpp_runtime_class_init(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr);
+        // Fields are resolved by their native names, exactly as written, case included. Each
+        // string must match a field on the class resolved above. The nineteen numbered handles
+        // hold these results in the order listed, so swapping two strings swaps which field each
+        // handle reads.
+        FieldPointer01 = IL2CPP.GetIl2CppField(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            "SXTXESkrJtqdjjCSHZxywsLyTTwI");
+        FieldPointer02 = IL2CPP.GetIl2CppField(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            "REeunEalIKBFVhiNsvxvSKJdNyue");
+        FieldPointer03 = IL2CPP.GetIl2CppField(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            "cYycbnSAVEEhjXdaRssTtQpgGHnd");
+        FieldPointer04 = IL2CPP.GetIl2CppField(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            "BmxryaKAzroFHUmtvyOjpNslDaqv");
+        FieldPointer05 = IL2CPP.GetIl2CppField(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            "lAdxwAPeBMysJWANJaDRgMQmpMeX");
+        FieldPointer06 = IL2CPP.GetIl2CppField(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            "hvlBlrPZqrSNvnwyZqwfHcOkWIpP");
+        FieldPointer07 = IL2CPP.GetIl2CppField(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            "RFFUvAAYMRogIfTIgDMWWTHmTnyy");
+        FieldPointer08 = IL2CPP.GetIl2CppField(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            "rEJAqNhaxWwDRDuUNatWuVyCrhsnA");
+        FieldPointer09 = IL2CPP.GetIl2CppField(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            "aMPGTPopTvXtXsOCdnMSMLlFSfBU");
+        FieldPointer10 = IL2CPP.GetIl2CppField(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            "iBbajyTTTZNplpFyPYDekpCwdEQHA");
+        FieldPointer11 = IL2CPP.GetIl2CppField(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            "degWuAYZdISiUOcCtNUuHDsTrwAh");
+        FieldPointer12 = IL2CPP.GetIl2CppField(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            "jvuOqMjYuECDZRWepkusLWweapJG");
+        FieldPointer13 = IL2CPP.GetIl2CppField(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            "ChZCnFbfZLiCBVWgRAqqJioGOOVS");
+        FieldPointer14 = IL2CPP.GetIl2CppField(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            "iJslyigyBLunFyrCKByXyUatpDmQ");
+        FieldPointer15 = IL2CPP.GetIl2CppField(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            "uQNMkELAsPOuRuCnmeFEggfamlkNA");
+        FieldPointer16 = IL2CPP.GetIl2CppField(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            "KXYDMtkehXmrEvnXfAXfcPpWAfPYA");
+        FieldPointer17 = IL2CPP.GetIl2CppField(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            "mMDzTRHiPEsBxnVGzhLVXKnCjuuP");
+        FieldPointer18 = IL2CPP.GetIl2CppField(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            "FENtlKPDDeGiAkCGJoexIwihRaYE");
+        FieldPointer19 = IL2CPP.GetIl2CppField(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            "WueXZGxQEYUaPnBmUSkXsMVeqmeP");
+        // Methods are resolved by metadata token rather than by name. The tokens run in unbroken
+        // steps of one from here to the end, each handle taking the next value. Inserting or
+        // removing an entry without shifting the numbers to match binds a handle to a neighbouring
+        // method.
+        MethodPointer01 =
+            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+                100663655);
+        MethodPointer02 =
+            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+                100663656);
+        MethodPointer03 =
+            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+                100663657);
+        // Members named after a getter or method signature hold the same kind of handle as the
+        // numbered ones. The name records the member's return and parameter types. A call through
+        // the handle must pass arguments matching that signature, since the native side does not
+        // check them.
+        NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            100663658);
+        NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0 =
+            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+                100663659);
+        NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0 =
+            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+                100663660);
+        NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0 =
+            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+                100663661);
+        NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            100663662);
+        // The Update handle takes an UpdateLoopType argument, so calls through it must supply one.
+        // The parameterless handles nearby must not be given one.
+        NativeMethodInfoPtr_Update_Public_Virtual_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethodByToken(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            100663663);
+        NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            100663664);
+        // This handle returns a delegate taking an Int32 and a ControllerDataUpdater. It pairs
+        // with the UpdateControllerData handle on the next entry, which takes the same two
+        // parameters directly.
+        NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0 =
+            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+                100663665);
+        NativeMethodInfoPtr_UpdateControllerData_Public_Virtual_Void_Int32_ControllerDataUpdater_0 =
+            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+                100663666);
+        NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            100663667);
+        NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            100663668);
+        // This handle takes two Int32 arguments, in the order shown by its name.
+        NativeMethodInfoPtr_SetUnityJoystickId_Public_Virtual_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            100663669);
+        NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0 =
+            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+                100663670);
+        NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0 =
+            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+                100663671);
+        // The numbered method handles continue the same token sequence after the named ones. Their
+        // number in the member name does not follow the token directly: MethodPointer18 takes the
+        // token after the last named handle.
+        MethodPointer18 = IL2CPP.GetIl2CppMethodByToken(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            100663672);
+        MethodPointer19 =
+            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+                100663673);
+        MethodPointer20 =
+            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+                100663674);
+        MethodPointer21 =
+            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+                100663675);
+        MethodPointer22 =
+            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+                100663676);
+        MethodPointer23 = IL2CPP.GetIl2CppMethodByToken(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            100663677);
+        MethodPointer24 =
+            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+                100663678);
+        MethodPointer25 = IL2CPP.GetIl2CppMethodByToken(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            100663679);
+        MethodPointer26 =
+            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+                100663680);
+        MethodPointer27 =
+            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+                100663681);
+        MethodPointer28 =
+            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+                100663682);
+        MethodPointer29 =
+            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+                100663683);
+        MethodPointer30 =
+            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+                100663684);
+        MethodPointer31 =
+            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+                100663685);
+        MethodPointer32 = IL2CPP.GetIl2CppMethodByToken(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            100663686);
+        MethodPointer33 = IL2CPP.GetIl2CppMethodByToken(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            100663687);
+        MethodPointer34 =
+            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+                100663688);
+        MethodPointer35 =
+            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+                100663689);
+        MethodPointer36 = IL2CPP.GetIl2CppMethodByToken(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            100663690);
+        MethodPointer37 =
+            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+                100663691);
+        MethodPointer38 =
+            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+                100663692);
+        MethodPointer39 =
+            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+                100663693);
+        MethodPointer40 = IL2CPP.GetIl2CppMethodByToken(
+            Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+            100663694);
+        MethodPointer41 =
+            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+                100663695);
+        MethodPointer42 =
+            IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewiredInputBridge2>.NativeClassPtr,
+                100663696);
+    }
+}

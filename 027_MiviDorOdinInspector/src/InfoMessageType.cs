@@ -1,0 +1,24 @@
+using System.Runtime.CompilerServices;
+
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+
+namespace MiviDor.OdinInspector
+{
+	/// <summary>
+	/// The numbers are what the native side reads. Renumbering or reordering members silently
+	/// changes which message kind is shown.
+	/// </summary>
+	[Il2CppInterop.Common.Attributes.OriginalNameAttribute("Sirenix.OdinInspector.Attributes.dll", "Sirenix.OdinInspector", "InfoMessageType")]
+	public enum InfoMessageType
+	{
+		None = 0,
+		Info = 1,
+		Warning = 2,
+		Error = 3
+	}
+}
