@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
@@ -35,7 +34,7 @@ public sealed partial class ParticleSystem : Component
 				// The module is a value type, so the native method expects a pointer to the
 				// unboxed field data, not to the boxed object header. Passing the boxed pointer
 				// would shift every field read.
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 				// Any native exception must be rethrown before the result is touched, because the
 				// returned pointer is not valid when the call failed.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -59,7 +58,7 @@ public sealed partial class ParticleSystem : Component
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(nint);
 				nint* param = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_limitX_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_limitX_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The returned pointer is a boxed curve. It is wrapped as is, with no copy made on
 				// the managed side.
@@ -78,7 +77,7 @@ public sealed partial class ParticleSystem : Component
 				// The curve argument is also passed as a pointer to its unboxed data, matching how
 				// value-type arguments are passed to the runtime invoke. A null value throws on
 				// the line above before any native call.
-				IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_limitX_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+				IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_limitX_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -96,7 +95,7 @@ public sealed partial class ParticleSystem : Component
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(nint);
 				nint* param = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_limitXMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_limitXMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The result arrives boxed, so it is unboxed and read as a 32-bit float.
 				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(value);
@@ -115,7 +114,7 @@ public sealed partial class ParticleSystem : Component
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(nint);
 				nint* param = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_limitY_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_limitY_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return new ParticleSystem.MinMaxCurve(intPtr);
 			}
@@ -127,7 +126,7 @@ public sealed partial class ParticleSystem : Component
 				IntPtr exc = default(nint);
 				IntPtr* ptr = stackalloc nint[1];
 				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_limitY_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+				IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_limitY_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -141,7 +140,7 @@ public sealed partial class ParticleSystem : Component
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(nint);
 				nint* param = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_limitYMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_limitYMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -159,7 +158,7 @@ public sealed partial class ParticleSystem : Component
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(nint);
 				nint* param = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_limitZ_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_limitZ_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return new ParticleSystem.MinMaxCurve(intPtr);
 			}
@@ -171,7 +170,7 @@ public sealed partial class ParticleSystem : Component
 				IntPtr exc = default(nint);
 				IntPtr* ptr = stackalloc nint[1];
 				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_limitZ_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+				IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_limitZ_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -185,7 +184,7 @@ public sealed partial class ParticleSystem : Component
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(nint);
 				nint* param = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_limitZMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_limitZMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -204,7 +203,7 @@ public sealed partial class ParticleSystem : Component
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(nint);
 				nint* param = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_limit_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_limit_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return new ParticleSystem.MinMaxCurve(intPtr);
 			}
@@ -216,7 +215,7 @@ public sealed partial class ParticleSystem : Component
 				IntPtr exc = default(nint);
 				IntPtr* ptr = stackalloc nint[1];
 				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_limit_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+				IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_limit_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -233,7 +232,7 @@ public sealed partial class ParticleSystem : Component
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(nint);
 				nint* param = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_limitMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_limitMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -252,7 +251,7 @@ public sealed partial class ParticleSystem : Component
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(nint);
 				nint* param = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_dampen_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_dampen_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -271,7 +270,7 @@ public sealed partial class ParticleSystem : Component
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(nint);
 				nint* param = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_separateAxes_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_separateAxes_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -286,7 +285,7 @@ public sealed partial class ParticleSystem : Component
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(nint);
 				nint* param = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_space_Public_get_ParticleSystemSimulationSpace_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_space_Public_get_ParticleSystemSimulationSpace_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The enum is read straight from the unboxed memory, so its layout must match the
 				// native enum width.
@@ -306,7 +305,7 @@ public sealed partial class ParticleSystem : Component
 			IntPtr exc = default(nint);
 			IntPtr* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_LimitVelocityOverLifetimeModule_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_LimitVelocityOverLifetimeModule_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -328,7 +327,7 @@ public sealed partial class ParticleSystem : Component
 			// The curve is passed as an object pointer for its byref parameter, and a null curve
 			// throws before the invoke.
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_limitX_Injected_Private_Static_Void_byref_LimitVelocityOverLifetimeModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_limitX_Injected_Private_Static_Void_byref_LimitVelocityOverLifetimeModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -344,7 +343,7 @@ public sealed partial class ParticleSystem : Component
 			IntPtr exc = default(nint);
 			IntPtr* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_limitXMultiplier_Injected_Private_Static_Single_byref_LimitVelocityOverLifetimeModule_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_limitXMultiplier_Injected_Private_Static_Single_byref_LimitVelocityOverLifetimeModule_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -362,7 +361,7 @@ public sealed partial class ParticleSystem : Component
 			IntPtr* ptr = stackalloc nint[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_limitY_Injected_Private_Static_Void_byref_LimitVelocityOverLifetimeModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_limitY_Injected_Private_Static_Void_byref_LimitVelocityOverLifetimeModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -377,7 +376,7 @@ public sealed partial class ParticleSystem : Component
 			IntPtr exc = default(nint);
 			IntPtr* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_limitYMultiplier_Injected_Private_Static_Single_byref_LimitVelocityOverLifetimeModule_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_limitYMultiplier_Injected_Private_Static_Single_byref_LimitVelocityOverLifetimeModule_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}

@@ -7,9 +7,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.PropertyInfo;
 
 namespace UnityEngine;
 
@@ -35,7 +32,7 @@ public sealed partial class ParticleSystem : Component
 				IntPtr zero = IntPtr.Zero;
 				// A parameterless getter passes a null argument array to the runtime invoke.
 				void* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_frameOverTime_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)obj)), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_frameOverTime_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)obj)), (void**)ptr, out zero);
 				// The exception check must come before the return value is used, since a failed
 				// call leaves no valid result pointer.
 				Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -56,7 +53,7 @@ public sealed partial class ParticleSystem : Component
 				*(IntPtr*)ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value));
 				// The result pointer of a void method is not read; only the exception slot matters
 				// here.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_set_frameOverTime_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)obj)), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_set_frameOverTime_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)obj)), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 		}
@@ -71,7 +68,7 @@ public sealed partial class ParticleSystem : Component
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)obj);
 				IntPtr zero = IntPtr.Zero;
 				void* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_frameOverTimeMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)obj)), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_frameOverTimeMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)obj)), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				// A boxed float comes back, so its payload is read through the unboxed pointer;
 				// reading the pointer itself as a float would give garbage.
@@ -89,7 +86,7 @@ public sealed partial class ParticleSystem : Component
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)obj);
 				IntPtr zero = IntPtr.Zero;
 				void* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_startFrame_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)obj)), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_startFrame_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)obj)), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				// As with the frame curve, each call returns a fresh wrapper around the native
 				// curve object, so two reads never share one managed instance.
@@ -105,7 +102,7 @@ public sealed partial class ParticleSystem : Component
 				// A single slot is enough because the setter takes only the curve value.
 				void* ptr = stackalloc void*[1];
 				*(IntPtr*)ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value));
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_set_startFrame_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)obj)), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_set_startFrame_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)obj)), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 		}
@@ -120,7 +117,7 @@ public sealed partial class ParticleSystem : Component
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)obj);
 				IntPtr zero = IntPtr.Zero;
 				void* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_startFrameMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)obj)), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_startFrameMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)obj)), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The float is read from the unboxed payload of the returned box.
 				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -137,7 +134,7 @@ public sealed partial class ParticleSystem : Component
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)obj);
 				IntPtr zero = IntPtr.Zero;
 				void* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_cycleCount_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)obj)), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_cycleCount_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)obj)), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The count arrives boxed, and the int is copied out of the box payload.
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -154,7 +151,7 @@ public sealed partial class ParticleSystem : Component
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)obj);
 				IntPtr zero = IntPtr.Zero;
 				void* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_rowIndex_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)obj)), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_rowIndex_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)obj)), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The row index is copied out of the boxed return value in the same way as the
 				// cycle count.
@@ -172,7 +169,7 @@ public sealed partial class ParticleSystem : Component
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)obj);
 				IntPtr zero = IntPtr.Zero;
 				void* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_uvChannelMask_Public_get_UVChannelFlags_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)obj)), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_uvChannelMask_Public_get_UVChannelFlags_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)obj)), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The enum is read directly from the box payload, which relies on its native
 				// storage matching the managed enum's underlying type.
@@ -195,7 +192,7 @@ public sealed partial class ParticleSystem : Component
 			void* ptr = stackalloc void*[1];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)_unity_self);
 			// A zero instance pointer is what the runtime expects for a static method.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_TextureSheetAnimationModule_0, IntPtr.Zero, (void**)ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_TextureSheetAnimationModule_0, IntPtr.Zero, (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The bool comes back boxed and is read from the payload of that box.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -210,7 +207,7 @@ public sealed partial class ParticleSystem : Component
 			void* ptr = stackalloc void*[1];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)_unity_self);
 			// The horizontal tile count is read the same way as the other int results.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_numTilesX_Injected_Private_Static_Int32_byref_TextureSheetAnimationModule_0, IntPtr.Zero, (void**)ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_numTilesX_Injected_Private_Static_Int32_byref_TextureSheetAnimationModule_0, IntPtr.Zero, (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -224,7 +221,7 @@ public sealed partial class ParticleSystem : Component
 			void* ptr = stackalloc void*[1];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)_unity_self);
 			// The vertical tile count is read the same way as the horizontal one.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_numTilesY_Injected_Private_Static_Int32_byref_TextureSheetAnimationModule_0, IntPtr.Zero, (void**)ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_numTilesY_Injected_Private_Static_Int32_byref_TextureSheetAnimationModule_0, IntPtr.Zero, (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -239,7 +236,7 @@ public sealed partial class ParticleSystem : Component
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)_unity_self);
 			// The animation type is returned boxed, and its value is read from the box payload as
 			// the enum type.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_animation_Injected_Private_Static_ParticleSystemAnimationType_byref_TextureSheetAnimationModule_0, IntPtr.Zero, (void**)ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_animation_Injected_Private_Static_ParticleSystemAnimationType_byref_TextureSheetAnimationModule_0, IntPtr.Zero, (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return *(ParticleSystemAnimationType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -253,7 +250,7 @@ public sealed partial class ParticleSystem : Component
 			void* ptr = stackalloc void*[1];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)_unity_self);
 			// The row mode is read from the boxed result the same way as the animation type.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_rowMode_Injected_Private_Static_ParticleSystemAnimationRowMode_byref_TextureSheetAnimationModule_0, IntPtr.Zero, (void**)ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_rowMode_Injected_Private_Static_ParticleSystemAnimationRowMode_byref_TextureSheetAnimationModule_0, IntPtr.Zero, (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return *(ParticleSystemAnimationRowMode*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -271,7 +268,7 @@ public sealed partial class ParticleSystem : Component
 			*(IntPtr*)((byte*)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value);
 			// Swapping the two slots would hand the curve to the native side where it expects the
 			// module.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_set_frameOverTime_Injected_Private_Static_Void_byref_TextureSheetAnimationModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_set_frameOverTime_Injected_Private_Static_Void_byref_TextureSheetAnimationModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -284,7 +281,7 @@ public sealed partial class ParticleSystem : Component
 			void* ptr = stackalloc void*[1];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)_unity_self);
 			// The multiplier is read as a float from the boxed result.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_frameOverTimeMultiplier_Injected_Private_Static_Single_byref_TextureSheetAnimationModule_0, IntPtr.Zero, (void**)ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_frameOverTimeMultiplier_Injected_Private_Static_Single_byref_TextureSheetAnimationModule_0, IntPtr.Zero, (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -301,7 +298,7 @@ public sealed partial class ParticleSystem : Component
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)_unity_self);
 			*(IntPtr*)((byte*)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value);
 			// Only the exception slot is checked afterward, because the method returns nothing.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_set_startFrame_Injected_Private_Static_Void_byref_TextureSheetAnimationModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_set_startFrame_Injected_Private_Static_Void_byref_TextureSheetAnimationModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -314,7 +311,7 @@ public sealed partial class ParticleSystem : Component
 			void* ptr = stackalloc void*[1];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)_unity_self);
 			// The start-frame multiplier is copied out of the boxed float.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_startFrameMultiplier_Injected_Private_Static_Single_byref_TextureSheetAnimationModule_0, IntPtr.Zero, (void**)ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_startFrameMultiplier_Injected_Private_Static_Single_byref_TextureSheetAnimationModule_0, IntPtr.Zero, (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -328,7 +325,7 @@ public sealed partial class ParticleSystem : Component
 			void* ptr = stackalloc void*[1];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)_unity_self);
 			// The cycle count is copied out of the boxed int.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_cycleCount_Injected_Private_Static_Int32_byref_TextureSheetAnimationModule_0, IntPtr.Zero, (void**)ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_cycleCount_Injected_Private_Static_Int32_byref_TextureSheetAnimationModule_0, IntPtr.Zero, (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -342,7 +339,7 @@ public sealed partial class ParticleSystem : Component
 			void* ptr = stackalloc void*[1];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)_unity_self);
 			// The row index is copied out of the boxed int.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_rowIndex_Injected_Private_Static_Int32_byref_TextureSheetAnimationModule_0, IntPtr.Zero, (void**)ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_rowIndex_Injected_Private_Static_Int32_byref_TextureSheetAnimationModule_0, IntPtr.Zero, (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -356,7 +353,7 @@ public sealed partial class ParticleSystem : Component
 			void* ptr = stackalloc void*[1];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)_unity_self);
 			// The channel mask is read from the box payload as the flags enum.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_uvChannelMask_Injected_Private_Static_UVChannelFlags_byref_TextureSheetAnimationModule_0, IntPtr.Zero, (void**)ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextureSheetAnimationModule.NativeMethodInfoPtr_get_uvChannelMask_Injected_Private_Static_UVChannelFlags_byref_TextureSheetAnimationModule_0, IntPtr.Zero, (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return *(UnityEngine.Rendering.UVChannelFlags*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}

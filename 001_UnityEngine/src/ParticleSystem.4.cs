@@ -20,7 +20,7 @@ namespace UnityEngine
 				ptr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
 				// The native side writes any thrown exception into intPtr rather than unwinding
 				// through managed frames. For this void method the return value carries nothing.
-				System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LimitVelocityOverLifetimeModule.NativeMethodInfoPtr_set_limitZ_Injected_Private_Static_Void_byref_LimitVelocityOverLifetimeModule_byref_MinMaxCurve_0, System.IntPtr.Zero, (void**)ptr, ref intPtr);
+				System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LimitVelocityOverLifetimeModule.NativeMethodInfoPtr_set_limitZ_Injected_Private_Static_Void_byref_LimitVelocityOverLifetimeModule_byref_MinMaxCurve_0, System.IntPtr.Zero, (void**)ptr, out intPtr);
 				// Native exceptions surface to the caller only through this check. Removing it
 				// would make a failed write look like a success.
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -36,7 +36,7 @@ namespace UnityEngine
 				// this static call.
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-				System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LimitVelocityOverLifetimeModule.NativeMethodInfoPtr_get_limitZMultiplier_Injected_Private_Static_Single_byref_LimitVelocityOverLifetimeModule_0, System.IntPtr.Zero, (void**)ptr, ref intPtr);
+				System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LimitVelocityOverLifetimeModule.NativeMethodInfoPtr_get_limitZMultiplier_Injected_Private_Static_Single_byref_LimitVelocityOverLifetimeModule_0, System.IntPtr.Zero, (void**)ptr, out intPtr);
 				// This check must come before the unbox below. When the call throws, the returned
 				// pointer is not a valid boxed float.
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -56,7 +56,7 @@ namespace UnityEngine
 				System.IntPtr* ptr = stackalloc System.IntPtr[2];
 				*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
 				ptr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
-				System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LimitVelocityOverLifetimeModule.NativeMethodInfoPtr_set_limit_Injected_Private_Static_Void_byref_LimitVelocityOverLifetimeModule_byref_MinMaxCurve_0, System.IntPtr.Zero, (void**)ptr, ref intPtr);
+				System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LimitVelocityOverLifetimeModule.NativeMethodInfoPtr_set_limit_Injected_Private_Static_Void_byref_LimitVelocityOverLifetimeModule_byref_MinMaxCurve_0, System.IntPtr.Zero, (void**)ptr, out intPtr);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -70,7 +70,7 @@ namespace UnityEngine
 				System.IntPtr intPtr = default(System.IntPtr);
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-				System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LimitVelocityOverLifetimeModule.NativeMethodInfoPtr_get_limitMultiplier_Injected_Private_Static_Single_byref_LimitVelocityOverLifetimeModule_0, System.IntPtr.Zero, (void**)ptr, ref intPtr);
+				System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LimitVelocityOverLifetimeModule.NativeMethodInfoPtr_get_limitMultiplier_Injected_Private_Static_Single_byref_LimitVelocityOverLifetimeModule_0, System.IntPtr.Zero, (void**)ptr, out intPtr);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(float*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -85,7 +85,7 @@ namespace UnityEngine
 				System.IntPtr intPtr = default(System.IntPtr);
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-				System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LimitVelocityOverLifetimeModule.NativeMethodInfoPtr_get_dampen_Injected_Private_Static_Single_byref_LimitVelocityOverLifetimeModule_0, System.IntPtr.Zero, (void**)ptr, ref intPtr);
+				System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LimitVelocityOverLifetimeModule.NativeMethodInfoPtr_get_dampen_Injected_Private_Static_Single_byref_LimitVelocityOverLifetimeModule_0, System.IntPtr.Zero, (void**)ptr, out intPtr);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(float*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -99,7 +99,7 @@ namespace UnityEngine
 				System.IntPtr intPtr = default(System.IntPtr);
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-				System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LimitVelocityOverLifetimeModule.NativeMethodInfoPtr_get_separateAxes_Injected_Private_Static_Boolean_byref_LimitVelocityOverLifetimeModule_0, System.IntPtr.Zero, (void**)ptr, ref intPtr);
+				System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LimitVelocityOverLifetimeModule.NativeMethodInfoPtr_get_separateAxes_Injected_Private_Static_Boolean_byref_LimitVelocityOverLifetimeModule_0, System.IntPtr.Zero, (void**)ptr, out intPtr);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -115,7 +115,7 @@ namespace UnityEngine
 				System.IntPtr intPtr = default(System.IntPtr);
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-				System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LimitVelocityOverLifetimeModule.NativeMethodInfoPtr_get_space_Injected_Private_Static_ParticleSystemSimulationSpace_byref_LimitVelocityOverLifetimeModule_0, System.IntPtr.Zero, (void**)ptr, ref intPtr);
+				System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LimitVelocityOverLifetimeModule.NativeMethodInfoPtr_get_space_Injected_Private_Static_ParticleSystemSimulationSpace_byref_LimitVelocityOverLifetimeModule_0, System.IntPtr.Zero, (void**)ptr, out intPtr);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(ParticleSystemSimulationSpace*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -262,7 +262,7 @@ namespace UnityEngine
 				// Instance methods on a native value type expect a pointer to the unboxed data,
 				// not to the box header. That is why this is unboxed before being passed as the
 				// target.
-				System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.InheritVelocityModule.NativeMethodInfoPtr__ctor_Internal_Void_ParticleSystem_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+				System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.InheritVelocityModule.NativeMethodInfoPtr__ctor_Internal_Void_ParticleSystem_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -280,7 +280,7 @@ namespace UnityEngine
 					System.IntPtr* ptr = null;
 					// Same unboxed-this convention as the constructor. The native getter reads the
 					// module's own copy of the data.
-					System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.InheritVelocityModule.NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+					System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.InheritVelocityModule.NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// The boxed bool is read only after the exception check above has passed.
 					return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -296,7 +296,7 @@ namespace UnityEngine
 					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					System.IntPtr intPtr = default(System.IntPtr);
 					System.IntPtr* ptr = null;
-					System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.InheritVelocityModule.NativeMethodInfoPtr_get_mode_Public_get_ParticleSystemInheritVelocityMode_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+					System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.InheritVelocityModule.NativeMethodInfoPtr_get_mode_Public_get_ParticleSystemInheritVelocityMode_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// The mode comes back boxed and is read at the managed enum's width.
 					return *(ParticleSystemInheritVelocityMode*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -313,7 +313,7 @@ namespace UnityEngine
 					System.IntPtr intPtr = default(System.IntPtr);
 					System.IntPtr* ptr = null;
 					// MinMaxCurve is returned boxed, like the other value types here.
-					System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.InheritVelocityModule.NativeMethodInfoPtr_get_curve_Public_get_MinMaxCurve_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+					System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.InheritVelocityModule.NativeMethodInfoPtr_get_curve_Public_get_MinMaxCurve_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// The box pointer returned by the call is wrapped directly, so the caller gets
 					// a wrapper around that native box.
@@ -330,7 +330,7 @@ namespace UnityEngine
 					System.IntPtr* ptr = stackalloc System.IntPtr[1];
 					*ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
 					// The write lands on the unboxed data of this module's box.
-					System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.InheritVelocityModule.NativeMethodInfoPtr_set_curve_Public_set_Void_MinMaxCurve_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+					System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.InheritVelocityModule.NativeMethodInfoPtr_set_curve_Public_set_Void_MinMaxCurve_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 			}
@@ -346,7 +346,7 @@ namespace UnityEngine
 					System.IntPtr* ptr = null;
 					// Same pattern as the other getters: null-check the module, call with no
 					// arguments, check for an exception, then unbox the float.
-					System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.InheritVelocityModule.NativeMethodInfoPtr_get_curveMultiplier_Public_get_Single_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+					System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.InheritVelocityModule.NativeMethodInfoPtr_get_curveMultiplier_Public_get_Single_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return *(float*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 				}

@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
@@ -28,7 +27,7 @@ namespace UnityEngine
                 // The native constructor runs on the unboxed payload of the object allocated by
                 // the chained constructor, so it fills that object's fields rather than a copy;
                 // the return value is unused because the constructor returns void.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ForceOverLifetimeModule.NativeMethodInfoPtr__ctor_Internal_Void_ParticleSystem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ForceOverLifetimeModule.NativeMethodInfoPtr__ctor_Internal_Void_ParticleSystem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
                 // Any exception the native constructor stored in intPtr is rethrown as a managed
                 // exception, so construction either completes or throws.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -106,7 +105,7 @@ namespace UnityEngine
                     IntPtr intPtr = default(IntPtr);
                     // Value-type instance methods are invoked on the unboxed payload, not on the
                     // boxed object.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ForceOverLifetimeModule.NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ForceOverLifetimeModule.NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The native getter returns the bool boxed, so it is unboxed and read in
                     // place; an exception pointer is checked first, so a failed call never reaches
@@ -127,7 +126,7 @@ namespace UnityEngine
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ForceOverLifetimeModule.NativeMethodInfoPtr_get_x_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ForceOverLifetimeModule.NativeMethodInfoPtr_get_x_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The returned pointer is wrapped, not copied, so the wrapper refers to the
                     // boxed result of this one call; editing it does not change the module until
@@ -145,7 +144,7 @@ namespace UnityEngine
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* ptr = stackalloc IntPtr[1];
                     *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ForceOverLifetimeModule.NativeMethodInfoPtr_set_x_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ForceOverLifetimeModule.NativeMethodInfoPtr_set_x_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
                     // Surfaces any native exception from the setter; nothing is returned on
                     // success.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -164,7 +163,7 @@ namespace UnityEngine
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ForceOverLifetimeModule.NativeMethodInfoPtr_get_y_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ForceOverLifetimeModule.NativeMethodInfoPtr_get_y_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     return new MinMaxCurve(intPtr2);
                 }
@@ -177,7 +176,7 @@ namespace UnityEngine
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* ptr = stackalloc IntPtr[1];
                     *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ForceOverLifetimeModule.NativeMethodInfoPtr_set_y_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ForceOverLifetimeModule.NativeMethodInfoPtr_set_y_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
             }
@@ -193,7 +192,7 @@ namespace UnityEngine
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ForceOverLifetimeModule.NativeMethodInfoPtr_get_z_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ForceOverLifetimeModule.NativeMethodInfoPtr_get_z_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     return new MinMaxCurve(intPtr2);
                 }
@@ -206,7 +205,7 @@ namespace UnityEngine
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* ptr = stackalloc IntPtr[1];
                     *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ForceOverLifetimeModule.NativeMethodInfoPtr_set_z_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ForceOverLifetimeModule.NativeMethodInfoPtr_set_z_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
             }
@@ -222,7 +221,7 @@ namespace UnityEngine
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ForceOverLifetimeModule.NativeMethodInfoPtr_get_xMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ForceOverLifetimeModule.NativeMethodInfoPtr_get_xMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The float comes back boxed; it is read from the unboxed payload, for example
                     // a stored 2.5 reads back as 2.5.
@@ -241,7 +240,7 @@ namespace UnityEngine
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ForceOverLifetimeModule.NativeMethodInfoPtr_get_yMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.ForceOverLifetimeModule.NativeMethodInfoPtr_get_yMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }

@@ -25,7 +25,7 @@ public sealed partial class ParticleSystem : UnityEngine.Component
 				// The receiver is a value type, so the native method gets a pointer to the unboxed
 				// struct data; passing the boxed object pointer would make the native side read
 				// the object header as fields.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_light_Public_get_Light_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exceptionPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_light_Public_get_Light_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exceptionPtr);
 				// Turns a native exception reported through exceptionPtr into a managed exception;
 				// this must run before the result is used, since the result is not meaningful when
 				// the call threw.
@@ -45,7 +45,7 @@ public sealed partial class ParticleSystem : UnityEngine.Component
 				// overflow instead of allocating a wrapped size.
 				IntPtr* args = stackalloc IntPtr[(int)(checked(checked((uint)sizeof(IntPtr)) * 1u))];
 				*(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_set_light_Public_set_Void_Light_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exceptionPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_set_light_Public_set_Void_Light_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			}
 		}
@@ -62,7 +62,7 @@ public sealed partial class ParticleSystem : UnityEngine.Component
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exceptionPtr = default(IntPtr);
 				IntPtr* args = null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_useParticleColor_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exceptionPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_useParticleColor_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				// The runtime invoke returns primitive results boxed, so the bool is read from the
 				// unboxed payload; reading from result directly would read the object header.
@@ -79,7 +79,7 @@ public sealed partial class ParticleSystem : UnityEngine.Component
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exceptionPtr = default(IntPtr);
 				IntPtr* args = null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_sizeAffectsRange_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exceptionPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_sizeAffectsRange_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -94,7 +94,7 @@ public sealed partial class ParticleSystem : UnityEngine.Component
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exceptionPtr = default(IntPtr);
 				IntPtr* args = null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_alphaAffectsIntensity_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exceptionPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_alphaAffectsIntensity_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -113,7 +113,7 @@ public sealed partial class ParticleSystem : UnityEngine.Component
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exceptionPtr = default(IntPtr);
 				IntPtr* args = null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_range_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exceptionPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_range_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				// The boxed MinMaxCurve pointer is wrapped as is, so the returned curve refers to
 				// the native copy the getter produced rather than to the module's own state;
@@ -129,7 +129,7 @@ public sealed partial class ParticleSystem : UnityEngine.Component
 				IntPtr exceptionPtr = default(IntPtr);
 				IntPtr* args = stackalloc IntPtr[(int)(checked(checked((uint)sizeof(IntPtr)) * 1u))];
 				*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_set_range_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exceptionPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_set_range_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			}
 		}
@@ -143,7 +143,7 @@ public sealed partial class ParticleSystem : UnityEngine.Component
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exceptionPtr = default(IntPtr);
 				IntPtr* args = null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_rangeMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exceptionPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_rangeMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				// The float comes back boxed and is read from its unboxed payload.
 				return *(float*)IL2CPP.il2cpp_object_unbox(result);
@@ -163,7 +163,7 @@ public sealed partial class ParticleSystem : UnityEngine.Component
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exceptionPtr = default(IntPtr);
 				IntPtr* args = null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_intensity_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exceptionPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_intensity_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				return new ParticleSystem.MinMaxCurve(result);
 			}
@@ -175,7 +175,7 @@ public sealed partial class ParticleSystem : UnityEngine.Component
 				IntPtr exceptionPtr = default(IntPtr);
 				IntPtr* args = stackalloc IntPtr[(int)(checked(checked((uint)sizeof(IntPtr)) * 1u))];
 				*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_set_intensity_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exceptionPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_set_intensity_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			}
 		}
@@ -189,7 +189,7 @@ public sealed partial class ParticleSystem : UnityEngine.Component
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exceptionPtr = default(IntPtr);
 				IntPtr* args = null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_intensityMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exceptionPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_intensityMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				return *(float*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -208,7 +208,7 @@ public sealed partial class ParticleSystem : UnityEngine.Component
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exceptionPtr = default(IntPtr);
 				IntPtr* args = null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_maxLights_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exceptionPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_maxLights_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				// The int comes back boxed and is read from its unboxed payload.
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
@@ -225,7 +225,7 @@ public sealed partial class ParticleSystem : UnityEngine.Component
 			*(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
 			// Static native method, so the instance argument is IntPtr.Zero and the module travels
 			// as the first argument instead.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_LightsModule_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_LightsModule_0, IntPtr.Zero, (void**)args, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			// The result is boxed; the bool is read from its unboxed payload.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -239,7 +239,7 @@ public sealed partial class ParticleSystem : UnityEngine.Component
 			IntPtr exceptionPtr = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(checked(checked((uint)sizeof(IntPtr)) * 1u))];
 			*(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_ratio_Injected_Private_Static_Single_byref_LightsModule_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_ratio_Injected_Private_Static_Single_byref_LightsModule_0, IntPtr.Zero, (void**)args, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			// The float result is read from its unboxed payload.
 			return *(float*)IL2CPP.il2cpp_object_unbox(result);
@@ -253,7 +253,7 @@ public sealed partial class ParticleSystem : UnityEngine.Component
 			IntPtr exceptionPtr = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(checked(checked((uint)sizeof(IntPtr)) * 1u))];
 			*(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_useRandomDistribution_Injected_Private_Static_Boolean_byref_LightsModule_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_useRandomDistribution_Injected_Private_Static_Boolean_byref_LightsModule_0, IntPtr.Zero, (void**)args, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -266,7 +266,7 @@ public sealed partial class ParticleSystem : UnityEngine.Component
 			IntPtr exceptionPtr = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(checked(checked((uint)sizeof(IntPtr)) * 1u))];
 			*(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_light_Injected_Private_Static_Light_byref_LightsModule_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_light_Injected_Private_Static_Light_byref_LightsModule_0, IntPtr.Zero, (void**)args, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			IntPtr lightPtr = result;
 			// Same null mapping as the light getter: a zero pointer yields null, anything else the
@@ -285,7 +285,7 @@ public sealed partial class ParticleSystem : UnityEngine.Component
 			IntPtr* args = stackalloc IntPtr[(int)checked(checked((uint)sizeof(IntPtr)) * 2u)];
 			*(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
 			*(IntPtr*)((ulong)(UIntPtr)args + checked((ulong)checked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_set_light_Injected_Private_Static_Void_byref_LightsModule_Light_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_set_light_Injected_Private_Static_Void_byref_LightsModule_Light_0, IntPtr.Zero, (void**)args, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 
@@ -297,7 +297,7 @@ public sealed partial class ParticleSystem : UnityEngine.Component
 			IntPtr exceptionPtr = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(checked(checked((uint)sizeof(IntPtr)) * 1u))];
 			*(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_useParticleColor_Injected_Private_Static_Boolean_byref_LightsModule_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_useParticleColor_Injected_Private_Static_Boolean_byref_LightsModule_0, IntPtr.Zero, (void**)args, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -310,7 +310,7 @@ public sealed partial class ParticleSystem : UnityEngine.Component
 			IntPtr exceptionPtr = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(checked(checked((uint)sizeof(IntPtr)) * 1u))];
 			*(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_sizeAffectsRange_Injected_Private_Static_Boolean_byref_LightsModule_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_sizeAffectsRange_Injected_Private_Static_Boolean_byref_LightsModule_0, IntPtr.Zero, (void**)args, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -323,7 +323,7 @@ public sealed partial class ParticleSystem : UnityEngine.Component
 			IntPtr exceptionPtr = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(checked(checked((uint)sizeof(IntPtr)) * 1u))];
 			*(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_alphaAffectsIntensity_Injected_Private_Static_Boolean_byref_LightsModule_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_alphaAffectsIntensity_Injected_Private_Static_Boolean_byref_LightsModule_0, IntPtr.Zero, (void**)args, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -338,7 +338,7 @@ public sealed partial class ParticleSystem : UnityEngine.Component
 			IntPtr* args = stackalloc IntPtr[(int)checked(checked((uint)sizeof(IntPtr)) * 2u)];
 			*(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
 			*(IntPtr*)((ulong)(UIntPtr)args + checked((ulong)checked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_set_range_Injected_Private_Static_Void_byref_LightsModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_set_range_Injected_Private_Static_Void_byref_LightsModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)args, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 
@@ -350,7 +350,7 @@ public sealed partial class ParticleSystem : UnityEngine.Component
 			IntPtr exceptionPtr = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(checked(checked((uint)sizeof(IntPtr)) * 1u))];
 			*(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_rangeMultiplier_Injected_Private_Static_Single_byref_LightsModule_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.LightsModule.NativeMethodInfoPtr_get_rangeMultiplier_Injected_Private_Static_Single_byref_LightsModule_0, IntPtr.Zero, (void**)args, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			// The float result is read from its unboxed payload.
 			return *(float*)IL2CPP.il2cpp_object_unbox(result);

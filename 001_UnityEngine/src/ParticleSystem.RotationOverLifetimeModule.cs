@@ -2,11 +2,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.PropertyInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppSystem;
 using Il2CppSystem.Security;
@@ -35,7 +30,7 @@ public sealed partial class ParticleSystem : Component
             // The boolean comes back boxed as a managed object, so it has to be unboxed before
             // reading; the exception slot is filled instead of throwing across the native
             // boundary.
-            var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_RotationOverLifetimeModule_0, (nint)0, (void**)intPtr, ref ptr);
+            var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_RotationOverLifetimeModule_0, (nint)0, (void**)intPtr, out ptr);
             // Must run before the unbox: on failure the returned object is not a valid box, and
             // reading it would dereference garbage.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -59,7 +54,7 @@ public sealed partial class ParticleSystem : Component
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
             // Void native method: the return value is ignored, and only the exception slot is
             // checked.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_x_Injected_Private_Static_Void_byref_RotationOverLifetimeModule_byref_MinMaxCurve_0, (nint)0, (void**)intPtr, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_x_Injected_Private_Static_Void_byref_RotationOverLifetimeModule_byref_MinMaxCurve_0, (nint)0, (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -74,7 +69,7 @@ public sealed partial class ParticleSystem : Component
             nint ptr = default;
             nint* intPtr = stackalloc nint[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-            var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_xMultiplier_Injected_Private_Static_Single_byref_RotationOverLifetimeModule_0, (nint)0, (void**)intPtr, ref ptr);
+            var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_xMultiplier_Injected_Private_Static_Single_byref_RotationOverLifetimeModule_0, (nint)0, (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(float*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -91,7 +86,7 @@ public sealed partial class ParticleSystem : Component
             nint* intPtr = stackalloc nint[2];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_y_Injected_Private_Static_Void_byref_RotationOverLifetimeModule_byref_MinMaxCurve_0, (nint)0, (void**)intPtr, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_y_Injected_Private_Static_Void_byref_RotationOverLifetimeModule_byref_MinMaxCurve_0, (nint)0, (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -106,7 +101,7 @@ public sealed partial class ParticleSystem : Component
             nint ptr = default;
             nint* intPtr = stackalloc nint[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-            var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_yMultiplier_Injected_Private_Static_Single_byref_RotationOverLifetimeModule_0, (nint)0, (void**)intPtr, ref ptr);
+            var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_yMultiplier_Injected_Private_Static_Single_byref_RotationOverLifetimeModule_0, (nint)0, (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(float*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -123,7 +118,7 @@ public sealed partial class ParticleSystem : Component
             nint* intPtr = stackalloc nint[2];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_z_Injected_Private_Static_Void_byref_RotationOverLifetimeModule_byref_MinMaxCurve_0, (nint)0, (void**)intPtr, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_z_Injected_Private_Static_Void_byref_RotationOverLifetimeModule_byref_MinMaxCurve_0, (nint)0, (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -139,7 +134,7 @@ public sealed partial class ParticleSystem : Component
             nint ptr = default;
             nint* intPtr = stackalloc nint[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-            var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_zMultiplier_Injected_Private_Static_Single_byref_RotationOverLifetimeModule_0, (nint)0, (void**)intPtr, ref ptr);
+            var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_zMultiplier_Injected_Private_Static_Single_byref_RotationOverLifetimeModule_0, (nint)0, (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(float*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -155,7 +150,7 @@ public sealed partial class ParticleSystem : Component
             nint ptr = default;
             nint* intPtr = stackalloc nint[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-            var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_separateAxes_Injected_Private_Static_Boolean_byref_RotationOverLifetimeModule_0, (nint)0, (void**)intPtr, ref ptr);
+            var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_separateAxes_Injected_Private_Static_Boolean_byref_RotationOverLifetimeModule_0, (nint)0, (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -173,7 +168,7 @@ public sealed partial class ParticleSystem : Component
                 nint ptr = default;
                 // The getter takes no arguments, so a null argument array is passed.
                 void** intPtr = null;
-                var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_z_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref ptr);
+                var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_z_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // Wraps the returned native object pointer without copying it. If the native call
                 // failed, the line above has already thrown.
@@ -189,7 +184,7 @@ public sealed partial class ParticleSystem : Component
                 nint ptr = default;
                 nint* intPtr = stackalloc nint[1];
                 *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_z_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref ptr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_z_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
         }
@@ -206,7 +201,7 @@ public sealed partial class ParticleSystem : Component
             {
                 nint ptr = default;
                 void** intPtr = null;
-                var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_zMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref ptr);
+                var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_zMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return *(float*)IL2CPP.il2cpp_object_unbox(obj);
             }
@@ -223,7 +218,7 @@ public sealed partial class ParticleSystem : Component
             {
                 nint ptr = default;
                 void** intPtr = null;
-                var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_separateAxes_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref ptr);
+                var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_separateAxes_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
             }

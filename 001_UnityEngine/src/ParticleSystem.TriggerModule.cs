@@ -121,7 +121,7 @@ public sealed partial class ParticleSystem : Component
 				void* intPtr2 = null;
 				// The native exception slot starts zeroed; any exception thrown by the engine is
 				// written there instead of unwinding through managed code.
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(ptr), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(ptr), (void**)intPtr2, out intPtr);
 				// Must run before the result is read: when an exception was raised the returned
 				// pointer is not a valid boxed value.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -140,7 +140,7 @@ public sealed partial class ParticleSystem : Component
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				void* intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inside_Public_get_ParticleSystemOverlapAction_0, IL2CPP.il2cpp_object_unbox(ptr), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inside_Public_get_ParticleSystemOverlapAction_0, IL2CPP.il2cpp_object_unbox(ptr), (void**)intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The overlap action arrives boxed and is reinterpreted as the managed enum, so
 				// the two enums must share the same underlying size and values.
@@ -157,7 +157,7 @@ public sealed partial class ParticleSystem : Component
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				void* intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_outside_Public_get_ParticleSystemOverlapAction_0, IL2CPP.il2cpp_object_unbox(ptr), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_outside_Public_get_ParticleSystemOverlapAction_0, IL2CPP.il2cpp_object_unbox(ptr), (void**)intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(ParticleSystemOverlapAction*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
 			}
@@ -172,7 +172,7 @@ public sealed partial class ParticleSystem : Component
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				void* intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enter_Public_get_ParticleSystemOverlapAction_0, IL2CPP.il2cpp_object_unbox(ptr), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enter_Public_get_ParticleSystemOverlapAction_0, IL2CPP.il2cpp_object_unbox(ptr), (void**)intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(ParticleSystemOverlapAction*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
 			}
@@ -187,7 +187,7 @@ public sealed partial class ParticleSystem : Component
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				void* intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_exit_Public_get_ParticleSystemOverlapAction_0, IL2CPP.il2cpp_object_unbox(ptr), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_exit_Public_get_ParticleSystemOverlapAction_0, IL2CPP.il2cpp_object_unbox(ptr), (void**)intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(ParticleSystemOverlapAction*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
 			}
@@ -202,7 +202,7 @@ public sealed partial class ParticleSystem : Component
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				void* intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_radiusScale_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(ptr), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_radiusScale_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(ptr), (void**)intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The single-precision result is read straight from the boxed payload; no range
 				// check is applied to the scale.
@@ -222,7 +222,7 @@ public sealed partial class ParticleSystem : Component
 			*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
 			// IntPtr.Zero as the instance marks a static call; the module travels only through the
 			// argument array.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_TriggerModule_0, IntPtr.Zero, intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_TriggerModule_0, IntPtr.Zero, intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
@@ -235,7 +235,7 @@ public sealed partial class ParticleSystem : Component
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = stackalloc void*[1];
 			*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inside_Injected_Private_Static_ParticleSystemOverlapAction_byref_TriggerModule_0, IntPtr.Zero, intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inside_Injected_Private_Static_ParticleSystemOverlapAction_byref_TriggerModule_0, IntPtr.Zero, intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(ParticleSystemOverlapAction*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
@@ -248,7 +248,7 @@ public sealed partial class ParticleSystem : Component
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = stackalloc void*[1];
 			*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_outside_Injected_Private_Static_ParticleSystemOverlapAction_byref_TriggerModule_0, IntPtr.Zero, intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_outside_Injected_Private_Static_ParticleSystemOverlapAction_byref_TriggerModule_0, IntPtr.Zero, intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(ParticleSystemOverlapAction*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
@@ -261,7 +261,7 @@ public sealed partial class ParticleSystem : Component
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = stackalloc void*[1];
 			*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enter_Injected_Private_Static_ParticleSystemOverlapAction_byref_TriggerModule_0, IntPtr.Zero, intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enter_Injected_Private_Static_ParticleSystemOverlapAction_byref_TriggerModule_0, IntPtr.Zero, intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(ParticleSystemOverlapAction*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
@@ -274,7 +274,7 @@ public sealed partial class ParticleSystem : Component
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = stackalloc void*[1];
 			*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_exit_Injected_Private_Static_ParticleSystemOverlapAction_byref_TriggerModule_0, IntPtr.Zero, intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_exit_Injected_Private_Static_ParticleSystemOverlapAction_byref_TriggerModule_0, IntPtr.Zero, intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(ParticleSystemOverlapAction*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
@@ -287,7 +287,7 @@ public sealed partial class ParticleSystem : Component
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = stackalloc void*[1];
 			*intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_radiusScale_Injected_Private_Static_Single_byref_TriggerModule_0, IntPtr.Zero, intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_radiusScale_Injected_Private_Static_Single_byref_TriggerModule_0, IntPtr.Zero, intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
@@ -315,7 +315,7 @@ public sealed partial class ParticleSystem : Component
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(particleSystem);
 			// The constructor runs on the unboxed data of the box allocated by the chained
 			// constructor, so the writes land inside that box.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_ParticleSystem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_ParticleSystem_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -23,7 +23,7 @@ namespace UnityEngine
                     // The instance is a boxed value type, so it is unboxed to get the raw struct
                     // pointer the native getter expects as its "this"; passing the boxed pointer
                     // would point the callee at the object header instead of the data.
-                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_y_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_y_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exception);
                     // Any exception thrown on the native side only lands in the exception slot;
                     // this call turns it into a managed exception, so it must stay before the
                     // result is used.
@@ -41,7 +41,7 @@ namespace UnityEngine
                     // The curve is unboxed so the native setter receives a pointer to the struct
                     // data, not to its box; a null value throws before the native call is made.
                     args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_y_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_y_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
             }
@@ -55,7 +55,7 @@ namespace UnityEngine
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = 0;
                     void** args = null;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_z_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_z_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return new ParticleSystem.MinMaxCurve(result);
                 }
@@ -67,7 +67,7 @@ namespace UnityEngine
                     nint exception = 0;
                     nint* args = stackalloc nint[1];
                     args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_z_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_z_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
             }
@@ -85,7 +85,7 @@ namespace UnityEngine
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = 0;
                     void** args = null;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_xMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_xMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // Plain values come back boxed from il2cpp_runtime_invoke, so the result is
                     // unboxed and read as a float; the same pattern reads the enum in space.
@@ -102,7 +102,7 @@ namespace UnityEngine
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = 0;
                     void** args = null;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_yMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_yMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return *(float*)IL2CPP.il2cpp_object_unbox(result);
                 }
@@ -117,7 +117,7 @@ namespace UnityEngine
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = 0;
                     void** args = null;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_zMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_zMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return *(float*)IL2CPP.il2cpp_object_unbox(result);
                 }
@@ -132,7 +132,7 @@ namespace UnityEngine
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = 0;
                     void** args = null;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_space_Public_get_ParticleSystemSimulationSpace_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_space_Public_get_ParticleSystemSimulationSpace_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return *(ParticleSystemSimulationSpace*)IL2CPP.il2cpp_object_unbox(result);
                 }
@@ -149,7 +149,7 @@ namespace UnityEngine
                 args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
                 // Static native method, so the instance argument is 0 and the module goes in
                 // args[0] by reference instead.
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_VelocityOverLifetimeModule_0, 0, (void**)args, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_VelocityOverLifetimeModule_0, 0, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -169,7 +169,7 @@ namespace UnityEngine
                 nint* args = stackalloc nint[2];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
                 args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_x_Injected_Private_Static_Void_byref_VelocityOverLifetimeModule_byref_MinMaxCurve_0, 0, (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_x_Injected_Private_Static_Void_byref_VelocityOverLifetimeModule_byref_MinMaxCurve_0, 0, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -181,7 +181,7 @@ namespace UnityEngine
                 nint* args = stackalloc nint[2];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
                 args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_y_Injected_Private_Static_Void_byref_VelocityOverLifetimeModule_byref_MinMaxCurve_0, 0, (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_y_Injected_Private_Static_Void_byref_VelocityOverLifetimeModule_byref_MinMaxCurve_0, 0, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -193,7 +193,7 @@ namespace UnityEngine
                 nint* args = stackalloc nint[2];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
                 args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_z_Injected_Private_Static_Void_byref_VelocityOverLifetimeModule_byref_MinMaxCurve_0, 0, (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_z_Injected_Private_Static_Void_byref_VelocityOverLifetimeModule_byref_MinMaxCurve_0, 0, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -208,7 +208,7 @@ namespace UnityEngine
                 nint exception = 0;
                 nint* args = stackalloc nint[1];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_xMultiplier_Injected_Private_Static_Single_byref_VelocityOverLifetimeModule_0, 0, (void**)args, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_xMultiplier_Injected_Private_Static_Single_byref_VelocityOverLifetimeModule_0, 0, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(float*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -220,7 +220,7 @@ namespace UnityEngine
                 nint exception = 0;
                 nint* args = stackalloc nint[1];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_yMultiplier_Injected_Private_Static_Single_byref_VelocityOverLifetimeModule_0, 0, (void**)args, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_yMultiplier_Injected_Private_Static_Single_byref_VelocityOverLifetimeModule_0, 0, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(float*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -232,7 +232,7 @@ namespace UnityEngine
                 nint exception = 0;
                 nint* args = stackalloc nint[1];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_zMultiplier_Injected_Private_Static_Single_byref_VelocityOverLifetimeModule_0, 0, (void**)args, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_zMultiplier_Injected_Private_Static_Single_byref_VelocityOverLifetimeModule_0, 0, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(float*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -244,7 +244,7 @@ namespace UnityEngine
                 nint exception = 0;
                 nint* args = stackalloc nint[1];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_space_Injected_Private_Static_ParticleSystemSimulationSpace_byref_VelocityOverLifetimeModule_0, 0, (void**)args, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_space_Injected_Private_Static_ParticleSystemSimulationSpace_byref_VelocityOverLifetimeModule_0, 0, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(ParticleSystemSimulationSpace*)IL2CPP.il2cpp_object_unbox(result);
             }

@@ -1,9 +1,7 @@
 using System;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -32,7 +30,7 @@ namespace UnityEngine
                 System.IntPtr intPtr2 = default;
                 // The null argument array matches a getter that takes no parameters; passing
                 // anything else would not fit the native signature.
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_colorOverLifetime_Public_get_ColorOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_colorOverLifetime_Public_get_ColorOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
                 // Must run before the result is used, because on failure the result pointer
                 // carries no module and wrapping it would hide the error.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -50,7 +48,7 @@ namespace UnityEngine
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr2 = default;
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_colorBySpeed_Public_get_ColorBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_colorBySpeed_Public_get_ColorBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 // As with the other getters, each read builds a new wrapper, so holding one across
                 // frames does not refresh it.
@@ -66,7 +64,7 @@ namespace UnityEngine
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr2 = default;
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_sizeOverLifetime_Public_get_SizeOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_sizeOverLifetime_Public_get_SizeOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 return new ParticleSystem.SizeOverLifetimeModule(result);
             }
@@ -80,7 +78,7 @@ namespace UnityEngine
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr2 = default;
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_sizeBySpeed_Public_get_SizeBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_sizeBySpeed_Public_get_SizeBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 return new ParticleSystem.SizeBySpeedModule(result);
             }
@@ -94,7 +92,7 @@ namespace UnityEngine
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr2 = default;
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_rotationOverLifetime_Public_get_RotationOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_rotationOverLifetime_Public_get_RotationOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 return new ParticleSystem.RotationOverLifetimeModule(result);
             }
@@ -108,7 +106,7 @@ namespace UnityEngine
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr2 = default;
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_rotationBySpeed_Public_get_RotationBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_rotationBySpeed_Public_get_RotationBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 return new ParticleSystem.RotationBySpeedModule(result);
             }
@@ -122,7 +120,7 @@ namespace UnityEngine
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr2 = default;
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_externalForces_Public_get_ExternalForcesModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_externalForces_Public_get_ExternalForcesModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 return new ParticleSystem.ExternalForcesModule(result);
             }
@@ -140,7 +138,7 @@ namespace UnityEngine
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr2 = default;
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_noise_Public_get_NoiseModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_noise_Public_get_NoiseModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 return new ParticleSystem.NoiseModule(result);
             }
@@ -158,7 +156,7 @@ namespace UnityEngine
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr2 = default;
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_collision_Public_get_CollisionModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_collision_Public_get_CollisionModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 return new ParticleSystem.CollisionModule(result);
             }
@@ -172,7 +170,7 @@ namespace UnityEngine
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr2 = default;
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_trigger_Public_get_TriggerModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_trigger_Public_get_TriggerModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 return new ParticleSystem.TriggerModule(result);
             }
@@ -186,7 +184,7 @@ namespace UnityEngine
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr2 = default;
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_subEmitters_Public_get_SubEmittersModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_subEmitters_Public_get_SubEmittersModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 return new ParticleSystem.SubEmittersModule(result);
             }
@@ -200,7 +198,7 @@ namespace UnityEngine
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr2 = default;
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_textureSheetAnimation_Public_get_TextureSheetAnimationModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_textureSheetAnimation_Public_get_TextureSheetAnimationModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 return new ParticleSystem.TextureSheetAnimationModule(result);
             }
@@ -214,7 +212,7 @@ namespace UnityEngine
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr2 = default;
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_lights_Public_get_LightsModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_lights_Public_get_LightsModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 return new ParticleSystem.LightsModule(result);
             }
@@ -232,7 +230,7 @@ namespace UnityEngine
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr2 = default;
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_trails_Public_get_TrailModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_trails_Public_get_TrailModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 return new ParticleSystem.TrailModule(result);
             }
@@ -246,7 +244,7 @@ namespace UnityEngine
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr2 = default;
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_customData_Public_get_CustomDataModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_get_customData_Public_get_CustomDataModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 return new ParticleSystem.CustomDataModule(result);
             }
@@ -266,7 +264,7 @@ namespace UnityEngine
             System.IntPtr intPtr2 = default;
             // The return value is ignored because the native constructor returns nothing; only the
             // exception slot matters.
-            IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+            IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
             // A failure inside the native constructor surfaces here as a managed exception, after
             // the object has already been allocated.
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -289,7 +287,7 @@ namespace UnityEngine
             System.IntPtr intPtr2 = default;
             // The argument array holds the native pointer of trailData, taken from the wrapper in
             // the line above.
-            IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_SetTrails_Injected_Private_Void_byref_Trails_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+            IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_SetTrails_Injected_Private_Void_byref_Trails_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
             // Any exception from the native call is rethrown here; nothing is returned.
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         }

@@ -3,8 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -32,7 +30,7 @@ public sealed partial class ParticleSystem : Component
 			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
 			// The native side reports a thrown exception through intPtr rather than by unwinding,
 			// so it has to be checked before the result is used.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_InheritVelocityModule_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_InheritVelocityModule_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The runtime returns the bool boxed, so it is unboxed and read in place.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -45,7 +43,7 @@ public sealed partial class ParticleSystem : Component
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[(int)(uint)(1 + (IntPtr.Size / 4)) / 2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mode_Injected_Private_Static_ParticleSystemInheritVelocityMode_byref_InheritVelocityModule_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mode_Injected_Private_Static_ParticleSystemInheritVelocityMode_byref_InheritVelocityModule_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The enum result comes back boxed as well and is read at the enum's own size.
 			return *(ParticleSystemInheritVelocityMode*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -64,7 +62,7 @@ public sealed partial class ParticleSystem : Component
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
 			// This native setter returns void, so the returned pointer is ignored and only the
 			// exception slot is checked.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_curve_Injected_Private_Static_Void_byref_InheritVelocityModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_curve_Injected_Private_Static_Void_byref_InheritVelocityModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -75,7 +73,7 @@ public sealed partial class ParticleSystem : Component
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[(int)(uint)(1 + (IntPtr.Size / 4)) / 2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_curveMultiplier_Injected_Private_Static_Single_byref_InheritVelocityModule_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_curveMultiplier_Injected_Private_Static_Single_byref_InheritVelocityModule_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}

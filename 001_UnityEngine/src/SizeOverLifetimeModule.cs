@@ -27,7 +27,7 @@ public sealed partial class ParticleSystem : Component
                 IntPtr ex = IntPtr.Zero;
                 // Instance calls pass the unboxed data pointer, not the box itself, because the
                 // native method expects the struct's address as its receiver.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_y_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ex);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_y_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ex);
                 // Any exception raised on the native side is rethrown as a managed exception here,
                 // so the return value is never read after a native failure.
                 Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -45,7 +45,7 @@ public sealed partial class ParticleSystem : Component
                 // The curve argument is unboxed so the native setter gets a pointer to the
                 // struct's data; a null value throws before the native call is reached.
                 obj[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_y_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, ref ex);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_y_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
             }
         }
@@ -58,7 +58,7 @@ public sealed partial class ParticleSystem : Component
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_yMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ex);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_yMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // The native call hands back the float boxed; unboxing yields the address of its
                 // four bytes, which are read directly.
@@ -74,7 +74,7 @@ public sealed partial class ParticleSystem : Component
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_z_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ex);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_z_Public_get_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return new ParticleSystem.MinMaxCurve(intPtr);
             }
@@ -86,7 +86,7 @@ public sealed partial class ParticleSystem : Component
                 IntPtr ex = IntPtr.Zero;
                 IntPtr* obj = stackalloc IntPtr[1];
                 obj[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_z_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, ref ex);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_z_Public_set_Void_MinMaxCurve_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
             }
         }
@@ -99,7 +99,7 @@ public sealed partial class ParticleSystem : Component
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_zMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ex);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_zMultiplier_Public_get_Single_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -113,7 +113,7 @@ public sealed partial class ParticleSystem : Component
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_separateAxes_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref ex);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_separateAxes_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // The native boolean is read as a single byte, and any nonzero byte counts as
                 // true.
@@ -133,7 +133,7 @@ public sealed partial class ParticleSystem : Component
             // The byref module is passed as its wrapper's object pointer, so a module without a
             // native object throws here.
             obj[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_SizeOverLifetimeModule_0, IntPtr.Zero, (void**)obj, ref ex);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_SizeOverLifetimeModule_0, IntPtr.Zero, (void**)obj, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // Same single-byte boolean rule as separateAxes: zero is false, anything else true.
             return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(result) != 0;
@@ -151,7 +151,7 @@ public sealed partial class ParticleSystem : Component
             // The curve goes in the second slot as an object pointer; a curve without a native
             // object throws before the call.
             obj[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_size_Injected_Private_Static_Void_byref_SizeOverLifetimeModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)obj, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_size_Injected_Private_Static_Void_byref_SizeOverLifetimeModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)obj, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -163,7 +163,7 @@ public sealed partial class ParticleSystem : Component
             IntPtr ex = IntPtr.Zero;
             IntPtr* obj = stackalloc IntPtr[1];
             obj[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sizeMultiplier_Injected_Private_Static_Single_byref_SizeOverLifetimeModule_0, IntPtr.Zero, (void**)obj, ref ex);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sizeMultiplier_Injected_Private_Static_Single_byref_SizeOverLifetimeModule_0, IntPtr.Zero, (void**)obj, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The float result comes back boxed and is unboxed before reading, as in the
             // multiplier getters.
@@ -179,7 +179,7 @@ public sealed partial class ParticleSystem : Component
             IntPtr* obj = stackalloc IntPtr[2];
             *obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
             obj[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_x_Injected_Private_Static_Void_byref_SizeOverLifetimeModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)obj, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_x_Injected_Private_Static_Void_byref_SizeOverLifetimeModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)obj, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -191,7 +191,7 @@ public sealed partial class ParticleSystem : Component
             IntPtr ex = IntPtr.Zero;
             IntPtr* obj = stackalloc IntPtr[1];
             obj[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_xMultiplier_Injected_Private_Static_Single_byref_SizeOverLifetimeModule_0, IntPtr.Zero, (void**)obj, ref ex);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_xMultiplier_Injected_Private_Static_Single_byref_SizeOverLifetimeModule_0, IntPtr.Zero, (void**)obj, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -205,7 +205,7 @@ public sealed partial class ParticleSystem : Component
             IntPtr* obj = stackalloc IntPtr[2];
             *obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
             obj[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_y_Injected_Private_Static_Void_byref_SizeOverLifetimeModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)obj, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_y_Injected_Private_Static_Void_byref_SizeOverLifetimeModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)obj, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -217,7 +217,7 @@ public sealed partial class ParticleSystem : Component
             IntPtr ex = IntPtr.Zero;
             IntPtr* obj = stackalloc IntPtr[1];
             obj[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_yMultiplier_Injected_Private_Static_Single_byref_SizeOverLifetimeModule_0, IntPtr.Zero, (void**)obj, ref ex);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_yMultiplier_Injected_Private_Static_Single_byref_SizeOverLifetimeModule_0, IntPtr.Zero, (void**)obj, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -231,7 +231,7 @@ public sealed partial class ParticleSystem : Component
             IntPtr* obj = stackalloc IntPtr[2];
             *obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
             obj[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_z_Injected_Private_Static_Void_byref_SizeOverLifetimeModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)obj, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_z_Injected_Private_Static_Void_byref_SizeOverLifetimeModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)obj, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -243,7 +243,7 @@ public sealed partial class ParticleSystem : Component
             IntPtr ex = IntPtr.Zero;
             IntPtr* obj = stackalloc IntPtr[1];
             obj[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_zMultiplier_Injected_Private_Static_Single_byref_SizeOverLifetimeModule_0, IntPtr.Zero, (void**)obj, ref ex);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_zMultiplier_Injected_Private_Static_Single_byref_SizeOverLifetimeModule_0, IntPtr.Zero, (void**)obj, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -256,7 +256,7 @@ public sealed partial class ParticleSystem : Component
             IntPtr ex = IntPtr.Zero;
             IntPtr* obj = stackalloc IntPtr[1];
             obj[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_separateAxes_Injected_Private_Static_Boolean_byref_SizeOverLifetimeModule_0, IntPtr.Zero, (void**)obj, ref ex);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_separateAxes_Injected_Private_Static_Boolean_byref_SizeOverLifetimeModule_0, IntPtr.Zero, (void**)obj, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(result) != 0;
         }

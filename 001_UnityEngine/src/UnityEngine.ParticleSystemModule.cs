@@ -55,7 +55,7 @@ namespace UnityEngine {
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
         // The method is static on the native side, so the instance argument is IntPtr.Zero and the
         // module travels as the first argument.
-        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.CollisionModule.NativeMethodInfoPtr_get_mode_Injected_Private_Static_ParticleSystemCollisionMode_byref_CollisionModule_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.CollisionModule.NativeMethodInfoPtr_get_mode_Injected_Private_Static_ParticleSystemCollisionMode_byref_CollisionModule_0, IntPtr.Zero, (void**)ptr, out exc);
         // Must run before the result is touched: when the call throws, the returned pointer is not
         // a valid boxed value.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -74,7 +74,7 @@ namespace UnityEngine {
         *(ptr + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
         // Returns nothing useful; the result pointer is ignored and only the exception slot
         // matters.
-        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.CollisionModule.NativeMethodInfoPtr_set_dampen_Injected_Private_Static_Void_byref_CollisionModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.CollisionModule.NativeMethodInfoPtr_set_dampen_Injected_Private_Static_Void_byref_CollisionModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)ptr, out exc);
         // Raised here so a failed write surfaces to the caller instead of passing silently.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
       }
@@ -86,7 +86,7 @@ namespace UnityEngine {
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[(int)1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.CollisionModule.NativeMethodInfoPtr_get_dampenMultiplier_Injected_Private_Static_Single_byref_CollisionModule_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.CollisionModule.NativeMethodInfoPtr_get_dampenMultiplier_Injected_Private_Static_Single_byref_CollisionModule_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // The float is read straight out of the boxed result, so the box must stay reachable until
         // this read, which it does since no call runs in between.
@@ -103,7 +103,7 @@ namespace UnityEngine {
         *(ptr + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
         // The curve is passed as a native object pointer; the NotNull conversion throws before the
         // call when either argument has no native object.
-        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.CollisionModule.NativeMethodInfoPtr_set_bounce_Injected_Private_Static_Void_byref_CollisionModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.CollisionModule.NativeMethodInfoPtr_set_bounce_Injected_Private_Static_Void_byref_CollisionModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
       }
       [Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -114,7 +114,7 @@ namespace UnityEngine {
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[(int)1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.CollisionModule.NativeMethodInfoPtr_get_bounceMultiplier_Injected_Private_Static_Single_byref_CollisionModule_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.CollisionModule.NativeMethodInfoPtr_get_bounceMultiplier_Injected_Private_Static_Single_byref_CollisionModule_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(float*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr2);
       }
@@ -129,7 +129,7 @@ namespace UnityEngine {
         *(ptr + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
         // Native exceptions from the engine are collected through exc rather than crossing into
         // managed code directly.
-        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.CollisionModule.NativeMethodInfoPtr_set_lifetimeLoss_Injected_Private_Static_Void_byref_CollisionModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.CollisionModule.NativeMethodInfoPtr_set_lifetimeLoss_Injected_Private_Static_Void_byref_CollisionModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
       }
       [Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -140,7 +140,7 @@ namespace UnityEngine {
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[(int)1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.CollisionModule.NativeMethodInfoPtr_get_lifetimeLossMultiplier_Injected_Private_Static_Single_byref_CollisionModule_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.CollisionModule.NativeMethodInfoPtr_get_lifetimeLossMultiplier_Injected_Private_Static_Single_byref_CollisionModule_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(float*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr2);
       }
@@ -152,7 +152,7 @@ namespace UnityEngine {
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[(int)1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.CollisionModule.NativeMethodInfoPtr_get_minKillSpeed_Injected_Private_Static_Single_byref_CollisionModule_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.CollisionModule.NativeMethodInfoPtr_get_minKillSpeed_Injected_Private_Static_Single_byref_CollisionModule_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(float*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr2);
       }
@@ -164,7 +164,7 @@ namespace UnityEngine {
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[(int)1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.CollisionModule.NativeMethodInfoPtr_get_maxKillSpeed_Injected_Private_Static_Single_byref_CollisionModule_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.CollisionModule.NativeMethodInfoPtr_get_maxKillSpeed_Injected_Private_Static_Single_byref_CollisionModule_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(float*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr2);
       }
@@ -176,7 +176,7 @@ namespace UnityEngine {
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[(int)1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.CollisionModule.NativeMethodInfoPtr_get_enableDynamicColliders_Injected_Private_Static_Boolean_byref_CollisionModule_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.CollisionModule.NativeMethodInfoPtr_get_enableDynamicColliders_Injected_Private_Static_Boolean_byref_CollisionModule_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr2);
       }
@@ -188,7 +188,7 @@ namespace UnityEngine {
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[(int)1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.CollisionModule.NativeMethodInfoPtr_get_maxCollisionShapes_Injected_Private_Static_Int32_byref_CollisionModule_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.CollisionModule.NativeMethodInfoPtr_get_maxCollisionShapes_Injected_Private_Static_Int32_byref_CollisionModule_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr2);
       }
@@ -200,7 +200,7 @@ namespace UnityEngine {
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[(int)1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.CollisionModule.NativeMethodInfoPtr_get_quality_Injected_Private_Static_ParticleSystemCollisionQuality_byref_CollisionModule_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.CollisionModule.NativeMethodInfoPtr_get_quality_Injected_Private_Static_ParticleSystemCollisionQuality_byref_CollisionModule_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(ParticleSystemCollisionQuality*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr2);
       }
@@ -212,7 +212,7 @@ namespace UnityEngine {
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[(int)1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.CollisionModule.NativeMethodInfoPtr_get_voxelSize_Injected_Private_Static_Single_byref_CollisionModule_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.CollisionModule.NativeMethodInfoPtr_get_voxelSize_Injected_Private_Static_Single_byref_CollisionModule_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(float*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr2);
       }
@@ -225,7 +225,7 @@ namespace UnityEngine {
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[(int)1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.CollisionModule.NativeMethodInfoPtr_get_radiusScale_Injected_Private_Static_Single_byref_CollisionModule_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.CollisionModule.NativeMethodInfoPtr_get_radiusScale_Injected_Private_Static_Single_byref_CollisionModule_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(float*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr2);
       }
@@ -237,7 +237,7 @@ namespace UnityEngine {
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[(int)1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.CollisionModule.NativeMethodInfoPtr_get_sendCollisionMessages_Injected_Private_Static_Boolean_byref_CollisionModule_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ParticleSystem.CollisionModule.NativeMethodInfoPtr_get_sendCollisionMessages_Injected_Private_Static_Boolean_byref_CollisionModule_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr2);
       }

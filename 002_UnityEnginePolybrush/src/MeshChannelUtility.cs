@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
 
 namespace UnityEngine.Polybrush {
@@ -32,7 +31,7 @@ namespace UnityEngine.Polybrush {
         System.IntPtr* args = stackalloc System.IntPtr[1];
         // A null mesh is passed as a zero pointer.
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(mesh);
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToMask_Internal_Static_MeshChannel_Mesh_0, IntPtr.Zero, (void**)args, ref ptr);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToMask_Internal_Static_MeshChannel_Mesh_0, IntPtr.Zero, (void**)args, out ptr);
         // Turns a native exception captured in ptr into a managed throw before the result is read.
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // The enum comes back boxed, so it is unboxed and read by value.

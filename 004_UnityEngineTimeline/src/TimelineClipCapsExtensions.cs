@@ -22,7 +22,7 @@ public static class TimelineClipCapsExtensions
         void* obj = (void*)TimelineClipCapsExtensions.NativeMethodInfoPtr_SupportsExtrapolation_Public_Static_Boolean_TimelineClip_0;
         // A null instance is passed because the method is static; a native exception is written
         // into reference instead of thrown.
-        IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke((IntPtr)obj, IntPtr.Zero, (void**)intPtr3.ToPointer(), ref reference);
+        IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke((IntPtr)obj, IntPtr.Zero, (void**)intPtr3.ToPointer(), out reference);
         Il2CppException.RaiseExceptionIfNecessary(reference);
         // The boxed native result is unboxed and read as a bool.
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr4);

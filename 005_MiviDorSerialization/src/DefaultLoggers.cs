@@ -89,7 +89,7 @@ namespace MiviDor.Serialization
                 IntPtr exc = default(IntPtr);
                 // This is a static getter, so no instance is passed (IntPtr.Zero) and there are no
                 // arguments.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DefaultLogger_Public_Static_get_ILogger_0, IntPtr.Zero, null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DefaultLogger_Public_Static_get_ILogger_0, IntPtr.Zero, null, out exc);
                 // Checked before the result is used, so a native exception surfaces as a managed
                 // one and no pointer is wrapped.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -115,7 +115,7 @@ namespace MiviDor.Serialization
             get
             {
                 IntPtr exc = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UnityLogger_Public_Static_get_ILogger_0, IntPtr.Zero, null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UnityLogger_Public_Static_get_ILogger_0, IntPtr.Zero, null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr2 = intPtr;
                 ILogger result;

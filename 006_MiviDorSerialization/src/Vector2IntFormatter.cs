@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
@@ -61,7 +60,7 @@ public class Vector2IntFormatter : MinimalBaseFormatter<Vector2Int>
 		void* value = null;
 		// Runs the native parameterless constructor on the object that the chained call allocated.
 		// A native exception is written into intPtr, and the next line rethrows it as managed.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

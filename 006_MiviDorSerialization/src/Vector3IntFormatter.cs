@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
@@ -61,7 +60,7 @@ public class Vector3IntFormatter : MinimalBaseFormatter<Vector3Int>
 		void* value = null;
 		// Invokes the native constructor with no arguments on the newly allocated object. The
 		// following check turns any native exception into a managed one.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -5,7 +5,6 @@ using System.Diagnostics.CodeAnalysis;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace Il2CppCysharp.Threading.Tasks
@@ -27,7 +26,7 @@ namespace Il2CppCysharp.Threading.Tasks
             arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
             // The pointer is stored per closed generic type, so each T resolves its own native
             // method; the instance argument is zero because the method is static.
-            nint result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetAwaiter_Public_Static_Awaiter_T_AsyncOperationHandle_1_T_0<T>.Pointer, IntPtr.Zero, (void**)arguments, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetAwaiter_Public_Static_Awaiter_T_AsyncOperationHandle_1_T_0<T>.Pointer, IntPtr.Zero, (void**)arguments, out exception);
             // A native exception comes back through the out slot rather than unwinding into
             // managed code, so it is rethrown here before the result is used.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -68,7 +67,7 @@ namespace Il2CppCysharp.Threading.Tasks
             public unsafe AsyncOperationHandleConfiguredSource() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AsyncOperationHandleConfiguredSource<T>>.NativeClassPtr))
             {
                 nint exception = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -84,7 +83,7 @@ namespace Il2CppCysharp.Threading.Tasks
                 // The handle argument is passed as the raw struct address, the same way as in
                 // GetAwaiter.
                 arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(argHandle));
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Continuation_Private_Void_AsyncOperationHandle_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Continuation_Private_Void_AsyncOperationHandle_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -94,7 +93,7 @@ namespace Il2CppCysharp.Threading.Tasks
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnsafeGetStatus_Public_Virtual_Final_New_UniTaskStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnsafeGetStatus_Public_Virtual_Final_New_UniTaskStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A value-type result comes back boxed, so it is unboxed and dereferenced to
                 // obtain the status.
@@ -107,7 +106,7 @@ namespace Il2CppCysharp.Threading.Tasks
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The bool result is unboxed in the same way.
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -119,7 +118,7 @@ namespace Il2CppCysharp.Threading.Tasks
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryReturn_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryReturn_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -280,7 +279,7 @@ namespace Il2CppCysharp.Threading.Tasks
                 public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
                 {
                     nint exception = default;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
 
@@ -290,7 +289,7 @@ namespace Il2CppCysharp.Threading.Tasks
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = default;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__4_0_Internal_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__4_0_Internal_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return *(int*)IL2CPP.il2cpp_object_unbox(result);
                 }

@@ -7,7 +7,6 @@ using TellaNex.Substance.Input;
 using TellaNex.Substance.Input.Description;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Concurrent;

@@ -3,7 +3,6 @@ using System.Collections.Concurrent;
 using TellaNex.Substance;
 using TellaNex.Substance.Input;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 

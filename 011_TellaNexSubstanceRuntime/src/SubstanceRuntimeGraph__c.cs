@@ -4,7 +4,6 @@ using TellaNex.Substance;
 using TellaNex.Substance.Input;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 

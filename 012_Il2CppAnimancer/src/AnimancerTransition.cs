@@ -18,7 +18,7 @@ namespace Il2CppAnimancer {
 			IntPtr exception = default;
 			// The override is looked up on the object's own native class, so a subclass's version
 			// runs.
-			var ___ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetTransition_Public_Virtual_ITransition_0), this.Pointer, null, ref exception);
+			var ___ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetTransition_Public_Virtual_ITransition_0), this.Pointer, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A null native result stays null. Otherwise the pooled wrapper for that pointer is
 			// returned.
@@ -43,7 +43,7 @@ namespace Il2CppAnimancer {
 		[global::Il2CppInterop.Common.Attributes.CallerCount(32)]
 		public AnimancerTransition() : this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<AnimancerTransition<T>>.NativeClassPtr)) {
 			IntPtr exception = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		

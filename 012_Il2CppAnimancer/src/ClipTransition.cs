@@ -11,7 +11,7 @@ namespace Il2CppAnimancer {
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		public ClipTransition() : this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ClipTransition>.NativeClassPtr)) {
 			IntPtr exception = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		

@@ -54,7 +54,7 @@ public class CustomFade : Key
  = IL2CPP.Il2CppObjectBaseToPtr(calculateWeight);
             // Static method, so the instance argument is zero; the single argument slot holds the
             // native pointer of the delegate, which is zero when the delegate is null.
-            System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Acquire_Public_Static_Delegate_Func_2_Single_Single_0, System.IntPtr.Zero, (void**)ptrs, ref ptr);
+            System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Acquire_Public_Static_Delegate_Func_2_Single_Single_0, System.IntPtr.Zero, (void**)ptrs, out ptr);
             // A native exception is reported through ptr and rethrown here as a managed exception
             // before the return value is used.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -83,7 +83,7 @@ public class CustomFade : Key
             System.IntPtr intPtr = default;
             // The Release method pointer is used directly instead of being looked up virtually,
             // which is valid because this class is sealed.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -92,7 +92,7 @@ public class CustomFade : Key
         public unsafe Delegate() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomFade.Delegate>.NativeClassPtr))
         {
             System.IntPtr ptr = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -162,7 +162,7 @@ public class CustomFade : Key
             *ptrs
  = IL2CPP.Il2CppObjectBaseToPtr(curve);
             // Static call with no instance; the curve pointer is zero when curve is null.
-            System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Acquire_Public_Static_Curve_AnimationCurve_0, System.IntPtr.Zero, (void**)ptrs, ref ptr);
+            System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Acquire_Public_Static_Curve_AnimationCurve_0, System.IntPtr.Zero, (void**)ptrs, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             System.IntPtr intPtr = value;
             CustomFade.Curve @object;
@@ -186,7 +186,7 @@ public class CustomFade : Key
             System.IntPtr intPtr = default;
             // Direct call to the Release method pointer; no virtual lookup is needed because the
             // class is sealed.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -195,7 +195,7 @@ public class CustomFade : Key
         public unsafe Curve() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomFade.Curve>.NativeClassPtr))
         {
             System.IntPtr ptr = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -278,7 +278,7 @@ public class CustomFade : Key
             // StateWeight is a value type on the native side, so the instance method receives the
             // unboxed data pointer rather than the box itself; passing the box would make the
             // constructor write over the object header.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_AnimancerState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptrs, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_AnimancerState_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptrs, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -499,7 +499,7 @@ public class CustomFade : Key
  = IL2CPP.Il2CppObjectBaseToPtr(curve);
         // Static native call; the two slots hold the playable and curve pointers in parameter
         // order, and a null argument is passed as a zero pointer.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Public_Static_Void_AnimancerPlayable_AnimationCurve_0, System.IntPtr.Zero, (void**)ptrs, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Public_Static_Void_AnimancerPlayable_AnimationCurve_0, System.IntPtr.Zero, (void**)ptrs, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -513,7 +513,7 @@ public class CustomFade : Key
  = IL2CPP.Il2CppObjectBaseToPtr(state);
         ptrs[1]
  = IL2CPP.Il2CppObjectBaseToPtr(curve);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Public_Static_Void_AnimancerState_AnimationCurve_0, System.IntPtr.Zero, (void**)ptrs, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Public_Static_Void_AnimancerState_AnimationCurve_0, System.IntPtr.Zero, (void**)ptrs, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -529,7 +529,7 @@ public class CustomFade : Key
  = IL2CPP.Il2CppObjectBaseToPtr(calculateWeight);
         // The argument order must match the native signature: the playable first, then the
         // delegate.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Public_Static_Void_AnimancerPlayable_Func_2_Single_Single_0, System.IntPtr.Zero, (void**)ptrs, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Public_Static_Void_AnimancerPlayable_Func_2_Single_Single_0, System.IntPtr.Zero, (void**)ptrs, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -543,7 +543,7 @@ public class CustomFade : Key
  = IL2CPP.Il2CppObjectBaseToPtr(state);
         ptrs[1]
  = IL2CPP.Il2CppObjectBaseToPtr(calculateWeight);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Public_Static_Void_AnimancerState_Func_2_Single_Single_0, System.IntPtr.Zero, (void**)ptrs, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Public_Static_Void_AnimancerState_Func_2_Single_Single_0, System.IntPtr.Zero, (void**)ptrs, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -559,7 +559,7 @@ public class CustomFade : Key
  = IL2CPP.Il2CppObjectBaseToPtr(animancer);
         // The protected native Apply is invoked non-virtually on this instance with the single
         // playable argument.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Protected_Void_AnimancerPlayable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Protected_Void_AnimancerPlayable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -574,7 +574,7 @@ public class CustomFade : Key
  = IL2CPP.Il2CppObjectBaseToPtr(state);
         // The protected native Apply is invoked non-virtually on this instance with the single
         // state argument.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Protected_Void_AnimancerState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Protected_Void_AnimancerState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -585,7 +585,7 @@ public class CustomFade : Key
         IntPtr intPtr = default;
         // The method pointer is resolved against the runtime type of this object first, because
         // the base Release is abstract natively and only a subclass override can be invoked.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Release_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Release_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -597,7 +597,7 @@ public class CustomFade : Key
         IntPtr ptr = default;
         // The explicit interface method is called by its direct pointer, not through a virtual
         // lookup, so a managed override of this method is never reached from native code.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Animancer_IUpdatable_EarlyUpdate_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Animancer_IUpdatable_EarlyUpdate_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -607,7 +607,7 @@ public class CustomFade : Key
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Animancer_IUpdatable_LateUpdate_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Animancer_IUpdatable_LateUpdate_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -617,7 +617,7 @@ public class CustomFade : Key
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Animancer_IUpdatable_OnDestroy_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Animancer_IUpdatable_OnDestroy_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -628,7 +628,7 @@ public class CustomFade : Key
         IntPtr ptr = default;
         // Runs the protected native constructor on the newly allocated object; a native exception
         // is rethrown before the wrapper is returned.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 }

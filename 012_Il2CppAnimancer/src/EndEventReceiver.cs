@@ -83,7 +83,7 @@ namespace Il2CppAnimancer
                 IntPtr exception = default(IntPtr);
                 // Static methods are invoked with a zero instance pointer; a native exception is
                 // returned through the out slot rather than thrown.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EndEventReceiver.NativeMethodInfoPtr_get_CurrentEvent_Public_Static_get_AnimationEvent_0, IntPtr.Zero, null, ref exception);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EndEventReceiver.NativeMethodInfoPtr_get_CurrentEvent_Public_Static_get_AnimationEvent_0, IntPtr.Zero, null, out exception);
                 // Rethrows any native exception as a managed one before the result is used, so a
                 // failed call never yields a value.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -106,7 +106,7 @@ namespace Il2CppAnimancer
                 IntPtr exception = default(IntPtr);
                 IntPtr* args = stackalloc IntPtr[1];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(EndEventReceiver.NativeMethodInfoPtr_set_CurrentEvent_Private_Static_set_Void_AnimationEvent_0, IntPtr.Zero, (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(EndEventReceiver.NativeMethodInfoPtr_set_CurrentEvent_Private_Static_set_Void_AnimationEvent_0, IntPtr.Zero, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -154,7 +154,7 @@ namespace Il2CppAnimancer
             // A null event is passed as a zero pointer; how the native method treats it is decided
             // on the native side.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(animationEvent);
-            IL2CPP.il2cpp_runtime_invoke(EndEventReceiver.NativeMethodInfoPtr_End_Private_Void_AnimationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(EndEventReceiver.NativeMethodInfoPtr_End_Private_Void_AnimationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -166,7 +166,7 @@ namespace Il2CppAnimancer
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(animancer);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(animationEvent);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EndEventReceiver.NativeMethodInfoPtr_End_Public_Static_Boolean_AnimancerComponent_AnimationEvent_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EndEventReceiver.NativeMethodInfoPtr_End_Public_Static_Boolean_AnimancerComponent_AnimationEvent_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Native invoke returns booleans boxed, so the result is unboxed and read as a single
             // byte; a null return here would fault, so success relies on the native method always
@@ -182,7 +182,7 @@ namespace Il2CppAnimancer
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(animancer);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(animationEvent);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EndEventReceiver.NativeMethodInfoPtr_OnEndEventReceived_Private_Static_Boolean_AnimancerPlayable_AnimationEvent_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EndEventReceiver.NativeMethodInfoPtr_OnEndEventReceived_Private_Static_Boolean_AnimancerPlayable_AnimationEvent_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -195,7 +195,7 @@ namespace Il2CppAnimancer
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(node);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(animationEvent);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EndEventReceiver.NativeMethodInfoPtr_TryInvokeOnEndEventRecursive_Private_Static_Boolean_AnimancerNode_AnimationEvent_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EndEventReceiver.NativeMethodInfoPtr_TryInvokeOnEndEventRecursive_Private_Static_Boolean_AnimancerNode_AnimationEvent_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -208,7 +208,7 @@ namespace Il2CppAnimancer
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(state);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(animationEvent);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EndEventReceiver.NativeMethodInfoPtr_TryInvokeOnEndEvent_Private_Static_Boolean_AnimancerState_AnimationEvent_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EndEventReceiver.NativeMethodInfoPtr_TryInvokeOnEndEvent_Private_Static_Boolean_AnimancerState_AnimationEvent_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -218,7 +218,7 @@ namespace Il2CppAnimancer
         public unsafe EndEventReceiver() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EndEventReceiver>.NativeClassPtr))
         {
             IntPtr exception = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(EndEventReceiver.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(EndEventReceiver.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

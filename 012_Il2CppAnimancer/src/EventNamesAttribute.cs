@@ -40,7 +40,7 @@ public sealed partial class EventNamesAttribute : Il2CppSystem.Attribute
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(type);
 		// The chained constructor has already allocated the native object, so the native
 		// constructor here runs on that object rather than creating a new one.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// Turns a native exception from the invoke into a managed throw. The construction then
 		// fails instead of leaving a half-built object.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -57,7 +57,7 @@ public sealed partial class EventNamesAttribute : Il2CppSystem.Attribute
 		// The managed string is copied into a native string, since the argument array holds only
 		// native pointers.
 		ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Type_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Type_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

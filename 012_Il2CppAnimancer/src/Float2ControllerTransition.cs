@@ -12,7 +12,7 @@ namespace Il2CppAnimancer {
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		public Float2ControllerTransition() : this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Float2ControllerTransition>.NativeClassPtr)) {
 			IntPtr exception = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		

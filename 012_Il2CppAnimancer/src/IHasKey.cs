@@ -1,12 +1,9 @@
 using System;
-using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -31,7 +28,7 @@ namespace Il2CppAnimancer
                 void** ___obj = null;
                 // Resolves the getter on the object's actual native class, because the interface
                 // method is abstract and has no body to invoke.
-                var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Key_Public_Abstract_Virtual_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ___obj, ref ___retval);
+                var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Key_Public_Abstract_Virtual_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ___obj, out ___retval);
                 // A native exception comes back through ___retval and is rethrown here before the
                 // result is used.
                 Il2CppException.RaiseExceptionIfNecessary(___retval);

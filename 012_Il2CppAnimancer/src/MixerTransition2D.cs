@@ -2,9 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -34,7 +32,7 @@ public class MixerTransition2D : AnimancerTransition<MixerState.Transition2D>
 		
 		// The chained constructor allocates the object, and this call then runs the native
 		// constructor on it.
-		IntPtr returnedException = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+		IntPtr returnedException = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 		// The invoke reports a native exception through exc instead of throwing, so it is rethrown
 		// here if set.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -66,7 +66,7 @@ public class NamedAnimancerComponent : AnimancerComponent
             IntPtr __exception = default;
             // This is a plain call, not a virtual lookup, because the getter is not virtual on the
             // native side.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Animations_Public_get_Il2CppReferenceArray_1_AnimationClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Animations_Public_get_Il2CppReferenceArray_1_AnimationClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             // A native exception comes back through the out slot rather than unwinding into
             // managed code. This line turns it into a managed throw, so the result below is only
             // read when the call succeeded.
@@ -88,7 +88,7 @@ public class NamedAnimancerComponent : AnimancerComponent
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
             // The argument array holds one slot per native parameter. It is stack-allocated, so it
             // only lives for this call.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Animations_Public_set_Void_Il2CppReferenceArray_1_AnimationClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Animations_Public_set_Void_Il2CppReferenceArray_1_AnimationClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
     }
@@ -100,7 +100,7 @@ public class NamedAnimancerComponent : AnimancerComponent
         get {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DefaultAnimation_Public_get_AnimationClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DefaultAnimation_Public_get_AnimationClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             IntPtr __result_pointer = __result;
             // A zero result, meaning no default clip, is returned as null.
@@ -114,7 +114,7 @@ public class NamedAnimancerComponent : AnimancerComponent
             IntPtr* __args = stackalloc IntPtr[1];
             // A null clip is passed through as zero, so the default clip can be cleared.
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DefaultAnimation_Public_set_Void_AnimationClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DefaultAnimation_Public_set_Void_AnimationClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
     }
@@ -127,7 +127,7 @@ public class NamedAnimancerComponent : AnimancerComponent
         // By this point the chained constructor has already allocated the native object. This call
         // only runs the native constructor body on that object.
         IntPtr __exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         // If the native constructor throws, the managed wrapper already exists around a half-built
         // object.
         Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -181,7 +181,7 @@ public class NamedAnimancerComponent : AnimancerComponent
         IntPtr __exception = default;
         // The method is resolved against the runtime type of this object, so an override in a
         // native subclass is the one that runs.
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -193,7 +193,7 @@ public class NamedAnimancerComponent : AnimancerComponent
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr __exception = default;
         // Virtual lookup as with Awake, so subclass overrides of OnEnable are honoured.
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -208,7 +208,7 @@ public class NamedAnimancerComponent : AnimancerComponent
         // A null collection is passed as zero. How it is handled is up to the native method.
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(clips);
         // Virtual dispatch, so a subclass can change which clips are gathered.
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GatherAnimationClips_Public_Virtual_Void_ICollection_1_AnimationClip_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GatherAnimationClips_Public_Virtual_Void_ICollection_1_AnimationClip_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -223,7 +223,7 @@ public class NamedAnimancerComponent : AnimancerComponent
         // A null clip is passed as zero. The key comes from the native override chosen at run
         // time.
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(clip);
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetKey_Public_Virtual_Object_AnimationClip_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetKey_Public_Virtual_Object_AnimationClip_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         IntPtr __result_pointer = __result;
         // The key is returned as a general native object. A zero result becomes null.
@@ -239,7 +239,7 @@ public class NamedAnimancerComponent : AnimancerComponent
         IntPtr __exception = default;
         // This only creates the native iterator. No clip plays until the enumerator is advanced,
         // for example by running it as a coroutine.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayAnimationsInSequence_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayAnimationsInSequence_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         IntPtr __result_pointer = __result;
         // The iterator comes back typed as the native IEnumerator interface, not as the nested
@@ -332,7 +332,7 @@ public class NamedAnimancerComponent : AnimancerComponent
             get {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exception = default;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 IntPtr __result_pointer = __result;
                 return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(__result_pointer);
@@ -346,7 +346,7 @@ public class NamedAnimancerComponent : AnimancerComponent
             get {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exception = default;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 IntPtr __result_pointer = __result;
                 return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(__result_pointer);
@@ -386,7 +386,7 @@ public class NamedAnimancerComponent : AnimancerComponent
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default;
             // Releases the native iterator through its explicit IDisposable implementation.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -397,7 +397,7 @@ public class NamedAnimancerComponent : AnimancerComponent
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default;
             // Each call advances the sequence by one step. False means the sequence is finished.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The runtime returns the bool boxed, so it is unboxed and read from the box. This
             // expects a non-zero result whenever no exception was raised.
@@ -411,7 +411,7 @@ public class NamedAnimancerComponent : AnimancerComponent
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default;
             // Calls the native Reset as it is. What it does is defined by the native iterator.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -534,7 +534,7 @@ public class NamedAnimancerComponent : AnimancerComponent
             get {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exception = default;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 IntPtr __result_pointer = __result;
                 return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(__result_pointer);
@@ -548,7 +548,7 @@ public class NamedAnimancerComponent : AnimancerComponent
             get {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exception = default;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 IntPtr __result_pointer = __result;
                 return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(__result_pointer);
@@ -562,7 +562,7 @@ public class NamedAnimancerComponent : AnimancerComponent
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -575,7 +575,7 @@ public class NamedAnimancerComponent : AnimancerComponent
             IntPtr __exception = default;
             // Each call performs one step of the cross-fade sequence, using the current
             // fadeDuration.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The boxed bool is unboxed as in the other iterator. False ends the sequence.
             return *(Boolean*)IL2CPP.il2cpp_object_unbox(__result);
@@ -588,7 +588,7 @@ public class NamedAnimancerComponent : AnimancerComponent
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 

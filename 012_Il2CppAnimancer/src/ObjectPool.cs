@@ -178,7 +178,7 @@ namespace Il2CppAnimancer
         private static unsafe nint InvokeStatic(nint method, void** args)
         {
             var exception = default(nint);
-            var result = IL2CPP.il2cpp_runtime_invoke(method, 0, args, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(method, 0, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result;
         }

@@ -49,7 +49,7 @@ public abstract partial class ObjectPool<T> where T : class, new()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Disposable>.NativeClassPtr))
 		{
 			var unknown = default(IntPtr);
-			var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref unknown);
+			var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out unknown);
 			Il2CppException.RaiseExceptionIfNecessary(unknown);
 		}
 
@@ -62,7 +62,7 @@ public abstract partial class ObjectPool<T> where T : class, new()
 			var unknown = default(IntPtr);
 			// Calls the explicit IDisposable.Dispose implementation on the native object, because
 			// managed Dispose does not dispatch there.
-			var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref unknown);
+			var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out unknown);
 			Il2CppException.RaiseExceptionIfNecessary(unknown);
 		}
 

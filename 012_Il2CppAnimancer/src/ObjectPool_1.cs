@@ -58,7 +58,7 @@ public abstract partial class ObjectPool<T> : Il2CppSystem.Object where T : clas
 			var unknown = default(IntPtr);
 			// Static member: the instance pointer is zero and there are no arguments. Any native
 			// exception comes back through unknown and is rethrown before the result is read.
-			var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Static_get_Int32_0, IntPtr.Zero, null, ref unknown);
+			var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Static_get_Int32_0, IntPtr.Zero, null, out unknown);
 			Il2CppException.RaiseExceptionIfNecessary(unknown);
 			// The runtime returns the Int32 boxed; it is unboxed and read in place.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -89,7 +89,7 @@ public abstract partial class ObjectPool<T> : Il2CppSystem.Object where T : clas
 			var unknown = default(IntPtr);
 			// Static getter, so the invoke gets no instance pointer; the boxed Int32 result is
 			// unboxed and read in place.
-			var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Capacity_Public_Static_get_Int32_0, IntPtr.Zero, null, ref unknown);
+			var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Capacity_Public_Static_get_Int32_0, IntPtr.Zero, null, out unknown);
 			Il2CppException.RaiseExceptionIfNecessary(unknown);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -100,7 +100,7 @@ public abstract partial class ObjectPool<T> : Il2CppSystem.Object where T : clas
 	public unsafe static T Acquire()
 	{
 		var unknown = default(IntPtr);
-		var pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Acquire_Public_Static_T_0, IntPtr.Zero, null, ref unknown);
+		var pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Acquire_Public_Static_T_0, IntPtr.Zero, null, out unknown);
 		Il2CppException.RaiseExceptionIfNecessary(unknown);
 		// The boxed flag only matters when T is a value type; the class constraint on T means this
 		// is always a reference.
@@ -112,7 +112,7 @@ public abstract partial class ObjectPool<T> : Il2CppSystem.Object where T : clas
 	public unsafe static string GetDetails()
 	{
 		var unknown = default(IntPtr);
-		var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDetails_Public_Static_String_0, IntPtr.Zero, null, ref unknown);
+		var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDetails_Public_Static_String_0, IntPtr.Zero, null, out unknown);
 		Il2CppException.RaiseExceptionIfNecessary(unknown);
 		// A null native string comes back as null.
 		return IL2CPP.Il2CppStringToManaged(intPtr);

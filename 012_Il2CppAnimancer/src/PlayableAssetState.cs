@@ -111,7 +111,7 @@ namespace Il2CppAnimancer
 				// Getters pass a null argument array because the native method takes no
 				// parameters; any native exception comes back in value and is rethrown on the next
 				// line.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayableAssetState.NativeMethodInfoPtr_get_Asset_Public_get_PlayableAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayableAssetState.NativeMethodInfoPtr_get_Asset_Public_get_PlayableAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 				// Rethrows a native exception as a managed one before the return value is read,
 				// since the result is undefined when the call failed.
 				Il2CppException.RaiseExceptionIfNecessary(value);
@@ -139,7 +139,7 @@ namespace Il2CppAnimancer
 				// pointer rather than throwing.
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(PlayableAssetState.NativeMethodInfoPtr_set_Asset_Public_set_Void_PlayableAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value2);
+				IL2CPP.il2cpp_runtime_invoke(PlayableAssetState.NativeMethodInfoPtr_set_Asset_Public_set_Void_PlayableAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
 				Il2CppException.RaiseExceptionIfNecessary(value2);
 			}
 		}
@@ -182,7 +182,7 @@ namespace Il2CppAnimancer
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr value = default(IntPtr);
 				IntPtr* intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayableAssetState.NativeMethodInfoPtr_get_MainObject_Public_Virtual_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayableAssetState.NativeMethodInfoPtr_get_MainObject_Public_Virtual_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 				IntPtr intPtr3 = intPtr2;
 				UnityEngine.Object result;
@@ -204,7 +204,7 @@ namespace Il2CppAnimancer
 				IntPtr value2 = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(PlayableAssetState.NativeMethodInfoPtr_set_MainObject_Public_Virtual_set_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value2);
+				IL2CPP.il2cpp_runtime_invoke(PlayableAssetState.NativeMethodInfoPtr_set_MainObject_Public_Virtual_set_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
 				Il2CppException.RaiseExceptionIfNecessary(value2);
 			}
 		}
@@ -217,7 +217,7 @@ namespace Il2CppAnimancer
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr value = default(IntPtr);
 				IntPtr* intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayableAssetState.NativeMethodInfoPtr_get_Length_Public_Virtual_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayableAssetState.NativeMethodInfoPtr_get_Length_Public_Virtual_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 				// The native call returns a boxed float, which is unboxed here; reading it after a
 				// failed call would be invalid, hence the exception check first.
@@ -248,7 +248,7 @@ namespace Il2CppAnimancer
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default(IntPtr);
 			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(PlayableAssetState.NativeMethodInfoPtr_OnSetIsPlaying_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+			IL2CPP.il2cpp_runtime_invoke(PlayableAssetState.NativeMethodInfoPtr_OnSetIsPlaying_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 		
@@ -260,7 +260,7 @@ namespace Il2CppAnimancer
 			IntPtr value = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(node);
-			IL2CPP.il2cpp_runtime_invoke(PlayableAssetState.NativeMethodInfoPtr_CopyIKFlags_Public_Virtual_Void_AnimancerNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+			IL2CPP.il2cpp_runtime_invoke(PlayableAssetState.NativeMethodInfoPtr_CopyIKFlags_Public_Virtual_Void_AnimancerNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 		
@@ -273,7 +273,7 @@ namespace Il2CppAnimancer
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr value = default(IntPtr);
 				IntPtr* intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayableAssetState.NativeMethodInfoPtr_get_ApplyAnimatorIK_Public_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayableAssetState.NativeMethodInfoPtr_get_ApplyAnimatorIK_Public_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 				// The native boxed bool is unboxed; only the getter is bridged here, so the flag
 				// cannot be set through this wrapper.
@@ -290,7 +290,7 @@ namespace Il2CppAnimancer
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr value = default(IntPtr);
 				IntPtr* intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayableAssetState.NativeMethodInfoPtr_get_ApplyFootIK_Public_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayableAssetState.NativeMethodInfoPtr_get_ApplyFootIK_Public_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -303,7 +303,7 @@ namespace Il2CppAnimancer
 			IntPtr value = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(asset);
-			IL2CPP.il2cpp_runtime_invoke(PlayableAssetState.NativeMethodInfoPtr__ctor_Public_Void_PlayableAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+			IL2CPP.il2cpp_runtime_invoke(PlayableAssetState.NativeMethodInfoPtr__ctor_Public_Void_PlayableAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 		
@@ -319,7 +319,7 @@ namespace Il2CppAnimancer
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr value = default(IntPtr);
 				IntPtr* intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayableAssetState.NativeMethodInfoPtr_get_Bindings_Public_get_IList_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayableAssetState.NativeMethodInfoPtr_get_Bindings_Public_get_IList_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Collections.Generic.IList<UnityEngine.Object> result;
@@ -341,7 +341,7 @@ namespace Il2CppAnimancer
 				IntPtr value2 = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(PlayableAssetState.NativeMethodInfoPtr_set_Bindings_Public_set_Void_IList_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value2);
+				IL2CPP.il2cpp_runtime_invoke(PlayableAssetState.NativeMethodInfoPtr_set_Bindings_Public_set_Void_IList_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
 				Il2CppException.RaiseExceptionIfNecessary(value2);
 			}
 		}
@@ -387,7 +387,7 @@ namespace Il2CppAnimancer
 			IntPtr value = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(bindings);
-			IL2CPP.il2cpp_runtime_invoke(PlayableAssetState.NativeMethodInfoPtr_SetBindings_Public_Void_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+			IL2CPP.il2cpp_runtime_invoke(PlayableAssetState.NativeMethodInfoPtr_SetBindings_Public_Void_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 		
@@ -416,7 +416,7 @@ namespace Il2CppAnimancer
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default(IntPtr);
 			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(PlayableAssetState.NativeMethodInfoPtr_InitialiseBindings_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+			IL2CPP.il2cpp_runtime_invoke(PlayableAssetState.NativeMethodInfoPtr_InitialiseBindings_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 		
@@ -427,7 +427,7 @@ namespace Il2CppAnimancer
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default(IntPtr);
 			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(PlayableAssetState.NativeMethodInfoPtr_Destroy_Public_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+			IL2CPP.il2cpp_runtime_invoke(PlayableAssetState.NativeMethodInfoPtr_Destroy_Public_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 		
@@ -473,7 +473,7 @@ namespace Il2CppAnimancer
 					IntPtr* intPtr = null;
 					// The method is resolved against the object's runtime class before invoking,
 					// so an override in a native subclass runs instead of this class's own getter.
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Transition.NativeMethodInfoPtr_get_MainObject_Public_Virtual_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Transition.NativeMethodInfoPtr_get_MainObject_Public_Virtual_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					IntPtr intPtr3 = intPtr2;
 					UnityEngine.Object result;
@@ -500,7 +500,7 @@ namespace Il2CppAnimancer
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
 					IntPtr* intPtr = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Transition.NativeMethodInfoPtr_get_Key_Public_Virtual_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Transition.NativeMethodInfoPtr_get_Key_Public_Virtual_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					IntPtr intPtr3 = intPtr2;
 					Il2CppSystem.Object result;
@@ -526,7 +526,7 @@ namespace Il2CppAnimancer
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
 					IntPtr* intPtr = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Transition.NativeMethodInfoPtr_get_Speed_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Transition.NativeMethodInfoPtr_get_Speed_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
@@ -563,7 +563,7 @@ namespace Il2CppAnimancer
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
 					IntPtr* intPtr = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Transition.NativeMethodInfoPtr_get_NormalizedStartTime_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Transition.NativeMethodInfoPtr_get_NormalizedStartTime_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
@@ -600,7 +600,7 @@ namespace Il2CppAnimancer
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
 					IntPtr* intPtr = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Transition.NativeMethodInfoPtr_get_FadeMode_Public_Virtual_get_FadeMode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Transition.NativeMethodInfoPtr_get_FadeMode_Public_Virtual_get_FadeMode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					return *(FadeMode*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
@@ -619,7 +619,7 @@ namespace Il2CppAnimancer
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
 					IntPtr* intPtr = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Transition.NativeMethodInfoPtr_get_MaximumDuration_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Transition.NativeMethodInfoPtr_get_MaximumDuration_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
@@ -636,7 +636,7 @@ namespace Il2CppAnimancer
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
 					IntPtr* intPtr = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Transition.NativeMethodInfoPtr_get_IsValid_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Transition.NativeMethodInfoPtr_get_IsValid_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
@@ -651,7 +651,7 @@ namespace Il2CppAnimancer
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr value = default(IntPtr);
 				IntPtr* intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Transition.NativeMethodInfoPtr_CreateState_Public_Virtual_PlayableAssetState_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Transition.NativeMethodInfoPtr_CreateState_Public_Virtual_PlayableAssetState_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 				IntPtr intPtr3 = intPtr2;
 				PlayableAssetState result;
@@ -676,7 +676,7 @@ namespace Il2CppAnimancer
 				IntPtr value = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(state);
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Transition.NativeMethodInfoPtr_Apply_Public_Virtual_Void_AnimancerState_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Transition.NativeMethodInfoPtr_Apply_Public_Virtual_Void_AnimancerState_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 			}
 			
@@ -693,7 +693,7 @@ namespace Il2CppAnimancer
 				// Unlike the other Transition members, this call uses the stored method pointer
 				// directly without a virtual lookup, so a native subclass override is not
 				// dispatched here.
-				IL2CPP.il2cpp_runtime_invoke(Transition.NativeMethodInfoPtr_Animancer_IAnimationClipCollection_GatherAnimationClips_Private_Virtual_Final_New_Void_ICollection_1_AnimationClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+				IL2CPP.il2cpp_runtime_invoke(Transition.NativeMethodInfoPtr_Animancer_IAnimationClipCollection_GatherAnimationClips_Private_Virtual_Final_New_Void_ICollection_1_AnimationClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 			}
 			
@@ -703,7 +703,7 @@ namespace Il2CppAnimancer
 			{
 				IntPtr value = default(IntPtr);
 				IntPtr* intPtr = null;
-				IL2CPP.il2cpp_runtime_invoke(Transition.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+				IL2CPP.il2cpp_runtime_invoke(Transition.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 			}
 			

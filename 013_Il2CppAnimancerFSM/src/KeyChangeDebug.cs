@@ -34,7 +34,7 @@ namespace Il2CppAnimancer.FSM {
             nint exception = default;
             // The instance argument is zero because the method is static. A native exception is
             // returned through the out pointer instead of unwinding through native frames.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddActiveChange_Internal_Static_Void_Type_0, 0, (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddActiveChange_Internal_Static_Void_Type_0, 0, (void**)arguments, out exception);
             // Rethrows any captured native exception as a managed one, so a failed call never
             // returns silently.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -44,7 +44,7 @@ namespace Il2CppAnimancer.FSM {
         public static unsafe void RemoveActiveChange() {
             nint exception = default;
             // The method takes no parameters, so no argument array is passed.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveActiveChange_Internal_Static_Void_0, 0, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveActiveChange_Internal_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [Il2CppInterop.Common.Attributes.CallerCount(2)]
@@ -53,7 +53,7 @@ namespace Il2CppAnimancer.FSM {
             nint* arguments = stackalloc nint[1];
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(type);
             nint exception = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ThrowInactiveException_Public_Static_Void_Type_0, 0, (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ThrowInactiveException_Public_Static_Void_Type_0, 0, (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         public static unsafe Il2CppSystem.Collections.Generic.List<Il2CppSystem.Type> ActiveChanges {

@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -33,7 +32,7 @@ public abstract class StateChangeDebug : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(type);
         // A static method has no instance, so the object pointer is zero; a native exception lands
         // in intPtr instead of propagating.
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddActiveChange_Internal_Static_Void_Type_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddActiveChange_Internal_Static_Void_Type_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // Rethrows any native exception as a managed one; without this call a failed native call
         // would go unnoticed.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -46,7 +45,7 @@ public abstract class StateChangeDebug : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         // The native method takes no parameters, so no argument buffer is passed.
         IntPtr* ptr = null;
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveActiveChange_Internal_Static_Void_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveActiveChange_Internal_Static_Void_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -57,7 +56,7 @@ public abstract class StateChangeDebug : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(type);
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ThrowInactiveException_Public_Static_Void_Type_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ThrowInactiveException_Public_Static_Void_Type_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -71,7 +70,7 @@ public abstract class StateChangeDebug : Il2CppSystem.Object
         *ptr = IL2CPP.ManagedStringToIl2Cpp(changeName);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(targetType);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(types);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildErrorMessage_Public_Static_String_String_Type_List_1_Type_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildErrorMessage_Public_Static_String_String_Type_List_1_Type_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The native result is a native string pointer, converted back to a managed string here.
         return IL2CPP.Il2CppStringToManaged(intPtr2);

@@ -1,6 +1,5 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -25,7 +24,7 @@ public unsafe TState CurrentState
 		System.IntPtr intPtr2 = default(System.IntPtr);
 		// The getter takes no arguments, so a null argument array is passed. Any native exception
 		// lands in intPtr2 and is rethrown on the next line before the result is touched.
-		System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentState_Public_get_TState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+		System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentState_Public_get_TState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		// Converts the returned native object pointer into a managed TState wrapper. A zero
 		// pointer comes back as null, so callers must expect no current state.
@@ -42,7 +41,7 @@ public unsafe TState PreviousState
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** intPtr = null;
 		System.IntPtr intPtr2 = default(System.IntPtr);
-		System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PreviousState_Public_get_TState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+		System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PreviousState_Public_get_TState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		return IL2CPP.PointerToValueGeneric<TState>(intPtr4, false, true);
 	}
@@ -56,7 +55,7 @@ public unsafe TState NextState
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** intPtr = null;
 		System.IntPtr intPtr2 = default(System.IntPtr);
-		System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextState_Public_get_TState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+		System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextState_Public_get_TState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		return IL2CPP.PointerToValueGeneric<TState>(intPtr4, false, true);
 	}
@@ -69,7 +68,7 @@ public unsafe StateMachine()
 {
 	void** intPtr = null;
 	System.IntPtr intPtr2 = default(System.IntPtr);
-	System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+	System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 	Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 }
 
@@ -82,7 +81,7 @@ public override unsafe string ToString()
 	System.IntPtr intPtr2 = default(System.IntPtr);
 	// Looks up the override for this object's actual native class, so a subclass's ToString is the
 	// one invoked.
-	System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+	System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 	Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	// Copies the native string into a managed string. A null native string gives null.
 	return IL2CPP.Il2CppStringToManaged(value);
@@ -180,7 +179,7 @@ public class InputBuffer : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** intPtr = null;
 			System.IntPtr intPtr2 = default(System.IntPtr);
-			System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BufferedState_Public_get_TState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+			System.IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BufferedState_Public_get_TState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			return IL2CPP.PointerToValueGeneric<TState>(intPtr4, false, true);
 		}
@@ -194,7 +193,7 @@ public class InputBuffer : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** intPtr = null;
 			System.IntPtr intPtr2 = default(System.IntPtr);
-			System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TimeOut_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+			System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TimeOut_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			// The runtime returns value-type results boxed, so the float is read out of the box
 			// after unboxing.
@@ -210,7 +209,7 @@ public class InputBuffer : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** intPtr = null;
 			System.IntPtr intPtr2 = default(System.IntPtr);
-			System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UseUnscaledTime_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+			System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UseUnscaledTime_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -224,7 +223,7 @@ public class InputBuffer : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** intPtr = null;
 			System.IntPtr intPtr2 = default(System.IntPtr);
-			System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsBufferActive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+			System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsBufferActive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -241,7 +240,7 @@ public class InputBuffer : Il2CppSystem.Object
 		System.IntPtr* intPtr = stackalloc System.IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 		System.IntPtr intPtr2 = default(System.IntPtr);
-		System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_StateMachine_1_TState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+		System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_StateMachine_1_TState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -254,7 +253,7 @@ public class InputBuffer : Il2CppSystem.Object
 		System.IntPtr intPtr2 = default(System.IntPtr);
 		// Dispatches virtually, so a native subclass that overrides the buffered-entry logic is
 		// honoured.
-		System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TryEnterBufferedState_Protected_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+		System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TryEnterBufferedState_Protected_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		// The boolean result comes back boxed and is read through the unboxed pointer.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
@@ -267,7 +266,7 @@ public class InputBuffer : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** intPtr = null;
 		System.IntPtr intPtr2 = default(System.IntPtr);
-		System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+		System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -278,7 +277,7 @@ public class InputBuffer : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** intPtr = null;
 		System.IntPtr intPtr2 = default(System.IntPtr);
-		System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckBuffer_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+		System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckBuffer_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -290,7 +289,7 @@ public class InputBuffer : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** intPtr = null;
 		System.IntPtr intPtr2 = default(System.IntPtr);
-		System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+		System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -453,7 +452,7 @@ public class StateSelector : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** intPtr = null;
 			System.IntPtr intPtr2 = default(System.IntPtr);
-			System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+			System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			// Count comes back boxed as an int and is unboxed here.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
@@ -469,7 +468,7 @@ public class StateSelector : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** intPtr = null;
 			System.IntPtr intPtr2 = default(System.IntPtr);
-			System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+			System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			// Capacity is read through its native getter, so any logic inside that getter runs.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
@@ -482,7 +481,7 @@ public class StateSelector : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** intPtr = null;
 		System.IntPtr intPtr2 = default(System.IntPtr);
-		System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanSetState_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+		System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanSetState_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -493,7 +492,7 @@ public class StateSelector : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** intPtr = null;
 		System.IntPtr intPtr2 = default(System.IntPtr);
-		System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TrySetState_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+		System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TrySetState_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -504,7 +503,7 @@ public class StateSelector : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** intPtr = null;
 		System.IntPtr intPtr2 = default(System.IntPtr);
-		System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryResetState_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+		System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryResetState_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -515,7 +514,7 @@ public class StateSelector : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** intPtr = null;
 		System.IntPtr intPtr2 = default(System.IntPtr);
-		System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceSetState_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+		System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceSetState_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -529,7 +528,7 @@ public class StateSelector : Il2CppSystem.Object
 		System.IntPtr intPtr2 = default(System.IntPtr);
 		// Clear is run natively, so what it resets in _States, _Priorities and Count is decided by
 		// the native implementation.
-		System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+		System.IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 

@@ -5,7 +5,6 @@ using System.Security;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
@@ -37,7 +36,7 @@ public class BehaviorTree : Behavior
     {
         var ret = default(IntPtr);
         // il2cpp_object_new only allocates, so the native parameterless constructor runs here.
-        var __ = IL2CPP.il2cpp_runtime_invoke(BehaviorTree.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
+        var __ = IL2CPP.il2cpp_runtime_invoke(BehaviorTree.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ret);
         // A nonzero ret holds a native exception, which is rethrown here as managed.
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }

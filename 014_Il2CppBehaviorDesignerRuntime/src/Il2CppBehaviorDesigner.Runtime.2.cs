@@ -2,7 +2,6 @@ using System;
 using System.Security;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -30,7 +29,7 @@ public class ExternalBehaviorTree : ExternalBehavior
 		IntPtr exception = default;
 		// il2cpp_object_new only allocates, so the native parameterless constructor must run here
 		// before the instance is used.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// Any native exception written into exception is rethrown as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

@@ -45,7 +45,7 @@ namespace Il2CppBehaviorDesigner.Runtime
 			// array.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(t);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg);
 			// A native exception comes back through arg and is rethrown here as a managed
 			// exception.
 			Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -62,7 +62,7 @@ namespace Il2CppBehaviorDesigner.Runtime
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(t);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
 			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Task_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Task_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			IntPtr intPtr2 = intPtr;
 			// A zero result maps to null; otherwise the pool supplies the wrapper for that native
@@ -78,7 +78,7 @@ namespace Il2CppBehaviorDesigner.Runtime
 			IntPtr arg = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 		}
 

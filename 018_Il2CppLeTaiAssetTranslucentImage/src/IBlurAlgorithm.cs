@@ -39,7 +39,7 @@ namespace Il2CppLeTai.Asset.TranslucentImage
             *args = IL2CPP.Il2CppObjectBaseToPtr(config);
             // The call resolves the override on the object's runtime class, because the interface
             // method itself is abstract and has no body to invoke directly.
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IBlurAlgorithm.NativeMethodInfoPtr_Init_Public_Abstract_Virtual_New_Void_BlurConfig_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref arg);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IBlurAlgorithm.NativeMethodInfoPtr_Init_Public_Abstract_Virtual_New_Void_BlurConfig_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
             // A native exception comes back through arg rather than being thrown, so it must be
             // checked here or it is silently lost.
             Il2CppException.RaiseExceptionIfNecessary(arg);

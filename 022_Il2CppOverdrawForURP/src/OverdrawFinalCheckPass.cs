@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -407,7 +406,7 @@ public class OverdrawFinalCheckPass : ScriptableRenderPass
 		IntPtr exceptionPtr = IntPtr.Zero;
 		void** args = null;
 		// There are no arguments, so a null argument array is passed.
-		IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(OverdrawFinalCheckPass.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exceptionPtr);
+		IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(OverdrawFinalCheckPass.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exceptionPtr);
 		// A native exception comes back through exceptionPtr and is raised here as a managed
 		// exception. The return pointer is ignored because the native method returns void.
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -427,7 +426,7 @@ public class OverdrawFinalCheckPass : ScriptableRenderPass
 		// nothing needs freeing after the call.
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(cmd);
-		IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverdrawFinalCheckPass.NativeMethodInfoPtr_OnCameraCleanup_Public_Virtual_Void_CommandBuffer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+		IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OverdrawFinalCheckPass.NativeMethodInfoPtr_OnCameraCleanup_Public_Virtual_Void_CommandBuffer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -442,7 +441,7 @@ public class OverdrawFinalCheckPass : ScriptableRenderPass
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr = IntPtr.Zero;
 		void** args = null;
-		IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(OverdrawFinalCheckPass.NativeMethodInfoPtr_Checker_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exceptionPtr);
+		IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(OverdrawFinalCheckPass.NativeMethodInfoPtr_Checker_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -457,7 +456,7 @@ public class OverdrawFinalCheckPass : ScriptableRenderPass
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr = IntPtr.Zero;
 		void** args = null;
-		IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(OverdrawFinalCheckPass.NativeMethodInfoPtr_ReleaseTexture_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exceptionPtr);
+		IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(OverdrawFinalCheckPass.NativeMethodInfoPtr_ReleaseTexture_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 

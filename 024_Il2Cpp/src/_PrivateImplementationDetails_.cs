@@ -1,12 +1,7 @@
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime.Attributes;
 using System;
 using System.Runtime.CompilerServices;
 
@@ -23,7 +18,7 @@ namespace Il2Cpp {
             var __args = stackalloc IntPtr[1];
             __args[0] = IL2CPP.ManagedStringToIl2Cpp(s);
             // Static method, so no instance pointer is passed.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ComputeStringHash_Internal_Static_UInt32_String_0, IntPtr.Zero, (void**)__args, ref il2cppException);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ComputeStringHash_Internal_Static_UInt32_String_0, IntPtr.Zero, (void**)__args, out il2cppException);
             // Any native exception must be rethrown before the result pointer is touched, since it
             // is not a valid box when the call failed.
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);

@@ -52,7 +52,7 @@ public class ActionSetting : NativeObjectBase2
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param = null;
 			// Index takes no arguments, so a null parameter array is passed.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns the int boxed, so it is unboxed and read as four bytes.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -92,7 +92,7 @@ public class ActionSetting : NativeObjectBase2
 		IntPtr* param = null;
 		// The method is resolved against the object's runtime class, so an override in a native
 		// subclass is the one invoked.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Refresh_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Refresh_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
 		// Turns a native exception captured in intPtr into a managed throw; without it a failure
 		// in Refresh would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

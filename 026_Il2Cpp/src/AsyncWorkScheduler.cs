@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -32,7 +31,7 @@ namespace Il2Cpp
 				// Passing null for the argument array is valid because the getter takes no
 				// parameters. A native exception is written to exc rather than thrown across the
 				// boundary.
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.NativeMethodInfoPtr_get_IsRunning_Public_get_Boolean_0, obj, null, ref exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.NativeMethodInfoPtr_get_IsRunning_Public_get_Boolean_0, obj, null, out exc);
 				// This must run before the result is used. If the call threw, ptr holds no valid
 				// boxed value, and unboxing it would read garbage.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -48,7 +47,7 @@ namespace Il2Cpp
 		{
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.NativeMethodInfoPtr_HasPendingWork_Public_Boolean_0, obj, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.NativeMethodInfoPtr_HasPendingWork_Public_Boolean_0, obj, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -61,7 +60,7 @@ namespace Il2Cpp
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.NativeMethodInfoPtr_get_Result_Public_get___0, obj, null, ref exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.NativeMethodInfoPtr_get_Result_Public_get___0, obj, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The result may be a reference or a value type depending on T.
 				// PointerToValueGeneric handles both cases, with flags set for a returned object
@@ -76,7 +75,7 @@ namespace Il2Cpp
 		{
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.NativeMethodInfoPtr_IsComplete_Public_Boolean_0, obj, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.NativeMethodInfoPtr_IsComplete_Public_Boolean_0, obj, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -87,7 +86,7 @@ namespace Il2Cpp
 		{
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.NativeMethodInfoPtr_Flush_Public_Void_0, obj, null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.NativeMethodInfoPtr_Flush_Public_Void_0, obj, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -101,7 +100,7 @@ namespace Il2Cpp
 			// slot holds the state object's pointer.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(state);
-			IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.NativeMethodInfoPtr_Enqueue_Private_Void_Object_0, obj, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.NativeMethodInfoPtr_Enqueue_Private_Void_Object_0, obj, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -111,7 +110,7 @@ namespace Il2Cpp
 		{
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.NativeMethodInfoPtr_Dispose2_Public_Void_0, obj, null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.NativeMethodInfoPtr_Dispose2_Public_Void_0, obj, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -123,7 +122,7 @@ namespace Il2Cpp
 			IntPtr exc = default(IntPtr);
 			// Finalize is resolved through the object's virtual method table, so an override in
 			// the native runtime type runs instead of this base slot.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AsyncWorkScheduler<T>.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), obj, null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AsyncWorkScheduler<T>.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), obj, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -431,7 +430,7 @@ namespace Il2Cpp
 				IntPtr obj = default(IntPtr);
 				IntPtr exc = default(IntPtr);
 				// Static method: the instance argument is IntPtr.Zero.
-				IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.NativeMethodInfoPtr_ResetAll_Public_Static_Void_0, IntPtr.Zero, (void**)(&obj), ref exc);
+				IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.NativeMethodInfoPtr_ResetAll_Public_Static_Void_0, IntPtr.Zero, (void**)(&obj), out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -444,7 +443,7 @@ namespace Il2Cpp
 					IntPtr exc = default(IntPtr);
 					// This returns whatever the native getter produces. A zero result becomes
 					// null, so callers need to check for it.
-					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.NativeMethodInfoPtr_get_Shared_Private_Static_get_InstanceHolder___0, IntPtr.Zero, null, ref exc);
+					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.NativeMethodInfoPtr_get_Shared_Private_Static_get_InstanceHolder___0, IntPtr.Zero, null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					AsyncWorkScheduler<T>.InstanceHolder result;
 					if (ptr == 0)
@@ -467,7 +466,7 @@ namespace Il2Cpp
 				{
 					IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
-					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.NativeMethodInfoPtr_get_Loop_Private_get_WorkerLoop___0, obj, null, ref exc);
+					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.NativeMethodInfoPtr_get_Loop_Private_get_WorkerLoop___0, obj, null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					IntPtr intPtr2 = ptr;
 					AsyncWorkScheduler<T>.InstanceHolder.WorkerLoop result;
@@ -489,7 +488,7 @@ namespace Il2Cpp
 			{
 				IntPtr obj = default(IntPtr);
 				IntPtr exc = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&obj), ref exc);
+				IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&obj), out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -498,7 +497,7 @@ namespace Il2Cpp
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.NativeMethodInfoPtr_Reset_Private_Void_0, obj, null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.NativeMethodInfoPtr_Reset_Private_Void_0, obj, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -508,7 +507,7 @@ namespace Il2Cpp
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.NativeMethodInfoPtr_Shutdown_Private_Void_0, obj, null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.NativeMethodInfoPtr_Shutdown_Private_Void_0, obj, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -522,7 +521,7 @@ namespace Il2Cpp
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(callback);
 				// A null callback is passed on as a zero pointer. How it is handled is up to the
 				// native method.
-				IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.NativeMethodInfoPtr_Post_Private_Void_WaitCallback_0, obj, (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.NativeMethodInfoPtr_Post_Private_Void_WaitCallback_0, obj, (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -532,7 +531,7 @@ namespace Il2Cpp
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.NativeMethodInfoPtr_Pump_Private_Void_0, obj, null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.NativeMethodInfoPtr_Pump_Private_Void_0, obj, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -542,7 +541,7 @@ namespace Il2Cpp
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0, obj, null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0, obj, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -552,7 +551,7 @@ namespace Il2Cpp
 			{
 				IntPtr obj = default(IntPtr);
 				IntPtr exc = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.NativeMethodInfoPtr_StopAll_Public_Static_Void_0, IntPtr.Zero, (void**)(&obj), ref exc);
+				IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.NativeMethodInfoPtr_StopAll_Public_Static_Void_0, IntPtr.Zero, (void**)(&obj), out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -565,7 +564,7 @@ namespace Il2Cpp
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(callback);
 				// The callback goes to the static native method with no instance. Broadcasting to
 				// several loops happens on the native side.
-				IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.NativeMethodInfoPtr_Broadcast_Public_Static_Void_WaitCallback_0, IntPtr.Zero, (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.NativeMethodInfoPtr_Broadcast_Public_Static_Void_WaitCallback_0, IntPtr.Zero, (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -820,7 +819,7 @@ namespace Il2Cpp
 				{
 					IntPtr obj = default(IntPtr);
 					IntPtr exc = default(IntPtr);
-					IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.WorkerLoop.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&obj), ref exc);
+					IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.WorkerLoop.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&obj), out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
@@ -832,7 +831,7 @@ namespace Il2Cpp
 					IntPtr exc = default(IntPtr);
 					IntPtr* ptr = stackalloc IntPtr[1];
 					*ptr = IL2CPP.Il2CppObjectBaseToPtr(callback);
-					IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.WorkerLoop.NativeMethodInfoPtr_Enqueue_Public_Void_WaitCallback_0, obj, (void**)ptr, ref exc);
+					IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.WorkerLoop.NativeMethodInfoPtr_Enqueue_Public_Void_WaitCallback_0, obj, (void**)ptr, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
@@ -841,7 +840,7 @@ namespace Il2Cpp
 				{
 					IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
-					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.WorkerLoop.NativeMethodInfoPtr_HasWork_Private_Boolean_0, obj, null, ref exc);
+					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.WorkerLoop.NativeMethodInfoPtr_HasWork_Private_Boolean_0, obj, null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 				}
@@ -852,7 +851,7 @@ namespace Il2Cpp
 				{
 					IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
-					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.WorkerLoop.NativeMethodInfoPtr_IsWorking_Private_Boolean_0, obj, null, ref exc);
+					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.WorkerLoop.NativeMethodInfoPtr_IsWorking_Private_Boolean_0, obj, null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 				}
@@ -863,7 +862,7 @@ namespace Il2Cpp
 				{
 					IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
-					IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.WorkerLoop.NativeMethodInfoPtr_Run_Private_Void_0, obj, null, ref exc);
+					IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.WorkerLoop.NativeMethodInfoPtr_Run_Private_Void_0, obj, null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
@@ -873,7 +872,7 @@ namespace Il2Cpp
 				{
 					IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
-					IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.WorkerLoop.NativeMethodInfoPtr_Wake_Private_Void_0, obj, null, ref exc);
+					IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.WorkerLoop.NativeMethodInfoPtr_Wake_Private_Void_0, obj, null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
@@ -883,7 +882,7 @@ namespace Il2Cpp
 				{
 					IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
-					IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.WorkerLoop.NativeMethodInfoPtr_WaitForSignal_Private_Void_0, obj, null, ref exc);
+					IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.WorkerLoop.NativeMethodInfoPtr_WaitForSignal_Private_Void_0, obj, null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
@@ -893,7 +892,7 @@ namespace Il2Cpp
 				{
 					IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
-					IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.WorkerLoop.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, obj, null, ref exc);
+					IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.WorkerLoop.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, obj, null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
@@ -905,7 +904,7 @@ namespace Il2Cpp
 					IntPtr exc = default(IntPtr);
 					// Virtual dispatch, as in the outer Finalize: a native override takes
 					// precedence over this slot.
-					IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AsyncWorkScheduler<T>.InstanceHolder.WorkerLoop.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), obj, null, ref exc);
+					IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AsyncWorkScheduler<T>.InstanceHolder.WorkerLoop.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), obj, null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
@@ -1039,7 +1038,7 @@ namespace Il2Cpp
 					{
 						IntPtr obj = default(IntPtr);
 						IntPtr exc = default(IntPtr);
-						IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.WorkerLoop.LoopHandles.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&obj), ref exc);
+						IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.WorkerLoop.LoopHandles.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&obj), out exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 					}
 
@@ -1049,7 +1048,7 @@ namespace Il2Cpp
 					{
 						IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exc = default(IntPtr);
-						IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.WorkerLoop.LoopHandles.NativeMethodInfoPtr_Release_Internal_Void_0, obj, null, ref exc);
+						IL2CPP.il2cpp_runtime_invoke(AsyncWorkScheduler<T>.InstanceHolder.WorkerLoop.LoopHandles.NativeMethodInfoPtr_Release_Internal_Void_0, obj, null, out exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 					}
 

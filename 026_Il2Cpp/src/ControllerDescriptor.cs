@@ -115,7 +115,7 @@ namespace Il2Cpp
                 // value is not needed.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
-                var boxedReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ControllerId, (System.IntPtr)this.Pointer, null, ref exception);
+                var boxedReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ControllerId, (System.IntPtr)this.Pointer, null, out exception);
                 // Rethrows any native exception as a managed one. This must come before the unbox,
                 // because after a failed call the returned box is not a valid object.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -134,7 +134,7 @@ namespace Il2Cpp
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
-                var boxedReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DisplayName, (System.IntPtr)this.Pointer, null, ref exception);
+                var boxedReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DisplayName, (System.IntPtr)this.Pointer, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Converts the returned native string into a new managed string. Changing the
                 // result does not change the native field.
@@ -154,7 +154,7 @@ namespace Il2Cpp
                 // A reference-type argument is passed as the object pointer itself, not as a
                 // pointer to a copy.
                 __args[0] = (IntPtr*)(void*)IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DisplayName, (System.IntPtr)this.Pointer, (void**)__args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DisplayName, (System.IntPtr)this.Pointer, (void**)__args, out exception);
                 // A failed native setter surfaces here as a managed exception. The native value
                 // may or may not have changed before the failure.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -169,7 +169,7 @@ namespace Il2Cpp
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
-                var boxedReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Description, (System.IntPtr)this.Pointer, null, ref exception);
+                var boxedReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Description, (System.IntPtr)this.Pointer, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 var returnValue = IL2CPP.Il2CppStringToManaged(boxedReturnValue);
                 return returnValue;
@@ -183,7 +183,7 @@ namespace Il2Cpp
                 IntPtr exception = default;
                 IntPtr** __args = stackalloc IntPtr*[1];
                 __args[0] = (IntPtr*)(void*)IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Description, (System.IntPtr)this.Pointer, (void**)__args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Description, (System.IntPtr)this.Pointer, (void**)__args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -196,7 +196,7 @@ namespace Il2Cpp
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
-                var boxedReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ProductName, (System.IntPtr)this.Pointer, null, ref exception);
+                var boxedReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ProductName, (System.IntPtr)this.Pointer, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 var returnValue = IL2CPP.Il2CppStringToManaged(boxedReturnValue);
                 return returnValue;
@@ -210,7 +210,7 @@ namespace Il2Cpp
                 IntPtr exception = default;
                 IntPtr** __args = stackalloc IntPtr*[1];
                 __args[0] = (IntPtr*)(void*)IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ProductName, (System.IntPtr)this.Pointer, (void**)__args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ProductName, (System.IntPtr)this.Pointer, (void**)__args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -223,7 +223,7 @@ namespace Il2Cpp
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
-                var boxedReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HardwareId, (System.IntPtr)this.Pointer, null, ref exception);
+                var boxedReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HardwareId, (System.IntPtr)this.Pointer, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 var returnValue = IL2CPP.Il2CppStringToManaged(boxedReturnValue);
                 return returnValue;
@@ -237,7 +237,7 @@ namespace Il2Cpp
                 IntPtr exception = default;
                 IntPtr** __args = stackalloc IntPtr*[1];
                 __args[0] = (IntPtr*)(void*)IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_HardwareId, (System.IntPtr)this.Pointer, (void**)__args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_HardwareId, (System.IntPtr)this.Pointer, (void**)__args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -399,7 +399,7 @@ namespace Il2Cpp
             // Passes a zero pointer when other is null. How a null argument compares is decided by
             // the native Equals.
             __args[0] = (IntPtr*)(void*)IL2CPP.Il2CppObjectBaseToPtr(other);
-            var boxedReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_ControllerDescriptor, (System.IntPtr)this.Pointer, (void**)__args, ref exception);
+            var boxedReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_ControllerDescriptor, (System.IntPtr)this.Pointer, (void**)__args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native result comes back boxed and is unboxed as a single bool.
             var returnValue = *(bool*)IL2CPP.il2cpp_object_unbox(boxedReturnValue);
@@ -418,7 +418,7 @@ namespace Il2Cpp
             IntPtr exception = default;
             IntPtr** __args = stackalloc IntPtr*[1];
             __args[0] = (IntPtr*)(void*)IL2CPP.Il2CppObjectBaseToPtr(other);
-            var boxedReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Object, (System.IntPtr)this.Pointer, (void**)__args, ref exception);
+            var boxedReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Object, (System.IntPtr)this.Pointer, (void**)__args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             var returnValue = *(bool*)IL2CPP.il2cpp_object_unbox(boxedReturnValue);
             return returnValue;
@@ -434,7 +434,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
-            var boxedReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode, (System.IntPtr)this.Pointer, null, ref exception);
+            var boxedReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode, (System.IntPtr)this.Pointer, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native int is unboxed. Its value depends entirely on the native implementation.
             var returnValue = *(int*)IL2CPP.il2cpp_object_unbox(boxedReturnValue);
@@ -447,7 +447,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
-            var boxedReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString, (System.IntPtr)this.Pointer, null, ref exception);
+            var boxedReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString, (System.IntPtr)this.Pointer, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The text is produced natively and copied into a managed string.
             var returnValue = IL2CPP.Il2CppStringToManaged(boxedReturnValue);
@@ -465,7 +465,7 @@ namespace Il2Cpp
             // A null type is passed through as a zero pointer.
             __args[0] = (IntPtr*)(void*)IL2CPP.Il2CppObjectBaseToPtr(type);
             // The instance pointer is zero because the native method is static.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterType, System.IntPtr.Zero, (void**)__args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterType, System.IntPtr.Zero, (void**)__args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -126,7 +126,7 @@ public class ControllerInput : Il2CppSystem.Object
 			// Throws on a destroyed or null native object before any invoke is attempted.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = 0;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Sensitivity, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Sensitivity, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// A managed exception is raised here if the native getter threw, so the unbox below
 			// never runs on a failed call.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -144,7 +144,7 @@ public class ControllerInput : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = 0;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeadZone, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeadZone, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -158,7 +158,7 @@ public class ControllerInput : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = 0;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Smoothing, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Smoothing, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -171,7 +171,7 @@ public class ControllerInput : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = 0;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Priority, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Priority, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Only the low byte of the boxed result is read, matching the byte return type.
 			return *(byte*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -185,7 +185,7 @@ public class ControllerInput : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = 0;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Channel, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Channel, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(byte*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -198,7 +198,7 @@ public class ControllerInput : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = 0;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Slot, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Slot, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(byte*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -216,7 +216,7 @@ public class ControllerInput : Il2CppSystem.Object
 		nint exc = 0;
 		// The native method is called with this instance and the one-argument array, and any
 		// native exception is rethrown on the next line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddCallback, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddCallback, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -230,7 +230,7 @@ public class ControllerInput : Il2CppSystem.Object
 		// remove it.
 		void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(A_1) };
 		nint exc = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveCallback, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveCallback, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

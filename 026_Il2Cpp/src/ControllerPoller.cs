@@ -75,7 +75,7 @@ public class ControllerPoller : Il2CppSystem.Object
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(A_1);
 			// The runtime writes any thrown native exception into intPtr. The return value is
 			// ignored because the method returns void.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.PollingState.NativeMethodInfoPtr_HandleDeviceChange_Public_Void_ControllerDevice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.PollingState.NativeMethodInfoPtr_HandleDeviceChange_Public_Void_ControllerDevice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// This turns a native exception into a managed throw. Without it, a failure inside the
 			// native method would pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -89,7 +89,7 @@ public class ControllerPoller : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(A_1);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.PollingState.NativeMethodInfoPtr_ApplyInputData_Public_Void_ControllerDataUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.PollingState.NativeMethodInfoPtr_ApplyInputData_Public_Void_ControllerDataUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -101,7 +101,7 @@ public class ControllerPoller : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			// A null argument array is how a parameterless call is passed to the runtime.
 			IntPtr* arg = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.PollingState.NativeMethodInfoPtr_BeginPolling_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.PollingState.NativeMethodInfoPtr_BeginPolling_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -112,7 +112,7 @@ public class ControllerPoller : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* arg = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.PollingState.NativeMethodInfoPtr_ClearCache_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.PollingState.NativeMethodInfoPtr_ClearCache_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -123,7 +123,7 @@ public class ControllerPoller : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* arg = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.PollingState.NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.PollingState.NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -134,7 +134,7 @@ public class ControllerPoller : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* arg = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.PollingState.NativeMethodInfoPtr_Flush_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.PollingState.NativeMethodInfoPtr_Flush_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -390,7 +390,7 @@ public class ControllerPoller : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(A_1);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.NativeMethodInfoPtr_AssignDevice_Public_Void_ControllerDevice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.NativeMethodInfoPtr_AssignDevice_Public_Void_ControllerDevice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// Any native exception raised while assigning the device surfaces here as a managed throw.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -402,7 +402,7 @@ public class ControllerPoller : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* arg = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.NativeMethodInfoPtr_ComputeButtonCount_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.NativeMethodInfoPtr_ComputeButtonCount_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// An int result comes back boxed and is read out of the box. A null return would make this
 		// dereference invalid, so it relies on the native method returning a value.
@@ -416,7 +416,7 @@ public class ControllerPoller : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* arg = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -428,7 +428,7 @@ public class ControllerPoller : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* arg = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.NativeMethodInfoPtr_get_enabled_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.NativeMethodInfoPtr_get_enabled_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The bool is read from the boxed result at native bool width.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -444,7 +444,7 @@ public class ControllerPoller : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* arg = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.NativeMethodInfoPtr_get_inputSource_Public_Virtual_Final_New_get_InputSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.NativeMethodInfoPtr_get_inputSource_Public_Virtual_Final_New_get_InputSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The InputSource enum is unboxed by value, so its managed and native underlying sizes
 			// must match.
@@ -461,7 +461,7 @@ public class ControllerPoller : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* arg = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.NativeMethodInfoPtr_get_hardwareMap_Public_Virtual_Final_New_get_HardwareControllerMap_Game_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.NativeMethodInfoPtr_get_hardwareMap_Public_Virtual_Final_New_get_HardwareControllerMap_Game_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			// A native null map becomes a managed null, so callers have to check before using the
@@ -478,7 +478,7 @@ public class ControllerPoller : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* arg = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.NativeMethodInfoPtr_get_buttonCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.NativeMethodInfoPtr_get_buttonCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -493,7 +493,7 @@ public class ControllerPoller : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* arg = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.NativeMethodInfoPtr_get_controllerExtension_Public_Virtual_Final_New_get_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.NativeMethodInfoPtr_get_controllerExtension_Public_Virtual_Final_New_get_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			// The extension may be absent, and a zero pointer returns null.
@@ -511,7 +511,7 @@ public class ControllerPoller : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(dataUpdater);
 		// This forwards the updater for the current update loop. A null updater is passed through
 		// rather than rejected here.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.NativeMethodInfoPtr_UpdateInputData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.NativeMethodInfoPtr_UpdateInputData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -522,7 +522,7 @@ public class ControllerPoller : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* arg = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -533,7 +533,7 @@ public class ControllerPoller : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* arg = null;
 		// Static methods pass a zero instance pointer, so no wrapper object is required.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.NativeMethodInfoPtr_FindHardwareMap_Private_Static_HardwareControllerMap_Game_0, (IntPtr)0, (void**)arg, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.NativeMethodInfoPtr_FindHardwareMap_Private_Static_HardwareControllerMap_Game_0, (IntPtr)0, (void**)arg, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		// This can return null when no map is found.
@@ -548,7 +548,7 @@ public class ControllerPoller : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* arg = null;
 		// The call is dispatched non-virtually through the stored method handle.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -562,7 +562,7 @@ public class ControllerPoller : Il2CppSystem.Object
 		// This is the only call in the class that goes through the object's virtual table, so an
 		// override in a native subclass runs. The other wrappers invoke the declared method
 		// directly.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerPoller.NativeMethodInfoPtr_ReleaseResources_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerPoller.NativeMethodInfoPtr_ReleaseResources_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -578,7 +578,7 @@ public class ControllerPoller : Il2CppSystem.Object
 		// A null key array is forwarded as zero. The count returned is whatever the native method
 		// computes for that input.
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(A_1);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.NativeMethodInfoPtr_CountPressedKeys_Public_Static_Int32_ControllerDevice_Il2CppStructArray_1_KeyCode_0, (IntPtr)0, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.NativeMethodInfoPtr_CountPressedKeys_Public_Static_Int32_ControllerDevice_Il2CppStructArray_1_KeyCode_0, (IntPtr)0, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The result is an unboxed int. Zero is a valid count, not an error.
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -590,7 +590,7 @@ public class ControllerPoller : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* arg = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.NativeMethodInfoPtr_GetKeyMap_Private_Static_KeyMap_0, (IntPtr)0, (void**)arg, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPoller.NativeMethodInfoPtr_GetKeyMap_Private_Static_KeyMap_0, (IntPtr)0, (void**)arg, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// KeyMap is a struct, so the caller receives a copy. Changing it does not affect native
 		// state.

@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -29,7 +28,7 @@ public class DeviceBuffer : Il2CppSystem.Object
         // If the native constructor throws, returnValue gets the exception object. The next line
         // turns it into a managed exception, so the constructor never finishes silently on a
         // failed native call.
-        IL2CPP.il2cpp_runtime_invoke(DeviceBuffer.NativeMethodInfoPtr__ctor_Internal_Void_BufferHolder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref returnValue);
+        IL2CPP.il2cpp_runtime_invoke(DeviceBuffer.NativeMethodInfoPtr__ctor_Internal_Void_BufferHolder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
     }
     
@@ -44,7 +43,7 @@ public class DeviceBuffer : Il2CppSystem.Object
             // The getter takes no arguments, so a null argument array is passed to the invoke.
             IntPtr* intPtr = null;
             IntPtr returnValue = IntPtr.Zero;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(DeviceBuffer.NativeMethodInfoPtr_ProductId_Public_get_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref returnValue);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(DeviceBuffer.NativeMethodInfoPtr_ProductId_Public_get_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
             // The runtime invoke returns the ushort result as a boxed object. The value is read by
             // unboxing that object and reading the ushort stored at the unboxed address. If the
@@ -66,7 +65,7 @@ public class DeviceBuffer : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* intPtr = null;
             IntPtr returnValue = IntPtr.Zero;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(DeviceBuffer.NativeMethodInfoPtr_AxisCount_Public_get_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref returnValue);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(DeviceBuffer.NativeMethodInfoPtr_AxisCount_Public_get_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
             return *(byte*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -84,7 +83,7 @@ public class DeviceBuffer : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* intPtr = null;
             IntPtr returnValue = IntPtr.Zero;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(DeviceBuffer.NativeMethodInfoPtr_ReportLength_Public_get_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref returnValue);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(DeviceBuffer.NativeMethodInfoPtr_ReportLength_Public_get_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
             return *(ushort*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -101,7 +100,7 @@ public class DeviceBuffer : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* intPtr = null;
             IntPtr returnValue = IntPtr.Zero;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(DeviceBuffer.NativeMethodInfoPtr_HasFocus_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref returnValue);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(DeviceBuffer.NativeMethodInfoPtr_HasFocus_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
             return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -126,7 +125,7 @@ public class DeviceBuffer : Il2CppSystem.Object
             // native code decides how the buffer is stored and whether anything else is updated
             // with it. The SampleBufferField setter writes the field directly and skips that
             // logic.
-            IL2CPP.il2cpp_runtime_invoke(DeviceBuffer.NativeMethodInfoPtr_SampleBuffer_Private_set_Void_Il2CppStructArray_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref returnValue);
+            IL2CPP.il2cpp_runtime_invoke(DeviceBuffer.NativeMethodInfoPtr_SampleBuffer_Private_set_Void_Il2CppStructArray_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
     }
@@ -142,7 +141,7 @@ public class DeviceBuffer : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* intPtr = null;
             IntPtr returnValue = IntPtr.Zero;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(DeviceBuffer.NativeMethodInfoPtr_CurrentState_Public_get_AxisValues_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref returnValue);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(DeviceBuffer.NativeMethodInfoPtr_CurrentState_Public_get_AxisValues_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
             // The struct is copied out of the boxed return value by unboxing it and dereferencing.
             // The explicit layout of AxisValues has to match the native struct byte for byte, or
@@ -159,7 +158,7 @@ public class DeviceBuffer : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* intPtr = null;
             IntPtr returnValue = IntPtr.Zero;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(DeviceBuffer.NativeMethodInfoPtr_PreviousState_Public_get_LaneValues_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref returnValue);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(DeviceBuffer.NativeMethodInfoPtr_PreviousState_Public_get_LaneValues_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out returnValue);
             Il2CppException.RaiseExceptionIfNecessary(returnValue);
             // The property is read the same way as CurrentState, but the result is reinterpreted
             // as LaneValues, so that struct's explicit layout has to match the native one as well.

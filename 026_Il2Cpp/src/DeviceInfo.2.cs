@@ -39,7 +39,7 @@ public partial class DeviceInfo : Il2CppSystem.Object
         IntPtr ex = default;
         // The native constructor takes no arguments, so a null argument array is passed.
         IntPtr* param = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
     
@@ -50,7 +50,7 @@ public partial class DeviceInfo : Il2CppSystem.Object
         IntPtr ex = default;
         IntPtr* param = null;
         // Static native method, so no instance is passed and IntPtr.Zero stands in for it.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCapabilities_Internal_Static_Capabilities_0, IntPtr.Zero, (void**)param, ref ex);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCapabilities_Internal_Static_Capabilities_0, IntPtr.Zero, (void**)param, out ex);
         // Must run before the return value is unboxed, so a native exception surfaces as a managed
         // throw instead of the result being read.
         Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -67,7 +67,7 @@ public partial class DeviceInfo : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ex = default;
             IntPtr* param = null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeviceType_Public_DeviceType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref ex);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeviceType_Public_DeviceType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The getter's enum result comes back boxed like any value type, and is unboxed and
             // copied out the same way as GetCapabilities.

@@ -21,7 +21,7 @@ namespace Il2Cpp
             ptr[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(source);
             // Static call, so the instance argument is zero; the single argument slot lives on the
             // stack for the duration of the call.
-            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Wrap, System.IntPtr.Zero, (void**)ptr, ref ex);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Wrap, System.IntPtr.Zero, (void**)ptr, out ex);
             // Native exceptions come back through ex and must be rethrown before the result is
             // used, since result is not meaningful on failure.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -56,7 +56,7 @@ namespace Il2Cpp
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr ex = default;
                 System.IntPtr* param = null;
-                System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEnabled, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref ex);
+                System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEnabled, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out ex);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
                 // The native runtime boxes value-type returns, so the bool is read from the
                 // unboxed payload; reading it with another width would misread the value.
@@ -72,7 +72,7 @@ namespace Il2Cpp
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr ex = default;
                 System.IntPtr* param = null;
-                System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref ex);
+                System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out ex);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
                 // Unboxed as a 32-bit int; the width must match the native return type.
                 return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(value);
@@ -87,7 +87,7 @@ namespace Il2Cpp
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr ex = default;
                 System.IntPtr* param = null;
-                System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Length, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref ex);
+                System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Length, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out ex);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
                 return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(value);
             }
@@ -101,7 +101,7 @@ namespace Il2Cpp
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr ex = default;
                 System.IntPtr* param = null;
-                System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SlotId, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref ex);
+                System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SlotId, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out ex);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
                 // Read as 16 bits; a wider read would pull in bytes beyond the boxed value.
                 return *(ushort*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(value);
@@ -116,7 +116,7 @@ namespace Il2Cpp
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr ex = default;
                 System.IntPtr* param = null;
-                System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Channel, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref ex);
+                System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Channel, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out ex);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
                 return *(ushort*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(value);
             }
@@ -130,7 +130,7 @@ namespace Il2Cpp
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr ex = default;
                 System.IntPtr* param = null;
-                System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Depth, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref ex);
+                System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Depth, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out ex);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
                 return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(value);
             }
@@ -144,7 +144,7 @@ namespace Il2Cpp
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr ex = default;
                 System.IntPtr* param = null;
-                System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Label, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref ex);
+                System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Label, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out ex);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
                 // Converts the native string to a managed copy; a null native string yields null
                 // rather than an empty string.
@@ -160,7 +160,7 @@ namespace Il2Cpp
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr ex = default;
                 System.IntPtr* param = null;
-                System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Description, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref ex);
+                System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Description, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out ex);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
             }

@@ -245,7 +245,7 @@ public  class DeviceStateSnapshot : Il2CppSystem.Object
         nint exc = default;
         // The native constructor runs on the object just allocated through il2cpp_object_new. The
         // managed wrapper already points at it at this point.
-        var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Ctor_ShortFieldBlock_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+        var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Ctor_ShortFieldBlock_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
         // A native exception is reported through exc rather than thrown. This line turns it into a
         // managed exception, so a failing native constructor surfaces here.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -364,7 +364,7 @@ public  class DeviceStateSnapshot : Il2CppSystem.Object
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
             // The getter takes no arguments, so the argument array is null.
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Reading1_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Reading1_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // A native exception is raised as a managed one before the result is used, so a failed
             // call never unboxes a bad return.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -382,7 +382,7 @@ public  class DeviceStateSnapshot : Il2CppSystem.Object
         get {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Reading2_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Reading2_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(short*)IL2CPP.il2cpp_object_unbox(___ret);
         }
@@ -393,7 +393,7 @@ public  class DeviceStateSnapshot : Il2CppSystem.Object
         get {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Reading3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Reading3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(short*)IL2CPP.il2cpp_object_unbox(___ret);
         }
@@ -404,7 +404,7 @@ public  class DeviceStateSnapshot : Il2CppSystem.Object
         get {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Reading4_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Reading4_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(short*)IL2CPP.il2cpp_object_unbox(___ret);
         }
@@ -415,7 +415,7 @@ public  class DeviceStateSnapshot : Il2CppSystem.Object
         get {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Reading5_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Reading5_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(short*)IL2CPP.il2cpp_object_unbox(___ret);
         }
@@ -438,7 +438,7 @@ public  class DeviceStateSnapshot : Il2CppSystem.Object
             // the way the constructor's value argument is.
             __args[0] = ___value_ptr.ToPointer();
             nint exc = default;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Int16Table_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Int16Table_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
             // Any exception from the native setter is rethrown here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -452,7 +452,7 @@ public  class DeviceStateSnapshot : Il2CppSystem.Object
         get {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Reading6_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Reading6_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(short*)IL2CPP.il2cpp_object_unbox(___ret);
         }
@@ -463,7 +463,7 @@ public  class DeviceStateSnapshot : Il2CppSystem.Object
         get {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Reading7_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Reading7_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(short*)IL2CPP.il2cpp_object_unbox(___ret);
         }

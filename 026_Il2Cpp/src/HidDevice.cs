@@ -1,6 +1,5 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -600,7 +599,7 @@ namespace Il2Cpp {
                 IntPtr exc = default;
                 // The getter runs natively. Any native exception is captured in exc instead of
                 // unwinding through this frame.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_NativePointer, obj, (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_NativePointer, obj, (void**)null, out exc);
                 // Rethrows a captured native exception as a managed one. This must happen before
                 // the result pointer is used, because the pointer is not meaningful after a
                 // failure.
@@ -615,7 +614,7 @@ namespace Il2Cpp {
             get {
                 IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_IsOpen, obj, (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_IsOpen, obj, (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -626,7 +625,7 @@ namespace Il2Cpp {
             get {
                 IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_IsReady, obj, (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_IsReady, obj, (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -636,7 +635,7 @@ namespace Il2Cpp {
             get {
                 IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_CurrentCapabilities, obj, (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_CurrentCapabilities, obj, (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr2 = intPtr;
                 DeviceStateSnapshot result;
@@ -654,7 +653,7 @@ namespace Il2Cpp {
             get {
                 IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_Buffers, obj, (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_Buffers, obj, (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr2 = intPtr;
                 Il2CppReferenceArray<DeviceBuffer> result;
@@ -672,7 +671,7 @@ namespace Il2Cpp {
             get {
                 IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_Reports, obj, (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_Reports, obj, (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr2 = intPtr;
                 Il2CppReferenceArray<AxisMapping> result;
@@ -690,7 +689,7 @@ namespace Il2Cpp {
             get {
                 IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_DeviceInfoSnapshot, obj, (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_DeviceInfoSnapshot, obj, (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr2 = intPtr;
                 ProfileSettings result;
@@ -708,7 +707,7 @@ namespace Il2Cpp {
             get {
                 IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_DescriptionText, obj, (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_DescriptionText, obj, (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A string result may be null when the native getter returns no string.
                 return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -720,7 +719,7 @@ namespace Il2Cpp {
             get {
                 IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_FriendlyName, obj, (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_FriendlyName, obj, (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -731,7 +730,7 @@ namespace Il2Cpp {
             get {
                 IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_Label, obj, (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_Label, obj, (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -742,7 +741,7 @@ namespace Il2Cpp {
             get {
                 IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_ReportCount, obj, (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_ReportCount, obj, (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The int is unboxed from the returned object.
                 return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -753,7 +752,7 @@ namespace Il2Cpp {
             get {
                 IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_Count, obj, (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_Count, obj, (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -763,7 +762,7 @@ namespace Il2Cpp {
             get {
                 IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_CanRead, obj, (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_CanRead, obj, (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -773,7 +772,7 @@ namespace Il2Cpp {
             get {
                 IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_Title, obj, (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_Title, obj, (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -783,7 +782,7 @@ namespace Il2Cpp {
             get {
                 IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_CanWrite, obj, (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_CanWrite, obj, (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -793,7 +792,7 @@ namespace Il2Cpp {
             get {
                 IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_IsStarted, obj, (void**)null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_get_IsStarted, obj, (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -808,7 +807,7 @@ namespace Il2Cpp {
             // returns.
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_ctor, obj, (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_ctor, obj, (void**)null, out exc);
             // If the native constructor throws, the exception surfaces here and the allocated
             // object is left partly built.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -819,7 +818,7 @@ namespace Il2Cpp {
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             // No arguments are passed, so a null argument array is enough.
-            IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_Reset, obj, (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_Reset, obj, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(4)]
@@ -827,7 +826,7 @@ namespace Il2Cpp {
         public unsafe void Flush() {
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_Flush, obj, (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_Flush, obj, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(1)]
@@ -835,7 +834,7 @@ namespace Il2Cpp {
         public unsafe string ReadSerialNumber() {
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_ReadSerialNumber, obj, (void**)null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_ReadSerialNumber, obj, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
@@ -844,7 +843,7 @@ namespace Il2Cpp {
         public unsafe string GetProductName() {
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_GetProductName, obj, (void**)null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_GetProductName, obj, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
@@ -853,7 +852,7 @@ namespace Il2Cpp {
         public unsafe string GetManufacturer() {
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_GetManufacturer, obj, (void**)null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_GetManufacturer, obj, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
@@ -865,7 +864,7 @@ namespace Il2Cpp {
         public unsafe void Poll() {
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_Poll, obj, (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_Poll, obj, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(0)]
@@ -873,7 +872,7 @@ namespace Il2Cpp {
         public unsafe void Release() {
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_Release, obj, (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_Release, obj, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(1)]
@@ -881,7 +880,7 @@ namespace Il2Cpp {
         public unsafe void Dispose() {
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_Dispose, obj, (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_Dispose, obj, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -896,7 +895,7 @@ namespace Il2Cpp {
             // none.
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_Finalize, obj, (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(HidDevice.NativeMethodInfoPtr_Finalize, obj, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

@@ -161,7 +161,7 @@ namespace Il2Cpp
             nint* args = stackalloc nint[1];
             *args = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
             // Static native method, so the instance argument is zero.
-            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NativeMethodInfoPtr_HasMapping, (nint)0, (void**)args, ref exception);
+            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NativeMethodInfoPtr_HasMapping, (nint)0, (void**)args, out exception);
             // Must run before the result is used: when the native call throws there is no boxed
             // result, and unboxing it would read invalid memory.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -180,7 +180,7 @@ namespace Il2Cpp
             nint exception = default;
             // No parameters, so a null argument array is passed instead of an empty one.
             nint* args = null;
-            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NativeMethodInfoPtr_GetElements, (nint)0, (void**)args, ref exception);
+            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NativeMethodInfoPtr_GetElements, (nint)0, (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             nint resultPtr = result;
             Il2CppSystem.Collections.Generic.IList<HidDeviceCatalog.DeviceEntry> wrapped;
@@ -211,7 +211,7 @@ namespace Il2Cpp
             // null entry throws in the NotNull conversion instead of reaching native code.
             nint* args = stackalloc nint[1];
             *args = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)entry));
-            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NativeMethodInfoPtr_GetElementFor, (nint)0, (void**)args, ref exception);
+            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NativeMethodInfoPtr_GetElementFor, (nint)0, (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             nint resultPtr = result;
             HidDevice wrapped;
@@ -237,7 +237,7 @@ namespace Il2Cpp
             nint exception = default;
             nint* args = stackalloc nint[1];
             *args = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
-            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NativeMethodInfoPtr_FindElement, (nint)0, (void**)args, ref exception);
+            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NativeMethodInfoPtr_FindElement, (nint)0, (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             nint resultPtr = result;
             HidDevice wrapped;
@@ -262,7 +262,7 @@ namespace Il2Cpp
         {
             nint exception = default;
             nint* args = null;
-            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NativeMethodInfoPtr_GetAllElements, (nint)0, (void**)args, ref exception);
+            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NativeMethodInfoPtr_GetAllElements, (nint)0, (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             nint resultPtr = result;
             Il2CppSystem.Collections.Generic.IEnumerable<HidDevice> wrapped;
@@ -288,7 +288,7 @@ namespace Il2Cpp
             nint exception = default;
             nint* args = stackalloc nint[1];
             *args = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
-            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NativeMethodInfoPtr_FindElements, (nint)0, (void**)args, ref exception);
+            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NativeMethodInfoPtr_FindElements, (nint)0, (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             nint resultPtr = result;
             Il2CppSystem.Collections.Generic.IEnumerable<HidDevice> wrapped;
@@ -313,7 +313,7 @@ namespace Il2Cpp
         {
             nint exception = default;
             nint* args = null;
-            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NativeMethodInfoPtr_AreMappingsLoaded, (nint)0, (void**)args, ref exception);
+            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NativeMethodInfoPtr_AreMappingsLoaded, (nint)0, (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
@@ -327,7 +327,7 @@ namespace Il2Cpp
         {
             nint exception = default;
             nint* args = null;
-            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NativeMethodInfoPtr_GetCount, (nint)0, (void**)args, ref exception);
+            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NativeMethodInfoPtr_GetCount, (nint)0, (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
@@ -342,7 +342,7 @@ namespace Il2Cpp
         {
             nint exception = default;
             nint* args = null;
-            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NativeMethodInfoPtr_GetRecords, (nint)0, (void**)args, ref exception);
+            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NativeMethodInfoPtr_GetRecords, (nint)0, (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             nint resultPtr = result;
             Il2CppSystem.Collections.Generic.IList<HidDeviceCatalog.DeviceEntry> wrapped;
@@ -368,7 +368,7 @@ namespace Il2Cpp
             nint exception = default;
             nint* args = stackalloc nint[1];
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)records);
-            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NativeMethodInfoPtr_SetRecords, (nint)0, (void**)args, ref exception);
+            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NativeMethodInfoPtr_SetRecords, (nint)0, (void**)args, out exception);
             // Nothing is read from the result; the call only replaces records, and a native
             // failure surfaces as the raised exception.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -385,7 +385,7 @@ namespace Il2Cpp
             nint exception = default;
             nint* args = stackalloc nint[1];
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)nodes);
-            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NativeMethodInfoPtr_CopyItems, (nint)0, (void**)args, ref exception);
+            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NativeMethodInfoPtr_CopyItems, (nint)0, (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             nint resultPtr = result;
             Il2CppSystem.Collections.Generic.List<HidDeviceCatalog.DeviceNode> wrapped;
@@ -410,7 +410,7 @@ namespace Il2Cpp
         {
             nint exception = default;
             nint* args = null;
-            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NativeMethodInfoPtr_GetLastStatus, (nint)0, (void**)args, ref exception);
+            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NativeMethodInfoPtr_GetLastStatus, (nint)0, (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // Copies the struct out of the boxed result; the boxed object is not kept.
             return *(InteropWrappers.nFMxxcANnSAfKQGAxGpvDxqBJGFV*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
@@ -428,7 +428,7 @@ namespace Il2Cpp
             {
                 nint exception = default;
                 nint* args = null;
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NativeMethodInfoPtr_get_DeviceGuid, (nint)0, (void**)args, ref exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NativeMethodInfoPtr_get_DeviceGuid, (nint)0, (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Guid is a value type, so the result is copied from the box and there is no null
                 // case.
@@ -703,7 +703,7 @@ namespace Il2Cpp
                 // a value-type method works directly on the struct's fields. Whatever Apply
                 // changes lands in the boxed object this wrapper holds, not in any other copy of
                 // the entry.
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.DeviceEntry.NativeMethodInfoPtr_Apply, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)args, ref exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.DeviceEntry.NativeMethodInfoPtr_Apply, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -1090,7 +1090,7 @@ namespace Il2Cpp
             {
                 nint exception = default;
                 nint* args = null;
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.CachedLambdas.NativeMethodInfoPtr_ctor, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.CachedLambdas.NativeMethodInfoPtr_ctor, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -1110,7 +1110,7 @@ namespace Il2Cpp
                 // throws here.
                 nint* args = stackalloc nint[1];
                 *args = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)entry));
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.CachedLambdas.NativeMethodInfoPtr_ResolveElement, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.CachedLambdas.NativeMethodInfoPtr_ResolveElement, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 nint resultPtr = result;
                 HidDevice wrapped;
@@ -1138,7 +1138,7 @@ namespace Il2Cpp
                 nint exception = default;
                 nint* args = stackalloc nint[1];
                 *args = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)entry));
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.CachedLambdas.NativeMethodInfoPtr_ResolveElementFallback, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.CachedLambdas.NativeMethodInfoPtr_ResolveElementFallback, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 nint resultPtr = result;
                 HidDevice wrapped;
@@ -1286,7 +1286,7 @@ namespace Il2Cpp
             {
                 nint exception = default;
                 nint* args = null;
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NameMatcher.NativeMethodInfoPtr_ctor, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NameMatcher.NativeMethodInfoPtr_ctor, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -1304,7 +1304,7 @@ namespace Il2Cpp
                 // The entry goes in as a pointer to its unboxed fields; a null entry throws here.
                 nint* args = stackalloc nint[1];
                 *args = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)entry));
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NameMatcher.NativeMethodInfoPtr_Matches, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NameMatcher.NativeMethodInfoPtr_Matches, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The result is a boxed bool; it is unboxed only after the exception check above.
                 return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
@@ -1386,7 +1386,7 @@ namespace Il2Cpp
             {
                 nint exception = default;
                 nint* args = null;
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NameFilter.NativeMethodInfoPtr_ctor, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NameFilter.NativeMethodInfoPtr_ctor, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -1404,7 +1404,7 @@ namespace Il2Cpp
                 // The entry is copied into the call as a pointer to its unboxed fields.
                 nint* args = stackalloc nint[1];
                 *args = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)entry));
-                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NameFilter.NativeMethodInfoPtr_Accepts, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NameFilter.NativeMethodInfoPtr_Accepts, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }

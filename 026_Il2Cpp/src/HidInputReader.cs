@@ -85,7 +85,7 @@ public class HidInputReader : UpdateLoopHost
             // The getter runs natively with no arguments, so the argument array is a null pointer;
             // any managed exception thrown inside comes back through the out slot rather than
             // unwinding.
-            nint am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Weights_Public_get_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)al, ref ak);
+            nint am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Weights_Public_get_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)al, out ak);
             // This must run before the result is used, because when the native call throws, the
             // returned pointer is meaningless and the stored exception is rethrown here as a
             // managed exception.
@@ -110,7 +110,7 @@ public class HidInputReader : UpdateLoopHost
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ak = default(nint);
             nint* al = null;
-            nint am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SampleBuffer_Public_get_RingBuffer_1_InputSample_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)al, ref ak);
+            nint am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SampleBuffer_Public_get_RingBuffer_1_InputSample_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)al, out ak);
             Il2CppException.RaiseExceptionIfNecessary(ak);
             nint an = am;
             RingBuffer<InputSample> ao = ((am != 0) ? Il2CppObjectPool.Get<RingBuffer<InputSample>>(an) : null);
@@ -320,7 +320,7 @@ public class HidInputReader : UpdateLoopHost
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint ak = default(nint);
                 nint* al = null;
-                nint am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Weights_Public_get_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)al, ref ak);
+                nint am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Weights_Public_get_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)al, out ak);
                 Il2CppException.RaiseExceptionIfNecessary(ak);
                 nint an = am;
                 Il2CppStructArray<float> ao = ((am != 0) ? Il2CppObjectPool.Get<Il2CppStructArray<float>>(an) : null);
@@ -337,7 +337,7 @@ public class HidInputReader : UpdateLoopHost
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint ak = default(nint);
                 nint* al = null;
-                nint am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SampleBuffer_Public_get_RingBuffer_1_InputSample_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)al, ref ak);
+                nint am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SampleBuffer_Public_get_RingBuffer_1_InputSample_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)al, out ak);
                 Il2CppException.RaiseExceptionIfNecessary(ak);
                 nint an = am;
                 RingBuffer<InputSample> ao = ((am != 0) ? Il2CppObjectPool.Get<RingBuffer<InputSample>>(an) : null);
@@ -427,7 +427,7 @@ public class HidInputReader : UpdateLoopHost
             nint* al = null;
             // No arguments are passed, so the argument array pointer is null; the native update
             // runs synchronously on the calling thread.
-            nint am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)al, ref ak);
+            nint am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)al, out ak);
             // Rethrows any exception raised inside the native update.
             Il2CppException.RaiseExceptionIfNecessary(ak);
         }
@@ -561,7 +561,7 @@ public class HidInputReader : UpdateLoopHost
             {
                 nint ak = default(nint);
                 nint* al = null;
-                nint am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)al, ref ak);
+                nint am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)al, out ak);
                 // If the native constructor throws, the exception is rethrown here, leaving a
                 // native object that was allocated but never fully built.
                 Il2CppException.RaiseExceptionIfNecessary(ak);
@@ -574,7 +574,7 @@ public class HidInputReader : UpdateLoopHost
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint ak = default(nint);
                 nint* al = null;
-                nint am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateSample_Internal_InputSample_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)al, ref ak);
+                nint am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateSample_Internal_InputSample_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)al, out ak);
                 Il2CppException.RaiseExceptionIfNecessary(ak);
                 nint an = am;
                 // A zero pointer from the native factory is returned as null rather than wrapped.
@@ -664,7 +664,7 @@ public class HidInputReader : UpdateLoopHost
         {
             nint ak = default(nint);
             nint* al = null;
-            nint am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)al, ref ak);
+            nint am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)al, out ak);
             Il2CppException.RaiseExceptionIfNecessary(ak);
         }
 
@@ -710,7 +710,7 @@ public class HidInputReader : UpdateLoopHost
             // the stack for the single reference argument.
             nint* al = stackalloc nint[1];
             *al = IL2CPP.Il2CppObjectBaseToPtr(source);
-            nint am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyFrom_Public_Void_InputSample_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)al, ref ak);
+            nint am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyFrom_Public_Void_InputSample_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)al, out ak);
             Il2CppException.RaiseExceptionIfNecessary(ak);
         }
 

@@ -23,7 +23,7 @@ namespace Il2Cpp
             // The native invoke always takes an argument array, even for a method with no
             // parameters, so a zero-length one is passed.
             var __params = stackalloc IntPtr[0];
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_pOuFAdvvwYTIQlqpaINfplsctQnS_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_pOuFAdvvwYTIQlqpaINfplsctQnS_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             
             // A native exception does not unwind into managed code; it is reported through
             // __exception. This call rethrows it as a managed exception, and without it a failed
@@ -38,7 +38,7 @@ namespace Il2Cpp
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
             var __params = stackalloc IntPtr[0];
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_udNThMYGdhePxPWoFBITjPQAbPTi_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_udNThMYGdhePxPWoFBITjPQAbPTi_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -50,7 +50,7 @@ namespace Il2Cpp
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
             var __params = stackalloc IntPtr[0];
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CQCfedsaslwaumsIaSgIiKsWiVco_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CQCfedsaslwaumsIaSgIiKsWiVco_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -62,7 +62,7 @@ namespace Il2Cpp
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
             var __params = stackalloc IntPtr[0];
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TnLwSCrqNdWxiHsPKDuCYrQlmzwj_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TnLwSCrqNdWxiHsPKDuCYrQlmzwj_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -74,7 +74,7 @@ namespace Il2Cpp
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
             var __params = stackalloc IntPtr[0];
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QQDSJYoBcLOvfxobNbHhUVeSYcTb_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QQDSJYoBcLOvfxobNbHhUVeSYcTb_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -86,7 +86,7 @@ namespace Il2Cpp
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
             var __params = stackalloc IntPtr[0];
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RdFGtDdeaGvNcxAGecachkJCxLCM_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RdFGtDdeaGvNcxAGecachkJCxLCM_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -98,7 +98,7 @@ namespace Il2Cpp
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
             var __params = stackalloc IntPtr[0];
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VMHmrQyTazgTAIRgExcUpksuvPyy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VMHmrQyTazgTAIRgExcUpksuvPyy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -110,7 +110,7 @@ namespace Il2Cpp
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
             var __params = stackalloc IntPtr[0];
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kUXOpnWoObHCYJHmrOalZXgMGSoeb_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kUXOpnWoObHCYJHmrOalZXgMGSoeb_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -122,7 +122,7 @@ namespace Il2Cpp
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
             var __params = stackalloc IntPtr[0];
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YZsPbXSjuBDwGfaqetApghuCxXlU_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YZsPbXSjuBDwGfaqetApghuCxXlU_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -134,7 +134,7 @@ namespace Il2Cpp
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
             var __params = stackalloc IntPtr[0];
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jEZFlFgGKgetEJiqMZFzKhJSUWJZ_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jEZFlFgGKgetEJiqMZFzKhJSUWJZ_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -150,7 +150,7 @@ namespace Il2Cpp
             // The non-throwing conversion is used here, so a null item reaches the native method
             // as a null argument rather than failing in this wrapper.
             __params[0] = IL2CPP.Il2CppObjectBaseToPtr(item);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JYiPqLyUqOEDobJbjWNkAkTCInmh_Private_Void_VaIeKMvQyFOdNelAvcXFoILLeVFt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JYiPqLyUqOEDobJbjWNkAkTCInmh_Private_Void_VaIeKMvQyFOdNelAvcXFoILLeVFt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -166,7 +166,7 @@ namespace Il2Cpp
             __params[0] = IL2CPP.Il2CppObjectBaseToPtr(payload);
             // Static call: the instance pointer is IntPtr.Zero, and no wrapper is needed, so there
             // is no guard conversion first.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ObSxXulhrUTaLHQzhOsdGcsZSrQu_Private_Static_mTvCZZckYsbmaNortzLUorNGwWPU_VaIeKMvQyFOdNelAvcXFoILLeVFt_0, System.IntPtr.Zero, (void**)__params, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ObSxXulhrUTaLHQzhOsdGcsZSrQu_Private_Static_mTvCZZckYsbmaNortzLUorNGwWPU_VaIeKMvQyFOdNelAvcXFoILLeVFt_0, System.IntPtr.Zero, (void**)__params, out __exception);
             
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             var __result0 = __result;
@@ -183,7 +183,7 @@ namespace Il2Cpp
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
             var __params = stackalloc IntPtr[0];
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_bgxkoIaMwcESJGDEyiBmsJAbbNSbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_bgxkoIaMwcESJGDEyiBmsJAbbNSbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -195,7 +195,7 @@ namespace Il2Cpp
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
             var __params = stackalloc IntPtr[0];
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SdvtEELdPLauThFmBVBnvJkuPCKb_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SdvtEELdPLauThFmBVBnvJkuPCKb_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -206,7 +206,7 @@ namespace Il2Cpp
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
             var __params = stackalloc IntPtr[0];
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EVLFtSireoIpOMwiJCHlQyLIWgZFA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EVLFtSireoIpOMwiJCHlQyLIWgZFA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -220,7 +220,7 @@ namespace Il2Cpp
             var __params = stackalloc IntPtr[0];
             // The native method pointer is fixed here. Overriding this virtual method in managed
             // code changes what C# callers reach, not what native callers reach.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -235,7 +235,7 @@ namespace Il2Cpp
             // The method is resolved through the object's runtime class, so an override in a
             // derived native type runs instead of this declaration. The other methods here invoke
             // their fixed method pointer directly.
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_tGfjDnbJzaGgZNNovmZKFCTkBOsx_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_tGfjDnbJzaGgZNNovmZKFCTkBOsx_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -246,7 +246,7 @@ namespace Il2Cpp
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
             var __params = stackalloc IntPtr[0];
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZOqXxJUAQtxRVppScqyZZMYHNVAe_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZOqXxJUAQtxRVppScqyZZMYHNVAe_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __exception);
             
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The runtime hands back value-type results boxed. Unboxing yields a pointer to the

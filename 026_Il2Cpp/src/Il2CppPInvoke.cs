@@ -76,7 +76,7 @@ namespace Il2Cpp
             *(IntPtr*)((nuint)ptrArray + (nuint)1 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(A_1);
             // The instance pointer is zero because the target is static; the return pointer is
             // ignored since the method returns void.
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RaiseDeviceChanged_Private_Static_Void_Object_EventArgs_0, IntPtr.Zero, (void**)ptrArray, ref exc);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RaiseDeviceChanged_Private_Static_Void_Object_EventArgs_0, IntPtr.Zero, (void**)ptrArray, out exc);
             // Converts a native exception, if one was set, into a managed throw; without this a
             // native failure would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -91,7 +91,7 @@ namespace Il2Cpp
                 IntPtr exc = default;
                 // A null argument array is passed because the getter takes no parameters.
                 IntPtr* ptrArray = null;
-                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActiveMappings_Private_Static_Dictionary_2_IntPtr_List_1_ControllerMapping_0, IntPtr.Zero, (void**)ptrArray, ref exc);
+                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActiveMappings_Private_Static_Dictionary_2_IntPtr_List_1_ControllerMapping_0, IntPtr.Zero, (void**)ptrArray, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
 
                 var __instance = returnValue;
@@ -116,7 +116,7 @@ namespace Il2Cpp
             IntPtr exc = default;
             IntPtr* ptrArray = stackalloc IntPtr[1];
             *ptrArray = IL2CPP.Il2CppObjectBaseToPtr(A_0);
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterController_Public_Static_Void_RecordHandle_0, IntPtr.Zero, (void**)ptrArray, ref exc);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterController_Public_Static_Void_RecordHandle_0, IntPtr.Zero, (void**)ptrArray, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -131,7 +131,7 @@ namespace Il2Cpp
             IntPtr exc = default;
             IntPtr* ptrArray = stackalloc IntPtr[1];
             *ptrArray = IL2CPP.Il2CppObjectBaseToPtr(A_0);
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindControllerMapping_Public_Static_ControllerMapping_RecordHandle_0, IntPtr.Zero, (void**)ptrArray, ref exc);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindControllerMapping_Public_Static_ControllerMapping_RecordHandle_0, IntPtr.Zero, (void**)ptrArray, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 
             var __instance = returnValue;
@@ -155,7 +155,7 @@ namespace Il2Cpp
             IntPtr exc = default;
             IntPtr* ptrArray = stackalloc IntPtr[1];
             *ptrArray = IL2CPP.Il2CppObjectBaseToPtr(A_0);
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterController_Public_Static_Void_RecordHandle_0, IntPtr.Zero, (void**)ptrArray, ref exc);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterController_Public_Static_Void_RecordHandle_0, IntPtr.Zero, (void**)ptrArray, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -165,7 +165,7 @@ namespace Il2Cpp
         {
             IntPtr exc = default;
             IntPtr* ptrArray = null;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllControllerMappings_Public_Static_List_1_ControllerMapping_0, IntPtr.Zero, (void**)ptrArray, ref exc);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllControllerMappings_Public_Static_List_1_ControllerMapping_0, IntPtr.Zero, (void**)ptrArray, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 
             var __instance = returnValue;
@@ -184,7 +184,7 @@ namespace Il2Cpp
         {
             IntPtr exc = default;
             IntPtr* ptrArray = null;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVersionString_Public_Static_String_0, IntPtr.Zero, (void**)ptrArray, ref exc);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVersionString_Public_Static_String_0, IntPtr.Zero, (void**)ptrArray, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 
             // The native string is copied into a managed string; a null native string is passed on
@@ -203,7 +203,7 @@ namespace Il2Cpp
             IntPtr exc = default;
             IntPtr* ptrArray = stackalloc IntPtr[1];
             *ptrArray = IL2CPP.Il2CppObjectBaseToPtr(A_0);
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearControllerCache_Private_Static_Void_RecordHandle_0, IntPtr.Zero, (void**)ptrArray, ref exc);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearControllerCache_Private_Static_Void_RecordHandle_0, IntPtr.Zero, (void**)ptrArray, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -214,7 +214,7 @@ namespace Il2Cpp
             IntPtr exc = default;
             IntPtr* ptrArray = stackalloc IntPtr[1];
             *ptrArray = IL2CPP.Il2CppObjectBaseToPtr(A_0);
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisposeController_Private_Static_Void_RecordHandle_0, IntPtr.Zero, (void**)ptrArray, ref exc);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisposeController_Private_Static_Void_RecordHandle_0, IntPtr.Zero, (void**)ptrArray, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

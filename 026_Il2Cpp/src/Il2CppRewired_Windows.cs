@@ -3,9 +3,7 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
 namespace Il2Cpp
 {
@@ -46,7 +44,7 @@ namespace Il2Cpp
             // A zero-length buffer is used because the native method takes no arguments, but
             // invoke still expects an argument array pointer.
             System.IntPtr* param_1 = stackalloc System.IntPtr[0];
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, Pointer, (void**)param_1, ref il2cppException);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, Pointer, (void**)param_1, out il2cppException);
             // A native exception must be turned into a managed throw here, before anything relies
             // on the call having succeeded.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
@@ -61,7 +59,7 @@ namespace Il2Cpp
             System.IntPtr* param_1 = stackalloc System.IntPtr[0];
             // The virtual slot is resolved on the object's runtime class, so a native subclass
             // override of ToString is the one that runs.
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), Pointer, (void**)param_1, ref il2cppException);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), Pointer, (void**)param_1, out il2cppException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             return IL2CPP.Il2CppStringToManaged(ret);
         }
@@ -72,7 +70,7 @@ namespace Il2Cpp
         {
             var il2cppException = default(System.IntPtr);
             System.IntPtr* param_1 = stackalloc System.IntPtr[0];
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, Pointer, (void**)param_1, ref il2cppException);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, Pointer, (void**)param_1, out il2cppException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             return;
         }
@@ -180,7 +178,7 @@ namespace Il2Cpp
         {
             var il2cppException = default(System.IntPtr);
             System.IntPtr* param_1 = stackalloc System.IntPtr[0];
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, (void**)param_1, ref il2cppException);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, (void**)param_1, out il2cppException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             return;
         }

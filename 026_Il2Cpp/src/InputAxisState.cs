@@ -145,7 +145,7 @@ public class InputAxisState : Il2CppSystem.Object
         IntPtr* al = stackalloc IntPtr[1];
         *al = IL2CPP.Il2CppObjectBaseToPtr(A_1);
         // Native exceptions are not thrown here. They come back through ak.
-        IntPtr am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddChangedListener_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)al, ref ak);
+        IntPtr am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddChangedListener_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)al, out ak);
         // Rethrows any native exception captured in ak as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(ak);
     }
@@ -159,7 +159,7 @@ public class InputAxisState : Il2CppSystem.Object
         IntPtr ak = default;
         IntPtr* al = stackalloc IntPtr[1];
         *al = IL2CPP.Il2CppObjectBaseToPtr(A_1);
-        IntPtr am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveChangedListener_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)al, ref ak);
+        IntPtr am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveChangedListener_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)al, out ak);
         Il2CppException.RaiseExceptionIfNecessary(ak);
     }
 
@@ -173,7 +173,7 @@ public class InputAxisState : Il2CppSystem.Object
             IntPtr ak = default;
             // The getter takes no arguments, so a null argument array is passed.
             IntPtr* al = null;
-            IntPtr am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Sensitivity_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)al, ref ak);
+            IntPtr am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Sensitivity_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)al, out ak);
             Il2CppException.RaiseExceptionIfNecessary(ak);
             // The runtime boxes value-type results, so the float is read out of the returned box.
             // A call that threw has already raised above, so am is only unboxed after a call that
@@ -191,7 +191,7 @@ public class InputAxisState : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ak = default;
             IntPtr* al = null;
-            IntPtr am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ButtonCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)al, ref ak);
+            IntPtr am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ButtonCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)al, out ak);
             Il2CppException.RaiseExceptionIfNecessary(ak);
             // Same boxing rule as Sensitivity, with the result read as an int.
             return *(int*)IL2CPP.il2cpp_object_unbox(am);

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using Object = Il2CppSystem.Object;
@@ -107,7 +106,7 @@ public class InputController : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		IntPtr* arguments = stackalloc IntPtr[1];
 		*arguments = IL2CPP.Il2CppObjectBaseToPtrNotNull(record);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(InputController.NativeMethodInfoPtr_GetKeyCode_Private_Static_UInt16_byref_DeviceRecord_0, IntPtr.Zero, (void**)arguments, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(InputController.NativeMethodInfoPtr_GetKeyCode_Private_Static_UInt16_byref_DeviceRecord_0, IntPtr.Zero, (void**)arguments, out intPtr);
 		// The exception slot is checked before the result is unboxed, so a native failure surfaces
 		// as a managed exception rather than a read through a null result.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -125,7 +124,7 @@ public class InputController : Il2CppSystem.Object
 			// here, before the invoke.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(InputController.NativeMethodInfoPtr_get_NativePointer_Public_get_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(InputController.NativeMethodInfoPtr_get_NativePointer_Public_get_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native getter returns a boxed pointer-sized value, which is unboxed here.
 			return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -138,7 +137,7 @@ public class InputController : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default;
-		IL2CPP.il2cpp_runtime_invoke(InputController.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(InputController.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -150,7 +149,7 @@ public class InputController : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		// Unlike Dispose, the method is resolved through the object's virtual table first, so a
 		// native subclass override is the one that runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputController.NativeMethodInfoPtr_ReleaseNativeResources_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InputController.NativeMethodInfoPtr_ReleaseNativeResources_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -164,7 +163,7 @@ public class InputController : Il2CppSystem.Object
 		IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(callback);
 		IntPtr intPtr = default;
 		// The address of the single local serves as a one-element argument array.
-		IL2CPP.il2cpp_runtime_invoke(InputController.NativeMethodInfoPtr_SetCallback_Public_Void_WindowProcedure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(InputController.NativeMethodInfoPtr_SetCallback_Public_Void_WindowProcedure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -335,7 +334,7 @@ public class InputController : Il2CppSystem.Object
 			IntPtr intPtr = default;
 			// The async result is passed as the single argument. A null result is passed as zero
 			// and any native failure is raised on the next line.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(InputController.WindowProcedure.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), ref intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(InputController.WindowProcedure.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}

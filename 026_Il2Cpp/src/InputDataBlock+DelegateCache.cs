@@ -25,7 +25,7 @@ public unsafe partial class InputDataBlock : Il2CppSystem.Object
             : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DelegateCache>.NativeClassPtr))
         {
             nint exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -37,7 +37,7 @@ public unsafe partial class InputDataBlock : Il2CppSystem.Object
             // One slot for the single InputDevice argument.
             IntPtr* intPtr = stackalloc IntPtr[1];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(inputDevice);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispatch_Internal_Void_InputDevice_0, Pointer, (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispatch_Internal_Void_InputDevice_0, Pointer, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -32,7 +32,7 @@ public unsafe partial class InputDataBlock : Il2CppSystem.Object
                 nint exc = default;
                 // A native exception comes back through exc rather than unwinding through managed
                 // frames. The next line rethrows it as a managed exception.
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_properties_Public_Virtual_Final_New_get_HIDProperties_0, Pointer, null, ref exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_properties_Public_Virtual_Final_New_get_HIDProperties_0, Pointer, null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return new Il2CppRewired.HID.Drivers.HIDDeviceDriver.HIDProperties(result);
             }
@@ -69,7 +69,7 @@ public unsafe partial class InputDataBlock : Il2CppSystem.Object
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(device);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(owner);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_InputSource2_ThreadWorker_0, Pointer, (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_InputSource2_ThreadWorker_0, Pointer, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -17,7 +17,7 @@ namespace Il2Cpp
 				// invoked here, with no arguments, before the wrapper is handed out.
 				IntPtr exc = default(IntPtr);
 				void** param = null;
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 				// A native exception is reported through exc and is rethrown here as a managed
 				// exception, so it cannot pass silently.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -32,7 +32,7 @@ namespace Il2Cpp
 				void** param = null;
 				// A wrapper with no native object throws at the pointer conversion, so a zero
 				// instance pointer never reaches the native call.
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rDQhrAxsqmTQWogLBfzvCWskJSDU_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rDQhrAxsqmTQWogLBfzvCWskJSDU_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -99,7 +99,7 @@ namespace Il2Cpp
 			{
 				IntPtr exc = default(IntPtr);
 				void** param = null;
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -110,7 +110,7 @@ namespace Il2Cpp
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				void** param = null;
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(flushMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(flushMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -164,7 +164,7 @@ namespace Il2Cpp
 			{
 				IntPtr exc = default(IntPtr);
 				void** param = null;
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -175,7 +175,7 @@ namespace Il2Cpp
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				void** param = null;
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(unlinkMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(unlinkMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -258,7 +258,7 @@ namespace Il2Cpp
 			{
 				IntPtr exc = default(IntPtr);
 				void** param = null;
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -269,7 +269,7 @@ namespace Il2Cpp
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				void** param = null;
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(dispatchMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(dispatchMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 

@@ -76,7 +76,7 @@ public partial class InputDataBlock : Il2CppSystem.Object
             // Allocation alone leaves the fields zeroed; the native constructor must run
             // afterwards to set them up.
             IntPtr intPtr = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(InputDataBlock.JoystickState.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(InputDataBlock.JoystickState.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             // A native exception comes back through this pointer and is rethrown here as a managed
             // exception.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -89,7 +89,7 @@ public partial class InputDataBlock : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             // The native method takes no arguments, so the argument list is null.
-            IL2CPP.il2cpp_runtime_invoke(InputDataBlock.JoystickState.NativeMethodInfoPtr_Refresh_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(InputDataBlock.JoystickState.NativeMethodInfoPtr_Refresh_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -148,7 +148,7 @@ public partial class InputDataBlock : Il2CppSystem.Object
             // Allocation alone leaves the fields zeroed; the native constructor must run
             // afterwards to set them up.
             IntPtr intPtr = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(InputDataBlock.JoystickDevice.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(InputDataBlock.JoystickDevice.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -159,7 +159,7 @@ public partial class InputDataBlock : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             // The native method takes no arguments, so the argument list is null.
-            IL2CPP.il2cpp_runtime_invoke(InputDataBlock.JoystickDevice.NativeMethodInfoPtr_Poll_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(InputDataBlock.JoystickDevice.NativeMethodInfoPtr_Poll_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

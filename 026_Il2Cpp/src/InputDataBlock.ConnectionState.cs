@@ -19,7 +19,7 @@ public partial class InputDataBlock : Il2CppSystem.Object
                 var ppException = default(IntPtr);
                 var ppMethodInfo = (IntPtr*)null;
                 // No constructor arguments, so the argument array is null.
-                var pUnmanagedException = IL2CPP.il2cpp_runtime_invoke(ctorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ppMethodInfo, ref ppException);
+                var pUnmanagedException = IL2CPP.il2cpp_runtime_invoke(ctorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ppMethodInfo, out ppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ppException);
             }
 
@@ -33,7 +33,7 @@ public partial class InputDataBlock : Il2CppSystem.Object
                 var ppMethodInfo = (IntPtr*)null;
                 // Reset takes no arguments and returns nothing, so the runtime's return value is
                 // not read. Only a native exception is checked.
-                var pUnmanagedException = IL2CPP.il2cpp_runtime_invoke(resetMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ppMethodInfo, ref ppException);
+                var pUnmanagedException = IL2CPP.il2cpp_runtime_invoke(resetMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ppMethodInfo, out ppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ppException);
             }
 

@@ -20,7 +20,7 @@ public partial class InputDataBlock : Il2CppSystem.Object
                 var ppException = default(IntPtr);
                 var ppMethodInfo = (IntPtr*)null;
                 // The native constructor takes no arguments, so a null argument array is passed.
-                var pUnmanagedException = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ppMethodInfo, ref ppException);
+                var pUnmanagedException = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ppMethodInfo, out ppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ppException);
             }
 
@@ -34,7 +34,7 @@ public partial class InputDataBlock : Il2CppSystem.Object
                 var ppException = default(IntPtr);
                 var ppMethodInfo = stackalloc IntPtr[1];
                 *ppMethodInfo=IL2CPP.ManagedStringToIl2Cpp(A_1);
-                var pUnmanagedException = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UvWULYhelRycuuReMMxhqSWbSeyy_Internal_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ppMethodInfo, ref ppException);
+                var pUnmanagedException = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UvWULYhelRycuuReMMxhqSWbSeyy_Internal_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ppMethodInfo, out ppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ppException);
                 // The runtime returns the bool boxed. Unboxing gives a pointer to its payload,
                 // which is read directly.

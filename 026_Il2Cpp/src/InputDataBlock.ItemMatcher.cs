@@ -19,7 +19,7 @@ public partial class InputDataBlock : Il2CppSystem.Object
                 var ppException = default(IntPtr);
                 var ppMethodInfo = (IntPtr*)null;
                 // The native constructor takes no arguments, so a null argument array is passed.
-                var pUnmanagedException = IL2CPP.il2cpp_runtime_invoke(ctorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ppMethodInfo, ref ppException);
+                var pUnmanagedException = IL2CPP.il2cpp_runtime_invoke(ctorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ppMethodInfo, out ppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ppException);
             }
 
@@ -32,7 +32,7 @@ public partial class InputDataBlock : Il2CppSystem.Object
                 var ppException = default(IntPtr);
                 var ppMethodInfo = stackalloc IntPtr[1];
                 *ppMethodInfo=((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((object)A_1))==null? IntPtr.Zero : ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)((object)A_1)).Pointer;
-                var pUnmanagedException = IL2CPP.il2cpp_runtime_invoke(acceptsMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ppMethodInfo, ref ppException);
+                var pUnmanagedException = IL2CPP.il2cpp_runtime_invoke(acceptsMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ppMethodInfo, out ppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ppException);
                 // The boxed bool result is unboxed and read in place.
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(pUnmanagedException);

@@ -2,7 +2,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
 using System;
 using System.Runtime.CompilerServices;
@@ -95,7 +94,7 @@ public class InputDeviceProxy2 : Il2CppSystem.Object
             nint* al = null;
             // No arguments are passed, so the argument array is null; any native exception is
             // returned through ak rather than thrown.
-            nint am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentRecord_Private_get_InputDeviceRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)al, ref ak);
+            nint am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentRecord_Private_get_InputDeviceRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)al, out ak);
             // Turns a native exception recorded in ak into a managed throw; the result is only
             // used when no exception was raised.
             Il2CppException.RaiseExceptionIfNecessary(ak);
@@ -115,7 +114,7 @@ public class InputDeviceProxy2 : Il2CppSystem.Object
             // value passes zero.
             nint* al = stackalloc nint[1];
             *al = IL2CPP.Il2CppObjectBaseToPtr(value);
-            nint am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CurrentRecord_Private_set_Void_InputDeviceRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)al, ref ak);
+            nint am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CurrentRecord_Private_set_Void_InputDeviceRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)al, out ak);
             Il2CppException.RaiseExceptionIfNecessary(ak);
         }
     }
@@ -128,7 +127,7 @@ public class InputDeviceProxy2 : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ak = default;
             nint* al = null;
-            nint am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Priority_Private_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)al, ref ak);
+            nint am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Priority_Private_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)al, out ak);
             Il2CppException.RaiseExceptionIfNecessary(ak);
             // Value-type results come back boxed, so the int is read from the unboxed payload;
             // this assumes the getter succeeded and am is non-zero.
@@ -144,7 +143,7 @@ public class InputDeviceProxy2 : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ak = default;
             nint* al = null;
-            nint am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastState_Private_get_NestedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)al, ref ak);
+            nint am = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastState_Private_get_NestedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)al, out ak);
             Il2CppException.RaiseExceptionIfNecessary(ak);
             // Copies the struct out of the boxed result, so changes to the returned value do not
             // affect native state.

@@ -68,7 +68,7 @@ public unsafe class InputDeviceRecord : Il2CppSystem.Object
             var __thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default;
             // The getter takes no arguments, so a null argument array is passed.
-            var __result = IL2CPP.il2cpp_runtime_invoke(__method, __thisPtr, (void**)null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(__method, __thisPtr, (void**)null, out __exception);
             // A native exception is rethrown as a managed one before the result is touched,
             // because the result is not usable when the call failed.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -88,7 +88,7 @@ public unsafe class InputDeviceRecord : Il2CppSystem.Object
                 (void*)IL2CPP.ManagedStringToIl2Cpp((System.String?)value)
             };
             IntPtr __exception = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(__method, __thisPtr, (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(__method, __thisPtr, (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
     }
@@ -101,7 +101,7 @@ public unsafe class InputDeviceRecord : Il2CppSystem.Object
             var __method = InputDeviceRecord.NativeMethodInfoPtr_get_DeviceGuid;
             var __thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(__method, __thisPtr, (void**)null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(__method, __thisPtr, (void**)null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // A value-type return comes back boxed. Unboxing yields a pointer into that box, and
             // dereferencing it right away copies the Guid out before the box can be collected.
@@ -117,7 +117,7 @@ public unsafe class InputDeviceRecord : Il2CppSystem.Object
             var __method = InputDeviceRecord.NativeMethodInfoPtr_get_Slot;
             var __thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(__method, __thisPtr, (void**)null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(__method, __thisPtr, (void**)null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -131,7 +131,7 @@ public unsafe class InputDeviceRecord : Il2CppSystem.Object
             var __method = InputDeviceRecord.NativeMethodInfoPtr_get_Kind;
             var __thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(__method, __thisPtr, (void**)null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(__method, __thisPtr, (void**)null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return *(HatDirection*)IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -159,7 +159,7 @@ public unsafe class InputDeviceRecord : Il2CppSystem.Object
             var __method = InputDeviceRecord.NativeMethodInfoPtr_get_Priority;
             var __thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(__method, __thisPtr, (void**)null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(__method, __thisPtr, (void**)null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -187,7 +187,7 @@ public unsafe class InputDeviceRecord : Il2CppSystem.Object
             var __method = InputDeviceRecord.NativeMethodInfoPtr_get_Source;
             var __thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(__method, __thisPtr, (void**)null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(__method, __thisPtr, (void**)null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // Returns a copy of the struct. Changing the copy does not change the native object.
             return *(SourceRecord*)IL2CPP.il2cpp_object_unbox(__result);

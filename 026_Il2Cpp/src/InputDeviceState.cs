@@ -54,7 +54,7 @@ public class InputDeviceState : Il2CppSystem.Object
 		nint* A_2 = null;
 		// A static method is invoked with a zero instance and no argument array. A native throw
 		// fills A_ and is rethrown on the next line.
-		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputDeviceState.NativeMethodInfoPtr_GetState, (nint)0, (void**)A_2, ref A_);
+		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputDeviceState.NativeMethodInfoPtr_GetState, (nint)0, (void**)A_2, out A_);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(A_);
 		// The native result is a boxed struct. Unboxing gives a pointer into it, and the
 		// dereference copies the value out, so later native changes do not reach the returned
@@ -73,7 +73,7 @@ public class InputDeviceState : Il2CppSystem.Object
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint A_ = 0;
 			nint* A_2 = null;
-			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputDeviceState.NativeMethodInfoPtr_get_Entries, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)A_2, ref A_);
+			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputDeviceState.NativeMethodInfoPtr_get_Entries, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)A_2, out A_);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(A_);
 			nint num2 = num;
 			// A zero native pointer maps to null. Any other pointer goes through the object pool
@@ -90,7 +90,7 @@ public class InputDeviceState : Il2CppSystem.Object
 			// because the non-NotNull conversion is used here.
 			nint* ptr = stackalloc nint[1];
 			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputDeviceState.NativeMethodInfoPtr_set_Entries, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref A_);
+			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputDeviceState.NativeMethodInfoPtr_set_Entries, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out A_);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(A_);
 		}
 	}

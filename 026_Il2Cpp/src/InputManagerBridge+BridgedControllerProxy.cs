@@ -24,7 +24,7 @@ public unsafe partial class InputManagerBridge : PlatformInputManager
             // The runtime writes any thrown native exception here instead of unwinding through
             // managed frames.
             var ___exception = IntPtr.Zero;
-            var ___resultPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ___exception);
+            var ___resultPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out ___exception);
             // Rethrows a native exception as a managed one; without this check a failed Reset
             // would look like it succeeded.
             Il2CppException.RaiseExceptionIfNecessary(___exception);
@@ -38,7 +38,7 @@ public unsafe partial class InputManagerBridge : PlatformInputManager
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             var ___exception = IntPtr.Zero;
-            var ___resultPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_GetName_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ___exception);
+            var ___resultPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_GetName_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out ___exception);
             Il2CppException.RaiseExceptionIfNecessary(___exception);
             // The result is a native string pointer and becomes a new managed string on each call;
             // a zero pointer gives null.
@@ -64,7 +64,7 @@ public unsafe partial class InputManagerBridge : PlatformInputManager
             };
             // Each overload binds its own method pointer, so the argument type chosen at compile
             // time decides which native Attach runs.
-            var ___resultPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_Attach_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ___parameterPointers, ref ___exception);
+            var ___resultPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_Attach_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ___parameterPointers, out ___exception);
             Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
 
@@ -83,7 +83,7 @@ public unsafe partial class InputManagerBridge : PlatformInputManager
                 IL2CPP.Il2CppObjectBaseToPtr(___controller_encodedValue),
                 
             };
-            var ___resultPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_Attach_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ___parameterPointers, ref ___exception);
+            var ___resultPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_Attach_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ___parameterPointers, out ___exception);
             Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
 
@@ -97,7 +97,7 @@ public unsafe partial class InputManagerBridge : PlatformInputManager
             var ___exception = IntPtr.Zero;
             // The method pointer is invoked directly, without the virtual lookup that PollState
             // does.
-            var ___resultPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ___exception);
+            var ___resultPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out ___exception);
             Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
 
@@ -111,7 +111,7 @@ public unsafe partial class InputManagerBridge : PlatformInputManager
             var ___exception = IntPtr.Zero;
             // The virtual slot is resolved against the object's runtime class, so an override in a
             // derived native class runs. Invoking the base method pointer directly would skip it.
-            var ___resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr) NativeMethodInfoPtr_PollState_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ___exception);
+            var ___resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr) NativeMethodInfoPtr_PollState_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out ___exception);
             Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
         

@@ -1,9 +1,7 @@
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime;
 using System;
 using System.Buffers;
-using Il2CppInterop.Runtime.Injection;
 using System.Runtime.CompilerServices;
 namespace Il2Cpp
 {

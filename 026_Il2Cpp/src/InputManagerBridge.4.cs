@@ -1,7 +1,6 @@
 using System.Runtime.InteropServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppRewired;
@@ -28,7 +27,7 @@ public partial class InputManagerBridge : PlatformInputManager
 				// receives a null instance.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0, base.Pointer, null, ref exc);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0, base.Pointer, null, out exc);
 				// This must run before the result is read. When the native call threw, intPtr is
 				// not a valid boxed value, and unboxing it would read garbage.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -45,7 +44,7 @@ public partial class InputManagerBridge : PlatformInputManager
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0, base.Pointer, null, ref exc);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0, base.Pointer, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -59,7 +58,7 @@ public partial class InputManagerBridge : PlatformInputManager
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hngUakkFbcjDvCDgpdqJlFNNMYPd_Public_get_String_0, base.Pointer, null, ref exc);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hngUakkFbcjDvCDgpdqJlFNNMYPd_Public_get_String_0, base.Pointer, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native string is converted into a managed string, so later changes on the
 				// native side are not seen by the caller.
@@ -75,7 +74,7 @@ public partial class InputManagerBridge : PlatformInputManager
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_itUTVxLPGhJtynpdboLNayBEieIL_Public_get_String_0, base.Pointer, null, ref exc);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_itUTVxLPGhJtynpdboLNayBEieIL_Public_get_String_0, base.Pointer, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
@@ -89,7 +88,7 @@ public partial class InputManagerBridge : PlatformInputManager
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vIlKckzcZtcEMhZtlMnWkINMoZal_Public_get_Boolean_0, base.Pointer, null, ref exc);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vIlKckzcZtcEMhZtlMnWkINMoZal_Public_get_Boolean_0, base.Pointer, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The payload is read as a single byte-sized bool straight from the box.
 				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -104,7 +103,7 @@ public partial class InputManagerBridge : PlatformInputManager
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0, base.Pointer, null, ref exc);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0, base.Pointer, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
@@ -118,7 +117,7 @@ public partial class InputManagerBridge : PlatformInputManager
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0, base.Pointer, null, ref exc);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0, base.Pointer, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Unlike the int and Guid getters, nothing is unboxed here. The returned pointer
 				// is wrapped directly in the Nullable proxy type.
@@ -134,7 +133,7 @@ public partial class InputManagerBridge : PlatformInputManager
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0, base.Pointer, null, ref exc);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0, base.Pointer, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -147,7 +146,7 @@ public partial class InputManagerBridge : PlatformInputManager
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0, base.Pointer, null, ref exc);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0, base.Pointer, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A zero pointer means the native getter returned null. The caller then gets null
 				// rather than a wrapper around address zero.
@@ -163,7 +162,7 @@ public partial class InputManagerBridge : PlatformInputManager
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0, base.Pointer, null, ref exc);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0, base.Pointer, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The struct is copied out of the boxed payload, so the managed Guid layout must
 				// match the native one byte for byte.
@@ -178,7 +177,7 @@ public partial class InputManagerBridge : PlatformInputManager
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0, base.Pointer, null, ref exc);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0, base.Pointer, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(Guid*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -192,7 +191,7 @@ public partial class InputManagerBridge : PlatformInputManager
 			nint exc = default;
 			// Whatever the native side does to stop vibration, a failure there still surfaces here
 			// as a managed exception.
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, base.Pointer, null, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, base.Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -204,7 +203,7 @@ public partial class InputManagerBridge : PlatformInputManager
 			nint exc = default;
 			// Update, Refresh and Poll take no arguments and return nothing, so the exception
 			// check is their only visible outcome.
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, base.Pointer, null, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, base.Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -214,7 +213,7 @@ public partial class InputManagerBridge : PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OebIjraTfbCiFlIVtVmWfUHHWOqv_Public_Void_0, base.Pointer, null, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OebIjraTfbCiFlIVtVmWfUHHWOqv_Public_Void_0, base.Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -224,7 +223,7 @@ public partial class InputManagerBridge : PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rVUdkwiRLWkHKEmomGkLHomUrsnS_Public_Void_0, base.Pointer, null, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rVUdkwiRLWkHKEmomGkLHomUrsnS_Public_Void_0, base.Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -240,7 +239,7 @@ public partial class InputManagerBridge : PlatformInputManager
 			*args = IL2CPP.Il2CppObjectBaseToPtr(dataUpdater);
 			// Il2CppObjectBaseToPtr, unlike the NotNull variant, is used for the argument. A null
 			// dataUpdater is therefore passed through as a zero pointer rather than rejected here.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, base.Pointer, (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, base.Pointer, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -250,7 +249,7 @@ public partial class InputManagerBridge : PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_xXzbwjITlBNPrmMriWtriNDJRMsT_Public_BridgedControllerHWInfo_0, base.Pointer, null, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_xXzbwjITlBNPrmMriWtriNDJRMsT_Public_BridgedControllerHWInfo_0, base.Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			nint intPtr2 = intPtr;
 			// The same null mapping applies as in the extension getter, so callers must check for
@@ -264,7 +263,7 @@ public partial class InputManagerBridge : PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0, base.Pointer, null, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0, base.Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			nint intPtr2 = intPtr;
 			// A null native result becomes null rather than an exception, so callers must check
@@ -278,7 +277,7 @@ public partial class InputManagerBridge : PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0, base.Pointer, null, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0, base.Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			nint intPtr2 = intPtr;
 			// Null is returned when the native side produced no event args.
@@ -293,7 +292,7 @@ public partial class InputManagerBridge : PlatformInputManager
 			// subject to the same null and exception handling as the public members.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_xlzIeaLHpgDMCAIChtVteaABFyQXA_Private_Void_0, base.Pointer, null, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_xlzIeaLHpgDMCAIChtVteaABFyQXA_Private_Void_0, base.Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -303,7 +302,7 @@ public partial class InputManagerBridge : PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NkChikkEuRnxcLCKmvuzAWCJlYSfA_Private_Boolean_0, base.Pointer, null, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NkChikkEuRnxcLCKmvuzAWCJlYSfA_Private_Boolean_0, base.Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The connection state comes back as a boxed bool and is read the same way as
 			// IsAvailable.
@@ -317,7 +316,7 @@ public partial class InputManagerBridge : PlatformInputManager
 			nint exc = default;
 			// Nothing is released on the managed side. Only the native method runs, and this
 			// wrapper stays usable as far as the shown code goes.
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_nTWYXXvicZLRWgNHQJWEMcTMaiSy_Private_Void_0, base.Pointer, null, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_nTWYXXvicZLRWgNHQJWEMcTMaiSy_Private_Void_0, base.Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -327,7 +326,7 @@ public partial class InputManagerBridge : PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GTgcRGXmlMrmmSdnzPaSgMNeguud_Private_Void_0, base.Pointer, null, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GTgcRGXmlMrmmSdnzPaSgMNeguud_Private_Void_0, base.Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
@@ -320,7 +318,7 @@ namespace Il2Cpp
                 nint ak = default;
                 // The native constructor takes no arguments, so a null argument array is passed.
                 nint* al = null;
-                nint am = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputManagerBridge.InputSettings.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)al, ref ak);
+                nint am = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputManagerBridge.InputSettings.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)al, out ak);
                 // A nonzero exception pointer is rethrown here as a managed exception. If the
                 // native constructor fails, this constructor throws instead of returning a
                 // half-built object.

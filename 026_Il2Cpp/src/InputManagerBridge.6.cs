@@ -2,7 +2,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
 
 using Il2CppRewired;
@@ -95,7 +94,7 @@ public unsafe partial class InputManagerBridge : Il2CppRewired.PlatformInputMana
             nint exc = default;
             // The native method takes no parameters, so a null argument array is passed.
             void** args = null;
-            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Tick, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Tick, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
             // A native exception comes back through this out value and is rethrown here as a
             // managed exception. The returned value is ignored because the method returns nothing.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -107,7 +106,7 @@ public unsafe partial class InputManagerBridge : Il2CppRewired.PlatformInputMana
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
             void** args = null;
-            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsElapsed, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsElapsed, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
             // The exception is checked before the result is read. Otherwise a failed call could
             // leave a result that is not a valid boxed value.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections;
@@ -98,7 +97,7 @@ namespace Il2Cpp
                     void** arguments = null;
                     // Any managed exception thrown natively is written into the zero variable
                     // rather than propagated.
-                    nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ControllerExtension, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), arguments, ref zero);
+                    nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ControllerExtension, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), arguments, out zero);
                     // Must follow the invoke directly, so a native exception becomes a managed one
                     // before the return value is used.
                     Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -128,7 +127,7 @@ namespace Il2Cpp
                     void** arguments = null;
                     // Same calling pattern as ControllerExtension: null arguments, and the
                     // exception slot is checked next.
-                    nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BooleanFlags, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), arguments, ref zero);
+                    nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BooleanFlags, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), arguments, out zero);
                     Il2CppException.RaiseExceptionIfNecessary(zero);
                     nint num1 = num;
                     Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool> result;

@@ -62,7 +62,7 @@ public unsafe partial class InputManagerBridge : Il2CppRewired.PlatformInputMana
             IntPtr obj0 = default;
             // The native method is void, so the returned pointer carries no value. The wrapper
             // must still point to a native object.
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qaxZEmarZgPFBwohvyNHtZDxGwqj_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj0);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qaxZEmarZgPFBwohvyNHtZDxGwqj_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj0);
             // Rethrows a native exception as a managed one, so a failing native call surfaces here
             // instead of being silently ignored. The other wrapper methods in this class follow
             // the same pattern.
@@ -74,7 +74,7 @@ public unsafe partial class InputManagerBridge : Il2CppRewired.PlatformInputMana
         public unsafe void ApplyDefaults()
         {
             IntPtr obj0 = default;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QqMqlttFKZcZuBEoDpAdfgxWOJVQ_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj0);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QqMqlttFKZcZuBEoDpAdfgxWOJVQ_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj0);
             Il2CppException.RaiseExceptionIfNecessary(obj0);
         }
 
@@ -83,7 +83,7 @@ public unsafe partial class InputManagerBridge : Il2CppRewired.PlatformInputMana
         public unsafe void Flush()
         {
             IntPtr obj0 = default;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_itPWbXgIoqEdCIaTiWnNLLEgglnQA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj0);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_itPWbXgIoqEdCIaTiWnNLLEgglnQA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj0);
             Il2CppException.RaiseExceptionIfNecessary(obj0);
         }
 
@@ -92,7 +92,7 @@ public unsafe partial class InputManagerBridge : Il2CppRewired.PlatformInputMana
         public unsafe void Reload()
         {
             IntPtr obj0 = default;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HqEgKUbCxsavhjCatRqgFkvsUUXN_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj0);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HqEgKUbCxsavhjCatRqgFkvsUUXN_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj0);
             Il2CppException.RaiseExceptionIfNecessary(obj0);
         }
 
@@ -101,7 +101,7 @@ public unsafe partial class InputManagerBridge : Il2CppRewired.PlatformInputMana
         public unsafe void Refresh()
         {
             IntPtr obj0 = default;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZMmJinIUgxFPobcYVbqyBPyWhgVxA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj0);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZMmJinIUgxFPobcYVbqyBPyWhgVxA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj0);
             Il2CppException.RaiseExceptionIfNecessary(obj0);
         }
 
@@ -110,7 +110,7 @@ public unsafe partial class InputManagerBridge : Il2CppRewired.PlatformInputMana
         public unsafe void ProcessInput()
         {
             IntPtr obj0 = default;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ehgAFGJExeazApzjvtNCuomHoMudA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj0);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ehgAFGJExeazApzjvtNCuomHoMudA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj0);
             Il2CppException.RaiseExceptionIfNecessary(obj0);
         }
 
@@ -119,7 +119,7 @@ public unsafe partial class InputManagerBridge : Il2CppRewired.PlatformInputMana
         public unsafe void ClearBindings()
         {
             IntPtr obj0 = default;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jjDLRjFgxplYluQLEQYzOEPAkyiQ_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj0);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jjDLRjFgxplYluQLEQYzOEPAkyiQ_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj0);
             Il2CppException.RaiseExceptionIfNecessary(obj0);
         }
 
@@ -128,7 +128,7 @@ public unsafe partial class InputManagerBridge : Il2CppRewired.PlatformInputMana
         public unsafe void SyncButtons()
         {
             IntPtr obj0 = default;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MYCgFohKzOATjjsJwRhjyPepnNKn_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj0);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MYCgFohKzOATjjsJwRhjyPepnNKn_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj0);
             Il2CppException.RaiseExceptionIfNecessary(obj0);
         }
 
@@ -137,7 +137,7 @@ public unsafe partial class InputManagerBridge : Il2CppRewired.PlatformInputMana
         public unsafe void CheckHardware()
         {
             IntPtr obj0 = default;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NRSvbKRVhssDveXFhugVmLAQShtc_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj0);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NRSvbKRVhssDveXFhugVmLAQShtc_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj0);
             Il2CppException.RaiseExceptionIfNecessary(obj0);
         }
 
@@ -146,7 +146,7 @@ public unsafe partial class InputManagerBridge : Il2CppRewired.PlatformInputMana
         public unsafe void ResetCounters()
         {
             IntPtr obj0 = default;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mZihoKQMaVNIzqRqAMzVkOvHfAiI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj0);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mZihoKQMaVNIzqRqAMzVkOvHfAiI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj0);
             Il2CppException.RaiseExceptionIfNecessary(obj0);
         }
 
@@ -155,7 +155,7 @@ public unsafe partial class InputManagerBridge : Il2CppRewired.PlatformInputMana
         public unsafe void PollDevices()
         {
             IntPtr obj0 = default;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IkxsHeMRlHZpZdlYMPdYmDOdcwOe_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj0);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IkxsHeMRlHZpZdlYMPdYmDOdcwOe_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj0);
             Il2CppException.RaiseExceptionIfNecessary(obj0);
         }
 
@@ -164,7 +164,7 @@ public unsafe partial class InputManagerBridge : Il2CppRewired.PlatformInputMana
         public unsafe void UpdateLoops()
         {
             IntPtr obj0 = default;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kMgUtMoMJfiskvCLKYlYFbpFmVlS_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj0);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kMgUtMoMJfiskvCLKYlYFbpFmVlS_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj0);
             Il2CppException.RaiseExceptionIfNecessary(obj0);
         }
 
@@ -176,7 +176,7 @@ public unsafe partial class InputManagerBridge : Il2CppRewired.PlatformInputMana
             // Calls the native method through its fixed method info, not through a virtual lookup.
             // A native override in a derived type is therefore not picked, even though the managed
             // method is virtual.
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj0);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj0);
             Il2CppException.RaiseExceptionIfNecessary(obj0);
         }
 
@@ -188,7 +188,7 @@ public unsafe partial class InputManagerBridge : Il2CppRewired.PlatformInputMana
             // Unlike the other calls, this resolves the method through the object's own virtual
             // table first. As a result, a derived native type's finalizer override is the one that
             // runs.
-            var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_tGfjDnbJzaGgZNNovmZKFCTkBOsx_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj0);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_tGfjDnbJzaGgZNNovmZKFCTkBOsx_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj0);
             Il2CppException.RaiseExceptionIfNecessary(obj0);
         }
     }

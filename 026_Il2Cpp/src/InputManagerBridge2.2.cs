@@ -77,7 +77,7 @@ namespace Il2Cpp
                     // The method takes no arguments, so a null argument array is passed to the
                     // invoke.
                     void* ptr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputManagerBridge2.JoystickRecordTypes.JoystickRecordEnumerator.DisposeMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputManagerBridge2.JoystickRecordTypes.JoystickRecordEnumerator.DisposeMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     // The native exception comes back through the out pointer, not as a managed
                     // throw, so it must be re-raised here or a failed Dispose would pass silently.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -90,7 +90,7 @@ namespace Il2Cpp
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
                     void* ptr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputManagerBridge2.JoystickRecordTypes.JoystickRecordEnumerator.MoveNextMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputManagerBridge2.JoystickRecordTypes.JoystickRecordEnumerator.MoveNextMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // MoveNext returns a boxed bool from il2cpp_runtime_invoke; it is unboxed only
                     // after the exception check, because on a native throw the result pointer is
@@ -111,7 +111,7 @@ namespace Il2Cpp
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr = default(IntPtr);
                         void* ptr = null;
-                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputManagerBridge2.JoystickRecordTypes.JoystickRecordEnumerator.GetCurrentRecordMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputManagerBridge2.JoystickRecordTypes.JoystickRecordEnumerator.GetCurrentRecordMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         // A null native result becomes null rather than a wrapper, so after
                         // MoveNext returns false or before the first call callers must expect null
@@ -132,7 +132,7 @@ namespace Il2Cpp
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
                     void* ptr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputManagerBridge2.JoystickRecordTypes.JoystickRecordEnumerator.ResetMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputManagerBridge2.JoystickRecordTypes.JoystickRecordEnumerator.ResetMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
@@ -149,7 +149,7 @@ namespace Il2Cpp
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr = default(IntPtr);
                         void* ptr = null;
-                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputManagerBridge2.JoystickRecordTypes.JoystickRecordEnumerator.GetCurrentMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputManagerBridge2.JoystickRecordTypes.JoystickRecordEnumerator.GetCurrentMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         // Wrappers come from Il2CppObjectPool, so repeated reads of the same
                         // native object may yield the same managed wrapper.

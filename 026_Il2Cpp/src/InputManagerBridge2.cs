@@ -36,7 +36,7 @@ namespace Il2Cpp
 			// allocated. Any native exception is written into intPtr rather than thrown across the
 			// boundary. Passing this through the NotNull conversion means a missing native pointer
 			// fails here, before the invoke.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputManagerBridge2.NativeMethodInfoPtr__ctor_Public_Void_ConfigVars_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_Func_2_PidVid_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputManagerBridge2.NativeMethodInfoPtr__ctor_Public_Void_ConfigVars_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_Func_2_PidVid_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// This must follow the invoke directly. Without it, a native constructor failure would
 			// go unnoticed and leave a half-built managed wrapper in use.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

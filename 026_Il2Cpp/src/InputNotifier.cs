@@ -49,7 +49,7 @@ namespace Il2Cpp
 			// Resolving through the object's own vtable means an override in a native subclass is
 			// the one invoked.
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_AddDeviceListChanged);
-			IL2CPP.il2cpp_runtime_invoke(method, self, (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, self, (void**)arguments, out exception);
 			// A native exception is only captured in the out value during the call and is rethrown
 			// as a managed exception here.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -64,7 +64,7 @@ namespace Il2Cpp
 			arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(handler);
 			IntPtr exception = IntPtr.Zero;
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_RemoveDeviceListChanged);
-			IL2CPP.il2cpp_runtime_invoke(method, self, (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, self, (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -77,7 +77,7 @@ namespace Il2Cpp
 			arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(handler);
 			IntPtr exception = IntPtr.Zero;
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_AddDeviceStatusChanged);
-			IL2CPP.il2cpp_runtime_invoke(method, self, (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, self, (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -90,7 +90,7 @@ namespace Il2Cpp
 			arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(handler);
 			IntPtr exception = IntPtr.Zero;
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_RemoveDeviceStatusChanged);
-			IL2CPP.il2cpp_runtime_invoke(method, self, (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, self, (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -101,7 +101,7 @@ namespace Il2Cpp
 			IntPtr exception = IntPtr.Zero;
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_Poll);
 			// Poll takes no parameters, so no argument array is passed.
-			IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

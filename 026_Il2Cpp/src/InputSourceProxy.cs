@@ -48,7 +48,7 @@ public unsafe class InputSourceProxy : Il2CppSystem.Object
 		// The method is resolved against the object's own native class, so an override in a
 		// derived native class runs. Dispose and the IsReady getter call their method info
 		// directly instead.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), __2_methodInfo_Refresh_Protected_Virtual_Void_0), __this, (void**)null, ref __exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), __2_methodInfo_Refresh_Protected_Virtual_Void_0), __this, (void**)null, out __exception);
 		Il2CppException.RaiseExceptionIfNecessary(__exception);
 	}
 
@@ -59,7 +59,7 @@ public unsafe class InputSourceProxy : Il2CppSystem.Object
 		{
 			var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exception = default;
-			var __result = IL2CPP.il2cpp_runtime_invoke(__2_methodInfo_get_IsReady_Public_Boolean_0, __this, (void**)null, ref __exception);
+			var __result = IL2CPP.il2cpp_runtime_invoke(__2_methodInfo_get_IsReady_Public_Boolean_0, __this, (void**)null, out __exception);
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 			// The runtime returns the bool boxed, so it must be unboxed before it can be read.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
@@ -72,7 +72,7 @@ public unsafe class InputSourceProxy : Il2CppSystem.Object
 	{
 		var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr __exception = default;
-		IL2CPP.il2cpp_runtime_invoke(__2_methodInfo_Dispose_Public_Virtual_Final_New_Void_0, __this, (void**)null, ref __exception);
+		IL2CPP.il2cpp_runtime_invoke(__2_methodInfo_Dispose_Public_Virtual_Final_New_Void_0, __this, (void**)null, out __exception);
 		Il2CppException.RaiseExceptionIfNecessary(__exception);
 	}
 
@@ -81,7 +81,7 @@ public unsafe class InputSourceProxy : Il2CppSystem.Object
 	public InputSourceProxy() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputSourceProxy>.NativeClassPtr))
 	{
 		IntPtr __exception = default;
-		IL2CPP.il2cpp_runtime_invoke(__2_methodInfo__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __exception);
+		IL2CPP.il2cpp_runtime_invoke(__2_methodInfo__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
 		// If the native constructor throws, the object is already allocated and wrapped when the
 		// exception surfaces here.
 		Il2CppException.RaiseExceptionIfNecessary(__exception);

@@ -3,7 +3,6 @@
 #nullable enable annotations
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -53,7 +52,7 @@ public unsafe abstract class InputSystemBase : Il2CppSystem.Object
         nint exc = default;
         // A static method, so the instance argument is a zero pointer and no argument array is
         // passed.
-        var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         // A native exception thrown during start-up is rethrown here as a managed exception.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -64,7 +63,7 @@ public unsafe abstract class InputSystemBase : Il2CppSystem.Object
     {
         nint exc = default;
         // Invoked statically like Initialize; any native exception is rethrown below.
-        var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Shutdown_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Shutdown_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -73,7 +72,7 @@ public unsafe abstract class InputSystemBase : Il2CppSystem.Object
     public static Il2Cpp.NativeResultDelegate GetUpdateCallback()
     {
         nint exc = default;
-        var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUpdateCallback_Public_Static_NativeResultDelegate_0, IntPtr.Zero, null, ref exc);
+        var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUpdateCallback_Public_Static_NativeResultDelegate_0, IntPtr.Zero, null, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // Returns null when no native callback is set. Otherwise the pooled wrapper for that
         // native object is returned.

@@ -1,6 +1,5 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -38,7 +37,7 @@ public abstract class IntPtrComparerHost : Il2CppSystem.Object
 			// Runs the native constructor on the object allocated by the chained constructor; that
 			// allocation alone leaves it unconstructed. It takes no arguments, so the argument
 			// array is null.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			// Rethrows any exception raised by the native constructor as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}

@@ -24,7 +24,7 @@ public abstract partial class InteropWrappers : Il2CppSystem.Object
 			IntPtr* args = null;
 			// A null instance pointer is passed because the target is static. The args pointer
 			// stays null because the getter takes no parameters.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_plfLNkMHHSSduepYBAOniIyikIooA_Internal_Static_get_Int32_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_plfLNkMHHSSduepYBAOniIyikIooA_Internal_Static_get_Int32_0, IntPtr.Zero, (void**)args, out exc);
 			// This must come before the unbox. A failed native call can return a null result, and
 			// unboxing it would fault instead of surfacing the runtime's exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -45,7 +45,7 @@ public abstract partial class InteropWrappers : Il2CppSystem.Object
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OdedKeiQERaojdTekfmgHAMKSeiXB_Internal_Static_get_Int32_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OdedKeiQERaojdTekfmgHAMKSeiXB_Internal_Static_get_Int32_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -64,7 +64,7 @@ public abstract partial class InteropWrappers : Il2CppSystem.Object
 			IntPtr* args = null;
 			// The Guid comes back boxed like any value type. The struct is copied out of the box
 			// by value, so callers get their own copy.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XqBXQZxpbyKBFoCWqtHuIJMGUICY_Internal_Static_get_Guid_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XqBXQZxpbyKBFoCWqtHuIJMGUICY_Internal_Static_get_Guid_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The whole Guid struct is read through the unboxed pointer, so the managed
 			// Il2CppSystem.Guid layout must match the native one.
@@ -85,7 +85,7 @@ public abstract partial class InteropWrappers : Il2CppSystem.Object
 			IntPtr* args = null;
 			// If the static constructor found no method for this token, this pointer is null and
 			// the invoke has no valid target.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SncaLecxBtTpwCnQElMrKPbEXlpoA_Internal_Static_get_Guid_0, IntPtr.Zero, (void**)args, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SncaLecxBtTpwCnQElMrKPbEXlpoA_Internal_Static_get_Guid_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(Il2CppSystem.Guid*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}

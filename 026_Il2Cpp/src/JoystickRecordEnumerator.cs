@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Attributes;
 using UnityEngine;
 
 namespace Il2Cpp;
@@ -163,7 +162,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
                 IntPtr* args = null;
                 IntPtr exc = IntPtr.Zero;
                 // The getter takes no arguments, so a null argument array is passed.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtrIsEnabled, this.Pointer, (void**)args, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtrIsEnabled, this.Pointer, (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The runtime invoke boxes the value-type result, so it is unboxed and read as a
                 // Boolean; an exception raised natively is rethrown before the unbox is reached.
@@ -184,7 +183,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
             IntPtr exc = IntPtr.Zero;
             // Any native exception is stored in exc, not thrown, and is only surfaced by the
             // following check.
-            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtrCtor, this.Pointer, (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtrCtor, this.Pointer, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -195,7 +194,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(A_0);
             IntPtr exc = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtrToDeviceInfoList, IntPtr.Zero, (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtrToDeviceInfoList, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A null native result comes back as null rather than as an empty list.
             return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<InputDevice2>>(intPtr) : null;

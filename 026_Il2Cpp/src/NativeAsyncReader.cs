@@ -1,5 +1,4 @@
 using System;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -113,7 +112,7 @@ namespace Il2Cpp
                 // The native call reports a thrown exception through __exception instead of
                 // unwinding into managed code. Passing null for the arguments is correct only
                 // because the getter takes none.
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsRunning, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsRunning, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
                 // This must run before the result is used. When an exception was raised, __result
                 // is not a valid boxed value, and unboxing it would read invalid memory.
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -139,7 +138,7 @@ namespace Il2Cpp
             // This uses the conversion without the null check. A null array is passed as a zero
             // pointer, and no managed exception is thrown here.
             __params[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(A_1);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Submit, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Submit, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The status is read as a 4-byte int from the box. This is why ReadStatus must keep
             // its int backing type.
@@ -154,7 +153,7 @@ namespace Il2Cpp
             // exception check still has to run after the call.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckDone, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckDone, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return *(bool*) IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -165,7 +164,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -175,7 +174,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStatus, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStatus, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return *(global::Il2Cpp.NativeAsyncReader.ReadStatus*) IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -186,7 +185,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -200,7 +199,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cancel, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cancel, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -210,7 +209,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Resume, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Resume, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -220,7 +219,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Abort, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Abort, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -230,7 +229,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Flush, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Flush, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -240,7 +239,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Commit, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Commit, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -250,7 +249,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasPendingWork, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasPendingWork, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return *(bool*) IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -261,7 +260,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFinished, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFinished, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return *(bool*) IL2CPP.il2cpp_object_unbox(__result);
         }
@@ -272,7 +271,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewind, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewind, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -285,7 +284,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -300,7 +299,7 @@ namespace Il2Cpp
             // This uses the non-throwing conversion. The check on the line above has already ruled
             // out a zero pointer.
             var __method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize);
-            var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 

@@ -28,7 +28,7 @@ namespace Il2Cpp
 				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
 				IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_get_DeviceKind);
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native getter returns a boxed value; unboxing gives a pointer to its
 				// payload, which is copied out. Every read makes a fresh native call.

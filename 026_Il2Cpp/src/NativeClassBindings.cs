@@ -42,7 +42,7 @@ namespace Il2Cpp
         public unsafe NativeClassBindings() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NativeClassBindings>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(nativeConstructorMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(nativeConstructorMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // A native exception comes back through the out pointer and is rethrown here as a
             // managed exception, instead of being silently dropped.
             Il2CppException.RaiseExceptionIfNecessary(exception);

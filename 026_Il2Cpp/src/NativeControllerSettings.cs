@@ -75,7 +75,7 @@ public class NativeControllerSettings : DeviceRecord
 			IntPtr exception = default;
 			// Throws at once when the wrapper has no native object behind it, before anything
 			// crosses into native code.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Threshold_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Threshold_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			// A native exception is rethrown here as a managed one, so a failed set leaves
 			// whatever state the native method reached.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -90,7 +90,7 @@ public class NativeControllerSettings : DeviceRecord
 			IntPtr* arguments = stackalloc IntPtr[1];
 			arguments[0] = (IntPtr)(&value);
 			IntPtr exception = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Mode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Mode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -104,7 +104,7 @@ public class NativeControllerSettings : DeviceRecord
 			IntPtr* arguments = stackalloc IntPtr[1];
 			arguments[0] = (IntPtr)(&value);
 			IntPtr exception = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Gain_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Gain_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -117,7 +117,7 @@ public class NativeControllerSettings : DeviceRecord
 			IntPtr* arguments = stackalloc IntPtr[1];
 			arguments[0] = (IntPtr)(&value);
 			IntPtr exception = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Bias_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Bias_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -131,7 +131,7 @@ public class NativeControllerSettings : DeviceRecord
 			IntPtr* arguments = stackalloc IntPtr[1];
 			arguments[0] = (IntPtr)(&value);
 			IntPtr exception = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Limit_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Limit_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -145,7 +145,7 @@ public class NativeControllerSettings : DeviceRecord
 			IntPtr* arguments = stackalloc IntPtr[1];
 			arguments[0] = (IntPtr)(&value);
 			IntPtr exception = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Range_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Range_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

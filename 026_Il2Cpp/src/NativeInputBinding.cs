@@ -27,7 +27,7 @@ namespace Il2Cpp {
                 nint exception = default;
                 // The abstract getter is resolved against the object's runtime class on every
                 // call, so the concrete subclass override runs.
-                var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_NpJjRGcSVqSoTacoxpUgfWyUEezt_Public_Abstract_Virtual_New_get_ERqziBbYHTVGDlvEpbUksEyMAokT_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_NpJjRGcSVqSoTacoxpUgfWyUEezt_Public_Abstract_Virtual_New_get_ERqziBbYHTVGDlvEpbUksEyMAokT_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero return maps to null; otherwise the pool hands back a wrapper for the
                 // native object.
@@ -40,7 +40,7 @@ namespace Il2Cpp {
                 // pointer.
                 nint* args = stackalloc nint[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-                var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UccTZNPFhzMewmeljgaESEZJjjav_Public_Abstract_Virtual_New_set_Void_ERqziBbYHTVGDlvEpbUksEyMAokT_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+                var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UccTZNPFhzMewmeljgaESEZJjjav_Public_Abstract_Virtual_New_set_Void_ERqziBbYHTVGDlvEpbUksEyMAokT_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppRewired.Utils.Classes.Data;
@@ -26,7 +25,7 @@ public class NativeIntBuffer : NativeBuffer
 			// before the invoke is attempted.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = IntPtr.Zero;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeIntBuffer.NativeMethodInfoPtr_get_Offset_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeIntBuffer.NativeMethodInfoPtr_get_Offset_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			// runtime_invoke returns value types boxed, so the int is read out of the unboxed
 			// payload. The exception check above must come first, because a failed call leaves
@@ -42,7 +41,7 @@ public class NativeIntBuffer : NativeBuffer
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = IntPtr.Zero;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeIntBuffer.NativeMethodInfoPtr_get_Capacity_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeIntBuffer.NativeMethodInfoPtr_get_Capacity_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			// Capacity is read the same way as Offset, through the boxed return of the native
 			// getter.

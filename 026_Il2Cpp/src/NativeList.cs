@@ -73,7 +73,7 @@ namespace Il2Cpp
                 // The native getter takes no arguments, so a null argument array is passed.
                 System.IntPtr* args = null;
                 
-                var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeList<T>.NativeMethodInfoPtr_get_Item_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+                var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeList<T>.NativeMethodInfoPtr_get_Item_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
                 // A native exception is rethrown as a managed one before the result pointer is
                 // read.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception); System.IntPtr resultPtr = __result0;
@@ -93,7 +93,7 @@ namespace Il2Cpp
                 
                 System.IntPtr* args = null;
                 
-                var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeList<T>.NativeMethodInfoPtr_get_IsActive_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+                var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeList<T>.NativeMethodInfoPtr_get_IsActive_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
                 // The boolean comes back boxed and is unboxed in place; reading it without the
                 // exception check first would dereference an invalid result.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception); System.Boolean value = *(System.Boolean*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result0);
@@ -111,7 +111,7 @@ namespace Il2Cpp
                 
                 System.IntPtr* args = null;
                 
-                var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeList<T>.NativeMethodInfoPtr_get_Payload_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+                var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeList<T>.NativeMethodInfoPtr_get_Payload_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
                 // The result pointer is turned into T generically, which covers both value-type
                 // and reference-type payloads.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception); T value = Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(__result0, false, true);
@@ -131,7 +131,7 @@ namespace Il2Cpp
             
             System.IntPtr* args = null;
             
-            var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeList<T>.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+            var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeList<T>.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
             // If the native constructor throws, the wrapper still holds the allocated but
             // unconstructed native object.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -144,7 +144,7 @@ namespace Il2Cpp
             
             System.IntPtr* args = null;
             
-            var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeList<T>.NativeMethodInfoPtr_ResetState_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+            var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeList<T>.NativeMethodInfoPtr_ResetState_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -155,7 +155,7 @@ namespace Il2Cpp
             
             System.IntPtr* args = null;
             
-            var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeList<T>.NativeMethodInfoPtr_Flush_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+            var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeList<T>.NativeMethodInfoPtr_Flush_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -171,7 +171,7 @@ namespace Il2Cpp
             
             System.IntPtr* args = null;
             
-            var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeList<T>.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exception);
+            var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeList<T>.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         

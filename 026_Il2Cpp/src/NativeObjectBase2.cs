@@ -1,6 +1,5 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 
@@ -41,7 +40,7 @@ namespace Il2Cpp
             var il2cpp_object_get_virtual_method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Refresh_Public_Abstract_Virtual_New_Void_0);
             IntPtr ret = IntPtr.Zero;
             // The method takes no arguments, so the argument array is null.
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(il2cpp_object_get_virtual_method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) 0, ref ret);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(il2cpp_object_get_virtual_method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) 0, out ret);
             // The invoke reports a native exception through ret, and this line rethrows it as a
             // managed exception.
             Il2CppException.RaiseExceptionIfNecessary(ret);

@@ -4,7 +4,6 @@
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -50,7 +49,7 @@ public sealed unsafe class NativeResultDelegate : Il2CppSystem.MulticastDelegate
         var __args = stackalloc void*[1];
         // A null result becomes a zero pointer here and is passed to native code unchanged.
         __args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(result);
-        var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref exc);
+        var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IntPtr_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out exc);
         // A native exception is rethrown as a managed one before the return value is read, so a
         // failed call never unboxes garbage.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -46,7 +46,7 @@ public abstract class NativeStringHelper : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
 		// Passing IntPtr.Zero as the instance is what a static native method expects.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TransformString_Public_Static_String_String_0, IntPtr.Zero, (void**)ptr, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TransformString_Public_Static_String_String_0, IntPtr.Zero, (void**)ptr, out num);
 		// Must run before the result is read, so a native failure surfaces as a managed exception
 		// instead of a bogus return value.
 		Il2CppException.RaiseExceptionIfNecessary(num);

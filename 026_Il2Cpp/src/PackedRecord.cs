@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace Il2Cpp;
@@ -57,7 +56,7 @@ public struct PackedRecord
 		{
 			IntPtr val = default(IntPtr);
 			// A static getter, so no instance pointer and no arguments are passed.
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Slot, IntPtr.Zero, (void**)null, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Slot, IntPtr.Zero, (void**)null, out val);
 			// Rethrows any native exception before the result is unboxed.
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// The native call returns a boxed int; unboxing yields a pointer to its value.

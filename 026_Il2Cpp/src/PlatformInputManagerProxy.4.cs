@@ -54,7 +54,7 @@ namespace Il2Cpp
 					IntPtr* ptr = null;
 					// No arguments are passed, so the argument pointer is null; any native
 					// exception is written into intPtr rather than thrown.
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(JoystickRecordEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(JoystickRecordEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 					// Turns a native exception into a managed one; without this a failed native
 					// call would be silently ignored.
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -67,7 +67,7 @@ namespace Il2Cpp
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default;
 					IntPtr* ptr = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(JoystickRecordEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(JoystickRecordEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// The native call returns a boxed boolean, so the value must be unboxed; the
 					// result is dereferenced without a zero check, so it relies on the invoke
@@ -89,7 +89,7 @@ namespace Il2Cpp
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default;
 						IntPtr* ptr = null;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Platforms_Windows_RawInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_JoystickRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Platforms_Windows_RawInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_JoystickRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						IntPtr intPtr3 = intPtr2;
 						global::Il2Cpp.PlatformInputManagerProxy.JoystickRecordTypes.JoystickRecord result;
@@ -119,7 +119,7 @@ namespace Il2Cpp
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default;
 					IntPtr* ptr = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 
@@ -136,7 +136,7 @@ namespace Il2Cpp
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default;
 						IntPtr* ptr = null;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						IntPtr intPtr3 = intPtr2;
 						global::Il2CppSystem.Object result;
@@ -163,7 +163,7 @@ namespace Il2Cpp
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default;
 					IntPtr* ptr = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Platforms_Windows_RawInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_JoystickRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Platforms_Windows_RawInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_JoystickRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr intPtr3 = intPtr2;
 					global::Il2CppSystem.Collections.Generic.IEnumerator<global::Il2Cpp.PlatformInputManagerProxy.JoystickRecordTypes.JoystickRecord> result;
@@ -191,7 +191,7 @@ namespace Il2Cpp
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default;
 					IntPtr* ptr = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr intPtr3 = intPtr2;
 					global::Il2CppSystem.Collections.IEnumerator result;

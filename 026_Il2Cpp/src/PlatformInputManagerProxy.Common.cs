@@ -6,12 +6,9 @@ using System.Runtime.Versioning;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System.Collections;
-using Il2CppInterop.Runtime.XrefScans;
 using Il2CppRewired;
 using Il2CppRewired.Interfaces;
 namespace Il2Cpp
@@ -34,7 +31,7 @@ namespace Il2Cpp
                 // The stored method pointer is invoked as is, with no lookup against the object's
                 // runtime type. The overridden members below resolve their target per object
                 // instead.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NpJjRGcSVqSoTacoxpUgfWyUEezt_Public_Virtual_Final_New_get_ERqziBbYHTVGDlvEpbUksEyMAokT_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NpJjRGcSVqSoTacoxpUgfWyUEezt_Public_Virtual_Final_New_get_ERqziBbYHTVGDlvEpbUksEyMAokT_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 IntPtr intPtr3 = intPtr;
                 // A zero pointer becomes null. Any other pointer is wrapped through the object
@@ -52,7 +49,7 @@ namespace Il2Cpp
                 // throwing.
                 void** args = stackalloc void*[1];
                 *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UccTZNPFhzMewmeljgaESEZJjjav_Public_Virtual_Final_New_set_Void_ERqziBbYHTVGDlvEpbUksEyMAokT_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref num);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UccTZNPFhzMewmeljgaESEZJjjav_Public_Virtual_Final_New_set_Void_ERqziBbYHTVGDlvEpbUksEyMAokT_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
@@ -68,7 +65,7 @@ namespace Il2Cpp
                 void** args = null;
                 // The method is first resolved against the native object's runtime type, so a
                 // native subclass override of deviceCount is the one that runs.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out num);
                 // This must stay between the invoke and any use of its result. When the native
                 // call threw, num holds that exception and the returned pointer carries nothing
                 // usable.
@@ -87,7 +84,7 @@ namespace Il2Cpp
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default(IntPtr);
                 void** args = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 IntPtr intPtr3 = intPtr;
                 // A null native manager maps to null, so callers must handle a missing primary
@@ -105,7 +102,7 @@ namespace Il2Cpp
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default(IntPtr);
                 void** args = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 IntPtr intPtr3 = intPtr;
                 return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IInputSource>(intPtr3);
@@ -121,7 +118,7 @@ namespace Il2Cpp
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default(IntPtr);
                 void** args = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 // The boxed enum is read through an InputSource pointer, so the managed enum must
                 // have the same underlying size as the native one.
@@ -138,7 +135,7 @@ namespace Il2Cpp
             // The target is resolved per object, as in the property getters, so a native override
             // of Initialize runs in place of the base method.
             IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref num);
+            IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -151,7 +148,7 @@ namespace Il2Cpp
             // This uses the same per-object lookup as Initialize, so a native override of
             // OnDestroy is the one invoked.
             IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref num);
+            IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -162,7 +159,7 @@ namespace Il2Cpp
             IntPtr num = default(IntPtr);
             void** args = null;
             IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref num);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // A zero pointer means no delegate is provided, and null is returned. Otherwise the
             // native delegate is wrapped as an Action taking an int and a ControllerDataUpdater.
@@ -176,7 +173,7 @@ namespace Il2Cpp
             IntPtr num = default(IntPtr);
             void** args = null;
             IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref num);
+            IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -187,7 +184,7 @@ namespace Il2Cpp
             IntPtr num = default(IntPtr);
             void** args = null;
             IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref num);
+            IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -198,7 +195,7 @@ namespace Il2Cpp
             IntPtr num = default(IntPtr);
             void** args = null;
             IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref num);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // The interface wrapper is taken from the pool. A null result means no unified mouse
             // source is available.
@@ -212,7 +209,7 @@ namespace Il2Cpp
             IntPtr num = default(IntPtr);
             void** args = null;
             IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref num);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // This is the same mapping as the mouse source. Null means no unified keyboard source.
             return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IUnifiedKeyboardSource>(intPtr2);
@@ -228,7 +225,7 @@ namespace Il2Cpp
             // since a private method cannot be overridden.
             IntPtr intPtr = NativeMethodInfoPtr_acSLNwjcbqheRoxTSWXxHNfHvgGK_Private_Void_0;
             IntPtr intPtr2 = intPtr;
-            IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref num);
+            IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -240,7 +237,7 @@ namespace Il2Cpp
             void** args = null;
             IntPtr intPtr = NativeMethodInfoPtr_qkrSTIvvePAOBUPPnaxOQZFaewqd_Private_Void_0;
             IntPtr intPtr2 = intPtr;
-            IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref num);
+            IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -255,7 +252,7 @@ namespace Il2Cpp
             *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(A_1);
             IntPtr intPtr = NativeMethodInfoPtr_qkrSTIvvePAOBUPPnaxOQZFaewqd_Private_Void_IList_1_CHvsSUVRvaAmRDkUtHESMQsMiCff_0;
             IntPtr intPtr2 = intPtr;
-            IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref num);
+            IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -267,7 +264,7 @@ namespace Il2Cpp
             void** args = null;
             IntPtr intPtr = NativeMethodInfoPtr_VLYAdTsdscIntSMLoeFQIGnQraroA_Private_Void_0;
             IntPtr intPtr2 = intPtr;
-            IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref num);
+            IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -279,7 +276,7 @@ namespace Il2Cpp
             void** args = null;
             IntPtr intPtr = NativeMethodInfoPtr_lHrVzNkAdahSIuasneWFVdpzuQOd_Private_IList_1_CHvsSUVRvaAmRDkUtHESMQsMiCff_0;
             IntPtr intPtr2 = intPtr;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref num);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // When the native call returns no list, this returns null, not an empty list.
             return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<InputDevice>>(intPtr3);
@@ -295,7 +292,7 @@ namespace Il2Cpp
             *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(A_1);
             IntPtr intPtr = NativeMethodInfoPtr_DQYYmQpoyOaGleFiTfvBjEURMDEC_Private_Int32_List_1_jFPDivKphEQFBgRHPhnvKytQDUQdb_0;
             IntPtr intPtr2 = intPtr;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref num);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // The count is returned boxed and read back as a 32-bit int. It is only meaningful
             // once the exception check above has passed.
@@ -312,7 +309,7 @@ namespace Il2Cpp
             // exception surfaces on the next line as a managed exception.
             IntPtr intPtr = NativeMethodInfoPtr_ZxbcxfNmPmWNmFHzFSMWVmPOnQZA_Private_Void_0;
             IntPtr intPtr2 = intPtr;
-            IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref num);
+            IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
     }

@@ -25,7 +25,7 @@ namespace Il2Cpp
                 var args = stackalloc IntPtr[2];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(boolValues);
                 *(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(intValues);
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HCVfOBNIOjiXVEEAaeRYyfmjSMicA_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HCVfOBNIOjiXVEEAaeRYyfmjSMicA_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
                 // Turns a pending native exception into a managed throw. It must stay directly
                 // after the invoke so nothing reads the result of a failed call.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -43,7 +43,7 @@ namespace Il2Cpp
                 *args = IL2CPP.Il2CppObjectBaseToPtr(axis);
                 *(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(boolValues);
                 *(args + 2) = IL2CPP.Il2CppObjectBaseToPtr(intValues);
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_awmCDSSpsUdqrGdwFYxfrZKyaymM_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_awmCDSSpsUdqrGdwFYxfrZKyaymM_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A float return comes back boxed from il2cpp_runtime_invoke, so it is unboxed and
                 // dereferenced. This is valid only after the exception check has passed.
@@ -62,7 +62,7 @@ namespace Il2Cpp
                 *args = IL2CPP.Il2CppObjectBaseToPtr(button);
                 *(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(boolValues);
                 *(args + 2) = IL2CPP.Il2CppObjectBaseToPtr(intValues);
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YMnfbbqScnLsjOifleTgUwKSxcpn_Private_Single_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YMnfbbqScnLsjOifleTgUwKSxcpn_Private_Single_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(float*) IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -79,7 +79,7 @@ namespace Il2Cpp
                 *args = IL2CPP.Il2CppObjectBaseToPtr(axis);
                 *(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(boolValues);
                 *(args + 2) = IL2CPP.Il2CppObjectBaseToPtr(intValues);
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SOGsAEzRFZDyeJZXUpTVgcUiTLTP_Private_Single_Axis_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SOGsAEzRFZDyeJZXUpTVgcUiTLTP_Private_Single_Axis_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(float*) IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -94,7 +94,7 @@ namespace Il2Cpp
                 *args = IL2CPP.Il2CppObjectBaseToPtr(button);
                 *(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(boolValues);
                 *(args + 2) = IL2CPP.Il2CppObjectBaseToPtr(intValues);
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ekjgLmgGxJaOedIkKGqQVVGSPBLEA_Private_Single_Button_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ekjgLmgGxJaOedIkKGqQVVGSPBLEA_Private_Single_Button_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(float*) IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -107,7 +107,7 @@ namespace Il2Cpp
                 IntPtr exc = IntPtr.Zero;
                 // A null argument block, because the native method takes no parameters.
                 IntPtr* args = null;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dBswscxvxxcDOaBsUsoHJWpuFhSh_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dBswscxvxxcDOaBsUsoHJWpuFhSh_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         
@@ -118,7 +118,7 @@ namespace Il2Cpp
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
                 IntPtr* args = null;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hmnjKpOLmsDuHmXHUgTbzhyDSsDQ_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hmnjKpOLmsDuHmXHUgTbzhyDSsDQ_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Converts the native string into a new managed string. Later native changes to
                 // the name are not reflected in it.
@@ -134,7 +134,7 @@ namespace Il2Cpp
                 var args = stackalloc IntPtr[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(hardwareInfo);
                 // Passes the hardware-info object to native code as a single pointer argument.
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UABxZqEMGoPBiDOVIBfJjzvhatlab_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UABxZqEMGoPBiDOVIBfJjzvhatlab_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         
@@ -148,7 +148,7 @@ namespace Il2Cpp
                 *args = IL2CPP.Il2CppObjectBaseToPtr(controller);
                 // The method pointer differs from BindHardwareInfo's in its signature suffix,
                 // which selects the BridgedController overload.
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UABxZqEMGoPBiDOVIBfJjzvhatlab_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UABxZqEMGoPBiDOVIBfJjzvhatlab_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         
@@ -159,7 +159,7 @@ namespace Il2Cpp
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
                 IntPtr* args = null;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hHlCVVgHnuanjslxROhenDhrVsRD_Private_Il2CppReferenceArray_1_UnknownControllerHat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hHlCVVgHnuanjslxROhenDhrVsRD_Private_Il2CppReferenceArray_1_UnknownControllerHat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero return maps to null. Otherwise the pool hands back a wrapper over the
                 // native array, so element access goes to native memory.
@@ -174,7 +174,7 @@ namespace Il2Cpp
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
                 IntPtr* args = null;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rCZiotnxIgMdNelVRaAlUsMxJWqP_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rCZiotnxIgMdNelVRaAlUsMxJWqP_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         
@@ -188,7 +188,7 @@ namespace Il2Cpp
                 // Resolves the override on the object's runtime class before invoking, so a native
                 // subclass's version of this protected virtual method runs rather than the base
                 // one.
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_tGfjDnbJzaGgZNNovmZKFCTkBOsx_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_tGfjDnbJzaGgZNNovmZKFCTkBOsx_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         
@@ -201,7 +201,7 @@ namespace Il2Cpp
                 *(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(right);
                 // Static native method, so the instance argument is IntPtr.Zero. No not-null guard
                 // runs on either operand, so null proxies reach the native comparer as they are.
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_yxflRTpolvZAaDzIiSVoHqAnzkjm_Public_Static_Int32_jFPDivKphEQFBgRHPhnvKytQDUQdb_jFPDivKphEQFBgRHPhnvKytQDUQdb_0, IntPtr.Zero, (void**) args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_yxflRTpolvZAaDzIiSVoHqAnzkjm_Public_Static_Int32_jFPDivKphEQFBgRHPhnvKytQDUQdb_jFPDivKphEQFBgRHPhnvKytQDUQdb_0, IntPtr.Zero, (void**) args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native int result arrives boxed and is unboxed only after the exception
                 // check.
@@ -215,7 +215,7 @@ namespace Il2Cpp
                 var args = stackalloc IntPtr[2];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(left);
                 *(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(right);
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_yQRLizIyvJrYQUcujfBKzoPwdpYh_Public_Static_Int32_jFPDivKphEQFBgRHPhnvKytQDUQdb_jFPDivKphEQFBgRHPhnvKytQDUQdb_0, IntPtr.Zero, (void**) args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_yQRLizIyvJrYQUcujfBKzoPwdpYh_Public_Static_Int32_jFPDivKphEQFBgRHPhnvKytQDUQdb_jFPDivKphEQFBgRHPhnvKytQDUQdb_0, IntPtr.Zero, (void**) args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Same static calling pattern as CompareByKey, but a different native comparer.
                 return *(int*) IL2CPP.il2cpp_object_unbox(ret);

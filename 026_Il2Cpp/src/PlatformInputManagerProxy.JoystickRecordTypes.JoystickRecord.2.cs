@@ -3,8 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -59,7 +57,7 @@ public partial class PlatformInputManagerProxy : Il2CppRewired.PlatformInputMana
 				nint* methodInfo = null;
 				// Resolves the override on the actual native object so a subclass's text is
 				// returned, not only this class's.
-				nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ALJBquufBiuYDEompumbHYhpMegC_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)methodInfo, ref exc);
+				nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ALJBquufBiuYDEompumbHYhpMegC_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)methodInfo, out exc);
 				// Turns a native exception into a managed one before the result pointer is read.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return IL2CPP.Il2CppStringToManaged(result);
@@ -76,7 +74,7 @@ public partial class PlatformInputManagerProxy : Il2CppRewired.PlatformInputMana
 			{
 				nint exc = default(nint);
 				nint* methodInfo = null;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)methodInfo, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)methodInfo, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 

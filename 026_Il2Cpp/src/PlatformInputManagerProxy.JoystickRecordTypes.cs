@@ -43,7 +43,7 @@ namespace Il2Cpp
             [CachedScanResults(RefRangeStart = 796822, RefRangeEnd = 796823, XrefRangeStart = 796814, XrefRangeEnd = 796822, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe JoystickRecordTypes() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlatformInputManagerProxy.JoystickRecordTypes>.NativeClassPtr)) {
                 IntPtr ptr = default;
-                IL2CPP.il2cpp_runtime_invoke(PlatformInputManagerProxy.JoystickRecordTypes.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+                IL2CPP.il2cpp_runtime_invoke(PlatformInputManagerProxy.JoystickRecordTypes.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
                 // A native exception is returned through ptr and is rethrown here as a managed
                 // exception, so callers do not continue after a failed constructor.
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -60,7 +60,7 @@ namespace Il2Cpp
                 // lives only for the duration of this call.
                 IntPtr* args = stackalloc IntPtr[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(controller);
-                IL2CPP.il2cpp_runtime_invoke(PlatformInputManagerProxy.JoystickRecordTypes.NativeMethodInfoPtr_Register_Public_Void_ControllerProxy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ptr);
+                IL2CPP.il2cpp_runtime_invoke(PlatformInputManagerProxy.JoystickRecordTypes.NativeMethodInfoPtr_Register_Public_Void_ControllerProxy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
 
@@ -71,7 +71,7 @@ namespace Il2Cpp
                 IntPtr ptr = default;
                 // The override is looked up on the object's actual native class, so a native
                 // subclass ToString runs in place of this one.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlatformInputManagerProxy.JoystickRecordTypes.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlatformInputManagerProxy.JoystickRecordTypes.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // The returned native string is converted to a managed string before it is
                 // returned.

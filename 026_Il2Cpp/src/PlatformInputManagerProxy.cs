@@ -231,7 +231,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 		IntPtr exc = default(IntPtr);
 		// The method takes no parameters, so the argument array is null and only the target object
 		// is passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZPgMSKgpZyHUQGiDyhmTURPLNhBt_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZPgMSKgpZyHUQGiDyhmTURPLNhBt_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -240,7 +240,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 	public unsafe void Release()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_khdOtJhRvCzdDFiVMGdcEEfJCaOCA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_khdOtJhRvCzdDFiVMGdcEEfJCaOCA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -254,7 +254,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 		IntPtr exc = default(IntPtr);
 		// Arguments go to the runtime as an array of pointers, one slot per parameter. The single
 		// stack slot above holds the native pointer of the list.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TpcGKiRLiOukSvfCInXbgQNYzJhI_Private_Boolean_IList_1_CHvsSUVRvaAmRDkUtHESMQsMiCff_0, ptr2, (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TpcGKiRLiOukSvfCInXbgQNYzJhI_Private_Boolean_IList_1_CHvsSUVRvaAmRDkUtHESMQsMiCff_0, ptr2, (void**)ptr, out exc);
 		// This must run straight after the invoke. A native exception only lands in exc, and
 		// without this check it would be silently dropped.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -270,7 +270,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 		IntPtr exc = default(IntPtr);
 		// The call has no parameters, and its boolean result comes back boxed, the same as in
 		// ValidateControllers.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vUIJmCpHfKMhMdhOyINvbEgIPGGHA_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vUIJmCpHfKMhMdhOyINvbEgIPGGHA_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -285,7 +285,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 		IntPtr exc = default(IntPtr);
 		// The argument is passed the same way as in ValidateControllers, and the void result of
 		// the invoke is not used.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_aHzgWNaIZPpGejaXxHRIrFGNfuzZA_Private_Void_jFPDivKphEQFBgRHPhnvKytQDUQdb_0, ptr2, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_aHzgWNaIZPpGejaXxHRIrFGNfuzZA_Private_Void_jFPDivKphEQFBgRHPhnvKytQDUQdb_0, ptr2, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -107,7 +107,7 @@ public unsafe class ProfileSettings : Il2CppSystem.Object
             // made.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(obj);
             nint exception = default;
-            var result = IL2CPP.il2cpp_runtime_invoke(ProfileSettings.NativeMethodInfoPtr_get_Priority_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), (void**)null, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(ProfileSettings.NativeMethodInfoPtr_get_Priority_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), (void**)null, out exception);
             // Turns a native exception reported through the out pointer into a managed throw
             // before the result is touched, so a failed call never reads from an invalid box.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -136,7 +136,7 @@ public unsafe class ProfileSettings : Il2CppSystem.Object
             var obj = this;
             IL2CPP.Il2CppObjectBaseToPtrNotNull(obj);
             nint exception = default;
-            var result = IL2CPP.il2cpp_runtime_invoke(ProfileSettings.NativeMethodInfoPtr_get_Version_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), (void**)null, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(ProfileSettings.NativeMethodInfoPtr_get_Version_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), (void**)null, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -169,7 +169,7 @@ public unsafe class ProfileSettings : Il2CppSystem.Object
             // is passed as the address of the local copy on this stack frame, which stays valid
             // only for the duration of the call.
             args[0] = (nint)(&value);
-            IL2CPP.il2cpp_runtime_invoke(ProfileSettings.NativeMethodInfoPtr_set_Mode_Private_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ProfileSettings.NativeMethodInfoPtr_set_Mode_Private_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
@@ -206,7 +206,7 @@ public unsafe class ProfileSettings : Il2CppSystem.Object
             // Reference-type arguments are passed as the native object pointer itself, not as its
             // address, unlike the int argument passed to set_Mode.
             args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-            IL2CPP.il2cpp_runtime_invoke(ProfileSettings.NativeMethodInfoPtr_set_Title_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ProfileSettings.NativeMethodInfoPtr_set_Title_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
@@ -232,7 +232,7 @@ public unsafe class ProfileSettings : Il2CppSystem.Object
             nint exception = default;
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-            IL2CPP.il2cpp_runtime_invoke(ProfileSettings.NativeMethodInfoPtr_set_Label_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ProfileSettings.NativeMethodInfoPtr_set_Label_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -80,7 +80,7 @@ public struct RawInputDeviceData
 			IntPtr exception = default;
 			// The call gets the address of this managed copy, which is only valid while the struct
 			// stays put, so it must not be called on a value that could move during the call.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsConnected_0, (nint)Unsafe.AsPointer(ref this), null, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsConnected_0, (nint)Unsafe.AsPointer(ref this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The boxed result is unboxed and read as a bool, so the native getter must return
 			// exactly that type.
@@ -94,7 +94,7 @@ public struct RawInputDeviceData
 		get
 		{
 			IntPtr exception = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InstanceHandle_0, (nint)Unsafe.AsPointer(ref this), null, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InstanceHandle_0, (nint)Unsafe.AsPointer(ref this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The result is read as a native-sized integer, matching the 8-byte handle fields.
 			return *(nint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -108,7 +108,7 @@ public struct RawInputDeviceData
 		get
 		{
 			IntPtr exception = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ProductId_0, (nint)Unsafe.AsPointer(ref this), null, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ProductId_0, (nint)Unsafe.AsPointer(ref this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}

@@ -123,7 +123,7 @@ public abstract partial class InteropWrappers : Object
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
 			// The argument block holds a single pointer slot, one per parameter, as
 			// il2cpp_runtime_invoke expects.
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			// A native exception is turned into a managed throw here. Without this call it would
 			// be silently ignored.
 			Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -40,7 +40,7 @@ public class RewiredInputBridge : InputBridgeBase
             // The object was already allocated by il2cpp_object_new in the chained constructor, so
             // this call only runs the native constructor body on it. The return value of a
             // constructor carries nothing.
-            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_DeviceBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_DeviceBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // Turns a native exception into a managed one. Without it, a failed native constructor
             // would leave a half-initialised object behind with no signal to the caller.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -139,7 +139,7 @@ public class RewiredInputBridge : InputBridgeBase
             *args = IL2CPP.Il2CppObjectBaseToPtr(mapping);
             // Runs the native constructor on the object already allocated in the chained
             // constructor. The returned value is not meaningful for a constructor.
-            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_AxisMapping_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_AxisMapping_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // Raises any native constructor failure as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -525,7 +525,7 @@ public class RewiredInputBridge : InputBridgeBase
             IntPtr* args = null;
             // Invoked through the method handle directly, without virtual lookup. The handle is
             // for a final method, so no override can replace it.
-            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChannelCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChannelCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Value results come back boxed as a native object, so the int is read from the
             // unboxed data.
@@ -545,7 +545,7 @@ public class RewiredInputBridge : InputBridgeBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CurrentState_Public_Virtual_Final_New_get_LoopState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CurrentState_Public_Virtual_Final_New_get_LoopState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Assumes the managed LoopState layout matches the boxed native value.
             return *(LoopState*)(void*)IL2CPP.il2cpp_object_unbox(returned);
@@ -564,7 +564,7 @@ public class RewiredInputBridge : InputBridgeBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActiveFlags_Public_Virtual_Final_New_get_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActiveFlags_Public_Virtual_Final_New_get_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr arrayPtr = returned;
             Il2CppStructArray<bool> result;
@@ -593,7 +593,7 @@ public class RewiredInputBridge : InputBridgeBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SlotIndices_Public_Virtual_Final_New_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SlotIndices_Public_Virtual_Final_New_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr arrayPtr = returned;
             Il2CppStructArray<int> result;
@@ -621,7 +621,7 @@ public class RewiredInputBridge : InputBridgeBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PriorityLevel_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PriorityLevel_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returned);
         }
@@ -638,7 +638,7 @@ public class RewiredInputBridge : InputBridgeBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MaxDevices_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MaxDevices_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returned);
         }
@@ -655,7 +655,7 @@ public class RewiredInputBridge : InputBridgeBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returned);
         }
@@ -672,7 +672,7 @@ public class RewiredInputBridge : InputBridgeBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEnabled_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEnabled_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returned);
         }
@@ -691,7 +691,7 @@ public class RewiredInputBridge : InputBridgeBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsConnected_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsConnected_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returned);
         }
@@ -1068,7 +1068,7 @@ public class RewiredInputBridge : InputBridgeBase
         IntPtr* args = null;
         // il2cpp_object_get_virtual_method picks the override for the runtime type. Invoking the
         // base handle directly would skip a native override.
-        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reinitialize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reinitialize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1083,7 +1083,7 @@ public class RewiredInputBridge : InputBridgeBase
         IntPtr exception = default;
         IntPtr* args = null;
         // Virtual dispatch through the native object's own method table.
-        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Poll_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Poll_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // A native exception thrown during polling surfaces here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -1096,7 +1096,7 @@ public class RewiredInputBridge : InputBridgeBase
         IntPtr exception = default;
         IntPtr* args = null;
         // Virtual dispatch, so a native subclass override runs.
-        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ProcessUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ProcessUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1112,7 +1112,7 @@ public class RewiredInputBridge : InputBridgeBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ButtonCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ButtonCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returned);
         }
@@ -1131,7 +1131,7 @@ public class RewiredInputBridge : InputBridgeBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActiveInputSource_Public_Virtual_Final_New_get_InputSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActiveInputSource_Public_Virtual_Final_New_get_InputSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(Il2CppRewired.InputSource*)(void*)IL2CPP.il2cpp_object_unbox(returned);
         }
@@ -1148,7 +1148,7 @@ public class RewiredInputBridge : InputBridgeBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DefaultMapping_Public_Virtual_Final_New_get_ControllerMapping_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DefaultMapping_Public_Virtual_Final_New_get_ControllerMapping_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr objectPtr = returned;
             ControllerMapping result;
@@ -1175,7 +1175,7 @@ public class RewiredInputBridge : InputBridgeBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default;
         IntPtr* args = null;
-        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearCaches_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearCaches_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1192,7 +1192,7 @@ public class RewiredInputBridge : InputBridgeBase
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(handle);
         // Static methods are invoked with a zero instance pointer.
-        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValidHandle_Private_Static_Boolean_DeviceHandle_0, IntPtr.Zero, (void**)args, ref exception);
+        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValidHandle_Private_Static_Boolean_DeviceHandle_0, IntPtr.Zero, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The bool result is unboxed from the returned object.
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returned);

@@ -26,7 +26,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(values);
             // If the native method throws, the runtime stores the exception in intPtr. The next
             // line rethrows it as a managed exception.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ivFMGqOsjeLeBkSCVLhaQYodKfcA_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ivFMGqOsjeLeBkSCVLhaQYodKfcA_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -39,7 +39,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(flags);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(values);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HCVfOBNIOjiXVEEAaeRYyfmjSMicA_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HCVfOBNIOjiXVEEAaeRYyfmjSMicA_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -55,7 +55,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(axis);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(flags);
             ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(values);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_awmCDSSpsUdqrGdwFYxfrZKyaymM_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_awmCDSSpsUdqrGdwFYxfrZKyaymM_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // A value-type result comes back boxed. The exception check must run first, because a
             // failed call leaves nothing to unbox.
@@ -72,7 +72,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(button);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(flags);
             ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(values);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YMnfbbqScnLsjOifleTgUwKSxcpn_Private_Boolean_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YMnfbbqScnLsjOifleTgUwKSxcpn_Private_Boolean_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native bool is read from the unboxed result the same way the axis float is.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -85,7 +85,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
             // The method takes no parameters, so no argument block is passed.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dBswscxvxxcDOaBsUsoHJWpuFhSh_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dBswscxvxxcDOaBsUsoHJWpuFhSh_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -97,7 +97,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
             IntPtr intPtr = IntPtr.Zero;
             // The returned pointer refers to a native string and is converted after the exception
             // check.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_tMlAqDKfEpwZHUOufnsrruKSyVwaA_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_tMlAqDKfEpwZHUOufnsrruKSyVwaA_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return IL2CPP.Il2CppStringToManaged(value);
         }
@@ -112,7 +112,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(hardwareInfo);
             // The hardware info is passed as a single reference argument. A null value becomes a
             // zero pointer.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UABxZqEMGoPBiDOVIBfJjzvhatlab_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UABxZqEMGoPBiDOVIBfJjzvhatlab_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -124,7 +124,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
             IntPtr intPtr = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UABxZqEMGoPBiDOVIBfJjzvhatlab_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UABxZqEMGoPBiDOVIBfJjzvhatlab_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -134,7 +134,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hHlCVVgHnuanjslxROhenDhrVsRD_Private_Il2CppReferenceArray_1_UnknownControllerHat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hHlCVVgHnuanjslxROhenDhrVsRD_Private_Il2CppReferenceArray_1_UnknownControllerHat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr2 = value;
             // A zero native pointer maps to null. Otherwise the object pool supplies the managed
@@ -148,7 +148,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rCZiotnxIgMdNelVRaAlUsMxJWqP_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rCZiotnxIgMdNelVRaAlUsMxJWqP_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -160,7 +160,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
             IntPtr intPtr = IntPtr.Zero;
             // The virtual method is resolved against the object's actual class, so a native
             // override runs instead of the base slot.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_tGfjDnbJzaGgZNNovmZKFCTkBOsx_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_tGfjDnbJzaGgZNNovmZKFCTkBOsx_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -173,7 +173,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(second);
             // The method is static, so the instance pointer is zero and both controllers travel
             // only in the argument block.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_URGtaQXbNxwoUNeXAERWlydGkkkC_Public_Static_Int32_VAlqOxYTIkmZrBWlPDXIWfdRUJyD_VAlqOxYTIkmZrBWlPDXIWfdRUJyD_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_URGtaQXbNxwoUNeXAERWlydGkkkC_Public_Static_Int32_VAlqOxYTIkmZrBWlPDXIWfdRUJyD_VAlqOxYTIkmZrBWlPDXIWfdRUJyD_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
         }
@@ -186,7 +186,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(first);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(second);
             // The int comparison result is unboxed the same way as in CompareControllers.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zjCrIOlIKAoNuCDDVZycEGlmexch_Public_Static_Int32_VAlqOxYTIkmZrBWlPDXIWfdRUJyD_VAlqOxYTIkmZrBWlPDXIWfdRUJyD_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zjCrIOlIKAoNuCDDVZycEGlmexch_Public_Static_Int32_VAlqOxYTIkmZrBWlPDXIWfdRUJyD_VAlqOxYTIkmZrBWlPDXIWfdRUJyD_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
         }

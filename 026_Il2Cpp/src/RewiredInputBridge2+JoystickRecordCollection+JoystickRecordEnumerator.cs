@@ -6,7 +6,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Attributes;
 using Il2Cpp;
 
 namespace Il2Cpp;
@@ -62,7 +61,7 @@ public unsafe partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputMan
                 // The method takes no arguments, so the parameter array is a null pointer. A
                 // native exception is written into the out parameter rather than thrown, and the
                 // next line raises it as a managed exception.
-                var __rsult = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___parameters, ref ___exception);
+                var __rsult = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___parameters, out ___exception);
                 Il2CppException.RaiseExceptionIfNecessary(___exception);
             }
             
@@ -73,7 +72,7 @@ public unsafe partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputMan
                 var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ___exception = default(IntPtr);
                 IntPtr* ___parameters = (IntPtr*)(IntPtr)0;
-                var __rsult = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___parameters, ref ___exception);
+                var __rsult = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___parameters, out ___exception);
                 Il2CppException.RaiseExceptionIfNecessary(___exception);
                 // The native runtime returns the bool boxed. Unboxing reads it straight from the
                 // box, so a null result here would be dereferenced.
@@ -93,7 +92,7 @@ public unsafe partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputMan
                     var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ___exception = default(IntPtr);
                     IntPtr* ___parameters = (IntPtr*)(IntPtr)0;
-                    var __rsult = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Platforms_Windows_DirectInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_JoystickRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___parameters, ref ___exception);
+                    var __rsult = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Platforms_Windows_DirectInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_JoystickRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___parameters, out ___exception);
                     Il2CppException.RaiseExceptionIfNecessary(___exception);
                     var __return = __rsult; 
                     // A null native pointer maps to null. Otherwise the object pool hands back a
@@ -111,7 +110,7 @@ public unsafe partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputMan
                 var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ___exception = default(IntPtr);
                 IntPtr* ___parameters = (IntPtr*)(IntPtr)0;
-                var __rsult = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___parameters, ref ___exception);
+                var __rsult = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___parameters, out ___exception);
                 Il2CppException.RaiseExceptionIfNecessary(___exception);
             }
             
@@ -128,7 +127,7 @@ public unsafe partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputMan
                     var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ___exception = default(IntPtr);
                     IntPtr* ___parameters = (IntPtr*)(IntPtr)0;
-                    var __rsult = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___parameters, ref ___exception);
+                    var __rsult = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___parameters, out ___exception);
                     Il2CppException.RaiseExceptionIfNecessary(___exception);
                     var __return = __rsult; 
                     var ___returnVal = (__return == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(__return);
@@ -147,7 +146,7 @@ public unsafe partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputMan
                 var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ___exception = default(IntPtr);
                 IntPtr* ___parameters = (IntPtr*)(IntPtr)0;
-                var __rsult = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Platforms_Windows_DirectInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_JoystickRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___parameters, ref ___exception);
+                var __rsult = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Platforms_Windows_DirectInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_JoystickRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___parameters, out ___exception);
                 Il2CppException.RaiseExceptionIfNecessary(___exception);
                 var __return = __rsult; 
                 var ___returnVal = (__return == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<RewiredInputBridge2.JoystickRecordCollection.JoystickRecord>>(__return);
@@ -161,7 +160,7 @@ public unsafe partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputMan
                 var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ___exception = default(IntPtr);
                 IntPtr* ___parameters = (IntPtr*)(IntPtr)0;
-                var __rsult = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___parameters, ref ___exception);
+                var __rsult = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___parameters, out ___exception);
                 Il2CppException.RaiseExceptionIfNecessary(___exception);
                 var __return = __rsult; 
                 var ___returnVal = (__return == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__return);

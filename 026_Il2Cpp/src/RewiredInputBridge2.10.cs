@@ -46,7 +46,7 @@ namespace Il2Cpp
                 void** ptr = (void**)arguments;
                 // Any native exception comes back through the exception out value rather than
                 // being thrown here.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_dRvijtWQWgAGvvTWIUZCtFhXAtEj_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_dRvijtWQWgAGvvTWIUZCtFhXAtEj_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
                 // This must follow every invoke. Without it a native failure would pass silently
                 // and the call would appear to succeed.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -62,7 +62,7 @@ namespace Il2Cpp
                 arguments[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(other);
                 IntPtr exception = default;
                 void** ptr = (void**)arguments;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hPYTiJxXFaNlptnxOaxQHFOBmZpT_Public_Void_CEiFcfMDgjhIOAhPEDXJNutoMeMAA_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hPYTiJxXFaNlptnxOaxQHFOBmZpT_Public_Void_CEiFcfMDgjhIOAhPEDXJNutoMeMAA_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             [Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -74,7 +74,7 @@ namespace Il2Cpp
                 IntPtr* arguments = null;
                 IntPtr exception = default;
                 void** ptr = (void**)arguments;
-                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_bvASCESmpsGOZBAUbZXMMwIyJuSuA_Private_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_bvASCESmpsGOZBAUbZXMMwIyJuSuA_Private_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native call returns a boxed bool, so the value is unboxed and read as a
                 // single byte.
@@ -119,7 +119,7 @@ namespace Il2Cpp
                 IntPtr* arguments = null;
                 IntPtr exception = default;
                 void** ptr = (void**)arguments;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ctorMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ctorMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             /// <summary>
@@ -138,7 +138,7 @@ namespace Il2Cpp
                 arguments[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(controller);
                 IntPtr exception = default;
                 void** ptr = (void**)arguments;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(enqueueMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(enqueueMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -151,7 +151,7 @@ namespace Il2Cpp
                 void** ptr = (void**)arguments;
                 // The method is resolved through il2cpp_object_get_virtual_method on the actual
                 // object, so a native override of ToString runs instead of the base slot.
-                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), toStringMethodPtr), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), toStringMethodPtr), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
             }

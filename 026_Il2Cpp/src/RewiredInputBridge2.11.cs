@@ -32,7 +32,7 @@ namespace Il2Cpp {
                 // The native call reports a managed-side failure through this out slot instead of
                 // throwing; it must start at zero so a clean call raises nothing.
                 nint exception = default;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -87,7 +87,7 @@ namespace Il2Cpp {
             public unsafe bool IsReady() {
                 nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_wbcMvGdBZGWwtYLOdnNABEnBxoXh_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_wbcMvGdBZGWwtYLOdnNABEnBxoXh_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The boxed boolean result is unboxed and dereferenced; this assumes the native
                 // method always returns a non-null box.
@@ -99,7 +99,7 @@ namespace Il2Cpp {
             public unsafe int ReadCount() {
                 nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_oHyTWYQUPkuUbKodxOESarkIlRgn_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_oHyTWYQUPkuUbKodxOESarkIlRgn_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Same unboxing as the readiness check, reading a 32-bit count from the boxed
                 // result.

@@ -3,7 +3,6 @@ using System;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -31,7 +30,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
             IntPtr* args = null;
             // Unlike the overrides below, this getter invokes its method info directly, with no
             // virtual lookup, so a native override of this accessor is not reached from here.
-            IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(RewiredInputBridge2.NativeMethodInfoPtr_NpJjRGcSVqSoTacoxpUgfWyUEezt_Public_Virtual_Final_New_get_ERqziBbYHTVGDlvEpbUksEyMAokT_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(RewiredInputBridge2.NativeMethodInfoPtr_NpJjRGcSVqSoTacoxpUgfWyUEezt_Public_Virtual_Final_New_get_ERqziBbYHTVGDlvEpbUksEyMAokT_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             // This turns a native exception into a managed one before returnPointer is used,
             // because the return pointer carries no result when exc is set.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -62,7 +61,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
             *args = IL2CPP.Il2CppObjectBaseToPtr(value);
             // The setter is also invoked without virtual lookup, matching the getter, so both
             // accessors always hit the same native implementation.
-            IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(RewiredInputBridge2.NativeMethodInfoPtr_UccTZNPFhzMewmeljgaESEZJjjav_Public_Virtual_Final_New_set_Void_ERqziBbYHTVGDlvEpbUksEyMAokT_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(RewiredInputBridge2.NativeMethodInfoPtr_UccTZNPFhzMewmeljgaESEZJjjav_Public_Virtual_Final_New_set_Void_ERqziBbYHTVGDlvEpbUksEyMAokT_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -80,7 +79,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
             // The method is looked up with il2cpp_object_get_virtual_method on the object's
             // runtime class, so an override in a native subclass runs. Invoking the base method
             // info directly would skip such an override.
-            IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RewiredInputBridge2.NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RewiredInputBridge2.NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 
             // il2cpp_runtime_invoke returns value-type results boxed, and unboxing yields a
@@ -99,7 +98,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
 
             IntPtr exc = default;
             IntPtr* args = null;
-            IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RewiredInputBridge2.NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RewiredInputBridge2.NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var __returnvalue = returnPointer;
             Il2CppRewired.PlatformInputManager returnValue;
@@ -123,7 +122,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
             IntPtr* args = null;
             // The interface result is wrapped through the object pool like the class results, and
             // a zero pointer gives null.
-            IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RewiredInputBridge2.NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RewiredInputBridge2.NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var __returnvalue = returnPointer;
             Il2CppRewired.Interfaces.IInputSource returnValue;
@@ -145,7 +144,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
 
             IntPtr exc = default;
             IntPtr* args = null;
-            IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RewiredInputBridge2.NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RewiredInputBridge2.NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 
             // Same unboxing as deviceCount. The read through an InputSource pointer assumes the
@@ -163,7 +162,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
         IntPtr exc = default;
         IntPtr* args = null;
         // The return pointer of a void method is unused, so only the exception check matters.
-        IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RewiredInputBridge2.NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RewiredInputBridge2.NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -175,7 +174,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
 
         IntPtr exc = default;
         IntPtr* args = null;
-        IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RewiredInputBridge2.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RewiredInputBridge2.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -189,7 +188,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
         IntPtr* args = null;
         // The delegate may come back null when the native side returns none, so callers must check
         // before invoking it.
-        IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RewiredInputBridge2.NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RewiredInputBridge2.NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         var __returnvalue = returnPointer;
         Il2CppSystem.Action<int, Il2CppRewired.ControllerDataUpdater> returnValue;
@@ -210,7 +209,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
         IntPtr* args = null;
         // The call carries no device argument, so the notification says only that a connection
         // happened, not which device.
-        IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RewiredInputBridge2.NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RewiredInputBridge2.NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -224,7 +223,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
         IntPtr* args = null;
         // Like the connect handler, this passes no arguments and reports only that a disconnect
         // happened.
-        IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RewiredInputBridge2.NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RewiredInputBridge2.NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -236,7 +235,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
 
         IntPtr exc = default;
         IntPtr* args = null;
-        IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RewiredInputBridge2.NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RewiredInputBridge2.NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         var __returnvalue = returnPointer;
         Il2CppRewired.Interfaces.IUnifiedMouseSource returnValue;
@@ -255,7 +254,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
 
         IntPtr exc = default;
         IntPtr* args = null;
-        IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RewiredInputBridge2.NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RewiredInputBridge2.NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         var __returnvalue = returnPointer;
         Il2CppRewired.Interfaces.IUnifiedKeyboardSource returnValue;
@@ -276,7 +275,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
         IntPtr* args = null;
         // This private native method is invoked directly through its method info, so there is no
         // override to resolve.
-        IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(RewiredInputBridge2.NativeMethodInfoPtr_acSLNwjcbqheRoxTSWXxHNfHvgGK_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(RewiredInputBridge2.NativeMethodInfoPtr_acSLNwjcbqheRoxTSWXxHNfHvgGK_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -289,7 +288,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
         IntPtr exc = default;
         IntPtr* args = null;
         // A null result maps to null, so callers must check before enumerating the list.
-        IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(RewiredInputBridge2.NativeMethodInfoPtr_CmnmtMgpunNMZPprEuBeCSuhNAXi_Private_List_1_ULmFbtHmFkZedmtIDyCNEPuXcsL_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(RewiredInputBridge2.NativeMethodInfoPtr_CmnmtMgpunNMZPprEuBeCSuhNAXi_Private_List_1_ULmFbtHmFkZedmtIDyCNEPuXcsL_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         var __returnvalue = returnPointer;
         Il2CppSystem.Collections.Generic.List<RewiredInputBridge2.DevicePair> returnValue;
@@ -310,7 +309,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
         IntPtr* args = null;
         // This private method is also invoked without virtual lookup, and only the exception check
         // follows.
-        IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(RewiredInputBridge2.NativeMethodInfoPtr_QFYyGpzIhhbmgrONvdYohEtsgltjA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(RewiredInputBridge2.NativeMethodInfoPtr_QFYyGpzIhhbmgrONvdYohEtsgltjA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -325,7 +324,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
         // as a zero pointer instead of failing on the managed side.
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(elements);
-        IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(RewiredInputBridge2.NativeMethodInfoPtr_zQlexmswiDskKmKznwdRWKFTbzvX_Private_Void_List_1_ULmFbtHmFkZedmtIDyCNEPuXcsL_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(RewiredInputBridge2.NativeMethodInfoPtr_zQlexmswiDskKmKznwdRWKFTbzvX_Private_Void_List_1_ULmFbtHmFkZedmtIDyCNEPuXcsL_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -337,7 +336,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
 
         IntPtr exc = default;
         IntPtr* args = null;
-        IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(RewiredInputBridge2.NativeMethodInfoPtr_VLYAdTsdscIntSMLoeFQIGnQraroA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(RewiredInputBridge2.NativeMethodInfoPtr_VLYAdTsdscIntSMLoeFQIGnQraroA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -351,7 +350,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
         IntPtr* args = null;
         // The device list is returned through its interface type, and a zero pointer gives null as
         // for the other reference results.
-        IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(RewiredInputBridge2.NativeMethodInfoPtr_DYQhWASyxMTFtFeUwwmFMCFBjWkm_Private_IList_1_JpSgiDiIIyknqXScNpVOUafdCaWx_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr returnPointer = IL2CPP.il2cpp_runtime_invoke(RewiredInputBridge2.NativeMethodInfoPtr_DYQhWASyxMTFtFeUwwmFMCFBjWkm_Private_IList_1_JpSgiDiIIyknqXScNpVOUafdCaWx_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         var __returnvalue = returnPointer;
         Il2CppSystem.Collections.Generic.IList<InputDevice2> returnValue;

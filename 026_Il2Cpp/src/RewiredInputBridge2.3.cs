@@ -20,7 +20,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager {
         IntPtr* param = null;
         // Any exception thrown inside the native method is not raised here. It is stored in exc
         // instead, which is why the next line must run before the result is used.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PFhdcliIlGXOQgfFDlukHFqFcYNCA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PFhdcliIlGXOQgfFDlukHFqFcYNCA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         // Rethrows a stored native exception as a managed one. The return value is read only after
         // this point because it is not valid when the call threw.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -38,7 +38,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager {
         // Unlike the check on this, a null list is not rejected here. It reaches the native method
         // as a zero pointer.
         param[0] = IL2CPP.Il2CppObjectBaseToPtr(sources);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DQYYmQpoyOaGleFiTfvBjEURMDEC_Private_Int32_List_1_VAlqOxYTIkmZrBWlPDXIWfdRUJyD_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DQYYmQpoyOaGleFiTfvBjEURMDEC_Private_Int32_List_1_VAlqOxYTIkmZrBWlPDXIWfdRUJyD_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A value-type result comes back boxed, so the int is read from the unboxed data.
         return *(int*) IL2CPP.il2cpp_object_unbox(ret);
@@ -51,7 +51,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         IntPtr* param = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DmpZrxQHRZLILMxzIKHnzACXOUDK_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DmpZrxQHRZLILMxzIKHnzACXOUDK_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -62,7 +62,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         IntPtr* param = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fqZQDSYlIJVilzgPZmuoclOarmpN_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fqZQDSYlIJVilzgPZmuoclOarmpN_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -74,7 +74,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager {
         IntPtr exc = default;
         IntPtr* param = stackalloc IntPtr[1];
         param[0] = IL2CPP.Il2CppObjectBaseToPtr(devicePairs);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_khdOtJhRvCzdDFiVMGdcEEfJCaOCA_Private_Void_List_1_ULmFbtHmFkZedmtIDyCNEPuXcsL_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_khdOtJhRvCzdDFiVMGdcEEfJCaOCA_Private_Void_List_1_ULmFbtHmFkZedmtIDyCNEPuXcsL_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -86,7 +86,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager {
         IntPtr exc = default;
         IntPtr* param = stackalloc IntPtr[1];
         param[0] = IL2CPP.Il2CppObjectBaseToPtr(devices);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TpcGKiRLiOukSvfCInXbgQNYzJhI_Private_Boolean_IList_1_JpSgiDiIIyknqXScNpVOUafdCaWx_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TpcGKiRLiOukSvfCInXbgQNYzJhI_Private_Boolean_IList_1_JpSgiDiIIyknqXScNpVOUafdCaWx_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The bool result is boxed like the int in CountActiveSources and is read one byte wide.
         return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
@@ -99,7 +99,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         IntPtr* param = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vUIJmCpHfKMhMdhOyINvbEgIPGGHA_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vUIJmCpHfKMhMdhOyINvbEgIPGGHA_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -115,7 +115,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager {
         IntPtr* param = stackalloc IntPtr[2];
         param[0] = IL2CPP.Il2CppObjectBaseToPtr(firstSources);
         param[1] = IL2CPP.Il2CppObjectBaseToPtr(secondSources);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_pVoZRbrcnyCtHKpyrLaJlArreTsab_Private_Void_List_1_VAlqOxYTIkmZrBWlPDXIWfdRUJyD_List_1_VAlqOxYTIkmZrBWlPDXIWfdRUJyD_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_pVoZRbrcnyCtHKpyrLaJlArreTsab_Private_Void_List_1_VAlqOxYTIkmZrBWlPDXIWfdRUJyD_List_1_VAlqOxYTIkmZrBWlPDXIWfdRUJyD_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -126,7 +126,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         IntPtr* param = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_iETxDPClrBEKgNwYgrTZSPonrwao_Private_List_1_ULmFbtHmFkZedmtIDyCNEPuXcsL_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_iETxDPClrBEKgNwYgrTZSPonrwao_Private_List_1_ULmFbtHmFkZedmtIDyCNEPuXcsL_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero pointer becomes null instead of a wrapper around nothing. Otherwise the pool
         // returns a wrapper for the native list.

@@ -74,7 +74,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
                 // A native exception is captured in exc instead of unwinding through managed
                 // frames. The next line rethrows it as a managed exception before the result is
                 // used.
-                var il2CppObject = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_COacFyfWLrnRilWJxVzLhGLRLDgO_Public_get_Il2CppStructArray_1_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                var il2CppObject = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_COacFyfWLrnRilWJxVzLhGLRLDgO_Public_get_Il2CppStructArray_1_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A null native result is returned as null rather than wrapped.
                 if (il2CppObject == IntPtr.Zero) { return null; }
@@ -93,7 +93,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
             {
                 var ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                var il2CppObject = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OHNndoVBFXMSEJGselzWtlyafdDD_Public_get_NDzcdcPLxKvrzbqRATdpFhZfeeVT_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                var il2CppObject = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OHNndoVBFXMSEJGselzWtlyafdDD_Public_get_NDzcdcPLxKvrzbqRATdpFhZfeeVT_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 if (il2CppObject == IntPtr.Zero) { return null; }
                 return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AxisSample>(il2CppObject);
@@ -176,7 +176,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
             IntPtr exc = default;
             // The native method returns void, so the invoke result is not used. Only exc is
             // checked.
-            var il2CppObject = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qaxZEmarZgPFBwohvyNHtZDxGwqj_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var il2CppObject = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qaxZEmarZgPFBwohvyNHtZDxGwqj_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -186,7 +186,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
         {
             var ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var il2CppObject = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QqMqlttFKZcZuBEoDpAdfgxWOJVQ_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var il2CppObject = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QqMqlttFKZcZuBEoDpAdfgxWOJVQ_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -196,7 +196,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
         {
             var ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var il2CppObject = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_itPWbXgIoqEdCIaTiWnNLLEgglnQA_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var il2CppObject = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_itPWbXgIoqEdCIaTiWnNLLEgglnQA_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -206,7 +206,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
         {
             var ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var il2CppObject = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HqEgKUbCxsavhjCatRqgFkvsUUXN_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var il2CppObject = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HqEgKUbCxsavhjCatRqgFkvsUUXN_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -222,7 +222,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
             var intPtr = stackalloc IntPtr[1];
             *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(axes);
             // The argument array goes where the parameterless calls pass null.
-            var il2CppObject = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OUzOVFSqPuNLePhjmCWFfoqzKvdm_Public_Void_SuAbkaLOWIVcyqDPvHAWwFPmxhen_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            var il2CppObject = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OUzOVFSqPuNLePhjmCWFfoqzKvdm_Public_Void_SuAbkaLOWIVcyqDPvHAWwFPmxhen_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -234,7 +234,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
             IntPtr exc = default;
             // This calls a private native method. The call depends on the method info pointer
             // resolved for it, not on accessibility.
-            var il2CppObject = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zbidqKMDHFmzugdytTXkBaPtNkt_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var il2CppObject = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zbidqKMDHFmzugdytTXkBaPtNkt_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -244,7 +244,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
         {
             var ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var il2CppObject = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fdibIaFshTwLkIvertxUIHDUoaakA_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var il2CppObject = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fdibIaFshTwLkIvertxUIHDUoaakA_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -258,7 +258,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
         {
             var ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var il2CppObject = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kMgUtMoMJfiskvCLKYlYFbpFmVlS_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var il2CppObject = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kMgUtMoMJfiskvCLKYlYFbpFmVlS_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -270,7 +270,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
             IntPtr exc = default;
             // The method pointer is invoked directly, with no virtual lookup of the kind Finalize
             // performs.
-            var il2CppObject = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var il2CppObject = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -282,7 +282,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
             IntPtr exc = default;
             // The slot is resolved against the runtime type of this object first, so an override
             // in a native subclass runs instead of this base slot.
-            var il2CppObject = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_tGfjDnbJzaGgZNNovmZKFCTkBOsx_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var il2CppObject = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_tGfjDnbJzaGgZNNovmZKFCTkBOsx_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

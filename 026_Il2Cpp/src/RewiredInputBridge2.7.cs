@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -35,7 +34,7 @@ namespace Il2Cpp
 					*ptr = IL2CPP.Il2CppObjectBaseToPtr(source);
 					// intPtr is passed by reference so the runtime can store a native exception
 					// object in it. It stays zero when the call returns normally.
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RewiredInputBridge2.InputAxes.AxisSample.NativeMethodInfoPtr_hPYTiJxXFaNlptnxOaxQHFOBmZpT_Public_Void_NDzcdcPLxKvrzbqRATdpFhZfeeVT_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RewiredInputBridge2.InputAxes.AxisSample.NativeMethodInfoPtr_hPYTiJxXFaNlptnxOaxQHFOBmZpT_Public_Void_NDzcdcPLxKvrzbqRATdpFhZfeeVT_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 					// Must follow the invoke directly. Skipping it would let a native failure pass
 					// silently and leave this sample partly copied with no error.
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);

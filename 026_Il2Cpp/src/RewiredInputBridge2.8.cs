@@ -87,7 +87,7 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
             // A null wrapper is passed as a zero pointer; whether the native side accepts that is
             // decided there.
             intPtr[1] = (void*)Il2CppObjectBaseToPtr(stateSet);
-            IntPtr ret2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Combine, IntPtr.Zero, (void**)intPtr, ref exc);
+            IntPtr ret2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Combine, IntPtr.Zero, (void**)intPtr, out exc);
             // A managed exception thrown inside the native call is rethrown here, so nothing after
             // this line runs on failure.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -23,7 +23,7 @@ public partial class RewiredInputBridge2 : PlatformInputManager
 				IntPtr val3 = default;
 				// Called with no arguments. A native exception comes back through val3 rather than
 				// being thrown, so the next line must run before the result is used.
-				IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(activeControlGetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val3);
+				IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(activeControlGetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val3);
 				Il2CppException.RaiseExceptionIfNecessary(val3);
 				IntPtr val4 = val2;
 				// A zero pointer means the native property returned null, which maps to a managed
@@ -44,7 +44,7 @@ public partial class RewiredInputBridge2 : PlatformInputManager
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr val3 = default;
-				IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(resolvedControlGetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val3);
+				IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(resolvedControlGetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val3);
 				Il2CppException.RaiseExceptionIfNecessary(val3);
 				IntPtr val4 = val2;
 				if (!(val2 == IntPtr.Zero))
@@ -62,7 +62,7 @@ public partial class RewiredInputBridge2 : PlatformInputManager
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr val3 = default;
-				IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(isActiveGetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val3);
+				IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(isActiveGetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val3);
 				Il2CppException.RaiseExceptionIfNecessary(val3);
 				// The runtime boxes value-type results, so the bool is read by unboxing the
 				// returned object.
@@ -77,7 +77,7 @@ public partial class RewiredInputBridge2 : PlatformInputManager
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr val3 = default;
-				IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(magnitudeGetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val3);
+				IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(magnitudeGetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val3);
 				Il2CppException.RaiseExceptionIfNecessary(val3);
 				// Same unboxing as IsActive, read here as a double.
 				return *(double*)(void*)IL2CPP.il2cpp_object_unbox(val2);
@@ -260,7 +260,7 @@ public partial class RewiredInputBridge2 : PlatformInputManager
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(A_1);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(A_2);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_MxXmktcHGlhfBCKuBfXPkMcqinEqA_dRvijtWQWgAGvvTWIUZCtFhXAtEj_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val3);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_MxXmktcHGlhfBCKuBfXPkMcqinEqA_dRvijtWQWgAGvvTWIUZCtFhXAtEj_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val3);
 			// A native constructor failure surfaces here as a managed exception, after the native
 			// object has already been allocated.
 			Il2CppException.RaiseExceptionIfNecessary(val3);
@@ -276,7 +276,7 @@ public partial class RewiredInputBridge2 : PlatformInputManager
 			// as zero.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(A_1);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hPYTiJxXFaNlptnxOaxQHFOBmZpT_Public_Void_MxXmktcHGlhfBCKuBfXPkMcqinEqA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val2);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hPYTiJxXFaNlptnxOaxQHFOBmZpT_Public_Void_MxXmktcHGlhfBCKuBfXPkMcqinEqA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val2);
 			Il2CppException.RaiseExceptionIfNecessary(val2);
 		}
 

@@ -1,4 +1,3 @@
-using Il2CppInterop.Runtime.Injection;
 
 namespace Il2Cpp;
 

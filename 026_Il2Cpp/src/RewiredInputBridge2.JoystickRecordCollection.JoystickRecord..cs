@@ -1,4 +1,3 @@
-using Il2CppInterop.Runtime.Injection;
 
 namespace Il2Cpp;
 
@@ -50,7 +49,7 @@ public partial class RewiredInputBridge2 : global::Il2CppRewired.PlatformInputMa
                 // The method is looked up on the object's runtime class, so a native override runs
                 // instead of this declaration. It takes no arguments, so the argument array is
                 // null.
-                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ALJBquufBiuYDEompumbHYhpMegC_Public_Virtual_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __il2cpp_arguments, ref __exception);
+                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ALJBquufBiuYDEompumbHYhpMegC_Public_Virtual_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __il2cpp_arguments, out __exception);
                 // A native exception reported through the out value is rethrown here as a managed
                 // exception, before the result is used.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -66,7 +65,7 @@ public partial class RewiredInputBridge2 : global::Il2CppRewired.PlatformInputMa
                 // still has to run here, because a bare allocation leaves every field zeroed.
                 System.IntPtr* __il2cpp_arguments = null;
                 System.IntPtr __exception = default;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RewiredInputBridge2.JoystickRecordCollection.JoystickRecord.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __il2cpp_arguments, ref __exception);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RewiredInputBridge2.JoystickRecordCollection.JoystickRecord.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __il2cpp_arguments, out __exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
 

@@ -51,7 +51,7 @@ namespace Il2Cpp
             *arguments = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
             // Passing 0 as the instance marks a static call; the native method receives only the
             // single string argument.
-            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RewiredWindowsNative.NativeMethodInfoPtr_ValidateName_String, (nint)0, (void**)arguments, ref exception);
+            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RewiredWindowsNative.NativeMethodInfoPtr_ValidateName_String, (nint)0, (void**)arguments, out exception);
             // Must run before the unbox below, because when the native call throws, the result
             // pointer is not a usable boxed bool.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

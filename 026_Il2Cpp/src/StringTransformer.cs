@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 #nullable enable
 namespace Il2Cpp
@@ -34,7 +33,7 @@ namespace Il2Cpp
             // static.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TransformString_Public_Static_String_String_0, IntPtr.Zero, (void**)ptr, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TransformString_Public_Static_String_String_0, IntPtr.Zero, (void**)ptr, out exception);
             // Raised before the result is converted, so a native failure never comes back as a
             // string.
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -208,7 +208,7 @@ namespace Il2Cpp
                 // A getter takes no arguments, so the argument array stays null. Any exception
                 // from the native side comes back through exc rather than being thrown across the
                 // boundary.
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index, thisPtr, args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index, thisPtr, args, out exc);
                 // Raising here, before unboxing, matters: after a failed call the returned pointer
                 // cannot be relied on, and unboxing it could read invalid memory.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -230,7 +230,7 @@ namespace Il2Cpp
                 IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
                 void** args = null;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Length, thisPtr, args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Length, thisPtr, args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*) IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -252,7 +252,7 @@ namespace Il2Cpp
                 IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
                 void** args = null;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Anchor, thisPtr, args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Anchor, thisPtr, args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // As with the int getters, the result arrives boxed and its bytes are copied out
                 // as a Vector2Data, so the managed struct must match the native one.
@@ -272,7 +272,7 @@ namespace Il2Cpp
                 IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
                 void** args = null;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Extent, thisPtr, args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Extent, thisPtr, args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(InputAxisRecord*) IL2CPP.il2cpp_object_unbox(ret);
             }

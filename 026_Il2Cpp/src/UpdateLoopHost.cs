@@ -94,7 +94,7 @@ namespace Il2Cpp
                 IntPtr exc = default(IntPtr);
                 var arg = default(IntPtr*);
                 // The native constructor takes no arguments, so a null argument array is passed.
-                var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exc);
+                var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exc);
                 // A managed exception is raised here if the native constructor threw, after the
                 // native object has already been allocated.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

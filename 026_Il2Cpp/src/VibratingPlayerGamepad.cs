@@ -19,7 +19,7 @@ namespace Il2Cpp
                 // Passing null as the argument array matches a getter with no parameters; a native
                 // exception is handed back through ex and rethrown on the managed side, not left
                 // to unwind across the boundary.
-                IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(VibratingPlayerGamepad.NativeMethodInfoPtr_get_Player, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+                IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(VibratingPlayerGamepad.NativeMethodInfoPtr_get_Player, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // A zero return means the native side holds no player, and callers get null rather
                 // than a wrapper around a zero pointer.
@@ -218,7 +218,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr ex = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(VibratingPlayerGamepad.NativeMethodInfoPtr_get_SupportsVibration, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(VibratingPlayerGamepad.NativeMethodInfoPtr_get_SupportsVibration, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // The native call returns a boxed bool, so the result is unboxed and read in
                 // place; a null result here would be dereferenced, because the native getter is
@@ -233,7 +233,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr ex = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(VibratingPlayerGamepad.NativeMethodInfoPtr_get_VibrationMotorCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(VibratingPlayerGamepad.NativeMethodInfoPtr_get_VibrationMotorCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // Same unboxing as SupportsVibration, with the boxed int read as four bytes.
                 return *(int*)IL2CPP.il2cpp_object_unbox(result);
@@ -252,7 +252,7 @@ namespace Il2Cpp
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(joystick);
             // The raw result is dropped because the native method returns nothing; only the
             // exception slot is checked.
-            IL2CPP.il2cpp_runtime_invoke(VibratingPlayerGamepad.NativeMethodInfoPtr_ApplyConfiguration, self, __args, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(VibratingPlayerGamepad.NativeMethodInfoPtr_ApplyConfiguration, self, __args, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -263,7 +263,7 @@ namespace Il2Cpp
             IntPtr ex = IntPtr.Zero;
             // Reset2 overrides the base member and dispatches through this class's own method
             // handle, so the native override for this type runs.
-            IL2CPP.il2cpp_runtime_invoke(VibratingPlayerGamepad.NativeMethodInfoPtr_Reset2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(VibratingPlayerGamepad.NativeMethodInfoPtr_Reset2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -274,7 +274,7 @@ namespace Il2Cpp
             IntPtr ex = IntPtr.Zero;
             // Like the other void calls, state changes happen entirely on the native side, and a
             // native failure surfaces as a managed exception after the call returns.
-            IL2CPP.il2cpp_runtime_invoke(VibratingPlayerGamepad.NativeMethodInfoPtr_RefreshState, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(VibratingPlayerGamepad.NativeMethodInfoPtr_RefreshState, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -283,7 +283,7 @@ namespace Il2Cpp
         public unsafe void ClearBuffers()
         {
             IntPtr ex = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(VibratingPlayerGamepad.NativeMethodInfoPtr_ClearBuffers, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(VibratingPlayerGamepad.NativeMethodInfoPtr_ClearBuffers, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -292,7 +292,7 @@ namespace Il2Cpp
         public unsafe void ProcessQueue()
         {
             IntPtr ex = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(VibratingPlayerGamepad.NativeMethodInfoPtr_ProcessQueue, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(VibratingPlayerGamepad.NativeMethodInfoPtr_ProcessQueue, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -303,7 +303,7 @@ namespace Il2Cpp
             IntPtr ex = IntPtr.Zero;
             // Exceptions raised by native listeners during notification come back through ex and
             // are rethrown here, so a failing listener interrupts the caller.
-            IL2CPP.il2cpp_runtime_invoke(VibratingPlayerGamepad.NativeMethodInfoPtr_NotifyChanged, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(VibratingPlayerGamepad.NativeMethodInfoPtr_NotifyChanged, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
     }

@@ -60,7 +60,7 @@ public abstract class WindowsNativeInterop : Il2CppSystem.Object
         void** __args = null;
         // A static call, so no instance is passed and the argument array is null. Any native
         // exception is written into verboseComment instead of being thrown across the boundary.
-        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNativePointer_Public_Static_IntPtr_0, IntPtr.Zero, __args, ref verboseComment);
+        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNativePointer_Public_Static_IntPtr_0, IntPtr.Zero, __args, out verboseComment);
         // Must run before the result is unboxed: when the native call threw, __retval holds no
         // valid boxed value, and this line turns the native exception into a managed one first.
         Il2CppException.RaiseExceptionIfNecessary(verboseComment);
@@ -79,7 +79,7 @@ public abstract class WindowsNativeInterop : Il2CppSystem.Object
     {
         global::System.IntPtr verboseComment = default;
         void** __args = null;
-        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPrivateNativePointer_Private_Static_IntPtr_0, IntPtr.Zero, __args, ref verboseComment);
+        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPrivateNativePointer_Private_Static_IntPtr_0, IntPtr.Zero, __args, out verboseComment);
         Il2CppException.RaiseExceptionIfNecessary(verboseComment);
         return *(IntPtr*)IL2CPP.il2cpp_object_unbox(__retval);
     }
@@ -93,7 +93,7 @@ public abstract class WindowsNativeInterop : Il2CppSystem.Object
     {
         global::System.IntPtr verboseComment = default;
         void** __args = null;
-        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDefaultNativePointer_Public_Static_IntPtr_0, IntPtr.Zero, __args, ref verboseComment);
+        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDefaultNativePointer_Public_Static_IntPtr_0, IntPtr.Zero, __args, out verboseComment);
         Il2CppException.RaiseExceptionIfNecessary(verboseComment);
         return *(IntPtr*)IL2CPP.il2cpp_object_unbox(__retval);
     }
@@ -107,7 +107,7 @@ public abstract class WindowsNativeInterop : Il2CppSystem.Object
     {
         global::System.IntPtr verboseComment = default;
         void** __args = null;
-        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentNativePointer_Public_Static_IntPtr_0, IntPtr.Zero, __args, ref verboseComment);
+        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentNativePointer_Public_Static_IntPtr_0, IntPtr.Zero, __args, out verboseComment);
         Il2CppException.RaiseExceptionIfNecessary(verboseComment);
         return *(IntPtr*)IL2CPP.il2cpp_object_unbox(__retval);
     }
@@ -122,7 +122,7 @@ public abstract class WindowsNativeInterop : Il2CppSystem.Object
     {
         global::System.IntPtr verboseComment = default;
         void** __args = null;
-        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsNativeAvailable_Public_Static_Boolean_0, IntPtr.Zero, __args, ref verboseComment);
+        var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsNativeAvailable_Public_Static_Boolean_0, IntPtr.Zero, __args, out verboseComment);
         Il2CppException.RaiseExceptionIfNecessary(verboseComment);
         // Read through the unboxed pointer only after the exception check above, as in the
         // pointer-returning wrappers.

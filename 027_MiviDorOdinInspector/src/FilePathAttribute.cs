@@ -1,7 +1,5 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
 
 namespace MiviDor.OdinInspector
@@ -20,7 +18,7 @@ namespace MiviDor.OdinInspector
             // exception.
             IntPtr ret = IntPtr.Zero;
             var __arg0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __arg0, null, ref ret);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __arg0, null, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -172,7 +170,7 @@ namespace MiviDor.OdinInspector
 				var __arg0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Calls the native getter. Its bool result comes back boxed, so it is unboxed
 				// before being read.
-				IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadOnly_Public_get_Boolean_0, __arg0, null, ref ret);
+				IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReadOnly_Public_get_Boolean_0, __arg0, null, out ret);
 				Il2CppException.RaiseExceptionIfNecessary(ret);
 				return *(System.Boolean*) (IL2CPP.il2cpp_object_unbox(__result));
 			}

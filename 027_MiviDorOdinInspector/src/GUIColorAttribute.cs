@@ -39,7 +39,7 @@ namespace MiviDor.OdinInspector
             IntPtr exception = default;
             IntPtr* arguments = stackalloc IntPtr[1];
             arguments[0] = IL2CPP.ManagedStringToIl2Cpp(getColor);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

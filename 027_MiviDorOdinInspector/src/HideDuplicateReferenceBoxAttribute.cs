@@ -1,7 +1,5 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
 
 namespace MiviDor.OdinInspector
@@ -16,7 +14,7 @@ namespace MiviDor.OdinInspector
             // exception is captured in ret and rethrown as managed.
             IntPtr ret = IntPtr.Zero;
             var __arg0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __arg0, null, ref ret);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __arg0, null, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 

@@ -21,7 +21,7 @@ public class HideInPrefabInstancesAttribute : Il2CppSystem.Attribute
         // The object from il2cpp_object_new is not yet constructed. This runs the native
         // constructor, and any exception it raises is rethrown as managed.
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -20,7 +20,7 @@ public sealed class HideNetworkBehaviourFieldsAttribute : Il2CppSystem.Attribute
         // The native object was allocated but not constructed. This invoke runs its parameterless
         // constructor, and native failures surface as managed exceptions.
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -210,7 +210,7 @@ public class HorizontalGroupAttribute : PropertyGroupAttribute
 		// override in a subclass runs rather than this class's own body. The argument array holds
 		// one pointer; a null other is passed as a zero pointer and left for the native side to
 		// handle.
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CombineValuesWith_Protected_Virtual_Void_PropertyGroupAttribute_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CombineValuesWith_Protected_Virtual_Void_PropertyGroupAttribute_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		// A native exception is captured in intPtr instead of unwinding through native frames;
 		// this rethrows it as a managed exception, so it must follow the invoke directly.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -68,7 +68,7 @@ public class LabelTextAttribute : Il2CppSystem.Attribute
 		// One slot, holding the converted text string for the native constructor.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(text);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		// Rethrows a native constructor exception as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

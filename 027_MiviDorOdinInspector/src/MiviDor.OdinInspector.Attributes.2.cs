@@ -1,9 +1,7 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
@@ -54,7 +52,7 @@ public sealed class PropertyRangeAttribute : Il2CppSystem.Attribute
             IntPtr arg = default(IntPtr);
             // The runtime writes a native exception pointer into arg when the call throws. It must
             // be checked before the returned pointer is used.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MinMember_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MinMember_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
             Il2CppException.RaiseExceptionIfNecessary(arg);
             return IL2CPP.Il2CppStringToManaged(value);
         }
@@ -70,7 +68,7 @@ public sealed class PropertyRangeAttribute : Il2CppSystem.Attribute
             // native string object's pointer itself.
             IntPtr* span = stackalloc IntPtr[1];
             span[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MinMember_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)span, ref arg);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MinMember_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)span, out arg);
             Il2CppException.RaiseExceptionIfNecessary(arg);
         }
     }
@@ -83,7 +81,7 @@ public sealed class PropertyRangeAttribute : Il2CppSystem.Attribute
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr arg = default(IntPtr);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxMember_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxMember_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
             Il2CppException.RaiseExceptionIfNecessary(arg);
             return IL2CPP.Il2CppStringToManaged(value);
         }
@@ -95,7 +93,7 @@ public sealed class PropertyRangeAttribute : Il2CppSystem.Attribute
             IntPtr arg = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[1];
             span[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MaxMember_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)span, ref arg);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MaxMember_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)span, out arg);
             Il2CppException.RaiseExceptionIfNecessary(arg);
         }
     }
@@ -110,7 +108,7 @@ public sealed class PropertyRangeAttribute : Il2CppSystem.Attribute
         IntPtr* span = stackalloc IntPtr[2];
         span[0] = IL2CPP.ManagedStringToIl2Cpp(minGetter);
         span[1] = IL2CPP.ManagedStringToIl2Cpp(maxGetter);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)span, ref arg);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)span, out arg);
         Il2CppException.RaiseExceptionIfNecessary(arg);
     }
 
@@ -251,7 +249,7 @@ public class PropertySpaceAttribute : Il2CppSystem.Attribute
     {
         IntPtr arg = default(IntPtr);
         // The parameterless constructor takes no arguments, so a null argument array is passed.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
         Il2CppException.RaiseExceptionIfNecessary(arg);
     }
 

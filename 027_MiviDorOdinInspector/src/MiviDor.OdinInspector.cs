@@ -34,7 +34,7 @@ public class InlinePropertyAttribute : Il2CppSystem.Attribute
         IntPtr exception = default;
         // The exception slot starts at zero and the runtime fills it if the native constructor
         // throws; a parameterless constructor passes null as its argument array.
-        IL2CPP.il2cpp_runtime_invoke(InlinePropertyAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(InlinePropertyAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Any native exception is turned into a managed throw here, after allocation, so a failed
         // constructor leaves a partly built native object behind it.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -143,7 +143,7 @@ public sealed class OnCollectionChangedAttribute : Il2CppSystem.Attribute
         : this(IL2CPP.il2cpp_object_new(@Il2CppClassPointerStore<OnCollectionChangedAttribute>.NativeClassPtr))
     {
         IntPtr exception = default;
-        IL2CPP.il2cpp_runtime_invoke(OnCollectionChangedAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(OnCollectionChangedAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -159,7 +159,7 @@ public sealed class OnCollectionChangedAttribute : Il2CppSystem.Attribute
         // The managed string is converted to a native string before the call, because the runtime
         // invoke takes native object pointers only.
         ptrArray[0] = IL2CPP.ManagedStringToIl2Cpp(after);
-        IL2CPP.il2cpp_runtime_invoke(OnCollectionChangedAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(OnCollectionChangedAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -174,7 +174,7 @@ public sealed class OnCollectionChangedAttribute : Il2CppSystem.Attribute
         // after. Swapping them would swap the two callbacks without any error.
         ptrArray[0] = IL2CPP.ManagedStringToIl2Cpp(before);
         ptrArray[1] = IL2CPP.ManagedStringToIl2Cpp(after);
-        IL2CPP.il2cpp_runtime_invoke(OnCollectionChangedAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(OnCollectionChangedAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -246,7 +246,7 @@ public class OnInspectorDisposeAttribute : ShowInInspectorAttribute
         : this(IL2CPP.il2cpp_object_new(@Il2CppClassPointerStore<OnInspectorDisposeAttribute>.NativeClassPtr))
     {
         IntPtr exception = default;
-        IL2CPP.il2cpp_runtime_invoke(OnInspectorDisposeAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(OnInspectorDisposeAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -258,7 +258,7 @@ public class OnInspectorDisposeAttribute : ShowInInspectorAttribute
         IntPtr exception = default;
         IntPtr* ptrArray = stackalloc IntPtr[1];
         ptrArray[0] = IL2CPP.ManagedStringToIl2Cpp(action);
-        IL2CPP.il2cpp_runtime_invoke(OnInspectorDisposeAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(OnInspectorDisposeAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -308,7 +308,7 @@ public class OnInspectorInitAttribute : ShowInInspectorAttribute
         : this(IL2CPP.il2cpp_object_new(@Il2CppClassPointerStore<OnInspectorInitAttribute>.NativeClassPtr))
     {
         IntPtr exception = default;
-        IL2CPP.il2cpp_runtime_invoke(OnInspectorInitAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(OnInspectorInitAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -320,7 +320,7 @@ public class OnInspectorInitAttribute : ShowInInspectorAttribute
         IntPtr exception = default;
         IntPtr* ptrArray = stackalloc IntPtr[1];
         ptrArray[0] = IL2CPP.ManagedStringToIl2Cpp(action);
-        IL2CPP.il2cpp_runtime_invoke(OnInspectorInitAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(OnInspectorInitAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -370,7 +370,7 @@ public sealed class OnStateUpdateAttribute : Il2CppSystem.Attribute
         IntPtr exception = default;
         IntPtr* ptrArray = stackalloc IntPtr[1];
         ptrArray[0] = IL2CPP.ManagedStringToIl2Cpp(action);
-        IL2CPP.il2cpp_runtime_invoke(OnStateUpdateAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(OnStateUpdateAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -38,7 +38,7 @@ public class PropertyOrderAttribute : Il2CppSystem.Attribute
 		void** param = null;
 		// Runs the native parameterless constructor on the object just allocated; a native
 		// exception comes back in intPtr.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -2,7 +2,6 @@ using System;
 using System.Linq.Expressions;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 
 namespace MiviDor.OdinInspector;
 
@@ -66,7 +65,7 @@ public sealed class RequiredAttribute : Il2CppSystem.Attribute
 		IntPtr* intPtr2 = null;
 		// A null argument array matches the parameterless native constructor; any native exception
 		// comes back in intPtr rather than being thrown.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		// Turns a non-zero exception pointer from the call into a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -94,7 +93,7 @@ public sealed class RequiredAttribute : Il2CppSystem.Attribute
 		// One slot holds the converted string as the single argument to the native constructor.
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = IL2CPP.ManagedStringToIl2Cpp(errorMessage);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

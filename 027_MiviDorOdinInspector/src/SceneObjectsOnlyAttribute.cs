@@ -2,7 +2,6 @@ using System;
 using System.Linq.Expressions;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 
 namespace MiviDor.OdinInspector;
 
@@ -23,7 +22,7 @@ public sealed class SceneObjectsOnlyAttribute : Il2CppSystem.Attribute
 		IntPtr* intPtr2 = null;
 		// Passes a null argument array because the native constructor takes no parameters; errors
 		// return through intPtr.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -17,7 +17,7 @@ namespace MiviDor.OdinInspector
             nint exceptionPtr = default(nint);
             // The native constructor takes no arguments, so no argument array is passed.
             nint* argsPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(ShowDrawerChainAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)argsPtr, ref exceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(ShowDrawerChainAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)argsPtr, out exceptionPtr);
             // A nonzero exceptionPtr means the native constructor threw. This rethrows that
             // exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);

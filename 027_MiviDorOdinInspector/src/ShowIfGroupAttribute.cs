@@ -2,9 +2,7 @@ using System;
 using System.Linq.Expressions;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -71,7 +69,7 @@ public class ShowIfGroupAttribute : PropertyGroupAttribute
             IntPtr* intPtr = null;
             // The getter takes no arguments, so a null argument array is passed, and the native
             // call returns the bool boxed.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Animate_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Animate_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             // A native exception comes back through exc and is rethrown here as a managed one
             // before the result is touched.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -89,7 +87,7 @@ public class ShowIfGroupAttribute : PropertyGroupAttribute
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
             IntPtr* intPtr = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MemberName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MemberName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native string result is turned into a managed string, and a zero pointer gives
             // null.
@@ -105,7 +103,7 @@ public class ShowIfGroupAttribute : PropertyGroupAttribute
             // length of the call.
             IntPtr* intPtr = stackalloc IntPtr[1 ];
             *intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-            IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MemberName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MemberName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -119,7 +117,7 @@ public class ShowIfGroupAttribute : PropertyGroupAttribute
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
             IntPtr* intPtr = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Condition_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Condition_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(value);
         }
@@ -133,7 +131,7 @@ public class ShowIfGroupAttribute : PropertyGroupAttribute
             // Condition's own native setter.
             IntPtr* intPtr = stackalloc IntPtr[1 ];
             *intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-            IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Condition_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Condition_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -148,7 +146,7 @@ public class ShowIfGroupAttribute : PropertyGroupAttribute
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(other);
         // The method is resolved against this object's runtime class, so a native override in a
         // subclass runs instead of this class's own body.
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CombineValuesWith_Protected_Virtual_Void_PropertyGroupAttribute_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CombineValuesWith_Protected_Virtual_Void_PropertyGroupAttribute_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -29,7 +29,7 @@ namespace MiviDor.OdinInspector
             IntPtr exception = default;
             // The object is allocated first and the native constructor runs on it afterwards.
             // Skipping this call leaves an attribute with every field zeroed.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -23,7 +23,7 @@ namespace MiviDor.OdinInspector
             nint* argsPtr = null;
             // Runs the native constructor on the freshly allocated object, with no arguments.
             // Failures are reported through exceptionPtr instead of being thrown.
-            IL2CPP.il2cpp_runtime_invoke(ShowOdinSerializedPropertiesInInspectorAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)argsPtr, ref exceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(ShowOdinSerializedPropertiesInInspectorAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)argsPtr, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
         

@@ -38,7 +38,7 @@ namespace MiviDor.OdinInspector
 				IntPtr intPtr2 = new IntPtr(null);
 				IntPtr* intPtr = null;
 				// The getter takes no arguments, so a null argument array is passed.
-				IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ShowIfAttribute.NativeMethodInfoPtr_get_MemberName_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+				IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ShowIfAttribute.NativeMethodInfoPtr_get_MemberName_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 				// A native exception reported through the out pointer is rethrown here, before the
 				// result pointer is converted to a managed string.
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -54,7 +54,7 @@ namespace MiviDor.OdinInspector
 				// argument.
 				IntPtr* intPtr2 = stackalloc IntPtr[1];
 				*intPtr2 = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-				IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ShowIfAttribute.NativeMethodInfoPtr_set_MemberName_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ShowIfAttribute.NativeMethodInfoPtr_set_MemberName_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}

@@ -63,7 +63,7 @@ namespace MiviDor.OdinInspector
             // The instance is a struct, so the call gets the unboxed data address as its this
             // pointer. Passing the box pointer itself would make the method read the box header as
             // fields.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
             // Rethrows any native exception as a managed one before the wrapper is used.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -75,7 +75,7 @@ namespace MiviDor.OdinInspector
             IntPtr exception = default;
             // Same unboxing rule as the constructor: struct methods expect a pointer to the raw
             // fields.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -84,7 +84,7 @@ namespace MiviDor.OdinInspector
         public unsafe Il2CppSystem.Object Sirenix_OdinInspector_IValueDropdownItem_GetValue()
         {
             IntPtr exception = default;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sirenix_OdinInspector_IValueDropdownItem_GetValue_Private_Virtual_Final_New_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sirenix_OdinInspector_IValueDropdownItem_GetValue_Private_Virtual_Final_New_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero pointer means null, and it is returned as null rather than being wrapped.
             if(ptr == IntPtr.Zero){ return null; }
@@ -98,7 +98,7 @@ namespace MiviDor.OdinInspector
         public unsafe System.String Sirenix_OdinInspector_IValueDropdownItem_GetText()
         {
             IntPtr exception = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sirenix_OdinInspector_IValueDropdownItem_GetText_Private_Virtual_Final_New_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sirenix_OdinInspector_IValueDropdownItem_GetText_Private_Virtual_Final_New_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -177,7 +177,7 @@ namespace MiviDor.OdinInspector
         public override unsafe System.String ToString()
         {
             IntPtr exception = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -186,7 +186,7 @@ namespace MiviDor.OdinInspector
         public unsafe Il2CppSystem.Object Sirenix_OdinInspector_IValueDropdownItem_GetValue()
         {
             IntPtr exception = default;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sirenix_OdinInspector_IValueDropdownItem_GetValue_Private_Virtual_Final_New_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sirenix_OdinInspector_IValueDropdownItem_GetValue_Private_Virtual_Final_New_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             if(ptr == IntPtr.Zero){ return null; }
             return Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
@@ -197,7 +197,7 @@ namespace MiviDor.OdinInspector
         public unsafe System.String Sirenix_OdinInspector_IValueDropdownItem_GetText()
         {
             IntPtr exception = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sirenix_OdinInspector_IValueDropdownItem_GetText_Private_Virtual_Final_New_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sirenix_OdinInspector_IValueDropdownItem_GetText_Private_Virtual_Final_New_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -260,7 +260,7 @@ namespace MiviDor.OdinInspector
             IntPtr exception = default;
             // A reference type, so the object pointer is passed directly with no unboxing. Running
             // the native constructor sets up the list's internal storage.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -293,7 +293,7 @@ namespace MiviDor.OdinInspector
             // The abstract interface method is resolved to the implementation of the object's
             // runtime class before it is invoked. Invoking the interface method directly would
             // have no body to run.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_GetText_Public_Abstract_Virtual_New_String_0), self, (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_GetText_Public_Abstract_Virtual_New_String_0), self, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -302,7 +302,7 @@ namespace MiviDor.OdinInspector
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_GetValue_Public_Abstract_Virtual_New_Object_0), self, (void**)null, ref exception);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_GetValue_Public_Abstract_Virtual_New_Object_0), self, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A null native result maps to null.
             if(ptr == IntPtr.Zero){ return null; }

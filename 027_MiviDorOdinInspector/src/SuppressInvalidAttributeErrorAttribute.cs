@@ -24,7 +24,7 @@ namespace MiviDor.OdinInspector
             // exceptionPtr.
             nint exceptionPtr = default(nint);
             nint* argsPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(SuppressInvalidAttributeErrorAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)argsPtr, ref exceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(SuppressInvalidAttributeErrorAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)argsPtr, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 

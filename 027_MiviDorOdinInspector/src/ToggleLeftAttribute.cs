@@ -28,7 +28,7 @@ public sealed class ToggleLeftAttribute : Il2CppSystem.Attribute
 		IntPtr intPtr = default(IntPtr);
 		// Null argument array, since the native constructor takes no parameters.
 		void** ptr = null;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		// Surfaces any exception thrown by the native constructor as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

@@ -2,7 +2,6 @@ using System;
 using System.Buffers;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -25,7 +24,7 @@ public class TypeInfoBoxAttribute : Il2CppSystem.Attribute
         var parameters = stackalloc IntPtr[1];
         *parameters = IL2CPP.ManagedStringToIl2Cpp(message);
         IntPtr exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
         // Rethrows any native exception from the constructor as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

@@ -2,7 +2,6 @@ using System;
 
 using Il2CppInterop.Runtime;
 
-using Il2CppInterop.Runtime.Injection;
 
 using Il2CppInterop.Runtime.InteropTypes;
 
@@ -10,15 +9,12 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 using Il2CppInterop.Runtime.Runtime;
 
-using Il2CppInterop.Runtime.Attributes;
 
 using Il2CppInterop.Common;
 
-using Il2CppInterop.Common.XrefScans;
 
 using Il2CppInterop.Common.Attributes;
 
-using Il2CppInterop.Common.Host;
 
 namespace MiviDor.Serialization {
     /// <summary>

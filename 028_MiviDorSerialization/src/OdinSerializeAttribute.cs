@@ -30,7 +30,7 @@ namespace MiviDor.Serialization
             void** ptr = null;
             // Passes a null argument array since the constructor takes no parameters. intPtr
             // receives any native exception.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OdinSerializeAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OdinSerializeAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -1,4 +1,3 @@
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System;
 using Il2CppInterop.Common.Attributes;

@@ -64,7 +64,7 @@ public class WrapRopePlayerController : MonoBehaviour
 		void* intPtr2 = null;
 		// Awake takes no arguments, so the argument array is null. A native exception comes back
 		// in intPtr and is rethrown as a managed one on the next line.
-		IL2CPP.il2cpp_runtime_invoke(num, il2CppObjectBasePtrNotNull, (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(num, il2CppObjectBasePtrNotNull, (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -76,7 +76,7 @@ public class WrapRopePlayerController : MonoBehaviour
 		IntPtr num = NativeMethodInfoPtr_Update_Private_Void_0;
 		IntPtr il2CppObjectBasePtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		void* intPtr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(num, il2CppObjectBasePtrNotNull, (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(num, il2CppObjectBasePtrNotNull, (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -91,7 +91,7 @@ public class WrapRopePlayerController : MonoBehaviour
 		IntPtr num = NativeMethodInfoPtr__ctor_Public_Void_0;
 		IntPtr il2CppObjectBasePtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		void* intPtr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(num, il2CppObjectBasePtrNotNull, (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(num, il2CppObjectBasePtrNotNull, (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

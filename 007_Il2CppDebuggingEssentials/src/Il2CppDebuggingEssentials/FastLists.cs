@@ -48,7 +48,7 @@ namespace Il2CppDebuggingEssentials
             void** args = null;
             // A native exception is handed back through the out pointer and not thrown; the next
             // line turns it into a managed exception, so the two calls must stay together.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -90,7 +90,7 @@ namespace Il2CppDebuggingEssentials
             IntPtr exception = IntPtr.Zero;
             void** args = null;
             // The native method takes no arguments, so a null argument array is passed.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetItem_Public_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetItem_Public_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Turns the returned pointer into T; for value types the result is unboxed, for
             // reference types it is wrapped.
@@ -189,7 +189,7 @@ namespace Il2CppDebuggingEssentials
         {
             IntPtr exception = IntPtr.Zero;
             void** args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoubleCapacity_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoubleCapacity_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -199,7 +199,7 @@ namespace Il2CppDebuggingEssentials
         {
             IntPtr exception = IntPtr.Zero;
             void** args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ArrayLength_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ArrayLength_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Native invoke returns value-type results boxed, so the int is read from the unboxed
             // payload.
@@ -215,7 +215,7 @@ namespace Il2CppDebuggingEssentials
             // Virtual methods are resolved against the object's runtime class first, so a native
             // override in a subclass such as the integer queue is what gets called.
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clear_Public_Virtual_New_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -226,7 +226,7 @@ namespace Il2CppDebuggingEssentials
             void** args = null;
             // Resolved like Clear, through the runtime class, so subclass overrides are honoured.
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FastClear_Public_Virtual_New_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -239,7 +239,7 @@ namespace Il2CppDebuggingEssentials
             // Dispatch goes through the runtime class; what happens on an empty queue is up to the
             // native method, and any exception it raises comes back through the next line.
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dequeue_Public_Virtual_New_T_0);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.PointerToValueGeneric<T>(result, false, true);
         }
@@ -251,7 +251,7 @@ namespace Il2CppDebuggingEssentials
             IntPtr exception = IntPtr.Zero;
             void** args = null;
             // Called directly without virtual lookup, as the native method is not virtual.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Report_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Report_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -3,8 +3,6 @@ using System.Runtime.CompilerServices;
 using Il2CppDebuggingEssentials;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 namespace Il2CppDebuggingEssentials
 {

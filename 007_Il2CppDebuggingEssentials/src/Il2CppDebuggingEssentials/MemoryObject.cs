@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
@@ -125,7 +124,7 @@ namespace Il2CppDebuggingEssentials
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(other);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MemoryObject.NativeMethodInfoPtr_CompareTo_Public_Virtual_Final_New_Int32_MemoryObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MemoryObject.NativeMethodInfoPtr_CompareTo_Public_Virtual_Final_New_Int32_MemoryObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// Native exceptions come back through the out pointer and are rethrown here, before
 			// the return value is unboxed.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

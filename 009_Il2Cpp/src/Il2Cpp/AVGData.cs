@@ -1,10 +1,8 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Runtime.Serialization;
 
@@ -96,7 +94,7 @@ public class AVGData : Il2CppSystem.Object
     get
     {
       IntPtr num = default(IntPtr);
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FlowchartSaveData_Public_get_FlowchartSaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FlowchartSaveData_Public_get_FlowchartSaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
       Il2CppException.RaiseExceptionIfNecessary(num);
       return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<FlowchartSaveData>(result);
     }
@@ -109,7 +107,7 @@ public class AVGData : Il2CppSystem.Object
       IntPtr* args = stackalloc IntPtr[1];
       *args = IL2CPP.Il2CppObjectBaseToPtr(value);
       IntPtr num = default(IntPtr);
-      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FlowchartSaveData_Public_set_Void_FlowchartSaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref num);
+      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FlowchartSaveData_Public_set_Void_FlowchartSaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num);
       Il2CppException.RaiseExceptionIfNecessary(num);
     }
   }
@@ -121,7 +119,7 @@ public class AVGData : Il2CppSystem.Object
     get
     {
       IntPtr num = default(IntPtr);
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BackLogData_Public_get_BackLogData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BackLogData_Public_get_BackLogData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
       Il2CppException.RaiseExceptionIfNecessary(num);
       return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<BackLogData>(result);
     }
@@ -134,7 +132,7 @@ public class AVGData : Il2CppSystem.Object
       IntPtr* args = stackalloc IntPtr[1];
       *args = IL2CPP.Il2CppObjectBaseToPtr(value);
       IntPtr num = default(IntPtr);
-      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BackLogData_Private_set_Void_BackLogData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref num);
+      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BackLogData_Private_set_Void_BackLogData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num);
       Il2CppException.RaiseExceptionIfNecessary(num);
     }
   }
@@ -146,7 +144,7 @@ public class AVGData : Il2CppSystem.Object
     get
     {
       IntPtr num = default(IntPtr);
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DominantData_Public_get_DominantData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DominantData_Public_get_DominantData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
       Il2CppException.RaiseExceptionIfNecessary(num);
       return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DominantData>(result);
     }
@@ -158,7 +156,7 @@ public class AVGData : Il2CppSystem.Object
       IntPtr* args = stackalloc IntPtr[1];
       *args = IL2CPP.Il2CppObjectBaseToPtr(value);
       IntPtr num = default(IntPtr);
-      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DominantData_Private_set_Void_DominantData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref num);
+      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DominantData_Private_set_Void_DominantData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num);
       Il2CppException.RaiseExceptionIfNecessary(num);
     }
   }
@@ -172,7 +170,7 @@ public class AVGData : Il2CppSystem.Object
   public virtual unsafe AVGData Clone()
   {
     IntPtr num = default(IntPtr);
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clone_Public_Virtual_Final_New_AVGData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clone_Public_Virtual_Final_New_AVGData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
     Il2CppException.RaiseExceptionIfNecessary(num);
     return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AVGData>(result);
   }
@@ -185,7 +183,7 @@ public class AVGData : Il2CppSystem.Object
   public unsafe void OnSave()
   {
     IntPtr num = default(IntPtr);
-    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSave_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSave_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
     Il2CppException.RaiseExceptionIfNecessary(num);
   }
 
@@ -203,7 +201,7 @@ public class AVGData : Il2CppSystem.Object
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AVGData>.NativeClassPtr))
   {
     IntPtr num = default(IntPtr);
-    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
     Il2CppException.RaiseExceptionIfNecessary(num);
   }
 

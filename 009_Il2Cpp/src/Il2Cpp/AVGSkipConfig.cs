@@ -139,7 +139,7 @@ namespace Il2Cpp
             nint exception = 0;
             // Getters and the constructor take no arguments, so none are passed; a null native
             // pointer for this object throws instead of being invoked.
-            nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // Turns an exception reported by the native call into a managed throw.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result;
@@ -153,7 +153,7 @@ namespace Il2Cpp
             // A null delegate is passed as a zero pointer.
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(match);
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(method, 0, (void**)arguments, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(method, 0, (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero result means the native method returned no object, which becomes null here
             // rather than an empty wrapper.

@@ -6,7 +6,6 @@ using Core.Drama;
 using Core.Life;
 using Core.Utilities;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using BehaviorDesigner.Runtime;
 using Dreamtime;

@@ -1,11 +1,9 @@
 using System;
 using System.ComponentModel.Design;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppValnonex.Localization;
 using Il2CppRewired;
 using UnityEngine;

@@ -50,7 +50,7 @@ public unsafe class BaseNarrativeUnitDataHandler : Il2CppSystem.Object
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index_Public_get_Int32_0, self, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index_Public_get_Int32_0, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The result arrives boxed, so it is unboxed before being read as an int.
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
@@ -64,7 +64,7 @@ public unsafe class BaseNarrativeUnitDataHandler : Il2CppSystem.Object
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LOGType_Public_get_LogType_0, self, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LOGType_Public_get_LogType_0, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The enum is unboxed and read at the width of BackLogData.LogType; changing its
             // underlying type would misread the value.
@@ -84,7 +84,7 @@ public unsafe class BaseNarrativeUnitDataHandler : Il2CppSystem.Object
         // pointer directly would have no body to run.
         IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_SendEvent_Public_Abstract_Virtual_New_Void_NarrativeEvent_0);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -94,7 +94,7 @@ public unsafe class BaseNarrativeUnitDataHandler : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseNarrativeUnitDataHandler>.NativeClassPtr))
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

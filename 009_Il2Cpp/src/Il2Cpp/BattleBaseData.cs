@@ -4,9 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppSystem.Runtime.InteropServices;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Common.Attributes;
 using Il2Cpp;
 

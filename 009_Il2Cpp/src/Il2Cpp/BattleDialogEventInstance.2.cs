@@ -39,7 +39,7 @@ public class BattleDialogEventInstance<T> : BattleDialogEventInstance where T : 
 			nint exc = (IntPtr)0;
 			// This getter is final in the runtime, so its method pointer is invoked directly with
 			// no virtual lookup.
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DialogEventId_Public_Virtual_Final_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DialogEventId_Public_Virtual_Final_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// The runtime reports a thrown exception through exc rather than unwinding. It must be
 			// checked before the returned pointer is used.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -54,7 +54,7 @@ public class BattleDialogEventInstance<T> : BattleDialogEventInstance where T : 
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = (IntPtr)0;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DialogID_Public_Virtual_Final_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DialogID_Public_Virtual_Final_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -67,7 +67,7 @@ public class BattleDialogEventInstance<T> : BattleDialogEventInstance where T : 
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = (IntPtr)0;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CD_Public_Virtual_Final_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CD_Public_Virtual_Final_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Value-type results come back boxed, so the float is read out of the box.
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -93,7 +93,7 @@ public class BattleDialogEventInstance<T> : BattleDialogEventInstance where T : 
 		nint exc = (IntPtr)0;
 		// The method is resolved against the object's runtime class, so an override such as
 		// ComboDialogInstance.OnTick runs instead of the base body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnTick_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnTick_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -103,7 +103,7 @@ public class BattleDialogEventInstance<T> : BattleDialogEventInstance where T : 
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = (IntPtr)0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -117,7 +117,7 @@ public class BattleDialogEventInstance<T> : BattleDialogEventInstance where T : 
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BattleDialogEventInstance<T>>.NativeClassPtr))
 	{
 		nint exc = (IntPtr)0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -27,7 +27,7 @@ public partial class Config : ScriptableSingleton<Config>
 			// This getter takes no arguments, so a null argument array is passed. The native
 			// method reports a thrown exception through intPtr rather than through the return
 			// value.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_get_MusicLoops_Public_get_Il2CppReferenceArray_1_MusicLoop_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_get_MusicLoops_Public_get_Il2CppReferenceArray_1_MusicLoop_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, out intPtr);
 			// This must run before the return value is read. When the native side threw, intPtr2
 			// carries no meaningful result, and this call turns the native exception into a
 			// managed one.
@@ -53,7 +53,7 @@ public partial class Config : ScriptableSingleton<Config>
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_get_MusicLoopDic_Public_get_Dictionary_2_String_MusicLoop_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_get_MusicLoopDic_Public_get_Dictionary_2_String_MusicLoop_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Dictionary<string, MusicLoop> result = ((!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Dictionary<string, MusicLoop>>(intPtr3) : null);
@@ -72,7 +72,7 @@ public partial class Config : ScriptableSingleton<Config>
 			// is passed as the argument array. The value uses the plain pointer conversion rather
 			// than the NotNull one, so assigning null passes a zero pointer to the native setter
 			// instead of throwing here.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_set_MusicLoopDic_Private_set_Void_Dictionary_2_String_MusicLoop_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_set_MusicLoopDic_Private_set_Void_Dictionary_2_String_MusicLoop_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 			// A native exception raised by the setter surfaces here. The returned pointer is
 			// ignored because the native setter returns void.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -91,7 +91,7 @@ public partial class Config : ScriptableSingleton<Config>
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_get_PassiveConfigs_Public_get_Il2CppReferenceArray_1_PassiveConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_get_PassiveConfigs_Public_get_Il2CppReferenceArray_1_PassiveConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Il2CppReferenceArray<PassiveConfig> result = ((!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppReferenceArray<PassiveConfig>>(intPtr3) : null);
@@ -111,7 +111,7 @@ public partial class Config : ScriptableSingleton<Config>
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_get_PassiveConfigDic_Public_get_Dictionary_2_String_PassiveConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_get_PassiveConfigDic_Public_get_Dictionary_2_String_PassiveConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Dictionary<string, PassiveConfig> result = ((!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Dictionary<string, PassiveConfig>>(intPtr3) : null);
@@ -125,7 +125,7 @@ public partial class Config : ScriptableSingleton<Config>
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_set_PassiveConfigDic_Private_set_Void_Dictionary_2_String_PassiveConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_set_PassiveConfigDic_Private_set_Void_Dictionary_2_String_PassiveConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -141,7 +141,7 @@ public partial class Config : ScriptableSingleton<Config>
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_get_PerkConfigs_Public_get_Il2CppReferenceArray_1_PerkConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_get_PerkConfigs_Public_get_Il2CppReferenceArray_1_PerkConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Il2CppReferenceArray<PerkConfig> result = ((!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppReferenceArray<PerkConfig>>(intPtr3) : null);
@@ -162,7 +162,7 @@ public partial class Config : ScriptableSingleton<Config>
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_get_PerkConfigDic_Public_get_Dictionary_2_String_PerkConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_get_PerkConfigDic_Public_get_Dictionary_2_String_PerkConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Dictionary<string, PerkConfig> result = ((!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Dictionary<string, PerkConfig>>(intPtr3) : null);
@@ -176,7 +176,7 @@ public partial class Config : ScriptableSingleton<Config>
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_set_PerkConfigDic_Private_set_Void_Dictionary_2_String_PerkConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_set_PerkConfigDic_Private_set_Void_Dictionary_2_String_PerkConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -194,7 +194,7 @@ public partial class Config : ScriptableSingleton<Config>
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_get_QuestConfigs_Public_get_Il2CppReferenceArray_1_QuestConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_get_QuestConfigs_Public_get_Il2CppReferenceArray_1_QuestConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Il2CppReferenceArray<QuestConfig> result = ((!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppReferenceArray<QuestConfig>>(intPtr3) : null);
@@ -214,7 +214,7 @@ public partial class Config : ScriptableSingleton<Config>
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_get_QuestConfigDic_Public_get_Dictionary_2_String_QuestConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_get_QuestConfigDic_Public_get_Dictionary_2_String_QuestConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Dictionary<string, QuestConfig> result = ((!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Dictionary<string, QuestConfig>>(intPtr3) : null);
@@ -228,7 +228,7 @@ public partial class Config : ScriptableSingleton<Config>
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_set_QuestConfigDic_Private_set_Void_Dictionary_2_String_QuestConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_set_QuestConfigDic_Private_set_Void_Dictionary_2_String_QuestConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -245,7 +245,7 @@ public partial class Config : ScriptableSingleton<Config>
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_get_RichPresenceLocConfigs_Public_get_Il2CppReferenceArray_1_RichPresenceLocConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_get_RichPresenceLocConfigs_Public_get_Il2CppReferenceArray_1_RichPresenceLocConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Il2CppReferenceArray<RichPresenceLocConfig> result = ((!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppReferenceArray<RichPresenceLocConfig>>(intPtr3) : null);
@@ -264,7 +264,7 @@ public partial class Config : ScriptableSingleton<Config>
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_get_RichPresenceLocConfigDic_Public_get_Dictionary_2_String_RichPresenceLocConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_get_RichPresenceLocConfigDic_Public_get_Dictionary_2_String_RichPresenceLocConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Dictionary<string, RichPresenceLocConfig> result = ((!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Dictionary<string, RichPresenceLocConfig>>(intPtr3) : null);
@@ -278,7 +278,7 @@ public partial class Config : ScriptableSingleton<Config>
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_set_RichPresenceLocConfigDic_Private_set_Void_Dictionary_2_String_RichPresenceLocConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_set_RichPresenceLocConfigDic_Private_set_Void_Dictionary_2_String_RichPresenceLocConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -294,7 +294,7 @@ public partial class Config : ScriptableSingleton<Config>
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_get_SkillConfigs_Public_get_Il2CppReferenceArray_1_SkillConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_get_SkillConfigs_Public_get_Il2CppReferenceArray_1_SkillConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Il2CppReferenceArray<SkillConfig> result = ((!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppReferenceArray<SkillConfig>>(intPtr3) : null);
@@ -314,7 +314,7 @@ public partial class Config : ScriptableSingleton<Config>
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_get_SkillConfigDic_Public_get_Dictionary_2_String_SkillConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_get_SkillConfigDic_Public_get_Dictionary_2_String_SkillConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Dictionary<string, SkillConfig> result = ((!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Dictionary<string, SkillConfig>>(intPtr3) : null);
@@ -328,7 +328,7 @@ public partial class Config : ScriptableSingleton<Config>
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_set_SkillConfigDic_Private_set_Void_Dictionary_2_String_SkillConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_set_SkillConfigDic_Private_set_Void_Dictionary_2_String_SkillConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -344,7 +344,7 @@ public partial class Config : ScriptableSingleton<Config>
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_get_StatsDialogConfigs_Public_get_Il2CppReferenceArray_1_StatsDialogConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_get_StatsDialogConfigs_Public_get_Il2CppReferenceArray_1_StatsDialogConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Il2CppReferenceArray<StatsDialogConfig> result = ((!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppReferenceArray<StatsDialogConfig>>(intPtr3) : null);
@@ -363,7 +363,7 @@ public partial class Config : ScriptableSingleton<Config>
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_get_StatsDialogConfigDic_Public_get_Dictionary_2_String_StatsDialogConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_get_StatsDialogConfigDic_Public_get_Dictionary_2_String_StatsDialogConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Dictionary<string, StatsDialogConfig> result = ((!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Dictionary<string, StatsDialogConfig>>(intPtr3) : null);
@@ -377,7 +377,7 @@ public partial class Config : ScriptableSingleton<Config>
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_set_StatsDialogConfigDic_Private_set_Void_Dictionary_2_String_StatsDialogConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_set_StatsDialogConfigDic_Private_set_Void_Dictionary_2_String_StatsDialogConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -394,7 +394,7 @@ public partial class Config : ScriptableSingleton<Config>
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param_ = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_get_TachieXPositionConfigs_Public_get_Il2CppReferenceArray_1_TachieXPositionConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Config.NativeMethodInfoPtr_get_TachieXPositionConfigs_Public_get_Il2CppReferenceArray_1_TachieXPositionConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param_, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			// The zero check guards the pool call, which is only ever given a non-zero pointer.

@@ -29,7 +29,7 @@ public class DeathDialogInstance : BattleDialogEventInstance<DeathDialog>
         nint exc = (IntPtr)0;
         // Looked up on the object's runtime class, so an override of this protected hook is
         // honoured.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDialogEnable_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDialogEnable_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -40,7 +40,7 @@ public class DeathDialogInstance : BattleDialogEventInstance<DeathDialog>
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = (IntPtr)0;
         // Dispatched the same way as OnDialogEnable, through its own method pointer.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDialogDisable_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDialogDisable_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -52,7 +52,7 @@ public class DeathDialogInstance : BattleDialogEventInstance<DeathDialog>
         // directly. This wrapper exposes it publicly.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = (IntPtr)0;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDead_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDead_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -63,7 +63,7 @@ public class DeathDialogInstance : BattleDialogEventInstance<DeathDialog>
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = (IntPtr)0;
         // Return is final in the runtime, so no virtual lookup is made.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Return_Public_Virtual_Final_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Return_Public_Virtual_Final_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -77,7 +77,7 @@ public class DeathDialogInstance : BattleDialogEventInstance<DeathDialog>
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DeathDialogInstance>.NativeClassPtr))
     {
         nint exc = 0;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

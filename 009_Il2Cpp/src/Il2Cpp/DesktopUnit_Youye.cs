@@ -184,7 +184,7 @@ public class DesktopUnit_Youye : DesktopUnit
 	IntPtr exc = default(IntPtr);
 	// Dispatch goes through the object's virtual method table, so an override in a native subclass
 	// runs instead of this class's own body.
-	IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Init_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+	IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Init_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 	// An exception raised on the native side comes back through exc and is thrown here as a
 	// managed exception.
 	Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -196,7 +196,7 @@ public class DesktopUnit_Youye : DesktopUnit
 {
 	IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 	IntPtr exc = default(IntPtr);
-	IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnSubmitCall_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+	IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnSubmitCall_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 	Il2CppException.RaiseExceptionIfNecessary(exc);
 }
 
@@ -206,7 +206,7 @@ public class DesktopUnit_Youye : DesktopUnit
 {
 	IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 	IntPtr exc = default(IntPtr);
-	IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Prepare_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+	IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Prepare_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 	Il2CppException.RaiseExceptionIfNecessary(exc);
 }
 
@@ -222,7 +222,7 @@ public class DesktopUnit_Youye : DesktopUnit
 	IntPtr exc = default(IntPtr);
 	// SetEmoji is private and non-virtual, so the method handle is invoked directly with no
 	// virtual lookup.
-	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetEmoji_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetEmoji_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
 	Il2CppException.RaiseExceptionIfNecessary(exc);
 }
 
@@ -232,7 +232,7 @@ public class DesktopUnit_Youye : DesktopUnit
 {
 	IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 	IntPtr exc = default(IntPtr);
-	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetAnimatorTrigger_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetAnimatorTrigger_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 	Il2CppException.RaiseExceptionIfNecessary(exc);
 }
 
@@ -242,7 +242,7 @@ public class DesktopUnit_Youye : DesktopUnit
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DesktopUnit_Youye>.NativeClassPtr))
 {
 	IntPtr exc = default(IntPtr);
-	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 	Il2CppException.RaiseExceptionIfNecessary(exc);
 }
 

@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
@@ -178,7 +177,7 @@ public class ExLightController : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		// The method takes no arguments, so a null argument array is passed; a native exception
 		// lands in exc instead of unwinding through managed frames.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, p, (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, p, (void**)intPtr, out exc);
 		// Rethrows a native exception as a managed one; without this a failure inside the native
 		// Awake would go unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -193,7 +192,7 @@ public class ExLightController : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		// Same no-argument invoke as Awake; Update runs the native per-frame logic for movement
 		// and timing.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, p, (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, p, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -206,7 +205,7 @@ public class ExLightController : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		// Runs the native DestroySelf; the ballPool field is the pool this object is expected to
 		// return to.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroySelf_Private_Void_0, p, (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroySelf_Private_Void_0, p, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -218,7 +217,7 @@ public class ExLightController : MonoBehaviour
 		IntPtr p = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* intPtr = null;
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, p, (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, p, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

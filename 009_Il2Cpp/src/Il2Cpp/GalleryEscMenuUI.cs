@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -278,7 +277,7 @@ public class GalleryEscMenuUI : CanvasUIPanel
 		void** ptr2 = null;
 		// Virtual methods are resolved against the runtime type of the native object, so a native
 		// subclass override runs instead of this class's implementation.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInit_Protected_Virtual_Void_0), ptr, (void**)ptr2, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInit_Protected_Virtual_Void_0), ptr, (void**)ptr2, out intPtr);
 		// A native exception is reported through the out value rather than thrown, so it must be
 		// checked here or it is silently dropped.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -291,7 +290,7 @@ public class GalleryEscMenuUI : CanvasUIPanel
 		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr2 = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnOpen_Protected_Virtual_Void_0), ptr, (void**)ptr2, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnOpen_Protected_Virtual_Void_0), ptr, (void**)ptr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -304,7 +303,7 @@ public class GalleryEscMenuUI : CanvasUIPanel
 		void** ptr2 = null;
 		// Non-virtual methods are invoked directly through the stored handle, with no lookup by
 		// runtime type.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnContinueGame_Public_Void_0, ptr, (void**)ptr2, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnContinueGame_Public_Void_0, ptr, (void**)ptr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -317,7 +316,7 @@ public class GalleryEscMenuUI : CanvasUIPanel
 		void** ptr2 = null;
 		// Only starts the native hide behaviour; any change to isHiddenInterface or
 		// isHiddenInterfaceTime happens in native code.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHiddenInterface_Public_Void_0, ptr, (void**)ptr2, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHiddenInterface_Public_Void_0, ptr, (void**)ptr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -328,7 +327,7 @@ public class GalleryEscMenuUI : CanvasUIPanel
 		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr2 = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnShowInterface_Public_Void_0, ptr, (void**)ptr2, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnShowInterface_Public_Void_0, ptr, (void**)ptr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -341,7 +340,7 @@ public class GalleryEscMenuUI : CanvasUIPanel
 		void** ptr2 = null;
 		// Invoked directly even though it is private in the native class; the runtime invoke does
 		// not enforce access.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReturnGallery_Private_Void_0, ptr, (void**)ptr2, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReturnGallery_Private_Void_0, ptr, (void**)ptr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -355,7 +354,7 @@ public class GalleryEscMenuUI : CanvasUIPanel
 		// per parameter.
 		void** ptr2 = stackalloc void*[1];
 		*ptr2 = (void*)IL2CPP.ManagedStringToIl2Cpp(eventTrigger);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAVGUIHideInput_Private_Void_String_0, ptr, (void**)ptr2, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAVGUIHideInput_Private_Void_String_0, ptr, (void**)ptr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -368,7 +367,7 @@ public class GalleryEscMenuUI : CanvasUIPanel
 		// Same single-argument layout as the hide-input call, but dispatched virtually below.
 		void** ptr2 = stackalloc void*[1];
 		*ptr2 = (void*)IL2CPP.ManagedStringToIl2Cpp(eventTrigger);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInput_Protected_Virtual_Void_String_0), ptr, (void**)ptr2, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInput_Protected_Virtual_Void_String_0), ptr, (void**)ptr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -380,7 +379,7 @@ public class GalleryEscMenuUI : CanvasUIPanel
 		IntPtr intPtr = default(IntPtr);
 		void** ptr2 = null;
 		// Dispatched virtually like OnInit and OnOpen, so a native subclass's release logic runs.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnRelease_Protected_Virtual_Void_0), ptr, (void**)ptr2, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnRelease_Protected_Virtual_Void_0), ptr, (void**)ptr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -398,7 +397,7 @@ public class GalleryEscMenuUI : CanvasUIPanel
 		void** ptr2 = null;
 		// The native constructor runs after allocation; if it throws, the allocated native object
 		// is left without a completed constructor and the exception is raised here.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ptr, (void**)ptr2, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ptr, (void**)ptr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 }

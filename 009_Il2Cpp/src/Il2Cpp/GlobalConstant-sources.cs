@@ -8,8 +8,6 @@ using Il2CppSystem;
 using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Delegate;
-using Il2CppInterop.Runtime.Startup;
 namespace Il2Cpp;
 
 public unsafe abstract partial class GlobalConstant : Il2CppSystem.Object

@@ -1,5 +1,4 @@
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -8,7 +7,6 @@ using Il2CppInterop.Common.Attributes;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Common;
 using UnityEngine;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppValnonex;
 using Il2CppValnonex.Localization;
 

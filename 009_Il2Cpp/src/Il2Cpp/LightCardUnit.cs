@@ -8,9 +8,7 @@ using System.Runtime.CompilerServices;
 using Il2CppAnimancer;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppValnonex.Localization;
 using UnityEngine;
 

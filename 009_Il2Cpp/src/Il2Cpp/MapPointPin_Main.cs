@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
 namespace Il2Cpp;
 
@@ -36,7 +35,7 @@ public class MapPointPin_Main : MapPointPin
         var __stack_4 = stackalloc IntPtr[1];
         *__stack_4 = IL2CPP.Il2CppObjectBaseToPtr(transform);
         var ex = default(IntPtr);
-        var __result_3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__stack_4, ref ex);
+        var __result_3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__stack_4, out ex);
         // Turns a native exception into a managed one, so a failed constructor throws instead of
         // leaving a half-built wrapper.
         Il2CppException.RaiseExceptionIfNecessary(ex);

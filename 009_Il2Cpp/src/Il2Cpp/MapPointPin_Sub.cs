@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
 using Il2CppCysharp.Threading.Tasks;
 using Il2CppCysharp.Threading.Tasks.CompilerServices;
@@ -52,7 +51,7 @@ public class MapPointPin_Sub : MapPointPin
         var __stack_4 = stackalloc IntPtr[1];
         *__stack_4 = IL2CPP.Il2CppObjectBaseToPtr(transform);
         var ex = default(IntPtr);
-        var __result_3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__stack_4, ref ex);
+        var __result_3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__stack_4, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -111,7 +110,7 @@ public class MapPointPin_Sub : MapPointPin
         *(IntPtr*)((nint)__stack_4 + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(mapAtlas);
         // A null portraitId or mapAtlas reaches the native method as a zero pointer; no managed
         // check is made here.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetPoint_Public_Virtual_Void_String_SpriteAtlas_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__stack_4, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetPoint_Public_Virtual_Void_String_SpriteAtlas_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__stack_4, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -125,7 +124,7 @@ public class MapPointPin_Sub : MapPointPin
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ex = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnMarkDisappear_Public_Virtual_UniTask_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnMarkDisappear_Public_Virtual_UniTask_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return new UniTask(intPtr);
     }
@@ -140,7 +139,7 @@ public class MapPointPin_Sub : MapPointPin
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ex = default(IntPtr);
         // The runtime returns the bool boxed, so it must be unboxed before reading.
-        var intPtr2 = (IntPtr)(void*)IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetIsExpire_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+        var intPtr2 = (IntPtr)(void*)IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetIsExpire_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -246,7 +245,7 @@ public class MapPointPin_Sub : MapPointPin
         public unsafe void MoveNext()
         {
             var ex = default(IntPtr);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref ex);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -261,7 +260,7 @@ public class MapPointPin_Sub : MapPointPin
             var ex = default(IntPtr);
             var __stack_2 = stackalloc IntPtr[1];
             *__stack_2 = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__stack_2, ref ex);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__stack_2, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 

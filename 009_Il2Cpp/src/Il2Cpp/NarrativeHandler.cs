@@ -55,7 +55,7 @@ public unsafe class NarrativeHandler : Il2CppSystem.Object
         // A native exception comes back through this out slot rather than being thrown; it is
         // rethrown as a managed exception straight after the call.
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -77,7 +77,7 @@ public unsafe class NarrativeHandler : Il2CppSystem.Object
         // that runs.
         IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -86,7 +86,7 @@ public unsafe class NarrativeHandler : Il2CppSystem.Object
     {
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetGroup_Public_Void_0, self, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetGroup_Public_Void_0, self, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -96,7 +96,7 @@ public unsafe class NarrativeHandler : Il2CppSystem.Object
     {
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLogCount_Public_Int32_0, self, null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLogCount_Public_Int32_0, self, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native call returns the int boxed, so it is unboxed and read as 4 bytes.
         return *(int*)IL2CPP.il2cpp_object_unbox(result);
@@ -108,7 +108,7 @@ public unsafe class NarrativeHandler : Il2CppSystem.Object
     {
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshBackLog_Public_Void_0, self, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshBackLog_Public_Void_0, self, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

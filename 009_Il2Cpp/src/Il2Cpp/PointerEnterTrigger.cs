@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -87,7 +86,7 @@ public class PointerEnterTrigger : UIEventTrigger
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(value));
         var exception = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnEnter_Public_add_Void_UnityAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(this)), ptr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnEnter_Public_add_Void_UnityAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(this)), ptr, out exception);
         // A native exception comes back through the out pointer and is rethrown here as a managed
         // exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -103,7 +102,7 @@ public class PointerEnterTrigger : UIEventTrigger
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(value));
         var exception = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnEnter_Public_rem_Void_UnityAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(this)), ptr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnEnter_Public_rem_Void_UnityAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(this)), ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -120,7 +119,7 @@ public class PointerEnterTrigger : UIEventTrigger
         var exception = default(IntPtr);
         IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_UnityEngine_EventSystems_IPointerEnterHandler_OnPointerEnter_Private_Virtual_Final_New_Void_PointerEventData_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(this)), ptr, ref exception);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(this)), ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -132,7 +131,7 @@ public class PointerEnterTrigger : UIEventTrigger
         // native constructor is called on an existing instance.
         var exception = default(IntPtr);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(this)), null, ref exception);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(this)), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

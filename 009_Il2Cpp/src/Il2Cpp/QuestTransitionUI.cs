@@ -1,9 +1,7 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppDG.Tweening;
@@ -70,7 +68,7 @@ public class QuestTransitionUI : CanvasUIPanel
 		IntPtr exc = IntPtr.Zero;
 		// Overrides dispatch through il2cpp_object_get_virtual_method, so a native subclass
 		// override is the one invoked, not always this class's body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_OnInit_Protected_Virtual_Void_0), base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_OnInit_Protected_Virtual_Void_0), base.Pointer, null, out exc);
 		// A native exception is reported through exc instead of unwinding; this call rethrows it
 		// as a managed exception, so it must follow the invoke directly.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -81,7 +79,7 @@ public class QuestTransitionUI : CanvasUIPanel
 	public unsafe override void OnOpen()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_OnOpen_Protected_Virtual_Void_0), base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_OnOpen_Protected_Virtual_Void_0), base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -90,7 +88,7 @@ public class QuestTransitionUI : CanvasUIPanel
 	public unsafe override void OnClose()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_OnClose_Protected_Virtual_Void_0), base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_OnClose_Protected_Virtual_Void_0), base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -106,7 +104,7 @@ public class QuestTransitionUI : CanvasUIPanel
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = intPtr;
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_OnInput_Protected_Virtual_Void_String_0), base.Pointer, (void**)intPtr2, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_OnInput_Protected_Virtual_Void_String_0), base.Pointer, (void**)intPtr2, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -133,7 +131,7 @@ public class QuestTransitionUI : CanvasUIPanel
 		IntPtr exc = IntPtr.Zero;
 		// Non-virtual methods call their resolved handle directly, so no override lookup happens
 		// for AcceptQuest.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AcceptQuest_Public_Void_QuestConfig_DLCQuestConfig_Sprite_Action_ChapterTransAsset_0, base.Pointer, (void**)intPtr6, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AcceptQuest_Public_Void_QuestConfig_DLCQuestConfig_Sprite_Action_ChapterTransAsset_0, base.Pointer, (void**)intPtr6, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -142,7 +140,7 @@ public class QuestTransitionUI : CanvasUIPanel
 	public unsafe void AcceptFadeToChapterTranstion()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AcceptFadeToChapterTranstion_Private_Void_0, base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AcceptFadeToChapterTranstion_Private_Void_0, base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -151,7 +149,7 @@ public class QuestTransitionUI : CanvasUIPanel
 	public unsafe void AcceptFadeToQuestTransition()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AcceptFadeToQuestTransition_Private_Void_0, base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AcceptFadeToQuestTransition_Private_Void_0, base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -160,7 +158,7 @@ public class QuestTransitionUI : CanvasUIPanel
 	public unsafe void OnAccepthQuestTransFadeIn()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAccepthQuestTransFadeIn_Private_Void_0, base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAccepthQuestTransFadeIn_Private_Void_0, base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -169,7 +167,7 @@ public class QuestTransitionUI : CanvasUIPanel
 	public unsafe void OnAcceptChapterTransFadeIn()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAcceptChapterTransFadeIn_Private_Void_0, base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAcceptChapterTransFadeIn_Private_Void_0, base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -178,7 +176,7 @@ public class QuestTransitionUI : CanvasUIPanel
 	public unsafe void OnAcceptFinished()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAcceptFinished_Private_Void_0, base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAcceptFinished_Private_Void_0, base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -187,7 +185,7 @@ public class QuestTransitionUI : CanvasUIPanel
 	public unsafe void AccomplishFadeOutChapterTranstion()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AccomplishFadeOutChapterTranstion_Private_Void_0, base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AccomplishFadeOutChapterTranstion_Private_Void_0, base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -196,7 +194,7 @@ public class QuestTransitionUI : CanvasUIPanel
 	public unsafe void OnAccomplishQuestTransFadeOut()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAccomplishQuestTransFadeOut_Private_Void_0, base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAccomplishQuestTransFadeOut_Private_Void_0, base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -205,7 +203,7 @@ public class QuestTransitionUI : CanvasUIPanel
 	public unsafe void OnAccomplishChapterTransFadeOut()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAccomplishChapterTransFadeOut_Private_Void_0, base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAccomplishChapterTransFadeOut_Private_Void_0, base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -214,7 +212,7 @@ public class QuestTransitionUI : CanvasUIPanel
 	public unsafe void OnAccomplishFinished()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAccomplishFinished_Private_Void_0, base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAccomplishFinished_Private_Void_0, base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -229,7 +227,7 @@ public class QuestTransitionUI : CanvasUIPanel
 		*(IntPtr*)intPtr3 = intPtr;
 		intPtr3[1] = intPtr2;
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FadeMask_Private_Void_TweenCallback_TweenCallback_0, base.Pointer, (void**)intPtr3, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FadeMask_Private_Void_TweenCallback_TweenCallback_0, base.Pointer, (void**)intPtr3, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -238,7 +236,7 @@ public class QuestTransitionUI : CanvasUIPanel
 	public unsafe override void OnRelease()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_OnRelease_Protected_Virtual_Void_0), base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_OnRelease_Protected_Virtual_Void_0), base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -247,7 +245,7 @@ public class QuestTransitionUI : CanvasUIPanel
 	public unsafe void CharacterManual()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CharacterManual_Private_Void_0, base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CharacterManual_Private_Void_0, base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -256,7 +254,7 @@ public class QuestTransitionUI : CanvasUIPanel
 	public unsafe void _AccomplishQuest_b__19_0()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AccomplishQuest_b__19_0_Private_Void_0, base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AccomplishQuest_b__19_0_Private_Void_0, base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -265,7 +263,7 @@ public class QuestTransitionUI : CanvasUIPanel
 	public unsafe void _AccomplishQuest_b__19_1()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AccomplishQuest_b__19_1_Private_Void_0, base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AccomplishQuest_b__19_1_Private_Void_0, base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -274,7 +272,7 @@ public class QuestTransitionUI : CanvasUIPanel
 	public unsafe void _FadeMask_b__25_0()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FadeMask_b__25_0_Private_Void_0, base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FadeMask_b__25_0_Private_Void_0, base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -284,7 +282,7 @@ public class QuestTransitionUI : CanvasUIPanel
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<QuestTransitionUI>.NativeClassPtr))
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

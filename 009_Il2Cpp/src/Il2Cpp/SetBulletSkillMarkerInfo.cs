@@ -59,7 +59,7 @@ public class SetBulletSkillMarkerInfo : TimelineMarkerInfo
 		*array = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)controller);
 		// The method is resolved on the object's runtime class, so a native override of Excute is
 		// the one invoked.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), SetBulletSkillMarkerInfo.NativeMethodInfoPtr_Excute_Public_Virtual_Void_ActorController_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)array, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), SetBulletSkillMarkerInfo.NativeMethodInfoPtr_Excute_Public_Virtual_Void_ActorController_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)array, out ex);
 		// A native exception caught by the invoke is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
@@ -76,7 +76,7 @@ public class SetBulletSkillMarkerInfo : TimelineMarkerInfo
 		nint ex = default(nint);
 		// The constructor takes no arguments, so a null argument array is passed.
 		nint* array = null;
-		IL2CPP.il2cpp_runtime_invoke(SetBulletSkillMarkerInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)array, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(SetBulletSkillMarkerInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)array, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

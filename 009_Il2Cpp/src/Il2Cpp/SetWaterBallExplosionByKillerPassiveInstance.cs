@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using UnityEngine;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
 
 namespace Il2Cpp

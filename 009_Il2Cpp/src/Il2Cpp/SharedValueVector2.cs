@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
@@ -92,7 +90,7 @@ public class SharedValueVector2 : MonoBehaviour
     // The runtime fills num with the exception object, if any. It must start at zero so a call
     // that succeeds raises nothing.
     IntPtr num = default(IntPtr);
-    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
     Il2CppException.RaiseExceptionIfNecessary(num);
   }
 
@@ -101,7 +99,7 @@ public class SharedValueVector2 : MonoBehaviour
   public unsafe void OnDisable()
   {
     IntPtr num = default(IntPtr);
-    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
     Il2CppException.RaiseExceptionIfNecessary(num);
   }
 
@@ -119,7 +117,7 @@ public class SharedValueVector2 : MonoBehaviour
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SharedValueVector2>.NativeClassPtr))
   {
     IntPtr num = default(IntPtr);
-    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
     Il2CppException.RaiseExceptionIfNecessary(num);
   }
 

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
@@ -111,7 +110,7 @@ public class ShellBrokenEnemyController : BaseObject
 		public unsafe bool MoveNext()
 		{
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(_WaitForTimeOut_d__17.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(_WaitForTimeOut_d__17.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out num);
 			// The native call reports an exception through num instead of throwing. This rethrows
 			// it as a managed exception, and it must come before the result is unboxed, since
 			// after a failure num2 need not hold a boxed bool.
@@ -132,7 +131,7 @@ public class ShellBrokenEnemyController : BaseObject
 			get
 			{
 				nint num = default(nint);
-				nint pointer = IL2CPP.il2cpp_runtime_invoke(_WaitForTimeOut_d__17.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref num);
+				nint pointer = IL2CPP.il2cpp_runtime_invoke(_WaitForTimeOut_d__17.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				return (pointer == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
 			}
@@ -143,7 +142,7 @@ public class ShellBrokenEnemyController : BaseObject
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			nint num = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(_WaitForTimeOut_d__17.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref num);
+			IL2CPP.il2cpp_runtime_invoke(_WaitForTimeOut_d__17.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -154,7 +153,7 @@ public class ShellBrokenEnemyController : BaseObject
 			get
 			{
 				nint num = default(nint);
-				nint pointer = IL2CPP.il2cpp_runtime_invoke(_WaitForTimeOut_d__17.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref num);
+				nint pointer = IL2CPP.il2cpp_runtime_invoke(_WaitForTimeOut_d__17.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				return (pointer == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
 			}
@@ -203,7 +202,7 @@ public class ShellBrokenEnemyController : BaseObject
 		public unsafe void System_IDisposable_Dispose()
 		{
 			nint num = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(_WaitForTimeOut_d__17.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref num);
+			IL2CPP.il2cpp_runtime_invoke(_WaitForTimeOut_d__17.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -284,7 +283,7 @@ public class ShellBrokenEnemyController : BaseObject
 		public unsafe bool MoveNext()
 		{
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(_WaitForQTEEnd_d__20.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(_WaitForQTEEnd_d__20.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num2);
 		}
@@ -296,7 +295,7 @@ public class ShellBrokenEnemyController : BaseObject
 			get
 			{
 				nint num = default(nint);
-				nint pointer = IL2CPP.il2cpp_runtime_invoke(_WaitForQTEEnd_d__20.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref num);
+				nint pointer = IL2CPP.il2cpp_runtime_invoke(_WaitForQTEEnd_d__20.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				return (pointer == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
 			}
@@ -307,7 +306,7 @@ public class ShellBrokenEnemyController : BaseObject
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			nint num = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(_WaitForQTEEnd_d__20.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref num);
+			IL2CPP.il2cpp_runtime_invoke(_WaitForQTEEnd_d__20.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -318,7 +317,7 @@ public class ShellBrokenEnemyController : BaseObject
 			get
 			{
 				nint num = default(nint);
-				nint pointer = IL2CPP.il2cpp_runtime_invoke(_WaitForQTEEnd_d__20.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref num);
+				nint pointer = IL2CPP.il2cpp_runtime_invoke(_WaitForQTEEnd_d__20.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				return (pointer == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
 			}
@@ -350,7 +349,7 @@ public class ShellBrokenEnemyController : BaseObject
 		public unsafe void System_IDisposable_Dispose()
 		{
 			nint num = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(_WaitForQTEEnd_d__20.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref num);
+			IL2CPP.il2cpp_runtime_invoke(_WaitForQTEEnd_d__20.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -406,7 +405,7 @@ public class ShellBrokenEnemyController : BaseObject
 			nint num = default(nint);
 			// Static getter, so the instance argument is zero. It returns null when the native
 			// property yields a zero pointer.
-			nint pointer = IL2CPP.il2cpp_runtime_invoke(ShellBrokenEnemyController.NativeMethodInfoPtr_get_Current_Public_Static_get_ShellBrokenEnemyController_0, (nint)0, (void**)null, ref num);
+			nint pointer = IL2CPP.il2cpp_runtime_invoke(ShellBrokenEnemyController.NativeMethodInfoPtr_get_Current_Public_Static_get_ShellBrokenEnemyController_0, (nint)0, (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return (pointer == 0) ? null : Il2CppObjectPool.Get<ShellBrokenEnemyController>(pointer);
 		}
@@ -421,7 +420,7 @@ public class ShellBrokenEnemyController : BaseObject
 			// throw before the argument slot is built and the native method is invoked.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint num = default(nint);
-			nint pointer = IL2CPP.il2cpp_runtime_invoke(ShellBrokenEnemyController.NativeMethodInfoPtr_get_TargetEnemy_Public_get_MyEnemyController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref num);
+			nint pointer = IL2CPP.il2cpp_runtime_invoke(ShellBrokenEnemyController.NativeMethodInfoPtr_get_TargetEnemy_Public_get_MyEnemyController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return (pointer == 0) ? null : Il2CppObjectPool.Get<MyEnemyController>(pointer);
 		}
@@ -437,7 +436,7 @@ public class ShellBrokenEnemyController : BaseObject
 			*(nint*)intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 			// The native setter is private, but runtime_invoke calls it anyway. Whatever that
 			// setter does besides storing the field also happens here.
-			IL2CPP.il2cpp_runtime_invoke(ShellBrokenEnemyController.NativeMethodInfoPtr_set_TargetEnemy_Private_set_Void_MyEnemyController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(ShellBrokenEnemyController.NativeMethodInfoPtr_set_TargetEnemy_Private_set_Void_MyEnemyController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -454,7 +453,7 @@ public class ShellBrokenEnemyController : BaseObject
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint num = default(nint);
-			nint pointer = IL2CPP.il2cpp_runtime_invoke(ShellBrokenEnemyController.NativeMethodInfoPtr_get_CurQTEEnemy_Public_get_MyEnemyController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref num);
+			nint pointer = IL2CPP.il2cpp_runtime_invoke(ShellBrokenEnemyController.NativeMethodInfoPtr_get_CurQTEEnemy_Public_get_MyEnemyController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return (pointer == 0) ? null : Il2CppObjectPool.Get<MyEnemyController>(pointer);
 		}
@@ -466,7 +465,7 @@ public class ShellBrokenEnemyController : BaseObject
 			nint num = default(nint);
 			void** intPtr = stackalloc void*[1];
 			*(nint*)intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IL2CPP.il2cpp_runtime_invoke(ShellBrokenEnemyController.NativeMethodInfoPtr_set_CurQTEEnemy_Private_set_Void_MyEnemyController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(ShellBrokenEnemyController.NativeMethodInfoPtr_set_CurQTEEnemy_Private_set_Void_MyEnemyController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -654,7 +653,7 @@ public class ShellBrokenEnemyController : BaseObject
 		nint num = default(nint);
 		void** intPtr = stackalloc void*[1];
 		*(nint*)intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)enemy);
-		IL2CPP.il2cpp_runtime_invoke(ShellBrokenEnemyController.NativeMethodInfoPtr_AddShellBrokenEnemy_Public_Void_MyEnemyController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(ShellBrokenEnemyController.NativeMethodInfoPtr_AddShellBrokenEnemy_Public_Void_MyEnemyController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -670,7 +669,7 @@ public class ShellBrokenEnemyController : BaseObject
 		nint num = default(nint);
 		void** intPtr = stackalloc void*[1];
 		*(nint*)intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)enemy);
-		nint pointer = IL2CPP.il2cpp_runtime_invoke(ShellBrokenEnemyController.NativeMethodInfoPtr_WaitForTimeOut_Private_IEnumerator_MyEnemyController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+		nint pointer = IL2CPP.il2cpp_runtime_invoke(ShellBrokenEnemyController.NativeMethodInfoPtr_WaitForTimeOut_Private_IEnumerator_MyEnemyController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return (pointer == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(pointer);
 	}
@@ -684,7 +683,7 @@ public class ShellBrokenEnemyController : BaseObject
 		// Update is virtual, so the method is first resolved on the object's own native class.
 		// Invoking the cached pointer directly would run this class's body even where a native
 		// subclass overrides it.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ShellBrokenEnemyController.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ShellBrokenEnemyController.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -698,7 +697,7 @@ public class ShellBrokenEnemyController : BaseObject
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		nint num = default(nint);
-		nint pointer = IL2CPP.il2cpp_runtime_invoke(ShellBrokenEnemyController.NativeMethodInfoPtr_WaitForQTEEnd_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref num);
+		nint pointer = IL2CPP.il2cpp_runtime_invoke(ShellBrokenEnemyController.NativeMethodInfoPtr_WaitForQTEEnd_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return (pointer == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(pointer);
 	}
@@ -714,7 +713,7 @@ public class ShellBrokenEnemyController : BaseObject
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShellBrokenEnemyController>.NativeClassPtr))
 	{
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(ShellBrokenEnemyController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(ShellBrokenEnemyController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 }

@@ -4,7 +4,6 @@ using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppTMPro;
 using UnityEngine;
@@ -393,7 +392,7 @@ public class SubtitleBehaviour : PlayableBehaviour
         IntPtr exceptionPtr = default(IntPtr);
         // Runs the native method with no arguments. Any exception the native code throws comes
         // back through exceptionPtr instead of unwinding through this frame.
-        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayCharacterVoiceOnSkipEnd_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
+        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayCharacterVoiceOnSkipEnd_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
         // Rethrows a native exception as a managed one. Without this call, native failures would
         // pass silently.
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -405,7 +404,7 @@ public class SubtitleBehaviour : PlayableBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exceptionPtr = default(IntPtr);
-        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HideSubText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
+        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HideSubText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -414,7 +413,7 @@ public class SubtitleBehaviour : PlayableBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exceptionPtr = default(IntPtr);
-        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateLayout_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
+        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateLayout_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -424,7 +423,7 @@ public class SubtitleBehaviour : PlayableBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SubtitleBehaviour>.NativeClassPtr))
     {
         IntPtr exceptionPtr = default(IntPtr);
-        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
+        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -517,7 +516,7 @@ public class SubtitleBehaviour : PlayableBehaviour
             // Same order as in the outer constructor: allocate the native object, then run its
             // native constructor, then rethrow any native exception.
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -533,7 +532,7 @@ public class SubtitleBehaviour : PlayableBehaviour
             *args = IL2CPP.Il2CppObjectBaseToPtr(i);
             // The invoke boxes the native double return value into an object and returns a pointer
             // to it.
-            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FirstFrameHappended_b__19_0_Internal_Double_SubtitleMarker_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FirstFrameHappended_b__19_0_Internal_Double_SubtitleMarker_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
             // Must run before the unbox. If a native exception occurred, resultPtr is not a valid
             // boxed double.
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);

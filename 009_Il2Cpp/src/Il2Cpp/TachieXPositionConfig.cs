@@ -1,6 +1,5 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2Cppcom.hextantstudios.utilities;
@@ -26,7 +25,7 @@ namespace Il2Cpp
                 IntPtr num = IntPtr.Zero;
                 // Instance calls pass this object's native pointer, so a wrapper whose pointer is
                 // zero throws here instead of invoking on nothing.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TachieXPositionConfig.NativeMethodInfoPtr_get_XID_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TachieXPositionConfig.NativeMethodInfoPtr_get_XID_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 // This must run before the result is used, because after a native exception the
                 // returned pointer means nothing.
                 Il2CppException.RaiseExceptionIfNecessary(num);
@@ -40,7 +39,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr num = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TachieXPositionConfig.NativeMethodInfoPtr_get_XValue_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TachieXPositionConfig.NativeMethodInfoPtr_get_XValue_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 // Value-type results come back boxed, so the float is read from the unboxed
                 // payload and not from the returned pointer itself.
@@ -57,7 +56,7 @@ namespace Il2Cpp
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.ManagedStringToIl2Cpp(match);
             // The native method is static, so the instance argument is zero.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(TachieXPositionConfig.NativeMethodInfoPtr_GetByXID_Public_Static_TachieXPositionConfig_String_0, IntPtr.Zero, (void**)args, ref num);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(TachieXPositionConfig.NativeMethodInfoPtr_GetByXID_Public_Static_TachieXPositionConfig_String_0, IntPtr.Zero, (void**)args, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             IntPtr obj = ptr;
             TachieXPositionConfig result;
@@ -78,7 +77,7 @@ namespace Il2Cpp
             // A null predicate becomes a zero pointer here and is passed on without a check.
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(match);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(TachieXPositionConfig.NativeMethodInfoPtr_First_Public_Static_TachieXPositionConfig_Func_2_TachieXPositionConfig_Boolean_0, IntPtr.Zero, (void**)args, ref num);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(TachieXPositionConfig.NativeMethodInfoPtr_First_Public_Static_TachieXPositionConfig_Func_2_TachieXPositionConfig_Boolean_0, IntPtr.Zero, (void**)args, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             IntPtr obj = ptr;
             TachieXPositionConfig result;
@@ -96,7 +95,7 @@ namespace Il2Cpp
             IntPtr num = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(match);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(TachieXPositionConfig.NativeMethodInfoPtr_Last_Public_Static_TachieXPositionConfig_Func_2_TachieXPositionConfig_Boolean_0, IntPtr.Zero, (void**)args, ref num);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(TachieXPositionConfig.NativeMethodInfoPtr_Last_Public_Static_TachieXPositionConfig_Func_2_TachieXPositionConfig_Boolean_0, IntPtr.Zero, (void**)args, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             IntPtr obj = ptr;
             TachieXPositionConfig result;
@@ -116,7 +115,7 @@ namespace Il2Cpp
         public unsafe TachieXPositionConfig() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TachieXPositionConfig>.NativeClassPtr))
         {
             IntPtr num = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(TachieXPositionConfig.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            IL2CPP.il2cpp_runtime_invoke(TachieXPositionConfig.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 

@@ -1,6 +1,5 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2Cppcom.hextantstudios.utilities;
@@ -25,7 +24,7 @@ namespace Il2Cpp
                 IntPtr num = IntPtr.Zero;
                 // This passes this object's native pointer, so a wrapper with a zero pointer
                 // throws before any native call is made.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TachieYZPositionConfig.NativeMethodInfoPtr_get_YZID_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TachieYZPositionConfig.NativeMethodInfoPtr_get_YZID_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 // This is checked before the returned pointer is converted, because after a native
                 // exception that pointer carries no valid string.
                 Il2CppException.RaiseExceptionIfNecessary(num);
@@ -39,7 +38,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr num = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TachieYZPositionConfig.NativeMethodInfoPtr_get_YValue_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TachieYZPositionConfig.NativeMethodInfoPtr_get_YValue_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 // A float result comes back boxed, so it is unboxed before it is read. Reading the
                 // returned pointer as a float would give the box address instead.
@@ -53,7 +52,7 @@ namespace Il2Cpp
             get
             {
                 IntPtr num = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TachieYZPositionConfig.NativeMethodInfoPtr_get_ZValue_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TachieYZPositionConfig.NativeMethodInfoPtr_get_ZValue_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 // The same boxed-result rule as the vertical getter applies: unbox first, then
                 // read four bytes as a float.
@@ -70,7 +69,7 @@ namespace Il2Cpp
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.ManagedStringToIl2Cpp(match);
             // The method is static, so zero is passed where an instance pointer would go.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(TachieYZPositionConfig.NativeMethodInfoPtr_GetByYZID_Public_Static_TachieYZPositionConfig_String_0, IntPtr.Zero, (void**)args, ref num);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(TachieYZPositionConfig.NativeMethodInfoPtr_GetByYZID_Public_Static_TachieYZPositionConfig_String_0, IntPtr.Zero, (void**)args, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             IntPtr obj = ptr;
             TachieYZPositionConfig result;
@@ -91,7 +90,7 @@ namespace Il2Cpp
             // If match is null it becomes a zero pointer and reaches the native side unchecked.
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(match);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(TachieYZPositionConfig.NativeMethodInfoPtr_First_Public_Static_TachieYZPositionConfig_Func_2_TachieYZPositionConfig_Boolean_0, IntPtr.Zero, (void**)args, ref num);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(TachieYZPositionConfig.NativeMethodInfoPtr_First_Public_Static_TachieYZPositionConfig_Func_2_TachieYZPositionConfig_Boolean_0, IntPtr.Zero, (void**)args, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             IntPtr obj = ptr;
             TachieYZPositionConfig result;
@@ -111,7 +110,7 @@ namespace Il2Cpp
             *args = IL2CPP.Il2CppObjectBaseToPtr(match);
             // This takes the same arguments as First and differs only in which matching entry the
             // native method returns.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(TachieYZPositionConfig.NativeMethodInfoPtr_Last_Public_Static_TachieYZPositionConfig_Func_2_TachieYZPositionConfig_Boolean_0, IntPtr.Zero, (void**)args, ref num);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(TachieYZPositionConfig.NativeMethodInfoPtr_Last_Public_Static_TachieYZPositionConfig_Func_2_TachieYZPositionConfig_Boolean_0, IntPtr.Zero, (void**)args, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             IntPtr obj = ptr;
             TachieYZPositionConfig result;
@@ -131,7 +130,7 @@ namespace Il2Cpp
         public unsafe TachieYZPositionConfig() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TachieYZPositionConfig>.NativeClassPtr))
         {
             IntPtr num = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(TachieYZPositionConfig.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            IL2CPP.il2cpp_runtime_invoke(TachieYZPositionConfig.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 

@@ -171,7 +171,7 @@ public class TeleportToMarkerInfo : TimelineMarkerInfo
 			IntPtr num = default(IntPtr);
 			// Native exceptions come back through the out pointer rather than being thrown, so the
 			// next line must run after every invoke.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -181,7 +181,7 @@ public class TeleportToMarkerInfo : TimelineMarkerInfo
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 			// il2cpp_runtime_invoke returns value-type results boxed, so the bool has to be
 			// unboxed from the returned object.
@@ -196,7 +196,7 @@ public class TeleportToMarkerInfo : TimelineMarkerInfo
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr num = default(IntPtr);
-				nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+				nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 				nint num3 = (nint)num2;
 				Il2CppSystem.Object result;
@@ -219,7 +219,7 @@ public class TeleportToMarkerInfo : TimelineMarkerInfo
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -231,7 +231,7 @@ public class TeleportToMarkerInfo : TimelineMarkerInfo
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr num = default(IntPtr);
-				nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+				nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 				nint num3 = (nint)num2;
 				Il2CppSystem.Object result;
@@ -428,7 +428,7 @@ public class TeleportToMarkerInfo : TimelineMarkerInfo
 		// The method is resolved against the runtime object, so a subclass override of Excute runs
 		// instead of this class's body. The one-slot argument array carries the controller
 		// pointer.
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Excute_Public_Virtual_Void_ActorController_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Excute_Public_Virtual_Void_ActorController_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -443,7 +443,7 @@ public class TeleportToMarkerInfo : TimelineMarkerInfo
 		// Unlike Excute, this invokes the method pointer directly with no virtual lookup. The
 		// controller slot is zero when controller is null, because the plain Il2CppObjectBaseToPtr
 		// is used rather than the NotNull variant.
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WaiForTeleport_Private_IEnumerator_ActorController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WaiForTeleport_Private_IEnumerator_ActorController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 		nint num3 = (nint)num2;
 		Il2CppSystem.Collections.IEnumerator result;
@@ -468,7 +468,7 @@ public class TeleportToMarkerInfo : TimelineMarkerInfo
 		IntPtr num = default(IntPtr);
 		// il2cpp_object_new only allocates, so the native parameterless constructor is invoked
 		// here to run the type's own initialisation.
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

@@ -1,7 +1,5 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Injection;
 using System;
 using UnityEngine.Playables;
 using UnityEngine.Timeline;
@@ -43,7 +41,7 @@ public class TextSwitcherTrack : TrackAsset
         nint exc = default(nint);
         // Resolves the override on the object's actual native class, so a subclass's
         // GatherProperties runs rather than this one.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GatherProperties_Public_Virtual_Void_PlayableDirector_IPropertyCollector_0), ptr, (void**)args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GatherProperties_Public_Virtual_Void_PlayableDirector_IPropertyCollector_0), ptr, (void**)args, out exc);
         // A native exception surfaces here as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -57,7 +55,7 @@ public class TextSwitcherTrack : TrackAsset
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TextSwitcherTrack>.NativeClassPtr))
     {
         nint exc = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -1,7 +1,5 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Injection;
 using System;
 using UnityEngine;
 using UnityEngine.Playables;
@@ -38,7 +36,7 @@ public class TimeDilationBehaviour : PlayableBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TimeDilationBehaviour>.NativeClassPtr))
     {
         nint exc = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop;
-using Il2CppInterop.Runtime.Injection;
 using System;
 using TMPro;
 using UnityEngine;

@@ -188,7 +188,7 @@ public class TransitionComponent : MonoBehaviour
 	{
 		nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(methodInfo, self, (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(methodInfo, self, (void**)null, out exception);
 		// A non-zero exception pointer from the native call is rethrown here as a managed
 		// exception, so native failures surface to the caller.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

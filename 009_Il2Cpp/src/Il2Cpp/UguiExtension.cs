@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using UnityEngine.UI;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime;
 
 namespace Il2Cpp;

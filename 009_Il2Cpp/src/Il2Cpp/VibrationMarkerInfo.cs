@@ -3,7 +3,6 @@ using Il2CppDG.Tweening.Core;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 
 namespace Il2Cpp;
 

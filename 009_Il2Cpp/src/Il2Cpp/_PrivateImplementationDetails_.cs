@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Runtime.InteropServices;
-using Il2CppInterop.Runtime.Injection;
 namespace Il2Cpp;
 
 /// <summary>

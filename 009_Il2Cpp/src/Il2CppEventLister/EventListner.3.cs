@@ -70,7 +70,7 @@ namespace Il2CppEventLister
             // Any exception thrown inside the native method is not propagated directly. It is
             // returned through intPtr and rethrown as a managed exception on the next line, so
             // that line must follow every invoke.
-            IL2CPP.il2cpp_runtime_invoke(EventListner<TResultOrValue, TVal>.NativeMethodInfoPtr_Regist_Public_Void_EventResultDel_TResultOrValue_TVal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(EventListner<TResultOrValue, TVal>.NativeMethodInfoPtr_Regist_Public_Void_EventResultDel_TResultOrValue_TVal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -84,7 +84,7 @@ namespace Il2CppEventLister
             IntPtr intPtr = 0;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(evt);
-            IL2CPP.il2cpp_runtime_invoke(EventListner<TResultOrValue, TVal>.NativeMethodInfoPtr_Regist_Public_Void_EventValueDel_TResultOrValue_TVal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(EventListner<TResultOrValue, TVal>.NativeMethodInfoPtr_Regist_Public_Void_EventValueDel_TResultOrValue_TVal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -98,7 +98,7 @@ namespace Il2CppEventLister
             IntPtr intPtr = 0;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(evt);
-            IL2CPP.il2cpp_runtime_invoke(EventListner<TResultOrValue, TVal>.NativeMethodInfoPtr_UnRegist_Public_Void_EventResultDel_TResultOrValue_TVal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(EventListner<TResultOrValue, TVal>.NativeMethodInfoPtr_UnRegist_Public_Void_EventResultDel_TResultOrValue_TVal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -112,7 +112,7 @@ namespace Il2CppEventLister
             IntPtr intPtr = 0;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(evt);
-            IL2CPP.il2cpp_runtime_invoke(EventListner<TResultOrValue, TVal>.NativeMethodInfoPtr_UnRegist_Public_Void_EventValueDel_TResultOrValue_TVal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(EventListner<TResultOrValue, TVal>.NativeMethodInfoPtr_UnRegist_Public_Void_EventValueDel_TResultOrValue_TVal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -125,7 +125,7 @@ namespace Il2CppEventLister
             // Clear takes no parameters, so a null argument array is passed instead of an empty
             // slot block.
             void** ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(EventListner<TResultOrValue, TVal>.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(EventListner<TResultOrValue, TVal>.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -137,7 +137,7 @@ namespace Il2CppEventLister
             void** ptr = null;
             // The native object exists at this point, so this is already bound and the NotNull
             // check passes.
-            IL2CPP.il2cpp_runtime_invoke(EventListner<TResultOrValue, TVal>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(EventListner<TResultOrValue, TVal>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -252,7 +252,7 @@ namespace Il2CppEventLister
                 // is, and whether it is accepted is decided natively.
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(EventListner<TResultOrValue, TVal>.EventResultDel.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_TResultOrValue_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(EventListner<TResultOrValue, TVal>.EventResultDel.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_TResultOrValue_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The native call returns an object pointer. PointerToValueGeneric turns it into
                 // TResultOrValue, so value types are read out of their boxed form.
@@ -330,7 +330,7 @@ namespace Il2CppEventLister
                 // only the exception pointer is checked.
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-                IL2CPP.il2cpp_runtime_invoke(EventListner<TResultOrValue, TVal>.EventValueDel.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(EventListner<TResultOrValue, TVal>.EventValueDel.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -38,7 +37,7 @@ public class AVGCommand : Command
 			// Looked up per read, so a native subclass can answer for itself rather than
 			// AVGCommand's default.
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AVGCommand.NativeMethodInfoPtr_get_CanSkip_Public_Virtual_get_Boolean_0);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The result arrives boxed; unboxing reads the bool.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -55,7 +54,7 @@ public class AVGCommand : Command
 		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AVGCommand.NativeMethodInfoPtr_OnFinish_Protected_Virtual_Void_0);
 		// A native exception is captured into exception, then rethrown as a managed one on the
 		// next line.
-		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -65,7 +64,7 @@ public class AVGCommand : Command
 	{
 		IntPtr* parameters = null;
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(AVGCommand.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AVGCommand.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -80,7 +80,7 @@ namespace Il2CppFungus
 				method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(target), method);
 			}
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, args, out exception);
 			// Turns a native exception into a managed one. Without this, a failing call would just
 			// return zero and the caller would carry on.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -189,7 +189,7 @@ namespace Il2CppFungus
 		public unsafe CallEVCGInBattle() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CallEVCGInBattle>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(CallEVCGInBattle.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(CallEVCGInBattle.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -2,11 +2,7 @@ using System;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Field;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 
 namespace Il2CppFungus;
 

@@ -31,7 +31,7 @@ public class Else : Command
         IntPtr zero = IntPtr.Zero;
         // A null argument array is passed because the method takes no parameters.
         void** ptr = null;
-        object obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr, base.Pointer, (void**)ptr, ref zero);
+        object obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr, base.Pointer, (void**)ptr, out zero);
 
         // Native exceptions come back through this out-parameter and are rethrown here as managed
         // ones; this check must come before any result is read.
@@ -46,7 +46,7 @@ public class Else : Command
         var intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, Else.NativeMethodInfoPtr_OpenBlock_Public_Virtual_Boolean_0);
         IntPtr zero = IntPtr.Zero;
         var ptr = (void**)null;
-        IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr, base.Pointer, ptr, ref zero);
+        IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr, base.Pointer, ptr, out zero);
 
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 
@@ -63,7 +63,7 @@ public class Else : Command
         var intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, Else.NativeMethodInfoPtr_CloseBlock_Public_Virtual_Boolean_0);
         IntPtr zero = IntPtr.Zero;
         var ptr = (void**)null;
-        IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr, base.Pointer, ptr, ref zero);
+        IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr, base.Pointer, ptr, out zero);
 
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 
@@ -78,7 +78,7 @@ public class Else : Command
         var intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, Else.NativeMethodInfoPtr_GetButtonColor_Public_Virtual_Color_0);
         IntPtr zero = IntPtr.Zero;
         var ptr = (void**)null;
-        IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr, base.Pointer, ptr, ref zero);
+        IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(intPtr, base.Pointer, ptr, out zero);
 
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 
@@ -93,7 +93,7 @@ public class Else : Command
     {
         IntPtr zero = IntPtr.Zero;
         var ptr = (void**)null;
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Else.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Else.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
     }

@@ -6,11 +6,9 @@ using System.Runtime.CompilerServices;
 using UnityEngine;
 using Il2CppEnumerator = Il2CppSystem.Collections.IEnumerator;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Common;
 
 namespace Il2CppFungus

@@ -12,7 +12,6 @@ using Il2CppSpine.Unity;
 using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.UI;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

@@ -4,10 +4,8 @@ using UnityEngine.Events;
 using UnityEngine.UI;
 using UnityEngine.Serialization;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 namespace Il2CppFungus;
 

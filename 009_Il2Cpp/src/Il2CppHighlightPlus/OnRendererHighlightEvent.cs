@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
@@ -44,7 +43,7 @@ public sealed class OnRendererHighlightEvent : Il2CppSystem.MulticastDelegate
 		// One argument slot; a null Renderer goes through as a zero pointer.
 		void** ptr = stackalloc void*[1];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(renderer);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Boolean_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Boolean_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		// Native exceptions surface here before the boxed result is read.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The boxed bool is unboxed and read in place.
@@ -62,7 +61,7 @@ public sealed class OnRendererHighlightEvent : Il2CppSystem.MulticastDelegate
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(renderer);
 		*(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(callback);
 		*(IntPtr*)(ptr + 2) = IL2CPP.Il2CppObjectBaseToPtr(@object);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Renderer_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Renderer_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint intPtr2 = intPtr;
 		// A zero pointer from the runtime comes back as null, not as an empty wrapper.
@@ -77,7 +76,7 @@ public sealed class OnRendererHighlightEvent : Il2CppSystem.MulticastDelegate
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 	}

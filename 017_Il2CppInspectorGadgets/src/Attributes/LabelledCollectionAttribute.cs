@@ -83,7 +83,7 @@ public sealed partial class LabelledCollectionAttribute : PropertyAttribute
 		{
 			global::System.IntPtr intPtr = default(global::System.IntPtr);
 			void** param_ = null;
-			global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, ref intPtr);
+			global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out intPtr);
 			// Rethrows any exception the runtime constructor reported through the out pointer as a
 			// managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -151,7 +151,7 @@ public sealed partial class LabelledCollectionAttribute : PropertyAttribute
 		{
 			global::System.IntPtr intPtr = default(global::System.IntPtr);
 			void** param_ = null;
-			global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, ref intPtr);
+			global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -225,7 +225,7 @@ public sealed partial class LabelledCollectionAttribute : PropertyAttribute
 		void** ptr = stackalloc void*[1];
 		void** param_ = ptr;
 		ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(enumType);
-		global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, ref intPtr);
+		global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -240,7 +240,7 @@ public sealed partial class LabelledCollectionAttribute : PropertyAttribute
 		// The managed string must be converted to a runtime string before the call, because the
 		// runtime cannot read managed strings.
 		ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(memberName);
-		global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, ref intPtr);
+		global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

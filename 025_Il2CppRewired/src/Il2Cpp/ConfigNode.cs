@@ -81,7 +81,7 @@ public class ConfigNode : Il2CppSystem.Object
 		nint exception = default;
 		// A native exception is returned through the out slot instead of being thrown, so it must
 		// be checked right after the call to surface in managed code.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset, self, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset, self, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -94,7 +94,7 @@ public class ConfigNode : Il2CppSystem.Object
 		// the one that runs.
 		nint method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_ToString);
 		nint exception = default;
-		nint result = IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native string result is copied into a managed string; a null native reference
 		// becomes null here.
@@ -107,7 +107,7 @@ public class ConfigNode : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfigNode>.NativeClassPtr))
 	{
 		nint exception = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -55,7 +55,7 @@ public partial class ControllerBridge : Il2CppRewired.PlatformInputManager
                 // The object is allocated by the chained constructor first, and this call then
                 // runs the native parameterless constructor on it; the return value is unused
                 // because constructors return void.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
                 // Turns a native exception into a managed one here, so a failed native constructor
                 // surfaces to the caller.
                 Il2CppException.RaiseExceptionIfNecessary(ptr);

@@ -162,7 +162,7 @@ public partial class ControllerBridge : PlatformInputManager
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0);
             // The getter takes no arguments, so the argument array is null; a native exception
             // comes back through the reference parameter rather than being thrown.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, out exception);
             // This must come before the unbox: if the native getter threw, the exception is
             // rethrown as a managed exception here, and the result pointer is not read.
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -55,7 +55,7 @@ public partial class ControllerBridge : Il2CppRewired.PlatformInputManager
                 void** intPtr = null;
                 // No arguments are passed, so the argument array stays null; the return value is
                 // unused for a void method.
-                var o = IL2CPP.il2cpp_runtime_invoke(JoystickRecordEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref metaPtr);
+                var o = IL2CPP.il2cpp_runtime_invoke(JoystickRecordEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out metaPtr);
                 // Any managed exception raised on the native side surfaces here as an
                 // Il2CppException, after the call has already run.
                 Il2CppException.RaiseExceptionIfNecessary(metaPtr);
@@ -68,7 +68,7 @@ public partial class ControllerBridge : Il2CppRewired.PlatformInputManager
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr metaPtr = default;
                 void** intPtr = null;
-                var returnValue = IL2CPP.il2cpp_runtime_invoke(JoystickRecordEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref metaPtr);
+                var returnValue = IL2CPP.il2cpp_runtime_invoke(JoystickRecordEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out metaPtr);
                 Il2CppException.RaiseExceptionIfNecessary(metaPtr);
                 // The native call returns a boxed bool, so it is unboxed and read as one byte; a
                 // null box would fault here.
@@ -89,7 +89,7 @@ public partial class ControllerBridge : Il2CppRewired.PlatformInputManager
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr metaPtr = default;
                     void** intPtr = null;
-                    var ___res = IL2CPP.il2cpp_runtime_invoke(JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_FallbackInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_sZvDaCuipZvSwVwOovxdQeHwIaXc_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref metaPtr);
+                    var ___res = IL2CPP.il2cpp_runtime_invoke(JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_FallbackInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_sZvDaCuipZvSwVwOovxdQeHwIaXc_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out metaPtr);
                     Il2CppException.RaiseExceptionIfNecessary(metaPtr);
                     // A zero pointer maps to null; any other pointer is wrapped, and
                     // Il2CppObjectPool may return a wrapper already held for the same native
@@ -106,7 +106,7 @@ public partial class ControllerBridge : Il2CppRewired.PlatformInputManager
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr metaPtr = default;
                 void** intPtr = null;
-                var o = IL2CPP.il2cpp_runtime_invoke(JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref metaPtr);
+                var o = IL2CPP.il2cpp_runtime_invoke(JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out metaPtr);
                 Il2CppException.RaiseExceptionIfNecessary(metaPtr);
             }
 
@@ -123,7 +123,7 @@ public partial class ControllerBridge : Il2CppRewired.PlatformInputManager
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr metaPtr = default;
                     void** intPtr = null;
-                    var ___res = IL2CPP.il2cpp_runtime_invoke(JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref metaPtr);
+                    var ___res = IL2CPP.il2cpp_runtime_invoke(JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out metaPtr);
                     Il2CppException.RaiseExceptionIfNecessary(metaPtr);
                     var __result = ___res == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(___res);
                     return __result;
@@ -141,7 +141,7 @@ public partial class ControllerBridge : Il2CppRewired.PlatformInputManager
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr metaPtr = default;
                 void** intPtr = null;
-                var ___res = IL2CPP.il2cpp_runtime_invoke(JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_FallbackInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_sZvDaCuipZvSwVwOovxdQeHwIaXc_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref metaPtr);
+                var ___res = IL2CPP.il2cpp_runtime_invoke(JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_FallbackInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_sZvDaCuipZvSwVwOovxdQeHwIaXc_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out metaPtr);
                 Il2CppException.RaiseExceptionIfNecessary(metaPtr);
                 var __result = ___res == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<JoystickRecord>>(___res);
                 return __result;
@@ -154,7 +154,7 @@ public partial class ControllerBridge : Il2CppRewired.PlatformInputManager
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr metaPtr = default;
                 void** intPtr = null;
-                var ___res = IL2CPP.il2cpp_runtime_invoke(JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref metaPtr);
+                var ___res = IL2CPP.il2cpp_runtime_invoke(JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out metaPtr);
                 Il2CppException.RaiseExceptionIfNecessary(metaPtr);
                 var __result = ___res == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(___res);
                 return __result;

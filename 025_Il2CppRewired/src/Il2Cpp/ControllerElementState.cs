@@ -2,7 +2,6 @@ using System;
 using System.Security;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -241,7 +240,7 @@ public class ControllerElementState : Il2CppSystem.Object
 	{
 		nint exc = default;
 		// The native constructor takes no arguments, hence the null argument array.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		// A native exception reported through exc is rethrown here as a managed exception, so a
 		// failed construction does not leave silently.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

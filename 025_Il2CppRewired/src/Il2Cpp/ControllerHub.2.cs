@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -32,7 +30,7 @@ public sealed unsafe partial class ControllerHub : Il2CppSystem.Object
             var __0_result__pointer = default(IntPtr);
             // A parameterless native method is invoked with a null argument array.
             var __params = (IntPtr*) null;
-            IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QffAIEIYweGwWEKtVwMqOQhxYNLT_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __0_result__pointer);
+            IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QffAIEIYweGwWEKtVwMqOQhxYNLT_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __0_result__pointer);
             // This check must run before __ret is touched. When the native side throws, there is
             // no valid return object, and unboxing it would read through a bad pointer.
             Il2CppException.RaiseExceptionIfNecessary(__0_result__pointer);
@@ -54,7 +52,7 @@ public sealed unsafe partial class ControllerHub : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __0_result__pointer = default(IntPtr);
             var __params = (IntPtr*) null;
-            IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BKBtNxlzYKhEUSveWKAJliwtaCyu_Public_get_IList_1_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __0_result__pointer);
+            IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BKBtNxlzYKhEUSveWKAJliwtaCyu_Public_get_IList_1_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __0_result__pointer);
             Il2CppException.RaiseExceptionIfNecessary(__0_result__pointer);
             // Il2CppObjectPool.Get wraps a nonzero native pointer in a managed object. A zero
             // pointer is mapped to null instead of being wrapped.
@@ -73,7 +71,7 @@ public sealed unsafe partial class ControllerHub : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __0_result__pointer = default(IntPtr);
         var __params = (IntPtr*) null;
-        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VwuOfeynGxfsePmsdEOiJzDWBiODA_Public_Il2CppReferenceArray_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __0_result__pointer);
+        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VwuOfeynGxfsePmsdEOiJzDWBiODA_Public_Il2CppReferenceArray_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __0_result__pointer);
         Il2CppException.RaiseExceptionIfNecessary(__0_result__pointer);
         return __ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppRewired.CustomController>>(__ret);
     }
@@ -87,7 +85,7 @@ public sealed unsafe partial class ControllerHub : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __0_result__pointer = default(IntPtr);
         var __params = (IntPtr*) null;
-        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XqcdczIAbNkRjOCpnvgRVLgisuBbA_Public_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __0_result__pointer);
+        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XqcdczIAbNkRjOCpnvgRVLgisuBbA_Public_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __0_result__pointer);
         Il2CppException.RaiseExceptionIfNecessary(__0_result__pointer);
         return __ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray>(__ret);
     }
@@ -105,7 +103,7 @@ public sealed unsafe partial class ControllerHub : Il2CppSystem.Object
         // This uses the non-throwing conversion, so a null A_1 is not rejected here. It reaches
         // the native method as a zero pointer, and the native side decides what happens then.
         __params[0] = (IL2CPP.Il2CppObjectBaseToPtr(A_1));
-        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XeHRUsBAQPOqtJdiXMzOoPdUOlAI_Public_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __0_result__pointer);
+        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XeHRUsBAQPOqtJdiXMzOoPdUOlAI_Public_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __0_result__pointer);
         Il2CppException.RaiseExceptionIfNecessary(__0_result__pointer);
         // The Boolean result comes back boxed like Count and is read only after the exception
         // check.
@@ -123,7 +121,7 @@ public sealed unsafe partial class ControllerHub : Il2CppSystem.Object
         // The managed string is converted to a native string first. The native method receives
         // that pointer, not the managed string.
         __params[0] = (IL2CPP.ManagedStringToIl2Cpp(A_1));
-        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XYNSkWaxCVFPLnbuqWrHNhIuzjAy_Public_CustomController_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __0_result__pointer);
+        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XYNSkWaxCVFPLnbuqWrHNhIuzjAy_Public_CustomController_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __0_result__pointer);
         Il2CppException.RaiseExceptionIfNecessary(__0_result__pointer);
         // A zero native return comes back as null, so the caller must check it before use.
         return __ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppRewired.CustomController>(__ret);
@@ -139,7 +137,7 @@ public sealed unsafe partial class ControllerHub : Il2CppSystem.Object
         IntPtr* __params = stackalloc IntPtr[1];
         // Same string conversion as FindCustomController, done per call.
         __params[0] = (IL2CPP.ManagedStringToIl2Cpp(A_1));
-        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_iWoySMqrWIDqcwjGsefyDQwpZFTsA_Public_IEnumerable_1_CustomController_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __0_result__pointer);
+        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_iWoySMqrWIDqcwjGsefyDQwpZFTsA_Public_IEnumerable_1_CustomController_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __0_result__pointer);
         Il2CppException.RaiseExceptionIfNecessary(__0_result__pointer);
         // The native enumerable is wrapped as it is. A zero return becomes null rather than an
         // empty sequence.
@@ -156,7 +154,7 @@ public sealed unsafe partial class ControllerHub : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __0_result__pointer = default(IntPtr);
         var __params = (IntPtr*) null;
-        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rDYgHcJZtAmlqrxROcQhDQJIKwSDb_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __0_result__pointer);
+        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rDYgHcJZtAmlqrxROcQhDQJIKwSDb_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __0_result__pointer);
         Il2CppException.RaiseExceptionIfNecessary(__0_result__pointer);
         return *(Boolean*) IL2CPP.il2cpp_object_unbox(__ret);
     }
@@ -169,7 +167,7 @@ public sealed unsafe partial class ControllerHub : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __0_result__pointer = default(IntPtr);
         var __params = (IntPtr*) null;
-        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zFVInBdrIfFaFCgvduWxJgFGxgDde_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __0_result__pointer);
+        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zFVInBdrIfFaFCgvduWxJgFGxgDde_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __0_result__pointer);
         Il2CppException.RaiseExceptionIfNecessary(__0_result__pointer);
         return *(Boolean*) IL2CPP.il2cpp_object_unbox(__ret);
     }
@@ -182,7 +180,7 @@ public sealed unsafe partial class ControllerHub : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __0_result__pointer = default(IntPtr);
         var __params = (IntPtr*) null;
-        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JXSHQVTpvEwJScGeaeUIZTyCDqngA_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __0_result__pointer);
+        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JXSHQVTpvEwJScGeaeUIZTyCDqngA_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __0_result__pointer);
         Il2CppException.RaiseExceptionIfNecessary(__0_result__pointer);
         return *(Boolean*) IL2CPP.il2cpp_object_unbox(__ret);
     }
@@ -195,7 +193,7 @@ public sealed unsafe partial class ControllerHub : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __0_result__pointer = default(IntPtr);
         var __params = (IntPtr*) null;
-        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GtGssEAazpALYPPOiyElZlmAfBfV_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __0_result__pointer);
+        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GtGssEAazpALYPPOiyElZlmAfBfV_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __0_result__pointer);
         Il2CppException.RaiseExceptionIfNecessary(__0_result__pointer);
         return *(Boolean*) IL2CPP.il2cpp_object_unbox(__ret);
     }
@@ -208,7 +206,7 @@ public sealed unsafe partial class ControllerHub : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __0_result__pointer = default(IntPtr);
         var __params = (IntPtr*) null;
-        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BmAAVMCIdIeWeTcVfDWQkjKVMEsjA_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __0_result__pointer);
+        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BmAAVMCIdIeWeTcVfDWQkjKVMEsjA_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __0_result__pointer);
         Il2CppException.RaiseExceptionIfNecessary(__0_result__pointer);
         return *(Boolean*) IL2CPP.il2cpp_object_unbox(__ret);
     }
@@ -228,7 +226,7 @@ public sealed unsafe partial class ControllerHub : Il2CppSystem.Object
         // A generic native method needs a method pointer instantiated for each type argument.
         // MethodInfoStoreGeneric<T_0> supplies the one for T_0, so each distinct T_0 resolves its
         // own pointer.
-        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_rDYgHcJZtAmlqrxROcQhDQJIKwSDb_Private_Boolean_IList_1___0<T_0>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __0_result__pointer);
+        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_rDYgHcJZtAmlqrxROcQhDQJIKwSDb_Private_Boolean_IList_1___0<T_0>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __0_result__pointer);
         Il2CppException.RaiseExceptionIfNecessary(__0_result__pointer);
         return *(Boolean*) IL2CPP.il2cpp_object_unbox(__ret);
     }
@@ -244,7 +242,7 @@ public sealed unsafe partial class ControllerHub : Il2CppSystem.Object
         IntPtr* __params = stackalloc IntPtr[1];
         // A null controller is passed through as a zero pointer, the same as in the list form.
         __params[0] = (IL2CPP.Il2CppObjectBaseToPtr(A_1));
-        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rDYgHcJZtAmlqrxROcQhDQJIKwSDb_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __0_result__pointer);
+        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rDYgHcJZtAmlqrxROcQhDQJIKwSDb_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __0_result__pointer);
         Il2CppException.RaiseExceptionIfNecessary(__0_result__pointer);
         return *(Boolean*) IL2CPP.il2cpp_object_unbox(__ret);
     }
@@ -261,7 +259,7 @@ public sealed unsafe partial class ControllerHub : Il2CppSystem.Object
         __params[0] = (IL2CPP.Il2CppObjectBaseToPtr(A_1));
         // Resolved per T_0 like ContainsAllControllers. The Boolean result must not be read before
         // the exception check below.
-        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_zFVInBdrIfFaFCgvduWxJgFGxgDde_Private_Boolean_IList_1___0<T_0>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __0_result__pointer);
+        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_zFVInBdrIfFaFCgvduWxJgFGxgDde_Private_Boolean_IList_1___0<T_0>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __0_result__pointer);
         Il2CppException.RaiseExceptionIfNecessary(__0_result__pointer);
         return *(Boolean*) IL2CPP.il2cpp_object_unbox(__ret);
     }
@@ -275,7 +273,7 @@ public sealed unsafe partial class ControllerHub : Il2CppSystem.Object
         IntPtr* __params = stackalloc IntPtr[1];
         __params[0] = (IL2CPP.Il2CppObjectBaseToPtr(A_1));
         // The single-Controller removal takes the same argument handling as ContainsController.
-        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zFVInBdrIfFaFCgvduWxJgFGxgDde_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __0_result__pointer);
+        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zFVInBdrIfFaFCgvduWxJgFGxgDde_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __0_result__pointer);
         Il2CppException.RaiseExceptionIfNecessary(__0_result__pointer);
         return *(Boolean*) IL2CPP.il2cpp_object_unbox(__ret);
     }
@@ -292,7 +290,7 @@ public sealed unsafe partial class ControllerHub : Il2CppSystem.Object
         __params[0] = (IL2CPP.Il2CppObjectBaseToPtr(A_1));
         // Per-T_0 instantiation again. Each distinct element type gets its own resolved pointer,
         // so adding a new T_0 needs no change here.
-        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_JXSHQVTpvEwJScGeaeUIZTyCDqngA_Private_Boolean_IList_1___0<T_0>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __0_result__pointer);
+        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_JXSHQVTpvEwJScGeaeUIZTyCDqngA_Private_Boolean_IList_1___0<T_0>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __0_result__pointer);
         Il2CppException.RaiseExceptionIfNecessary(__0_result__pointer);
         return *(Boolean*) IL2CPP.il2cpp_object_unbox(__ret);
     }
@@ -307,7 +305,7 @@ public sealed unsafe partial class ControllerHub : Il2CppSystem.Object
         __params[0] = (IL2CPP.Il2CppObjectBaseToPtr(A_1));
         // Single-Controller addition with a fixed method pointer, and null passed through as a
         // zero pointer.
-        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JXSHQVTpvEwJScGeaeUIZTyCDqngA_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __0_result__pointer);
+        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JXSHQVTpvEwJScGeaeUIZTyCDqngA_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __0_result__pointer);
         Il2CppException.RaiseExceptionIfNecessary(__0_result__pointer);
         return *(Boolean*) IL2CPP.il2cpp_object_unbox(__ret);
     }
@@ -323,7 +321,7 @@ public sealed unsafe partial class ControllerHub : Il2CppSystem.Object
         IntPtr* __params = stackalloc IntPtr[1];
         __params[0] = (IL2CPP.Il2CppObjectBaseToPtr(A_1));
         // The list-based enable check resolves its pointer per T_0, like the other list forms.
-        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GtGssEAazpALYPPOiyElZlmAfBfV_Private_Boolean_IList_1___0<T_0>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __0_result__pointer);
+        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GtGssEAazpALYPPOiyElZlmAfBfV_Private_Boolean_IList_1___0<T_0>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __0_result__pointer);
         Il2CppException.RaiseExceptionIfNecessary(__0_result__pointer);
         return *(Boolean*) IL2CPP.il2cpp_object_unbox(__ret);
     }
@@ -338,7 +336,7 @@ public sealed unsafe partial class ControllerHub : Il2CppSystem.Object
         __params[0] = (IL2CPP.Il2CppObjectBaseToPtr(A_1));
         // Single-Controller enable check. Its result is read only after any native exception has
         // been raised as a managed one.
-        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GtGssEAazpALYPPOiyElZlmAfBfV_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref __0_result__pointer);
+        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GtGssEAazpALYPPOiyElZlmAfBfV_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out __0_result__pointer);
         Il2CppException.RaiseExceptionIfNecessary(__0_result__pointer);
         return *(Boolean*) IL2CPP.il2cpp_object_unbox(__ret);
     }

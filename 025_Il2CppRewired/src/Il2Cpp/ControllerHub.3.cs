@@ -85,7 +85,7 @@ namespace Il2Cpp
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)controllers);
 			// Generic natives are called through a method pointer stored per type argument. Each
 			// TController therefore invokes its own instantiation.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_BmAAVMCIdIeWeTcVfDWQkjKVMEsjA_Private_Boolean_IList_1___0<TController>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_BmAAVMCIdIeWeTcVfDWQkjKVMEsjA_Private_Boolean_IList_1___0<TController>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			// This must run before the result is read. When the native call throws, the exception
 			// is rethrown here and the result is never unboxed.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -101,7 +101,7 @@ namespace Il2Cpp
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BmAAVMCIdIeWeTcVfDWQkjKVMEsjA_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BmAAVMCIdIeWeTcVfDWQkjKVMEsjA_Private_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -112,7 +112,7 @@ namespace Il2Cpp
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NcwAVYFiRHNOZXvUakYHGoZJtHkIB_Public_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NcwAVYFiRHNOZXvUakYHGoZJtHkIB_Public_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer becomes null, so callers must handle the case where no controller is
 			// returned.
@@ -125,7 +125,7 @@ namespace Il2Cpp
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NcwAVYFiRHNOZXvUakYHGoZJtHkIB_Public___0<TController>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NcwAVYFiRHNOZXvUakYHGoZJtHkIB_Public___0<TController>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The result is converted with the generic helper because TController is only known at
 			// the call site.
@@ -138,7 +138,7 @@ namespace Il2Cpp
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RRPFllGgDXeCdrcFsEBaaKUFOTUfA_Public_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RRPFllGgDXeCdrcFsEBaaKUFOTUfA_Public_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The enum result comes back boxed like other value types and is read through the
 			// unboxed pointer.
@@ -156,7 +156,7 @@ namespace Il2Cpp
 			// each call marshals only the pointer of the listener it is given.
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(listener);
 			// This call has no result to read. Only a pending exception is checked afterwards.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BehsJnDCdfEMMnBCwKHIqLpjPIqI_Public_Void_ActiveControllerChangedDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BehsJnDCdfEMMnBCwKHIqLpjPIqI_Public_Void_ActiveControllerChangedDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -168,7 +168,7 @@ namespace Il2Cpp
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(listener);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TvSUpslbMpHCtWTBqATPeREOFtPE_Public_Void_ActiveControllerChangedDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TvSUpslbMpHCtWTBqATPeREOFtPE_Public_Void_ActiveControllerChangedDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -180,7 +180,7 @@ namespace Il2Cpp
 			IntPtr exception = default(IntPtr);
 			// Any exception thrown by the native refresh surfaces through the check on the next
 			// line.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mSTfYbObQNMlTzpewlIAWChqgwe_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mSTfYbObQNMlTzpewlIAWChqgwe_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -190,7 +190,7 @@ namespace Il2Cpp
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_yDmnBYaqnyLFfRIjvWXIXlXhAHBd_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_yDmnBYaqnyLFfRIjvWXIXlXhAHBd_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -200,7 +200,7 @@ namespace Il2Cpp
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_AuaXQdkslNlJEYbrVMNmMhqTvojs_Public_IList_1___0<TController>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_AuaXQdkslNlJEYbrVMNmMhqTvojs_Public_IList_1___0<TController>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero result maps to null instead of an empty list.
 			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<TController>>(result);
@@ -213,7 +213,7 @@ namespace Il2Cpp
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_bCaXvBUTzSamFxoGNjFabohuKWCS_Private_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_bCaXvBUTzSamFxoGNjFabohuKWCS_Private_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The count is unboxed from the native result in the same way as the bool returns.
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
@@ -230,7 +230,7 @@ namespace Il2Cpp
 			// The list is passed as a native pointer, so the native side works on the same list
 			// object.
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(behaviors);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TsGxKDrXtsYfTRmMAvEnIiJFHNXT_Private_Void_List_1_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TsGxKDrXtsYfTRmMAvEnIiJFHNXT_Private_Void_List_1_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -242,7 +242,7 @@ namespace Il2Cpp
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(bridgedController);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jdkYVAEPNoypIqDDHPADsQwkFdYd_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jdkYVAEPNoypIqDDHPADsQwkFdYd_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -252,7 +252,7 @@ namespace Il2Cpp
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XYzoAaUaUgFHnSazqEGxdTBUmuxO_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XYzoAaUaUgFHnSazqEGxdTBUmuxO_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -264,7 +264,7 @@ namespace Il2Cpp
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(customController);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KVkbTsVPMbCQvAIygfGIaUgDfFjrb_Private_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KVkbTsVPMbCQvAIygfGIaUgDfFjrb_Private_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -277,7 +277,7 @@ namespace Il2Cpp
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(customController);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KTsNoGlITlwWXovhotmlHGVrGAHDA_Private_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KTsNoGlITlwWXovhotmlHGVrGAHDA_Private_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -290,7 +290,7 @@ namespace Il2Cpp
 			IntPtr exception = default(IntPtr);
 			// This invokes the native Dispose. It runs on the native object and does not release
 			// this managed wrapper.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -301,7 +301,7 @@ namespace Il2Cpp
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			// This forwards to the native finalizer of the wrapped object.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AUoDYnxIfiweTXujOWuFjIjTjvKV_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AUoDYnxIfiweTXujOWuFjIjTjvKV_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

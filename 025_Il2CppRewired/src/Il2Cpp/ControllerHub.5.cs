@@ -422,7 +422,7 @@ namespace Il2Cpp
                 // used allows a null list to be passed as a zero pointer.
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(A_1);
-                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_InputBehavior_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_InputBehavior_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
                 // Turns a native exception into a managed throw. It must follow the invoke so a
                 // failed constructor does not leave a half-built object in use.
                 Il2CppException.RaiseExceptionIfNecessary(zero);

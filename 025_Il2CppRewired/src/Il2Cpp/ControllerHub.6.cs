@@ -149,7 +149,7 @@ namespace Il2Cpp
         IntPtr exception = IntPtr.Zero;
         // Dispose takes no arguments, so the argument array is null; any native exception comes
         // back through the out pointer rather than unwinding into managed code.
-        IL2CPP.il2cpp_runtime_invoke(Il2Cpp.ControllerHub.ControllerIterator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(Il2Cpp.ControllerHub.ControllerIterator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         // Turns a non-zero native exception pointer into a managed exception; skipping this would
         // silently swallow failures inside the game's code.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -161,7 +161,7 @@ namespace Il2Cpp
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(Il2Cpp.ControllerHub.ControllerIterator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(Il2Cpp.ControllerHub.ControllerIterator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The runtime returns the bool boxed as a native object, so the result is unboxed and read
         // as a bool in place.
@@ -175,7 +175,7 @@ namespace Il2Cpp
         {
           IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
           IntPtr exception = IntPtr.Zero;
-          IntPtr result = IL2CPP.il2cpp_runtime_invoke(Il2Cpp.ControllerHub.ControllerIterator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_CustomController__get_Current_Private_Virtual_Final_New_get_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+          IntPtr result = IL2CPP.il2cpp_runtime_invoke(Il2Cpp.ControllerHub.ControllerIterator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_CustomController__get_Current_Private_Virtual_Final_New_get_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
           // A zero result means the iterator currently has no controller, for example before the
           // first MoveNext or after the end, and is returned as null.
@@ -191,7 +191,7 @@ namespace Il2Cpp
         IntPtr exception = IntPtr.Zero;
         // Delegates resetting to the game's own iterator; whatever it does with its state and
         // counters is decided natively.
-        IL2CPP.il2cpp_runtime_invoke(Il2Cpp.ControllerHub.ControllerIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(Il2Cpp.ControllerHub.ControllerIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
       }
 
@@ -206,7 +206,7 @@ namespace Il2Cpp
         {
           IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
           IntPtr exception = IntPtr.Zero;
-          IntPtr result = IL2CPP.il2cpp_runtime_invoke(Il2Cpp.ControllerHub.ControllerIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+          IntPtr result = IL2CPP.il2cpp_runtime_invoke(Il2Cpp.ControllerHub.ControllerIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
           return result == IntPtr.Zero ? (Il2CppSystem.Object) null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
         }
@@ -218,7 +218,7 @@ namespace Il2Cpp
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(Il2Cpp.ControllerHub.ControllerIterator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_CustomController__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(Il2Cpp.ControllerHub.ControllerIterator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_CustomController__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.IEnumerator<Il2CppRewired.CustomController>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Il2CppRewired.CustomController>>(result);
       }
@@ -229,7 +229,7 @@ namespace Il2Cpp
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(Il2Cpp.ControllerHub.ControllerIterator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(Il2Cpp.ControllerHub.ControllerIterator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result == IntPtr.Zero ? (Il2CppSystem.Collections.IEnumerator) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
       }

@@ -31,7 +31,7 @@ namespace Il2Cpp
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(handler);
 			// intPtr2 goes unused because the native method returns void.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_aOdnyUksgLWzuyYyBxdxgKRLPmid_Public_add_Void_Action_1_ControllerStatusChangedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_aOdnyUksgLWzuyYyBxdxgKRLPmid_Public_add_Void_Action_1_ControllerStatusChangedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// Rethrows a native exception as a managed one; without this check a native failure
 			// would pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -50,7 +50,7 @@ namespace Il2Cpp
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(handler);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_QqChAoMedFjfFnMRjqzcpvcsjLeu_Public_rem_Void_Action_1_ControllerStatusChangedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_QqChAoMedFjfFnMRjqzcpvcsjLeu_Public_rem_Void_Action_1_ControllerStatusChangedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -67,7 +67,7 @@ namespace Il2Cpp
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(handler);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_vjTlBEOnekQKEDimtggCKwJTykY_Public_add_Void_Action_2_ControllerType_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_vjTlBEOnekQKEDimtggCKwJTykY_Public_add_Void_Action_2_ControllerType_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -83,7 +83,7 @@ namespace Il2Cpp
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(handler);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_kztGdZHhjtLhCsEJNRhjnokvvMyNA_Public_rem_Void_Action_2_ControllerType_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_kztGdZHhjtLhCsEJNRhjnokvvMyNA_Public_rem_Void_Action_2_ControllerType_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -101,7 +101,7 @@ namespace Il2Cpp
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(configVars);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(platformInputManager);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr__ctor_Public_Void_ConfigVars_PlatformInputManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr__ctor_Public_Void_ConfigVars_PlatformInputManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -114,7 +114,7 @@ namespace Il2Cpp
 				IntPtr intPtr = default(IntPtr);
 				// The getter takes no arguments, so a null argument array is passed.
 				IntPtr* ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_gIDcSdnTysXpmxamsdNWMGURSSkv_Public_get_IList_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_gIDcSdnTysXpmxamsdNWMGURSSkv_Public_get_IList_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// A zero pointer maps to null; otherwise Il2CppObjectPool wraps the native list in
 				// a managed proxy.
@@ -134,7 +134,7 @@ namespace Il2Cpp
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_gIwXHqapQaEPCibsNoPDZAHQwAfQA_Public_get_List_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_gIwXHqapQaEPCibsNoPDZAHQwAfQA_Public_get_List_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<global::Il2CppRewired.Joystick>>(intPtr2);
 			}
@@ -149,7 +149,7 @@ namespace Il2Cpp
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_ziuKoeqsLIaNETCKPGAZrcmIqfEy_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_ziuKoeqsLIaNETCKPGAZrcmIqfEy_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The runtime returns the int boxed; unboxing reads it from the native box.
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -168,7 +168,7 @@ namespace Il2Cpp
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_qlwFNwDHFpWOBjBoTSQtbqLQBKbrA_Public_get_Mouse_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_qlwFNwDHFpWOBjBoTSQtbqLQBKbrA_Public_get_Mouse_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppRewired.Mouse>(intPtr2);
 			}
@@ -183,7 +183,7 @@ namespace Il2Cpp
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_QcPHvGeJzwFgPAtpCwmbPUBtITMb_Public_get_Keyboard_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_QcPHvGeJzwFgPAtpCwmbPUBtITMb_Public_get_Keyboard_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppRewired.Keyboard>(intPtr2);
 			}
@@ -197,7 +197,7 @@ namespace Il2Cpp
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_yzBHEIXmDPJUPjvVQGzRFTJjiKzQ_Public_get_IList_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_yzBHEIXmDPJUPjvVQGzRFTJjiKzQ_Public_get_IList_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<global::Il2CppRewired.CustomController>>(intPtr2);
 			}
@@ -212,7 +212,7 @@ namespace Il2Cpp
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_ifUNfwARcNGuyvwFAFkWLYOJQiOR_Public_get_List_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_ifUNfwARcNGuyvwFAFkWLYOJQiOR_Public_get_List_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<global::Il2CppRewired.CustomController>>(intPtr2);
 			}
@@ -230,7 +230,7 @@ namespace Il2Cpp
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_GBNEsyodygfGuRKCvXkuqBiABMI_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_GBNEsyodygfGuRKCvXkuqBiABMI_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -249,7 +249,7 @@ namespace Il2Cpp
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(dataUpdaterHandler);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(inputBehaviors);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_TsGxKDrXtsYfTRmMAvEnIiJFHNXT_Public_Void_Action_2_Int32_ControllerDataUpdater_List_1_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_TsGxKDrXtsYfTRmMAvEnIiJFHNXT_Public_Void_Action_2_Int32_ControllerDataUpdater_List_1_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -264,7 +264,7 @@ namespace Il2Cpp
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_REbDogzgEmSDTjNfXdZeQkbCxoxh_Public_Void_UpdateControllerInfoEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_REbDogzgEmSDTjNfXdZeQkbCxoxh_Public_Void_UpdateControllerInfoEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -279,7 +279,7 @@ namespace Il2Cpp
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(bridgedController);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_HgyEQFsDbMWxBNeLAwmvKoYLQusu_Public_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_HgyEQFsDbMWxBNeLAwmvKoYLQusu_Public_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -290,7 +290,7 @@ namespace Il2Cpp
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_DmZbgqchfvCdrrmgKtCMwlrFKyBSA_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_DmZbgqchfvCdrrmgKtCMwlrFKyBSA_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -306,7 +306,7 @@ namespace Il2Cpp
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_pEyFogkpPJGaONyOCcpehZMaKKLW_Public_Il2CppReferenceArray_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_pEyFogkpPJGaONyOCcpehZMaKKLW_Public_Il2CppReferenceArray_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<global::Il2CppRewired.Joystick>>(intPtr2);
 		}
@@ -322,7 +322,7 @@ namespace Il2Cpp
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_GvXpQPBChOJtDGjPuEfeIfmaCZwvA_Public_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHub.NativeMethodInfoPtr_GvXpQPBChOJtDGjPuEfeIfmaCZwvA_Public_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStringArray>(intPtr2);
 		}

@@ -80,7 +80,7 @@ namespace Il2Cpp
                 IntPtr* ptr = null;
                 // No arguments are passed, so the argument array is null. Any exception raised on
                 // the native side comes back through intPtr instead of being thrown.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.NativeMethodInfoPtr_get_MapList_Private_Virtual_Final_New_get_IList_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.NativeMethodInfoPtr_get_MapList_Private_Virtual_Final_New_get_IList_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 // Turns a native exception into a managed throw before the return value is used.
                 // Without this a failed call would look like a null result.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -101,7 +101,7 @@ namespace Il2Cpp
             // argument, and an object argument is passed as its raw pointer.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(map);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.NativeMethodInfoPtr_AddMap_Private_Virtual_Final_New_Void_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.NativeMethodInfoPtr_AddMap_Private_Virtual_Final_New_Void_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             // A native failure while adding comes back here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -113,7 +113,7 @@ namespace Il2Cpp
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.NativeMethodInfoPtr_ToArray_Private_Virtual_Final_New_Il2CppReferenceArray_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.NativeMethodInfoPtr_ToArray_Private_Virtual_Final_New_Il2CppReferenceArray_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr value = intPtr2;
             return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppReferenceArray<ControllerMap>>(value) : null;
@@ -129,7 +129,7 @@ namespace Il2Cpp
             // The invoke goes through the closed-method store of ControllerMapCollection<TOther>,
             // not this type's own handle. That store's static initialiser runs on first use, so
             // the first call with a given TOther pays the cost of closing the method.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<TOther>.MethodInfoStoreGeneric_ToArray_Private_Virtual_Final_New_IList_1___0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<TOther>.MethodInfoStoreGeneric_ToArray_Private_Virtual_Final_New_IList_1___0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr value = intPtr2;
             return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<TOther>>(value) : null;
@@ -147,7 +147,7 @@ namespace Il2Cpp
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.NativeMethodInfoPtr_get_Items_Public_get_IList_1___0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.NativeMethodInfoPtr_get_Items_Public_get_IList_1___0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr value = intPtr2;
                 return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<T>>(value) : null;
@@ -166,7 +166,7 @@ namespace Il2Cpp
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The native call returns an int that has been boxed, so the value is read
                 // straight from the unboxed payload. A null result here would not be caught before
@@ -182,7 +182,7 @@ namespace Il2Cpp
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1___0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1___0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr value = intPtr2;
             return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<T>>(value) : null;
@@ -195,7 +195,7 @@ namespace Il2Cpp
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr value = intPtr2;
             return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value) : null;
@@ -419,7 +419,7 @@ namespace Il2Cpp
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.GenericEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.GenericEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -430,7 +430,7 @@ namespace Il2Cpp
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.GenericEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.GenericEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The boxed native bool is read as one byte. Any non-zero byte counts as true.
                 return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(ptr2) != 0;
@@ -448,7 +448,7 @@ namespace Il2Cpp
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* ptr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.GenericEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get___0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.GenericEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get___0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // Current is generic over T, so the value is converted with
                     // PointerToValueGeneric. The flag marks the pointer as a returned, boxed
@@ -464,7 +464,7 @@ namespace Il2Cpp
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.GenericEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.GenericEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -480,7 +480,7 @@ namespace Il2Cpp
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* ptr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.GenericEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.GenericEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr value = intPtr2;
                     return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(value) : null;
@@ -620,7 +620,7 @@ namespace Il2Cpp
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.ControllerMapEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.ControllerMapEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -631,7 +631,7 @@ namespace Il2Cpp
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.ControllerMapEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.ControllerMapEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Same one-byte boxed bool read as in the other enumerator's MoveNext.
                 return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(ptr2) != 0;
@@ -649,7 +649,7 @@ namespace Il2Cpp
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* ptr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.ControllerMapEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.ControllerMapEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr value = intPtr2;
                     return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<ControllerMap>(value) : null;
@@ -663,7 +663,7 @@ namespace Il2Cpp
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.ControllerMapEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.ControllerMapEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -676,7 +676,7 @@ namespace Il2Cpp
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* ptr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.ControllerMapEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.ControllerMapEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr value = intPtr2;
                     return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(value) : null;
@@ -690,7 +690,7 @@ namespace Il2Cpp
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.ControllerMapEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.ControllerMapEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr value = intPtr2;
                 return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerMap>>(value) : null;
@@ -703,7 +703,7 @@ namespace Il2Cpp
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.ControllerMapEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.ControllerMapEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr value = intPtr2;
                 return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value) : null;

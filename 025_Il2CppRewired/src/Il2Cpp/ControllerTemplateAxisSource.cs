@@ -103,7 +103,7 @@ public sealed class ControllerTemplateAxisSource : Il2CppSystem.Object
 			// The getter is invoked through the runtime rather than by reading a field, so any
 			// logic in the native implementation runs and its result may differ from the raw
 			// stored fields.
-			nint obj = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateAxisSource.NativeMethodInfoPtr_Rewired_IControllerTemplateElementSource_get_type_Private_Virtual_Final_New_get_ControllerTemplateElementSourceType_0, intPtr, null, ref exc);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateAxisSource.NativeMethodInfoPtr_Rewired_IControllerTemplateElementSource_get_type_Private_Virtual_Final_New_get_ControllerTemplateElementSourceType_0, intPtr, null, out exc);
 			// Any managed exception thrown inside the native getter is reported through exc and is
 			// rethrown here before the result pointer is touched, since the result is not valid
 			// after a failure.
@@ -121,7 +121,7 @@ public sealed class ControllerTemplateAxisSource : Il2CppSystem.Object
 		{
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateAxisSource.NativeMethodInfoPtr_Rewired_IControllerTemplateAxisSource_get_splitAxis_Private_Virtual_Final_New_get_Boolean_0, intPtr, null, ref exc);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateAxisSource.NativeMethodInfoPtr_Rewired_IControllerTemplateAxisSource_get_splitAxis_Private_Virtual_Final_New_get_Boolean_0, intPtr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Same boxed-result rule as the element source type: the bool comes back boxed and
 			// must be unboxed before it is read.
@@ -137,7 +137,7 @@ public sealed class ControllerTemplateAxisSource : Il2CppSystem.Object
 		{
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default;
-			nint value = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateAxisSource.NativeMethodInfoPtr_Rewired_IControllerTemplateAxisSource_get_fullTarget_Private_Virtual_Final_New_get_IControllerElementTarget_0, intPtr, null, ref exc);
+			nint value = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateAxisSource.NativeMethodInfoPtr_Rewired_IControllerTemplateAxisSource_get_fullTarget_Private_Virtual_Final_New_get_IControllerElementTarget_0, intPtr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native getter may return no target, which arrives as a zero pointer and is
 			// mapped to null.
@@ -153,7 +153,7 @@ public sealed class ControllerTemplateAxisSource : Il2CppSystem.Object
 		{
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default;
-			nint value = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateAxisSource.NativeMethodInfoPtr_Rewired_IControllerTemplateAxisSource_get_positiveTarget_Private_Virtual_Final_New_get_IControllerElementTarget_0, intPtr, null, ref exc);
+			nint value = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateAxisSource.NativeMethodInfoPtr_Rewired_IControllerTemplateAxisSource_get_positiveTarget_Private_Virtual_Final_New_get_IControllerElementTarget_0, intPtr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return value == 0 ? null : Il2CppObjectPool.Get<IControllerElementTarget>(value);
 		}
@@ -167,7 +167,7 @@ public sealed class ControllerTemplateAxisSource : Il2CppSystem.Object
 		{
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default;
-			nint value = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateAxisSource.NativeMethodInfoPtr_Rewired_IControllerTemplateAxisSource_get_negativeTarget_Private_Virtual_Final_New_get_IControllerElementTarget_0, intPtr, null, ref exc);
+			nint value = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateAxisSource.NativeMethodInfoPtr_Rewired_IControllerTemplateAxisSource_get_negativeTarget_Private_Virtual_Final_New_get_IControllerElementTarget_0, intPtr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return value == 0 ? null : Il2CppObjectPool.Get<IControllerElementTarget>(value);
 		}
@@ -183,7 +183,7 @@ public sealed class ControllerTemplateAxisSource : Il2CppSystem.Object
 			nint exc = default;
 			// This getter goes through the button-source interface, unlike the other targets,
 			// which use the axis-source interface.
-			nint value = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateAxisSource.NativeMethodInfoPtr_Rewired_IControllerTemplateButtonSource_get_target_Private_Virtual_Final_New_get_IControllerElementTarget_0, intPtr, null, ref exc);
+			nint value = IL2CPP.il2cpp_runtime_invoke(ControllerTemplateAxisSource.NativeMethodInfoPtr_Rewired_IControllerTemplateButtonSource_get_target_Private_Virtual_Final_New_get_IControllerElementTarget_0, intPtr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return value == 0 ? null : Il2CppObjectPool.Get<IControllerElementTarget>(value);
 		}

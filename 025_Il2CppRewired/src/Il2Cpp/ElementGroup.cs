@@ -123,7 +123,7 @@ public class ElementGroup : Il2CppSystem.Object
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(second);
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(third);
 		ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(fourth);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// A managed exception is raised here if the native constructor threw.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -1,8 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 
 namespace Il2Cpp;
 
@@ -51,7 +49,7 @@ public unsafe partial class PlatformInputBridge : global::Il2CppRewired.Platform
             // passed.
             System.IntPtr* argsPtr = null;
             System.IntPtr exc = default;
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exc);
             // A native exception comes back in exc rather than being thrown. This call rethrows it
             // as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Reflection.Emit;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -26,7 +25,7 @@ public class InputActionSet : Il2CppSystem.Object
             IntPtr* exc = null;
             // Instance calls pass a null argument array because the getter takes no parameters;
             // any native exception is written into ptr rather than thrown.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Actions, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref ptr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Actions, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out ptr);
             // Must run before the result is used: it converts a native exception in ptr into a
             // managed throw, so a failed call never returns a half-valid object.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -43,7 +42,7 @@ public class InputActionSet : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default(IntPtr);
             IntPtr* exc = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // The runtime returns the int boxed, so it is unboxed and dereferenced; a zero result
             // pointer from the invoke would fault here, which is why the exception check runs
@@ -61,7 +60,7 @@ public class InputActionSet : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default(IntPtr);
             IntPtr* exc = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Offset, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Offset, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -230,7 +229,7 @@ public class InputActionSet : Il2CppSystem.Object
         // only for the duration of this call.
         IntPtr* ptr2 = stackalloc IntPtr[1];
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(A_1);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -242,7 +241,7 @@ public class InputActionSet : Il2CppSystem.Object
         IntPtr ptr = default(IntPtr);
         IntPtr* ptr2 = stackalloc IntPtr[1];
         *ptr2 = IL2CPP.ManagedStringToIl2Cpp(A_1);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyTag_String, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyTag_String, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 

@@ -108,7 +108,7 @@ public class InputBinding : InputDevice {
             // methods.
             UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr ptr = IntPtr.Zero;
-            var ret = UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(InputBinding.NativeMethodInfoPtr_get_EnabledFlags, UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ptr);
+            var ret = UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(InputBinding.NativeMethodInfoPtr_get_EnabledFlags, UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ptr);
             // A native exception comes back through ptr rather than being thrown; this call turns
             // it into a managed exception before the return value is used. Every invoke in this
             // class is followed by the same check.
@@ -130,7 +130,7 @@ public class InputBinding : InputDevice {
         void** array = stackalloc void*[2];
         *array = (void*) UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtr(deviceInfo);
         array[1] = (void*) UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtr(config);
-        UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(InputBinding.NativeMethodInfoPtr_Ctor_DeviceInfo_ConfigNode, UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), array, ref ptr);
+        UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(InputBinding.NativeMethodInfoPtr_Ctor_DeviceInfo_ConfigNode, UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), array, out ptr);
         UnhollowerRuntimeLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -142,7 +142,7 @@ public class InputBinding : InputDevice {
         // ResetState, OnBeforeUpdate and OnAfterUpdate resolve the override through the object's
         // own native vtable before invoking, so a native subclass's version runs. The getters and
         // RegisterHandler invoke their stored method pointers directly, with no such lookup.
-        UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerRuntimeLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtr(this), InputBinding.NativeMethodInfoPtr_ResetState), UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ptr);
+        UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerRuntimeLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtr(this), InputBinding.NativeMethodInfoPtr_ResetState), UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ptr);
         UnhollowerRuntimeLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -152,7 +152,7 @@ public class InputBinding : InputDevice {
         get {
             UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr ptr = IntPtr.Zero;
-            var ret = UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(InputBinding.NativeMethodInfoPtr_get_ActionCount, UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ptr);
+            var ret = UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(InputBinding.NativeMethodInfoPtr_get_ActionCount, UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ptr);
             UnhollowerRuntimeLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
             // The invoke returns a boxed native value; the result is read from the unboxed data as
             // a 32-bit int. The same read pattern is used by the other value-type getters, each
@@ -168,7 +168,7 @@ public class InputBinding : InputDevice {
         get {
             UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr ptr = IntPtr.Zero;
-            var ret = UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(InputBinding.NativeMethodInfoPtr_get_ProcessOrder, UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ptr);
+            var ret = UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(InputBinding.NativeMethodInfoPtr_get_ProcessOrder, UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ptr);
             UnhollowerRuntimeLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(int*) (void*) UnhollowerRuntimeLib.IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -181,7 +181,7 @@ public class InputBinding : InputDevice {
         get {
             UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr ptr = IntPtr.Zero;
-            var ret = UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(InputBinding.NativeMethodInfoPtr_get_Priority2, UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ptr);
+            var ret = UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(InputBinding.NativeMethodInfoPtr_get_Priority2, UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ptr);
             UnhollowerRuntimeLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(int*) (void*) UnhollowerRuntimeLib.IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -193,7 +193,7 @@ public class InputBinding : InputDevice {
         get {
             UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr ptr = IntPtr.Zero;
-            var ret = UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(InputBinding.NativeMethodInfoPtr_get_Index3, UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ptr);
+            var ret = UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(InputBinding.NativeMethodInfoPtr_get_Index3, UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ptr);
             UnhollowerRuntimeLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(int*) (void*) UnhollowerRuntimeLib.IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -205,7 +205,7 @@ public class InputBinding : InputDevice {
         get {
             UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr ptr = IntPtr.Zero;
-            var ret = UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(InputBinding.NativeMethodInfoPtr_get_Weight, UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ptr);
+            var ret = UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(InputBinding.NativeMethodInfoPtr_get_Weight, UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ptr);
             UnhollowerRuntimeLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(int*) (void*) UnhollowerRuntimeLib.IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -217,7 +217,7 @@ public class InputBinding : InputDevice {
         get {
             UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr ptr = IntPtr.Zero;
-            var ret = UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(InputBinding.NativeMethodInfoPtr_get_IsActive3, UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ptr);
+            var ret = UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(InputBinding.NativeMethodInfoPtr_get_IsActive3, UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ptr);
             UnhollowerRuntimeLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(bool*) (void*) UnhollowerRuntimeLib.IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -229,7 +229,7 @@ public class InputBinding : InputDevice {
         get {
             UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr ptr = IntPtr.Zero;
-            var ret = UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(InputBinding.NativeMethodInfoPtr_get_Source2, UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ptr);
+            var ret = UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(InputBinding.NativeMethodInfoPtr_get_Source2, UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ptr);
             UnhollowerRuntimeLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
             // The boxed native result is unboxed and read as the Il2CppRewired.InputSource value
             // type.
@@ -243,7 +243,7 @@ public class InputBinding : InputDevice {
         get {
             UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr ptr = IntPtr.Zero;
-            var ret = UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(InputBinding.NativeMethodInfoPtr_get_IsEnabled2, UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ptr);
+            var ret = UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(InputBinding.NativeMethodInfoPtr_get_IsEnabled2, UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ptr);
             UnhollowerRuntimeLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(bool*) (void*) UnhollowerRuntimeLib.IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -261,7 +261,7 @@ public class InputBinding : InputDevice {
         // pointer.
         void** array = stackalloc void*[1];
         *array = (void*) UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtr(deviceInfo);
-        UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(InputBinding.NativeMethodInfoPtr_RegisterHandler, UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), array, ref ptr);
+        UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(InputBinding.NativeMethodInfoPtr_RegisterHandler, UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), array, out ptr);
         UnhollowerRuntimeLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -272,7 +272,7 @@ public class InputBinding : InputDevice {
         IntPtr ptr = IntPtr.Zero;
         // Dispatches through the native vtable, like ResetState, so the most derived native
         // override of OnBeforeUpdate is the one invoked.
-        UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerRuntimeLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtr(this), InputBinding.NativeMethodInfoPtr_OnBeforeUpdate), UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ptr);
+        UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerRuntimeLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtr(this), InputBinding.NativeMethodInfoPtr_OnBeforeUpdate), UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ptr);
         UnhollowerRuntimeLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -282,7 +282,7 @@ public class InputBinding : InputDevice {
         UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         IntPtr ptr = IntPtr.Zero;
         // Same virtual dispatch as OnBeforeUpdate, using the native OnAfterUpdate slot.
-        UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerRuntimeLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtr(this), InputBinding.NativeMethodInfoPtr_OnAfterUpdate), UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ptr);
+        UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerRuntimeLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtr(this), InputBinding.NativeMethodInfoPtr_OnAfterUpdate), UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ptr);
         UnhollowerRuntimeLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 

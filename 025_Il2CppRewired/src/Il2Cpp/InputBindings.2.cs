@@ -25,7 +25,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
         // This is a static native method, so the instance pointer is IntPtr.Zero. The one-slot
         // argument array lives on the stack and is only valid while this call runs, which is
         // enough because the invoke returns before the method does.
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyConfigVars_Internal_Static_Void_ConfigVars_0, IntPtr.Zero, (void**)ptr, ref il2CppException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyConfigVars_Internal_Static_Void_ConfigVars_0, IntPtr.Zero, (void**)ptr, out il2CppException);
         // A native exception is only recorded in il2CppException. This line rethrows it as a
         // managed exception, so a failing native call never returns quietly to the caller. If the
         // value stays zero, the call returned normally.
@@ -44,7 +44,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
         IntPtr* ptr = null;
         // The method takes no parameters, so a null argument array is passed rather than an empty
         // one.
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetStatics_Internal_Static_Void_0, IntPtr.Zero, (void**)ptr, ref il2CppException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetStatics_Internal_Static_Void_0, IntPtr.Zero, (void**)ptr, out il2CppException);
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);
     }
 
@@ -61,7 +61,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
         IntPtr* ptr = null;
         // The receiver is the native object behind this wrapper, not IntPtr.Zero as in the static
         // calls above.
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshNativeState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2CppException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshNativeState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out il2CppException);
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);
     }
 
@@ -76,7 +76,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr il2CppException = default;
         IntPtr* ptr = null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearInternalState_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2CppException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearInternalState_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out il2CppException);
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);
     }
 
@@ -91,7 +91,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr il2CppException = default;
         IntPtr* ptr = null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SyncInternalState_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2CppException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SyncInternalState_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out il2CppException);
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);
     }
 
@@ -109,7 +109,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr il2CppException = default;
         IntPtr* ptr = null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDeadZone_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2CppException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDeadZone_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out il2CppException);
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         // The native getter hands back its float boxed. Unbox yields a pointer into that box, and
         // the dereference copies the 4 bytes out. This read must stay after the exception check,
@@ -124,7 +124,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr il2CppException = default;
         IntPtr* ptr = null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSaturation_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2CppException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSaturation_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out il2CppException);
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         // Same 4-byte float copy as GetDeadZone, and it is likewise valid only once the exception
         // check has passed.
@@ -138,7 +138,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr il2CppException = default;
         IntPtr* ptr = null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetScale_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2CppException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetScale_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out il2CppException);
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         return *(float*)(IL2CPP.il2cpp_object_unbox(returnValue));
     }
@@ -150,7 +150,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr il2CppException = default;
         IntPtr* ptr = null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMinValue_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2CppException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMinValue_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out il2CppException);
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         // This is read as a double, 8 bytes, to match the native Double return. A narrower pointer
         // type would copy only part of the value. GetMaxValue, GetMaxLimit and GetMinLimit rely on
@@ -165,7 +165,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr il2CppException = default;
         IntPtr* ptr = null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMaxValue_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2CppException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMaxValue_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out il2CppException);
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         return *(double*)(IL2CPP.il2cpp_object_unbox(returnValue));
     }
@@ -181,7 +181,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr il2CppException = default;
         IntPtr* ptr = null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCoordinateMode_Public_AxisCoordinateMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2CppException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCoordinateMode_Public_AxisCoordinateMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out il2CppException);
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         // The box is read through an AxisCoordinateMode pointer, so the width copied is that of
         // the enum's underlying type. The managed enum must keep the same underlying type as the
@@ -196,7 +196,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr il2CppException = default;
         IntPtr* ptr = null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRawCoordinateMode_Public_AxisCoordinateMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2CppException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRawCoordinateMode_Public_AxisCoordinateMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out il2CppException);
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         return *(AxisCoordinateMode*)(IL2CPP.il2cpp_object_unbox(returnValue));
     }
@@ -208,7 +208,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr il2CppException = default;
         IntPtr* ptr = null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvertedScale_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2CppException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInvertedScale_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out il2CppException);
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         return *(float*)(IL2CPP.il2cpp_object_unbox(returnValue));
     }
@@ -220,7 +220,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr il2CppException = default;
         IntPtr* ptr = null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCalibrationOffset_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2CppException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCalibrationOffset_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out il2CppException);
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         return *(float*)(IL2CPP.il2cpp_object_unbox(returnValue));
     }
@@ -232,7 +232,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr il2CppException = default;
         IntPtr* ptr = null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDeadZoneRadius_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2CppException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDeadZoneRadius_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out il2CppException);
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         return *(float*)(IL2CPP.il2cpp_object_unbox(returnValue));
     }
@@ -244,7 +244,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr il2CppException = default;
         IntPtr* ptr = null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMaxLimit_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2CppException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMaxLimit_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out il2CppException);
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         return *(double*)(IL2CPP.il2cpp_object_unbox(returnValue));
     }
@@ -256,7 +256,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr il2CppException = default;
         IntPtr* ptr = null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMinLimit_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2CppException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMinLimit_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out il2CppException);
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         return *(double*)(IL2CPP.il2cpp_object_unbox(returnValue));
     }
@@ -268,7 +268,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr il2CppException = default;
         IntPtr* ptr = null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDefaultCoordinateMode_Public_AxisCoordinateMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2CppException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDefaultCoordinateMode_Public_AxisCoordinateMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out il2CppException);
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         return *(AxisCoordinateMode*)(IL2CPP.il2cpp_object_unbox(returnValue));
     }
@@ -280,7 +280,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr il2CppException = default;
         IntPtr* ptr = null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentCoordinateMode_Public_AxisCoordinateMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2CppException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentCoordinateMode_Public_AxisCoordinateMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out il2CppException);
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         return *(AxisCoordinateMode*)(IL2CPP.il2cpp_object_unbox(returnValue));
     }
@@ -295,7 +295,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr il2CppException = default;
         IntPtr* ptr = null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsInverted_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2CppException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsInverted_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out il2CppException);
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         // The native Boolean is read back through a bool pointer, so only its single byte is taken
         // from the box.
@@ -309,7 +309,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr il2CppException = default;
         IntPtr* ptr = null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEnabled2_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2CppException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEnabled2_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out il2CppException);
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         return *(bool*)(IL2CPP.il2cpp_object_unbox(returnValue));
     }
@@ -321,7 +321,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr il2CppException = default;
         IntPtr* ptr = null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsActive_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2CppException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsActive_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out il2CppException);
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         return *(bool*)(IL2CPP.il2cpp_object_unbox(returnValue));
     }
@@ -333,7 +333,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr il2CppException = default;
         IntPtr* ptr = null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsInitialized_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2CppException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsInitialized_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out il2CppException);
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         return *(bool*)(IL2CPP.il2cpp_object_unbox(returnValue));
     }

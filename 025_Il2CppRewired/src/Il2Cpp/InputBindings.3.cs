@@ -30,7 +30,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object {
         IntPtr* exc = null;
         // The method info pointer must name a native method that takes no arguments and returns a
         // bool. Otherwise the unbox below reads a value of the wrong size.
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag01_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref ptr);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag01_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out ptr);
         // This check must stay before the unbox. When the native getter throws, the returned
         // pointer is not a valid boxed value, and unboxing it would dereference bad memory instead
         // of surfacing the exception.
@@ -52,7 +52,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object {
         IntPtr* exc = null;
         // Swapping which method info pointer a reader uses silently changes which native flag it
         // reports, because every reader shares this exact body.
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag02_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref ptr);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag02_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
     }
@@ -64,7 +64,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = default(IntPtr);
         IntPtr* exc = null;
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag03_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref ptr);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag03_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
     }
@@ -76,7 +76,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = default(IntPtr);
         IntPtr* exc = null;
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag04_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref ptr);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag04_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
     }
@@ -88,7 +88,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = default(IntPtr);
         IntPtr* exc = null;
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag05_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref ptr);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag05_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
     }
@@ -102,7 +102,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object {
         IntPtr* exc = null;
         // The state is read fresh on each call. Two calls can return different values if the
         // native object changes in between.
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag06_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref ptr);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag06_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
     }
@@ -114,7 +114,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = default(IntPtr);
         IntPtr* exc = null;
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag07_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref ptr);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag07_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
     }
@@ -126,7 +126,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = default(IntPtr);
         IntPtr* exc = null;
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag08_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref ptr);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag08_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
     }
@@ -138,7 +138,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = default(IntPtr);
         IntPtr* exc = null;
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag09_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref ptr);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag09_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
     }
@@ -150,7 +150,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = default(IntPtr);
         IntPtr* exc = null;
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag10_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref ptr);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag10_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
     }
@@ -162,7 +162,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = default(IntPtr);
         IntPtr* exc = null;
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag11_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref ptr);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag11_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
     }
@@ -174,7 +174,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = default(IntPtr);
         IntPtr* exc = null;
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag12_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref ptr);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag12_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
     }
@@ -186,7 +186,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = default(IntPtr);
         IntPtr* exc = null;
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag13_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref ptr);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag13_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
     }
@@ -203,7 +203,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object {
         IntPtr ptr = default(IntPtr);
         IntPtr* exc = null;
         // A native exception is still raised before any unboxing, exactly as in the bool readers.
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadMeasure01_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref ptr);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadMeasure01_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // The payload is read as eight bytes. If the native return type ever became a float or an
         // int, this line would read past or misinterpret the boxed value.
@@ -218,7 +218,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object {
         IntPtr ptr = default(IntPtr);
         IntPtr* exc = null;
         // Same double path as ReadMeasure01; only the method info pointer differs.
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadMeasure02_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref ptr);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadMeasure02_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(double*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
     }
@@ -235,7 +235,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object {
         IntPtr ptr = default(IntPtr);
         IntPtr* exc = null;
         // Exceptions from the private getter surface exactly as those from the public ones do.
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadPrivateFlag_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref ptr);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadPrivateFlag_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
     }
@@ -250,7 +250,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = default(IntPtr);
         IntPtr* exc = null;
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag14_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref ptr);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag14_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
     }
@@ -262,7 +262,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = default(IntPtr);
         IntPtr* exc = null;
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag15_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref ptr);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag15_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
     }
@@ -274,7 +274,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = default(IntPtr);
         IntPtr* exc = null;
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag16_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref ptr);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag16_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
     }
@@ -286,7 +286,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = default(IntPtr);
         IntPtr* exc = null;
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag17_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref ptr);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag17_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
     }
@@ -298,7 +298,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = default(IntPtr);
         IntPtr* exc = null;
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag18_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref ptr);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag18_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
     }
@@ -310,7 +310,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = default(IntPtr);
         IntPtr* exc = null;
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag19_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref ptr);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag19_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
     }
@@ -323,7 +323,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object {
         IntPtr ptr = default(IntPtr);
         IntPtr* exc = null;
         // This is the last reader in the class, using the same bool unbox as the others.
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag20_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref ptr);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFlag20_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
     }

@@ -20,7 +20,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 		// The argument array is null because the native method takes no parameters. The receiver
 		// must wrap a live native object, since the NotNull conversion rejects a wrapper without
 		// one.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LhajjtjlxUoonMNGFyoUkIoevdbN_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LhajjtjlxUoonMNGFyoUkIoevdbN_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// This must run before the unbox. When the native method throws, result holds no boxed
 		// value, and unboxing it first would read through an invalid pointer.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -35,7 +35,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		void* args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_xWvbRdDNIUoPvBIZMuuGTlNuKBRGA_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_xWvbRdDNIUoPvBIZMuuGTlNuKBRGA_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -46,7 +46,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		void* args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ANrEgSNsKhrSPKPTOCIkDELMTgxC_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ANrEgSNsKhrSPKPTOCIkDELMTgxC_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -57,7 +57,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		void* args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ppDpIMHwPVnUFecyiwfscMOmYLg_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ppDpIMHwPVnUFecyiwfscMOmYLg_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -68,7 +68,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		void* args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ghSEkpPhUjQJsTpeQITGExoLCBqG_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ghSEkpPhUjQJsTpeQITGExoLCBqG_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -79,7 +79,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		void* args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_faNXNBsHkteUqfvhrsEqqcxShIXs_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_faNXNBsHkteUqfvhrsEqqcxShIXs_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -90,7 +90,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		void* args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_wRpBFaeepJYuiHNYOHfEMbiohPRS_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_wRpBFaeepJYuiHNYOHfEMbiohPRS_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -101,7 +101,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		void* args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gqkbObdNNPGcSNmWRdiqDRbtXjDeA_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gqkbObdNNPGcSNmWRdiqDRbtXjDeA_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -112,7 +112,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		void* args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OSKdwodLkkwfAGzcotxHuiQllhxRA_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OSKdwodLkkwfAGzcotxHuiQllhxRA_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -123,7 +123,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		void* args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YeYaXLGrASljdwxkjhQuhOPyBWDbb_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YeYaXLGrASljdwxkjhQuhOPyBWDbb_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -136,7 +136,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 		void* args = null;
 		// The timeout comes back as a boxed double, not a float or int. Reading it with any other
 		// width would misread the value.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_yOTaTYETOIohSmJlmzUBfhslIkPp_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_yOTaTYETOIohSmJlmzUBfhslIkPp_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// This dereferences eight bytes, which matches the double return type. Changing the
 		// managed return type without changing the native one breaks this read.
@@ -149,7 +149,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		void* args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_oPsYcFATyfwyCFgZzDQgiVzIbFGe_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_oPsYcFATyfwyCFgZzDQgiVzIbFGe_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(double*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -161,7 +161,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 		void* args = null;
 		// This calls a private native method through its method pointer. The runtime invoke runs
 		// it regardless of its accessibility.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kHACDzSAnQjgWkNduquOEwfAyswiA_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kHACDzSAnQjgWkNduquOEwfAyswiA_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -174,7 +174,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 		void* args = null;
 		// Void methods return nothing useful, so result is ignored. Only the exception check
 		// matters here.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qDBHjGkFrlFtNchTevWGjcgeIegJc_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qDBHjGkFrlFtNchTevWGjcgeIegJc_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -185,7 +185,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		void* args = null;
 		// A reference-type return needs no unboxing. The result is the object pointer itself.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PBEWZbVpBfJZiefttXafMMudFOBE_Public_IList_1_InputActionSourceData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PBEWZbVpBfJZiefttXafMMudFOBE_Public_IList_1_InputActionSourceData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IntPtr pointer = result;
 		// A zero pointer means the native method returned null, and callers then get null rather
@@ -204,7 +204,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 		*args = IL2CPP.Il2CppObjectBaseToPtr(controller);
 		// The receiver uses the NotNull conversion but the argument does not. So a null controller
 		// reaches native code, while a dead receiver never does.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_pYxaCYgqSgMNlgFiiRaXelvwjHVhA_Public_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_pYxaCYgqSgMNlgFiiRaXelvwjHVhA_Public_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -217,7 +217,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 		void* args = null;
 		// Same no-argument call pattern. This one targets an internal native method and discards
 		// the result.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FsufujInSdEOGGxmdeuTJVquqMTWA_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FsufujInSdEOGGxmdeuTJVquqMTWA_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -226,7 +226,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		void* args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpxJogNokXnFVrxYdjgppRjKAIbl_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpxJogNokXnFVrxYdjgppRjKAIbl_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -238,7 +238,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 		void* args = null;
 		// After any exception is rethrown, the call's effects are whatever the native method did
 		// before it threw. Nothing here rolls them back.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gHmqsAlpKFNSbDdUKJeAASAfZWls_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gHmqsAlpKFNSbDdUKJeAASAfZWls_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -248,7 +248,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		void* args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FzAYVNbKLXZPYviJajuaXuendfcq_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FzAYVNbKLXZPYviJajuaXuendfcq_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -269,7 +269,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 		args[2] = IL2CPP.Il2CppObjectBaseToPtr(actionElementMap);
 		// The args block is cast to void** because the runtime expects an array of argument
 		// pointers, and reference-type arguments are passed as their object pointers directly.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AdHTADnhEYQKOTkaRaiqqUvbjvJM_Private_Void_Controller_ControllerMap_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AdHTADnhEYQKOTkaRaiqqUvbjvJM_Private_Void_Controller_ControllerMap_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -279,7 +279,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		void* args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XRHoNBDcPEdtFetsvsnmvaFaCajc_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XRHoNBDcPEdtFetsvsnmvaFaCajc_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -289,7 +289,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		void* args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_slrNXERydKIFpKerOAyodJUHxhQY_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_slrNXERydKIFpKerOAyodJUHxhQY_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

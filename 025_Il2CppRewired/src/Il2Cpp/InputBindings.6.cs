@@ -95,7 +95,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
             IntPtr exc = default(IntPtr);
             void* intPtr = null;
             // The native method takes no arguments, so a null argument array is passed.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputBindings.InputConfig.NativeMethodInfoPtr_IsLoopActive_Internal, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputBindings.InputConfig.NativeMethodInfoPtr_IsLoopActive_Internal, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             // A native exception lands in exc and is rethrown here as a managed one. This happens
             // before the result pointer is touched, since that pointer is not usable after a
             // throw.
@@ -112,7 +112,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
             IntPtr exc = default(IntPtr);
             void* intPtr = null;
             // The returned pointer is not used, and only the exception check matters.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputBindings.InputConfig.NativeMethodInfoPtr_Apply_Internal, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputBindings.InputConfig.NativeMethodInfoPtr_Apply_Internal, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -123,7 +123,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void* intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputBindings.InputConfig.NativeMethodInfoPtr_Refresh_Internal, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputBindings.InputConfig.NativeMethodInfoPtr_Refresh_Internal, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -32,7 +32,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 					nint* intPtr = null;
 					// For a value-type return, the runtime hands back a boxed object, which is why
 					// the result is unboxed rather than read directly.
-					nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jWrzCcPUMChtSUeABUSoZiKHCsOu_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+					nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jWrzCcPUMChtSUeABUSoZiKHCsOu_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
 					// Must run before unboxing, since after a native exception the returned
 					// pointer is not a usable box.
 					Il2CppException.RaiseExceptionIfNecessary(result);
@@ -51,7 +51,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					nint result = default(nint);
 					nint* intPtr = null;
-					nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QWIptziAIZJaKzlLHHYQTZeXRBBc_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+					nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QWIptziAIZJaKzlLHHYQTZeXRBBc_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
 					Il2CppException.RaiseExceptionIfNecessary(result);
 					return *(double*)(void*)IL2CPP.il2cpp_object_unbox(num);
 				}
@@ -66,7 +66,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					nint result = default(nint);
 					nint* intPtr = null;
-					nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_oOoCybdGkmfKPGFbfBsJMGKcEeiKd_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+					nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_oOoCybdGkmfKPGFbfBsJMGKcEeiKd_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
 					Il2CppException.RaiseExceptionIfNecessary(result);
 					return *(double*)(void*)IL2CPP.il2cpp_object_unbox(num);
 				}
@@ -81,7 +81,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					nint result = default(nint);
 					nint* intPtr = null;
-					nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OdQGrLbmoUPXJbyXuijyxsyTjPBH_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+					nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OdQGrLbmoUPXJbyXuijyxsyTjPBH_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
 					Il2CppException.RaiseExceptionIfNecessary(result);
 					return *(double*)(void*)IL2CPP.il2cpp_object_unbox(num);
 				}
@@ -96,7 +96,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					nint result = default(nint);
 					nint* intPtr = null;
-					nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WZtEbZoqhnltmSsceTsVYPkOqwyQ_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+					nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WZtEbZoqhnltmSsceTsVYPkOqwyQ_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
 					Il2CppException.RaiseExceptionIfNecessary(result);
 					return *(double*)(void*)IL2CPP.il2cpp_object_unbox(num);
 				}
@@ -111,7 +111,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					nint result = default(nint);
 					nint* intPtr = null;
-					nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZyneVpZjVNDFQRHwzGEpTyOpmiMe_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+					nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZyneVpZjVNDFQRHwzGEpTyOpmiMe_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
 					Il2CppException.RaiseExceptionIfNecessary(result);
 					return *(double*)(void*)IL2CPP.il2cpp_object_unbox(num);
 				}
@@ -126,7 +126,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					nint result = default(nint);
 					nint* intPtr = null;
-					nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMSjInSxwzmZPMHUPRZtxpuLBhgF_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+					nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMSjInSxwzmZPMHUPRZtxpuLBhgF_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
 					Il2CppException.RaiseExceptionIfNecessary(result);
 					return *(double*)(void*)IL2CPP.il2cpp_object_unbox(num);
 				}
@@ -141,7 +141,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					nint result = default(nint);
 					nint* intPtr = null;
-					nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChcaeadTYtXgrVDnhEDIcWSjhkHM_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+					nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChcaeadTYtXgrVDnhEDIcWSjhkHM_Internal_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
 					Il2CppException.RaiseExceptionIfNecessary(result);
 					return *(double*)(void*)IL2CPP.il2cpp_object_unbox(num);
 				}
@@ -162,7 +162,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 				*intPtr = IL2CPP.Il2CppObjectBaseToPtr(behavior);
 				// The conversion above does not require a non-null behavior, so null is passed to
 				// the native constructor as a zero pointer.
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_InputBehavior_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
 				// If the native constructor throws, the native object has already been allocated,
 				// but the exception surfaces here.
 				Il2CppException.RaiseExceptionIfNecessary(result);
@@ -177,7 +177,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint result = default(nint);
 				nint* intPtr = null;
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_pIVgFjkCmJmLUImKfWOeHOubNShk_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_pIVgFjkCmJmLUImKfWOeHOubNShk_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 			}
 
@@ -188,7 +188,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint result = default(nint);
 				nint* intPtr = null;
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_oNMgCfvQBdwklPVOcfOeydkYdHCB_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_oNMgCfvQBdwklPVOcfOeydkYdHCB_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 			}
 
@@ -199,7 +199,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint result = default(nint);
 				nint* intPtr = null;
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NUkisPOEcejkKIeVWYCqVLxJHRmf_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NUkisPOEcejkKIeVWYCqVLxJHRmf_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 				// The native method returns a boxed bool, and one byte is read from the box.
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
@@ -212,7 +212,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint result = default(nint);
 				nint* intPtr = null;
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmKkDkdujpPQHuyHNKaLywIcJBgA_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XmKkDkdujpPQHuyHNKaLywIcJBgA_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 			}
 
@@ -223,7 +223,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint result = default(nint);
 				nint* intPtr = null;
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZyPQrDFrrOFJXYbLcPZfmYNZcfrB_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZyPQrDFrrOFJXYbLcPZfmYNZcfrB_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 			}
 
@@ -234,7 +234,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint result = default(nint);
 				nint* intPtr = null;
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KoRNmxoSCFrHOEKJPbtqMEGkwyge_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KoRNmxoSCFrHOEKJPbtqMEGkwyge_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 			}
 

@@ -135,7 +135,7 @@ namespace Il2Cpp
                     IntPtr* param = null;
                     // Invoked with no arguments. A native exception is reported through exc
                     // instead of unwinding into managed code.
-                    IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputBindings.NativeTypes.positionsGetterMethodInfoPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                    IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputBindings.NativeTypes.positionsGetterMethodInfoPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                     // Rethrows any native exception as a managed one before the return value is
                     // used.
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -166,7 +166,7 @@ namespace Il2Cpp
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = null;
                 // Refresh has no result to use. Only the exception slot is checked.
-                IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputBindings.NativeTypes.refreshMethodInfoPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputBindings.NativeTypes.refreshMethodInfoPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -300,7 +300,7 @@ namespace Il2Cpp
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     IntPtr* param = null;
-                    IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputBindings.NativeTypes.TransformState.resetMethodInfoPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                    IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputBindings.NativeTypes.TransformState.resetMethodInfoPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -315,7 +315,7 @@ namespace Il2Cpp
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     IntPtr* param = null;
-                    IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputBindings.NativeTypes.TransformState.commitMethodInfoPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                    IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputBindings.NativeTypes.TransformState.commitMethodInfoPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -325,7 +325,7 @@ namespace Il2Cpp
                 {
                     IntPtr exc = default(IntPtr);
                     IntPtr* param = null;
-                    IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputBindings.NativeTypes.TransformState.constructorMethodInfoPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                    IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputBindings.NativeTypes.TransformState.constructorMethodInfoPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                     // If the native constructor throws, the allocated object is left only partly
                     // constructed.
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -1,6 +1,5 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -76,7 +75,7 @@ public class InputEventRouter : Il2CppSystem.Object
         // The constructor takes no arguments, so a null argument array is passed.
         nint* returnValue = null;
         // The return value is unused because a constructor returns nothing.
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)returnValue, ref exc);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)returnValue, out exc);
         // Rethrows any native exception as a managed one. Without this, a failure inside the
         // native constructor would go unnoticed and leave a half-built object.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -96,7 +95,7 @@ public class InputEventRouter : Il2CppSystem.Object
         nint exc = default(nint);
         nint* returnValue = null;
         // Instance call: the native object pointer is the receiver, and no arguments are passed.
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)returnValue, ref exc);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)returnValue, out exc);
         // A native exception thrown during the reset surfaces here as a managed exception. Native
         // state may already be partly changed when it does.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -117,7 +116,7 @@ public class InputEventRouter : Il2CppSystem.Object
         // the duration of the call only.
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(callback);
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Subscribe_Public_Void_Action_1_InputActionEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Subscribe_Public_Void_Action_1_InputActionEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         // Surfaces any native exception, including one raised by the router rejecting the
         // callback.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -135,7 +134,7 @@ public class InputEventRouter : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         nint* returnValue = null;
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)returnValue, ref exc);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)returnValue, out exc);
         // Converts a native failure during refresh into a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -152,7 +151,7 @@ public class InputEventRouter : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         nint* returnValue = null;
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearEntries_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)returnValue, ref exc);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearEntries_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)returnValue, out exc);
         // Converts a native failure during clearing into a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -359,7 +358,7 @@ public class InputEventRouter : Il2CppSystem.Object
             // One stack slot holds the single array argument for the invoke.
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetArgs_Private_Void_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetArgs_Private_Void_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             // A native exception thrown while applying the arguments is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -543,7 +542,7 @@ public class InputEventRouter : Il2CppSystem.Object
             // The exception slot is filled only if the constructor throws.
             nint exc = default(nint);
             nint* returnValue = null;
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)returnValue, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)returnValue, out exc);
             // Rethrows a native constructor failure.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -560,7 +559,7 @@ public class InputEventRouter : Il2CppSystem.Object
             nint exc = default(nint);
             // The method takes no arguments, so a null argument array is passed.
             nint* returnValue = null;
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateEntryList_Internal_AList_1_InputActionSubscription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)returnValue, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateEntryList_Internal_AList_1_InputActionSubscription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)returnValue, out exc);
             // The exception is checked before the return value is used, because the pointer is
             // meaningless after a throw.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -655,7 +654,7 @@ public class InputEventRouter : Il2CppSystem.Object
         {
             nint exc = default(nint);
             nint* returnValue = null;
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)returnValue, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)returnValue, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -673,7 +672,7 @@ public class InputEventRouter : Il2CppSystem.Object
             // Single stack slot for the subscription argument.
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(subscription);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Internal_Boolean_InputActionSubscription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Internal_Boolean_InputActionSubscription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             // Must run before unboxing, because after a native throw the returned pointer is not a
             // valid boxed bool.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -764,7 +763,7 @@ public class InputEventRouter : Il2CppSystem.Object
         {
             nint exc = default(nint);
             nint* returnValue = null;
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)returnValue, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)returnValue, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -780,7 +779,7 @@ public class InputEventRouter : Il2CppSystem.Object
             nint exc = default(nint);
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(subscription);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Internal_Boolean_InputActionSubscription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Internal_Boolean_InputActionSubscription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             // Must run before the unbox, which is invalid after a throw.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Reads the boolean from the boxed result.
@@ -875,7 +874,7 @@ public class InputEventRouter : Il2CppSystem.Object
         {
             nint exc = default(nint);
             nint* returnValue = null;
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)returnValue, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)returnValue, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -890,7 +889,7 @@ public class InputEventRouter : Il2CppSystem.Object
             nint exc = default(nint);
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(subscription);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Internal_Boolean_InputActionSubscription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Internal_Boolean_InputActionSubscription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             // Must precede the unbox.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -984,7 +983,7 @@ public class InputEventRouter : Il2CppSystem.Object
         {
             nint exc = default(nint);
             nint* returnValue = null;
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)returnValue, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)returnValue, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -999,7 +998,7 @@ public class InputEventRouter : Il2CppSystem.Object
             nint exc = default(nint);
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(subscription);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Internal_Boolean_InputActionSubscription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Internal_Boolean_InputActionSubscription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             // Must precede the unbox.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -1095,7 +1094,7 @@ public class InputEventRouter : Il2CppSystem.Object
         {
             nint exc = default(nint);
             nint* returnValue = null;
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)returnValue, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)returnValue, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -1110,7 +1109,7 @@ public class InputEventRouter : Il2CppSystem.Object
             nint exc = default(nint);
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(subscription);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Internal_Boolean_InputActionSubscription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Internal_Boolean_InputActionSubscription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             // Must precede the unbox.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -1225,7 +1224,7 @@ public class InputEventRouter : Il2CppSystem.Object
         {
             nint exc = default(nint);
             nint* returnValue = null;
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)returnValue, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)returnValue, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -1240,7 +1239,7 @@ public class InputEventRouter : Il2CppSystem.Object
             nint exc = default(nint);
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(subscription);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Internal_Boolean_InputActionSubscription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Internal_Boolean_InputActionSubscription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             // Must precede the unbox.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -1370,7 +1369,7 @@ public class InputEventRouter : Il2CppSystem.Object
         {
             nint exc = default(nint);
             nint* returnValue = null;
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)returnValue, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)returnValue, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -1385,7 +1384,7 @@ public class InputEventRouter : Il2CppSystem.Object
             nint exc = default(nint);
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(subscription);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Internal_Boolean_InputActionSubscription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Internal_Boolean_InputActionSubscription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             // Must precede the unbox.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -1498,7 +1497,7 @@ public class InputEventRouter : Il2CppSystem.Object
         {
             nint exc = default(nint);
             nint* returnValue = null;
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)returnValue, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)returnValue, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -1513,7 +1512,7 @@ public class InputEventRouter : Il2CppSystem.Object
             nint exc = default(nint);
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(subscription);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Internal_Boolean_InputActionSubscription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Internal_Boolean_InputActionSubscription_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             // Must precede the unbox.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

@@ -30,7 +30,7 @@ namespace Il2Cpp {
             __args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(obj);
             // Static method, so no instance pointer is passed. A null obj is sent as a zero
             // pointer.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessObject_Public_Static_Void_Object_0, IntPtr.Zero, (void**) __args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessObject_Public_Static_Void_Object_0, IntPtr.Zero, (void**) __args, out exc);
             // A native exception lands in exc and is rethrown here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -254,7 +254,7 @@ public class InputRegistry : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(config);
 		// Any native exception is written into exc instead of being thrown across the native
 		// boundary.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// Turns a non-zero exc into a managed exception. It must come before the result is used,
 		// because after a failure the return value is not valid.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -271,7 +271,7 @@ public class InputRegistry : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			// Value-type results come back boxed, so the int is read out of the box below.
-			nint num = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ControllerCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint num = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ControllerCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Unboxing is reached only when no exception was raised, so the box pointer comes from
 			// a call that succeeded.
@@ -286,7 +286,7 @@ public class InputRegistry : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint num = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayerTotal, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint num = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayerTotal, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Same boxed-int return as ControllerCount.
 			return *(int*)IL2CPP.il2cpp_object_unbox(num);
@@ -303,7 +303,7 @@ public class InputRegistry : Il2CppSystem.Object
 			nint exc = default(nint);
 			// Reference results come back as a raw pointer, with no unboxing. A zero result
 			// becomes null, so callers must handle a null array.
-			nint num = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayersArray, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint num = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayersArray, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			nint pointer = num;
 			Il2CppReferenceArray<Player> result;
@@ -329,7 +329,7 @@ public class InputRegistry : Il2CppSystem.Object
 			nint exc = default(nint);
 			// May return null just as PlayersArray can. The native method decides which players
 			// are in this array.
-			nint num = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActivePlayersArray, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint num = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActivePlayersArray, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			nint pointer = num;
 			Il2CppReferenceArray<Player> result;
@@ -355,7 +355,7 @@ public class InputRegistry : Il2CppSystem.Object
 			nint exc = default(nint);
 			// The returned list is a wrapper over the native collection, so changes made through
 			// it act on native memory.
-			nint num = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayerListView, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint num = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayerListView, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			nint pointer = num;
 			IList<Player> result;
@@ -380,7 +380,7 @@ public class InputRegistry : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			// Returns null when the native side returns no list.
-			nint num = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayerList, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint num = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayerList, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			nint pointer = num;
 			IList<Player> result;
@@ -402,7 +402,7 @@ public class InputRegistry : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -414,7 +414,7 @@ public class InputRegistry : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(joystick);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignJoystick, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignJoystick, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -426,7 +426,7 @@ public class InputRegistry : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(joystick);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseJoystick, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseJoystick, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -438,7 +438,7 @@ public class InputRegistry : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
-		nint num = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayer_String, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint num = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayer_String, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint pointer = num;
 		Player result;
@@ -459,7 +459,7 @@ public class InputRegistry : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint num = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSystemPlayer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint num = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSystemPlayer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint pointer = num;
 		Player result;
@@ -482,7 +482,7 @@ public class InputRegistry : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
-		nint num = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayerId, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint num = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayerId, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(num);
 	}
@@ -495,7 +495,7 @@ public class InputRegistry : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
-		nint num = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasController_Controller, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint num = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasController_Controller, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 	}
@@ -508,7 +508,7 @@ public class InputRegistry : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(joystick);
-		nint num = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasJoystick_Joystick, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint num = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasJoystick_Joystick, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 	}
@@ -521,7 +521,7 @@ public class InputRegistry : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(customController);
-		nint num = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasCustomController_CustomController, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint num = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasCustomController_CustomController, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 	}
@@ -534,7 +534,7 @@ public class InputRegistry : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(joystick);
-		nint num = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckJoystickAvailable, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint num = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckJoystickAvailable, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 	}
@@ -547,7 +547,7 @@ public class InputRegistry : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(joystick);
-		nint num = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsJoystickAssigned, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint num = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsJoystickAssigned, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 	}
@@ -558,7 +558,7 @@ public class InputRegistry : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint num = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ComputeActiveCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint num = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ComputeActiveCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(num);
 	}

@@ -1,15 +1,9 @@
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
-using Il2CppInterop.Runtime.Startup;
 using Il2CppRewired;
 using Il2CppRewired.Utils.Classes.Data;
 using Il2CppSystem.Diagnostics;
@@ -163,7 +157,7 @@ public class ItemRegistry<_> : Il2CppSystem.Object where _ : class
 			nint* param = null;
 			// A null argument array is passed because the constructor takes no parameters.
 			var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref arg);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out arg);
 			// Any native exception captured in arg is rethrown here as a managed exception, so
 			// failures never pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -182,7 +176,7 @@ public class ItemRegistry<_> : Il2CppSystem.Object where _ : class
 			__arg_array[0] = IL2CPP.Il2CppObjectBaseToPtr(entry);
 			var ptr = IL2CPP.il2cpp_runtime_invoke(
 				NativeMethodInfoPtr_Matches_Internal_Boolean_RegistryEntry___0,
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __arg_array, ref arg);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __arg_array, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			// The native call returns a boxed bool; unboxing gives a pointer to its value, which
 			// is read once here.
@@ -271,7 +265,7 @@ public class ItemRegistry<_> : Il2CppSystem.Object where _ : class
 			nint arg = default;
 			nint* param = null;
 			var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref arg);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 		}
 
@@ -285,7 +279,7 @@ public class ItemRegistry<_> : Il2CppSystem.Object where _ : class
 			__arg_array[0] = IL2CPP.Il2CppObjectBaseToPtr(entry);
 			var ptr = IL2CPP.il2cpp_runtime_invoke(
 				NativeMethodInfoPtr_Matches_Internal_Boolean_RegistryEntry___0,
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __arg_array, ref arg);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __arg_array, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			return *(bool*) IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -349,7 +343,7 @@ public class ItemRegistry<_> : Il2CppSystem.Object where _ : class
 			nint arg = default;
 			nint* param = null;
 			var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref arg);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 		}
 
@@ -365,7 +359,7 @@ public class ItemRegistry<_> : Il2CppSystem.Object where _ : class
 			__arg_array[0] = IL2CPP.Il2CppObjectBaseToPtr(entry);
 			var ptr = IL2CPP.il2cpp_runtime_invoke(
 				NativeMethodInfoPtr_Accepts_Internal_Boolean_RegistryEntry___0,
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __arg_array, ref arg);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __arg_array, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			// The boxed native bool is unboxed and read; true means the entry was accepted.
 			return *(bool*) IL2CPP.il2cpp_object_unbox(ptr);
@@ -451,7 +445,7 @@ public class ItemRegistry<_> : Il2CppSystem.Object where _ : class
 			nint arg = default;
 			nint* param = null;
 			var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref arg);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 		}
 
@@ -465,7 +459,7 @@ public class ItemRegistry<_> : Il2CppSystem.Object where _ : class
 			__arg_array[0] = IL2CPP.Il2CppObjectBaseToPtr(entry);
 			var ptr = IL2CPP.il2cpp_runtime_invoke(
 				NativeMethodInfoPtr_Accepts_Internal_Boolean_RegistryEntry___0,
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __arg_array, ref arg);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __arg_array, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			return *(bool*) IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -573,7 +567,7 @@ public class ItemRegistry<_> : Il2CppSystem.Object where _ : class
 		nint arg = default;
 		nint* param = null;
 		var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref arg);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 
@@ -588,7 +582,7 @@ public class ItemRegistry<_> : Il2CppSystem.Object where _ : class
 		nint arg = default;
 		nint* param = null;
 		var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0,
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref arg);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 
@@ -601,7 +595,7 @@ public class ItemRegistry<_> : Il2CppSystem.Object where _ : class
 		nint arg = default;
 		nint* param = null;
 		var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup_Private_Void_0,
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref arg);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 

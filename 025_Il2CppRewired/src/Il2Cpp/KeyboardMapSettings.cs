@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -26,7 +25,7 @@ namespace Il2Cpp
 				// A native exception does not unwind into managed code. It is written to ptr2, so
 				// this call must be followed by the check on the next line or failures pass
 				// silently.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ptr2);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ptr2);
 				// Turns a non-zero ptr2 into a managed exception. This must run before any result
 				// is read, because the result is not valid when the call threw.
 				Il2CppException.RaiseExceptionIfNecessary(ptr2);
@@ -41,7 +40,7 @@ namespace Il2Cpp
 				// instead of an empty stackalloc.
 				void** ptr = null;
 				IntPtr ptr2 = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ptr2);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ptr2);
 				Il2CppException.RaiseExceptionIfNecessary(ptr2);
 			}
 
@@ -53,7 +52,7 @@ namespace Il2Cpp
 				void** ptr = stackalloc void*[1 * 8];
 				*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(A_1);
 				IntPtr ptr2 = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ptr2);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ptr2);
 				Il2CppException.RaiseExceptionIfNecessary(ptr2);
 			}
 
@@ -64,7 +63,7 @@ namespace Il2Cpp
 				IntPtr intPtr = NativeMethodInfoPtr_ResetEntries_Public_Void_0;
 				void** ptr = null;
 				IntPtr ptr2 = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ptr2);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ptr2);
 				Il2CppException.RaiseExceptionIfNecessary(ptr2);
 			}
 
@@ -164,7 +163,7 @@ namespace Il2Cpp
 					void** ptr = stackalloc void*[1 * 8];
 					*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(A_1);
 					IntPtr ptr2 = IntPtr.Zero;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ptr2);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ptr2);
 					Il2CppException.RaiseExceptionIfNecessary(ptr2);
 				}
 
@@ -175,7 +174,7 @@ namespace Il2Cpp
 					void** ptr = stackalloc void*[1 * 8];
 					*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(A_1);
 					IntPtr ptr2 = IntPtr.Zero;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ptr2);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ptr2);
 					Il2CppException.RaiseExceptionIfNecessary(ptr2);
 					// The native call returns a boxed bool. The payload is unboxed and read as one
 					// byte, so it is only valid after the exception check above.
@@ -188,7 +187,7 @@ namespace Il2Cpp
 					IntPtr intPtr = NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0;
 					void** ptr = null;
 					IntPtr ptr2 = IntPtr.Zero;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ptr2);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ptr2);
 					Il2CppException.RaiseExceptionIfNecessary(ptr2);
 				}
 
@@ -200,7 +199,7 @@ namespace Il2Cpp
 					void** ptr = stackalloc void*[1 * 8];
 					*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(other);
 					IntPtr ptr2 = IntPtr.Zero;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ptr2);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ptr2);
 					Il2CppException.RaiseExceptionIfNecessary(ptr2);
 					// Returns the native comparison result, unboxed from the object the runtime
 					// hands back. Its sign gives the ordering, as with the usual CompareTo
@@ -215,7 +214,7 @@ namespace Il2Cpp
 					IntPtr intPtr = NativeMethodInfoPtr__ctor_Public_Void_0;
 					void** ptr = null;
 					IntPtr ptr2 = IntPtr.Zero;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ptr2);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ptr2);
 					Il2CppException.RaiseExceptionIfNecessary(ptr2);
 				}
 
@@ -352,7 +351,7 @@ namespace Il2Cpp
 			IntPtr ptr2 = IntPtr.Zero;
 			// This must be a live wrapper: the NotNull conversion is used for the instance, unlike
 			// the argument conversion.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ptr2);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ptr2);
 			Il2CppException.RaiseExceptionIfNecessary(ptr2);
 		}
 
@@ -364,7 +363,7 @@ namespace Il2Cpp
 			IntPtr intPtr = NativeMethodInfoPtr_Refresh_Public_Void_0;
 			void** ptr = null;
 			IntPtr ptr2 = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ptr2);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ptr2);
 			Il2CppException.RaiseExceptionIfNecessary(ptr2);
 		}
 

@@ -18,7 +18,7 @@ public partial class NativeBindings : Il2CppSystem.Object
         *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
         // Static method, so the instance pointer is zero. Any managed exception raised natively
         // comes back in intPtr, not as a thrown exception.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dJVjwQINugMiBWHJCcCAWebraAoHA_Public_Static_Int32_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dJVjwQINugMiBWHJCcCAWebraAoHA_Public_Static_Int32_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // Must run before unboxing. On failure the result pointer is not a valid boxed int.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The runtime returns value types boxed, so the int is read out of the unboxed payload.
@@ -32,7 +32,7 @@ public partial class NativeBindings : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         void** ptr = null;
         // No arguments, so a null argument array is passed.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mrkihThKhaBBEethBaFYEZRTtFFe_Public_Static_IntPtr_0, IntPtr.Zero, ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mrkihThKhaBBEethBaFYEZRTtFFe_Public_Static_IntPtr_0, IntPtr.Zero, ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The result is boxed like any value-type return and has to be unboxed to read the
         // pointer.
@@ -46,7 +46,7 @@ public partial class NativeBindings : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         void** ptr = null;
         // Takes no arguments and is invoked on no instance. The Int32 result comes back boxed.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GbhexxTnOYOfNOHDyKakRZKtMJQd_Public_Static_Int32_0, IntPtr.Zero, ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GbhexxTnOYOfNOHDyKakRZKtMJQd_Public_Static_Int32_0, IntPtr.Zero, ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -58,7 +58,7 @@ public partial class NativeBindings : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         void** ptr = null;
         // Same call shape as GetDefaultCount, only the native method differs.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XKoqOcnrUYFWJOkxPUiGxvBBgcMV_Public_Static_Int32_0, IntPtr.Zero, ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XKoqOcnrUYFWJOkxPUiGxvBBgcMV_Public_Static_Int32_0, IntPtr.Zero, ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -72,7 +72,7 @@ public partial class NativeBindings : Il2CppSystem.Object
         void** ptr = null;
         // Passes the fresh object as the instance; the NotNull conversion throws if allocation
         // produced no pointer.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -99,7 +99,7 @@ namespace Il2Cpp
             IntPtr* args = default;
             // The invoke's return value is ignored because the native method returns void; obj
             // receives a native exception object if one is thrown.
-            IL2CPP.il2cpp_runtime_invoke(NativeBindings.NativeMethodInfoPtr_InvokeNativeVoid_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref obj);
+            IL2CPP.il2cpp_runtime_invoke(NativeBindings.NativeMethodInfoPtr_InvokeNativeVoid_Public_Static_Void_0, IntPtr.Zero, (void**)args, out obj);
             // Without this check a native exception would be swallowed, because
             // il2cpp_runtime_invoke only stores it in obj and returns normally.
             Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -113,7 +113,7 @@ namespace Il2Cpp
             IntPtr* args = default;
             // With no parameters, the argument array stays null and no instance is passed because
             // the method is static.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeBindings.NativeMethodInfoPtr_ReadNativeString_Public_Static_String_0, IntPtr.Zero, (void**)args, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeBindings.NativeMethodInfoPtr_ReadNativeString_Public_Static_String_0, IntPtr.Zero, (void**)args, out obj);
             // Any exception thrown inside the native method is reported through obj rather than
             // propagating, and this call rethrows it on the managed side; skipping it would
             // silently return whatever the invoke produced.
@@ -133,7 +133,7 @@ namespace Il2Cpp
             // A static method with no parameters takes no instance and no argument array, so
             // IntPtr.Zero and a null args pointer are passed; the method returns a boxed object
             // even though the managed signature is int.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeBindings.NativeMethodInfoPtr_ReadNativeInt_Public_Static_Int32_0, IntPtr.Zero, (void**)args, ref obj);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeBindings.NativeMethodInfoPtr_ReadNativeInt_Public_Static_Int32_0, IntPtr.Zero, (void**)args, out obj);
             // The exception check must come before unboxing: when the native method throws, the
             // returned pointer is not a valid boxed value and dereferencing it would read invalid
             // memory.

@@ -102,7 +102,7 @@ public struct NativeVector3
 			// A null argument array, because the getter takes no parameters and is static, so the
 			// instance pointer is also zero.
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Zero, IntPtr.Zero, (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Zero, IntPtr.Zero, (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed value; unboxing yields a pointer to its 12-byte
 			// payload, copied out here.

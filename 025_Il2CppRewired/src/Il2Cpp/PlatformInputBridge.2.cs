@@ -21,7 +21,7 @@ public partial class PlatformInputBridge : Il2CppRewired.PlatformInputManager
 			IntPtr exc = default;
 			// Any exception thrown on the native side is written into exc instead of escaping, so
 			// it must be checked before the result is used.
-			nint nintPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint nintPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Rethrows the captured native exception as a managed one; a failed call never reaches
 			// the pointer check below.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -53,7 +53,7 @@ public partial class PlatformInputBridge : Il2CppRewired.PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			nint nintPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint nintPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			nint nintPtr2 = nintPtr;
 			Il2CppRewired.Interfaces.IInputSource result;
@@ -74,7 +74,7 @@ public partial class PlatformInputBridge : Il2CppRewired.PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			nint nintPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint nintPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime boxes value-type results, so the enum is read back through the unboxed
 			// data pointer.
@@ -92,7 +92,7 @@ public partial class PlatformInputBridge : Il2CppRewired.PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default;
-		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -102,7 +102,7 @@ public partial class PlatformInputBridge : Il2CppRewired.PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default;
-		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -114,7 +114,7 @@ public partial class PlatformInputBridge : Il2CppRewired.PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default;
-		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint nintPtr2 = nintPtr;
 		Il2CppSystem.Action<int, Il2CppRewired.ControllerDataUpdater> result;
@@ -133,7 +133,7 @@ public partial class PlatformInputBridge : Il2CppRewired.PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default;
-		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -143,7 +143,7 @@ public partial class PlatformInputBridge : Il2CppRewired.PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default;
-		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -156,7 +156,7 @@ public partial class PlatformInputBridge : Il2CppRewired.PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default;
-		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint nintPtr2 = nintPtr;
 		Il2CppRewired.Interfaces.IUnifiedMouseSource result;
@@ -175,7 +175,7 @@ public partial class PlatformInputBridge : Il2CppRewired.PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default;
-		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint nintPtr2 = nintPtr;
 		Il2CppRewired.Interfaces.IUnifiedKeyboardSource result;
@@ -198,7 +198,7 @@ public partial class PlatformInputBridge : Il2CppRewired.PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default;
-		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -218,7 +218,7 @@ public partial class PlatformInputBridge : Il2CppRewired.PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(mappings)
 		};
-		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyMappings_Private_Void_IList_1_ControllerMapping_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)p, ref exc);
+		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyMappings_Private_Void_IList_1_ControllerMapping_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)p, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -228,7 +228,7 @@ public partial class PlatformInputBridge : Il2CppRewired.PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default;
-		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshBindings_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshBindings_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -246,7 +246,7 @@ public partial class PlatformInputBridge : Il2CppRewired.PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(device)
 		};
-		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsDeviceSupported_Private_Boolean_DeviceMapping_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)p, ref exc);
+		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsDeviceSupported_Private_Boolean_DeviceMapping_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)p, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(IL2CPP.il2cpp_object_unbox(nintPtr));
 	}
@@ -257,7 +257,7 @@ public partial class PlatformInputBridge : Il2CppRewired.PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default;
-		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMappings_Private_IList_1_ControllerMapping_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMappings_Private_IList_1_ControllerMapping_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint nintPtr2 = nintPtr;
 		Il2CppSystem.Collections.Generic.IList<ControllerMapping> result;
@@ -284,7 +284,7 @@ public partial class PlatformInputBridge : Il2CppRewired.PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(controllers)
 		};
-		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountEntries_Private_Int32_List_1_ControllerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)p, ref exc);
+		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountEntries_Private_Int32_List_1_ControllerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)p, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(IL2CPP.il2cpp_object_unbox(nintPtr));
 	}
@@ -295,7 +295,7 @@ public partial class PlatformInputBridge : Il2CppRewired.PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default;
-		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -309,7 +309,7 @@ public partial class PlatformInputBridge : Il2CppRewired.PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(mappings)
 		};
-		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsAllMappings_Private_Boolean_IList_1_ControllerMapping_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)p, ref exc);
+		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsAllMappings_Private_Boolean_IList_1_ControllerMapping_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)p, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(IL2CPP.il2cpp_object_unbox(nintPtr));
 	}
@@ -319,7 +319,7 @@ public partial class PlatformInputBridge : Il2CppRewired.PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default;
-		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint nintPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -23,7 +23,7 @@ public partial class PlatformInputBridge : global::Il2CppRewired.PlatformInputMa
 				IntPtr value = default(IntPtr);
 				// The getter takes no parameters, so a null argument array is passed.
 				IntPtr* intPtr = null;
-				IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+				IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 				// A native exception comes back through value rather than being thrown. This turns
 				// it into a managed throw, and it must run before the result is unboxed, because
 				// after a failure num holds no boxed int to read.
@@ -42,7 +42,7 @@ public partial class PlatformInputBridge : global::Il2CppRewired.PlatformInputMa
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr value = default(IntPtr);
 				IntPtr* intPtr = null;
-				IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+				IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 				return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
 			}
@@ -57,7 +57,7 @@ public partial class PlatformInputBridge : global::Il2CppRewired.PlatformInputMa
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr value = default(IntPtr);
 				IntPtr* intPtr = null;
-				IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+				IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 				// The native string is converted into a new managed string on every read.
 				return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(num);
@@ -73,7 +73,7 @@ public partial class PlatformInputBridge : global::Il2CppRewired.PlatformInputMa
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr value = default(IntPtr);
 				IntPtr* intPtr = null;
-				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 				// The returned pointer is wrapped directly as the native Nullable object instead
 				// of being unboxed, unlike the int getters in this class.
@@ -90,7 +90,7 @@ public partial class PlatformInputBridge : global::Il2CppRewired.PlatformInputMa
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr value = default(IntPtr);
 				IntPtr* intPtr = null;
-				IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+				IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 				return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
 			}
@@ -104,7 +104,7 @@ public partial class PlatformInputBridge : global::Il2CppRewired.PlatformInputMa
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr value = default(IntPtr);
 				IntPtr* intPtr = null;
-				IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+				IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 				// The Guid is copied by value out of the boxed result. Later native changes do not
 				// show in the struct the caller holds.
@@ -120,7 +120,7 @@ public partial class PlatformInputBridge : global::Il2CppRewired.PlatformInputMa
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr value = default(IntPtr);
 				IntPtr* intPtr = null;
-				IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+				IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 				return *(global::Il2CppSystem.Guid*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
 			}
@@ -138,7 +138,7 @@ public partial class PlatformInputBridge : global::Il2CppRewired.PlatformInputMa
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr value = default(IntPtr);
 				IntPtr* intPtr = null;
-				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+				IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 				IntPtr intPtr3 = intPtr2;
 				// A zero pointer means the native getter returned null, and null is returned here.
@@ -156,7 +156,7 @@ public partial class PlatformInputBridge : global::Il2CppRewired.PlatformInputMa
 				// than throwing here.
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_extension_Public_set_Void_Extension_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value2);
+				IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_extension_Public_set_Void_Extension_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
 				// The setter returns nothing, so only a native exception needs to be surfaced.
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value2);
 			}
@@ -172,7 +172,7 @@ public partial class PlatformInputBridge : global::Il2CppRewired.PlatformInputMa
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 
@@ -189,7 +189,7 @@ public partial class PlatformInputBridge : global::Il2CppRewired.PlatformInputMa
 			IntPtr value2 = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(hardwareMapResolver);
-			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value2);
+			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
 			// If the native constructor throws, the exception surfaces here after the native
 			// object has already been allocated.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value2);
@@ -204,7 +204,7 @@ public partial class PlatformInputBridge : global::Il2CppRewired.PlatformInputMa
 			IntPtr* intPtr = null;
 			// Reset2 has no arguments, so the null argument array is passed just as in the
 			// getters.
-			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset2_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset2_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 
@@ -220,7 +220,7 @@ public partial class PlatformInputBridge : global::Il2CppRewired.PlatformInputMa
 			IntPtr value = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(other);
-			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Attach_Public_Void_ControllerData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Attach_Public_Void_ControllerData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 
@@ -233,7 +233,7 @@ public partial class PlatformInputBridge : global::Il2CppRewired.PlatformInputMa
 			IntPtr* intPtr = null;
 			// Update returns nothing; the call exists for its native side effects, and any
 			// exception it raises is thrown below.
-			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 
@@ -248,7 +248,7 @@ public partial class PlatformInputBridge : global::Il2CppRewired.PlatformInputMa
 			IntPtr value = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(dataUpdater);
-			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 
@@ -266,7 +266,7 @@ public partial class PlatformInputBridge : global::Il2CppRewired.PlatformInputMa
 			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(other);
 			// The method handle here is GetControllerIndex and not a pointer named after FindSlot.
 			// Keep that handle and this method's signature matched if either one changes.
-			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetControllerIndex, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GetControllerIndex, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 			return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -282,7 +282,7 @@ public partial class PlatformInputBridge : global::Il2CppRewired.PlatformInputMa
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHardwareInfo_Private_BridgedControllerHWInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHardwareInfo_Private_BridgedControllerHWInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 			IntPtr intPtr3 = intPtr2;
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppRewired.BridgedControllerHWInfo>(intPtr3);
@@ -295,7 +295,7 @@ public partial class PlatformInputBridge : global::Il2CppRewired.PlatformInputMa
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 			IntPtr intPtr3 = intPtr2;
 			// A zero result maps to null, so callers must check for null before using the bridged
@@ -310,7 +310,7 @@ public partial class PlatformInputBridge : global::Il2CppRewired.PlatformInputMa
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 			IntPtr intPtr3 = intPtr2;
 			// As above, null is returned when the native method produces no event args.
@@ -327,7 +327,7 @@ public partial class PlatformInputBridge : global::Il2CppRewired.PlatformInputMa
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearCache_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearCache_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 
@@ -342,7 +342,7 @@ public partial class PlatformInputBridge : global::Il2CppRewired.PlatformInputMa
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 
@@ -354,7 +354,7 @@ public partial class PlatformInputBridge : global::Il2CppRewired.PlatformInputMa
 			IntPtr value = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)axis);
-			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 			// The float comes back boxed and is read from the unboxed payload. Reading it with
 			// another width would misread the value.

@@ -22,7 +22,7 @@ public unsafe partial class PlatformInputBridge : Il2CppRewired.PlatformInputMan
             ReferencesPtr[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(controllerData);
             // The native method returns void, so the returned object pointer carries no value and
             // is not used.
-            System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gRSsmEWxaqufFshpTCLCactKztjAA_Public_Void_BvlENjVxDNwQxgqGkaiRychwVIrk_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ReferencesPtr, ref VoidPtr);
+            System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gRSsmEWxaqufFshpTCLCactKztjAA_Public_Void_BvlENjVxDNwQxgqGkaiRychwVIrk_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ReferencesPtr, out VoidPtr);
             // Must run after the invoke: it turns the captured native exception into a managed
             // one, otherwise a failed refresh would return silently.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VoidPtr);
@@ -72,7 +72,7 @@ public unsafe partial class PlatformInputBridge : Il2CppRewired.PlatformInputMan
                 System.IntPtr VoidPtr = System.IntPtr.Zero;
                 // The native constructor takes no arguments, so no argument array is needed.
                 void** ReferencesPtr = null;
-                System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ReferencesPtr, ref VoidPtr);
+                System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ReferencesPtr, out VoidPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VoidPtr);
             }
             static JoystickRecord()

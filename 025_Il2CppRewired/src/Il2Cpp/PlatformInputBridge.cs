@@ -1,12 +1,10 @@
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;
 using System;
 using System.Runtime.CompilerServices;
-using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
@@ -167,7 +165,7 @@ namespace Il2Cpp
                 // Resolves the override through the object's vtable, so a subclass's deviceCount
                 // runs, not only this class's body; the cached method-info handle only names the
                 // slot.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
                 // A native exception is reported through this out pointer rather than unwinding
                 // into managed code; it must be checked before the result is touched, because
                 // result is not a usable box when an exception was set.

@@ -1,6 +1,5 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -47,7 +46,7 @@ namespace Il2Cpp {
                 System.IntPtr* args = (System.IntPtr*) 0;
                 // The getter takes no arguments, so a null argument array is passed. The result
                 // comes back boxed and is unboxed below.
-                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEnabled, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exceptionPtr);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEnabled, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exceptionPtr);
                 // A managed exception thrown on the native side is only recorded in exceptionPtr;
                 // this rethrows it here, before the unbox could touch an invalid result.
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -67,7 +66,7 @@ namespace Il2Cpp {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = (System.IntPtr) 0;
             System.IntPtr* args = (System.IntPtr*) 0;
-            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exceptionPtr);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
         /// <summary>

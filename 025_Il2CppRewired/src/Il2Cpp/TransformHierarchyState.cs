@@ -78,7 +78,7 @@ public class TransformHierarchyState : global::Il2CppSystem.Object
 			// Runs the native parameterless constructor on the object just allocated by the
 			// chained constructor; a native exception comes back through exceptionPtr and is
 			// rethrown on the next line.
-			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Constructor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exceptionPtr);
+			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Constructor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 
@@ -133,7 +133,7 @@ public class TransformHierarchyState : global::Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = default(IntPtr);
 			void** param = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Active, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exceptionPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Active, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			// The native call returns a boxed bool; unboxing yields a pointer to its payload, read
 			// here as one byte.
@@ -150,7 +150,7 @@ public class TransformHierarchyState : global::Il2CppSystem.Object
 		void** param = null;
 		// Same two steps as the nested type: allocate the native object, then run its constructor
 		// with no arguments.
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Constructor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exceptionPtr);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Constructor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -161,7 +161,7 @@ public class TransformHierarchyState : global::Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr = default(IntPtr);
 		void** param = null;
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exceptionPtr);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 

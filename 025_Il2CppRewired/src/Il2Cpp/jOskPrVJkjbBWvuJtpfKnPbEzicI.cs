@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -89,7 +88,7 @@ public struct jOskPrVJkjbBWvuJtpfKnPbEzicI
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
             // A static getter takes no instance and no arguments, so both are passed as null.
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Default_Public_Static_get_jOskPrVJkjbBWvuJtpfKnPbEzicI_0, IntPtr.Zero, (void**)intPtr, ref exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Default_Public_Static_get_jOskPrVJkjbBWvuJtpfKnPbEzicI_0, IntPtr.Zero, (void**)intPtr, out exc);
             // Any native exception is raised here, before the result is unboxed, since the return
             // value is not usable in that case.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -5,9 +5,7 @@ using System.Text;
 using System.IO;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace Il2Cpp;
 
@@ -29,7 +27,7 @@ public abstract class @sdyJBAZuotWiGDcXcNQGJYgnygac : Il2CppSystem.Object
 				intPtr2[1] = IL2CPP.ManagedStringToIl2Cpp(A_1);
 				// The instance pointer is zero because the native method is static. The argument
 				// block holds one pointer per parameter, in declaration order.
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(@NativeMethodInfoPtr_ExtractResourceBytes_Private_Static_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_String_0, (nint)0, (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(@NativeMethodInfoPtr_ExtractResourceBytes_Private_Static_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_String_0, (nint)0, (void**)intPtr2, out intPtr);
 				// The native exception slot is checked before the result is used. A thrown managed
 				// exception replaces any return value.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -54,7 +52,7 @@ public abstract class @sdyJBAZuotWiGDcXcNQGJYgnygac : Il2CppSystem.Object
 				intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)A_1);
 				// Invoked with a zero instance because the method is static. The native method
 				// receives the name first and the encoding second.
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(@NativeMethodInfoPtr_OpenResourceStream_Public_Static_Stream_String_Encoding_0, (nint)0, (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(@NativeMethodInfoPtr_OpenResourceStream_Public_Static_Stream_String_Encoding_0, (nint)0, (void**)intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr4 = intPtr3;
 				// A zero result is reported as null, so callers must handle a missing stream.
@@ -140,7 +138,7 @@ public abstract class @sdyJBAZuotWiGDcXcNQGJYgnygac : Il2CppSystem.Object
 			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)A_1);
 			// The native method returns nothing, so the result pointer is ignored. Only the
 			// exception slot matters here.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(@NativeMethodInfoPtr_CopyStreamContents_Private_Static_Void_Stream_Stream_0, (nint)0, (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(@NativeMethodInfoPtr_CopyStreamContents_Private_Static_Void_Stream_Stream_0, (nint)0, (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -313,7 +311,7 @@ public abstract class @sdyJBAZuotWiGDcXcNQGJYgnygac : Il2CppSystem.Object
 		intPtr2[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)A_2);
 		// This calls the overload that takes an assembly list. The overload that takes text assets
 		// and a flag has no wrapper here.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(@NativeMethodInfoPtr_LoadConfigVars_Public_Static_Object_String_List_1_Assembly_ConfigVars_0, (nint)0, (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(@NativeMethodInfoPtr_LoadConfigVars_Public_Static_Object_String_List_1_Assembly_ConfigVars_0, (nint)0, (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr4 = intPtr3;
 		// A zero result is returned as null, and callers must handle a lookup that produced
@@ -335,7 +333,7 @@ public abstract class @sdyJBAZuotWiGDcXcNQGJYgnygac : Il2CppSystem.Object
 		intPtr2[1] = IL2CPP.ManagedStringToIl2Cpp(A_1);
 		// Called with a zero instance because the lookup is static. Any native exception is raised
 		// before the result is examined.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(@NativeMethodInfoPtr_LookupByNames_Public_Static_Object_String_String_0, (nint)0, (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(@NativeMethodInfoPtr_LookupByNames_Public_Static_Object_String_String_0, (nint)0, (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr4 = intPtr3;
 		if (intPtr3 == (nint)0)
@@ -353,7 +351,7 @@ public abstract class @sdyJBAZuotWiGDcXcNQGJYgnygac : Il2CppSystem.Object
 		// A single slot holds the native pointer of the type argument.
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)A_0);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(@NativeMethodInfoPtr_GetPlatformInitializer_Public_Static_PlatformInitializer_Type_0, (nint)0, (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(@NativeMethodInfoPtr_GetPlatformInitializer_Public_Static_PlatformInitializer_Type_0, (nint)0, (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr4 = intPtr3;
 		// A zero result, meaning no initializer was produced, is returned as null.

@@ -85,7 +85,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     nint* args = null;
                     // Any managed exception thrown natively is written into intPtr instead of
                     // unwinding through native frames.
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
                     // Rethrows that native exception on the managed side. Without this step a
                     // native failure would pass silently and the caller would go on with stale
                     // state.
@@ -103,7 +103,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint intPtr = default(IntPtr);
                     nint* args = null;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // il2cpp_runtime_invoke hands back value-type results boxed, so the bool is
                     // read through the unboxed pointer. This assumes the native call never yields
@@ -122,7 +122,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint intPtr = default(IntPtr);
                     nint* args = null;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator3.NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator3.NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
@@ -137,7 +137,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint intPtr = default(IntPtr);
                     nint* args = null;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator3.NativeMethodInfoPtr_VesDQDtjOiELXiMYMAqncZFyyeXWA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator3.NativeMethodInfoPtr_VesDQDtjOiELXiMYMAqncZFyyeXWA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
@@ -156,7 +156,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         nint* args = null;
                         // The native getter returns an object reference, not a boxed value, so ptr
                         // is used directly and is not unboxed.
-                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         IntPtr intPtr2 = ptr;
                         ActionElementMap result;
@@ -188,7 +188,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint intPtr = default(IntPtr);
                     nint* args = null;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
@@ -205,7 +205,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint intPtr = default(IntPtr);
                         nint* args = null;
-                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         IntPtr intPtr2 = ptr;
                         Il2CppSystem.Object result;
@@ -233,7 +233,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint intPtr = default(IntPtr);
                     nint* args = null;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr intPtr2 = ptr;
                     Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> result;
@@ -261,7 +261,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint intPtr = default(IntPtr);
                     nint* args = null;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator3.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ActionElementMapEnumerator3.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr intPtr2 = ptr;
                     Il2CppSystem.Collections.IEnumerator result;

@@ -68,7 +68,7 @@ public class ButtonStateRecorder : global::Il2CppSystem.Object
             global::System.IntPtr num = default(global::System.IntPtr);
             // The getter takes no arguments, so a null argument array is passed.
             global::System.IntPtr* intPtr = null;
-            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_get_PressedSeconds_Public_Double_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_get_PressedSeconds_Public_Double_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             // This must run before unboxing. When the native getter throws, the returned object
             // cannot be unboxed, so the exception is rethrown as a managed one first.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
@@ -86,7 +86,7 @@ public class ButtonStateRecorder : global::Il2CppSystem.Object
         {
             global::System.IntPtr num = default(global::System.IntPtr);
             global::System.IntPtr* intPtr = null;
-            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_get_ReleasedSeconds_Public_Double_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_get_ReleasedSeconds_Public_Double_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             return *(double*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -100,7 +100,7 @@ public class ButtonStateRecorder : global::Il2CppSystem.Object
         {
             global::System.IntPtr num = default(global::System.IntPtr);
             global::System.IntPtr* intPtr = null;
-            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_get_LastPressSeconds_Public_Double_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_get_LastPressSeconds_Public_Double_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             return *(double*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -114,7 +114,7 @@ public class ButtonStateRecorder : global::Il2CppSystem.Object
         {
             global::System.IntPtr num = default(global::System.IntPtr);
             global::System.IntPtr* intPtr = null;
-            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_get_HoldSeconds_Public_Double_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_get_HoldSeconds_Public_Double_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             return *(double*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -128,7 +128,7 @@ public class ButtonStateRecorder : global::Il2CppSystem.Object
         {
             global::System.IntPtr num = default(global::System.IntPtr);
             global::System.IntPtr* intPtr = null;
-            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_get_TapSeconds_Public_Double_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_get_TapSeconds_Public_Double_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             return *(double*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -141,7 +141,7 @@ public class ButtonStateRecorder : global::Il2CppSystem.Object
         {
             global::System.IntPtr num = default(global::System.IntPtr);
             global::System.IntPtr* intPtr = null;
-            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_get_IdleSeconds_Public_Double_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_get_IdleSeconds_Public_Double_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             return *(double*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -155,7 +155,7 @@ public class ButtonStateRecorder : global::Il2CppSystem.Object
         {
             global::System.IntPtr num = default(global::System.IntPtr);
             global::System.IntPtr* intPtr = null;
-            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_get_RepeatSeconds_Public_Double_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_get_RepeatSeconds_Public_Double_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             return *(double*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -173,7 +173,7 @@ public class ButtonStateRecorder : global::Il2CppSystem.Object
     {
         global::System.IntPtr num = default(global::System.IntPtr);
         global::System.IntPtr* intPtr = null;
-        global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+        global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -187,7 +187,7 @@ public class ButtonStateRecorder : global::Il2CppSystem.Object
     {
         global::System.IntPtr num = default(global::System.IntPtr);
         global::System.IntPtr* intPtr = null;
-        global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_ResetState_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+        global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_ResetState_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -200,7 +200,7 @@ public class ButtonStateRecorder : global::Il2CppSystem.Object
     {
         global::System.IntPtr num = default(global::System.IntPtr);
         global::System.IntPtr* intPtr = null;
-        global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_Tick_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+        global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_Tick_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -387,7 +387,7 @@ public class ButtonStateRecorder : global::Il2CppSystem.Object
             // the single reference argument for the length of the call.
             global::System.IntPtr* intPtr = stackalloc global::System.IntPtr[1];
             *intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(state);
-            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.RecordedButtonState.NativeMethodInfoPtr_AddState_Public_Void_RecordedButtonState_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.RecordedButtonState.NativeMethodInfoPtr_AddState_Public_Void_RecordedButtonState_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -397,7 +397,7 @@ public class ButtonStateRecorder : global::Il2CppSystem.Object
         {
             global::System.IntPtr num = default(global::System.IntPtr);
             global::System.IntPtr* intPtr = null;
-            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.RecordedButtonState.NativeMethodInfoPtr_Tick_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.RecordedButtonState.NativeMethodInfoPtr_Tick_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -412,7 +412,7 @@ public class ButtonStateRecorder : global::Il2CppSystem.Object
         {
             global::System.IntPtr num = default(global::System.IntPtr);
             global::System.IntPtr* intPtr = null;
-            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.RecordedButtonState.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.RecordedButtonState.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 

@@ -29,7 +29,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				// an empty buffer.
 				IntPtr* parameters = null;
 				// IntPtr.Zero stands in for the instance because the native getter is static.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Internal_Static_get_ConfigHelper_0, IntPtr.Zero, (void**)parameters, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Internal_Static_get_ConfigHelper_0, IntPtr.Zero, (void**)parameters, out intPtr);
 				// Check for an exception before touching the result, since the return pointer is
 				// not a usable object when the call threw.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -56,7 +56,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			IntPtr* parameters = null;
 			// Runs the native constructor against this wrapper's own native pointer, which the
 			// chained constructor has just set from the allocation.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

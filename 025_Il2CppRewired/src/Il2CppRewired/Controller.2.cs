@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using UnityEngine.UI;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -88,7 +87,7 @@ public partial class Controller : Il2CppSystem.Object
                         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint exception = default;
                         void** param = null;
-                        nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ThrottleMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+                        nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ThrottleMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
                         // A native exception is rethrown as a managed one before the result is
                         // unboxed, so the return never reads a failed call's result.
                         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -108,7 +107,7 @@ public partial class Controller : Il2CppSystem.Object
                         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint exception = default;
                         void** param = null;
-                        nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DeadzoneMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+                        nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DeadzoneMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         return *(double*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
                     }
@@ -123,7 +122,7 @@ public partial class Controller : Il2CppSystem.Object
                         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint exception = default;
                         void** param = null;
-                        nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SensitivityMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+                        nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SensitivityMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         return *(double*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
                     }
@@ -138,7 +137,7 @@ public partial class Controller : Il2CppSystem.Object
                         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint exception = default;
                         void** param = null;
-                        nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsetMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+                        nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OffsetMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         return *(double*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
                     }
@@ -155,7 +154,7 @@ public partial class Controller : Il2CppSystem.Object
                     // Dispatch is resolved against the object's runtime class first, so an
                     // override in a native subclass is the one invoked, unlike the property
                     // getters, which call their method pointer directly.
-                    nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), RefreshMethodPtr), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+                    nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), RefreshMethodPtr), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
 
@@ -165,7 +164,7 @@ public partial class Controller : Il2CppSystem.Object
                 {
                     nint exception = default;
                     void** param = null;
-                    nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ConstructorMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+                    nint __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ConstructorMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
                     // If the native constructor throws, the already allocated native object is
                     // left unreferenced by this wrapper.
                     Il2CppException.RaiseExceptionIfNecessary(exception);

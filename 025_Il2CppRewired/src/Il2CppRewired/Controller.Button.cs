@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -71,7 +70,7 @@ public partial class Controller : Il2CppSystem.Object
                 public unsafe ButtonTimer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ButtonTimer>.NativeClassPtr))
                 {
                     var exception = IntPtr.Zero;
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exception);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exception);
                     // A native exception is only recorded in the out pointer, so this call is what
                     // turns it into a managed throw.
                     Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -88,7 +87,7 @@ public partial class Controller : Il2CppSystem.Object
                     // Called only for its null check; the result is discarded.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var exception = IntPtr.Zero;
-                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Refresh_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exception);
+                    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Refresh_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
                 

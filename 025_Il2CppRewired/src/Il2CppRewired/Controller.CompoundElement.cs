@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -77,7 +76,7 @@ public partial class Controller : Il2CppSystem.Object
                 // the invoke.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var exception = IntPtr.Zero;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The boxed result is unboxed and read in place; this relies on the native getter
                 // never returning null.
@@ -93,7 +92,7 @@ public partial class Controller : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var exception = IntPtr.Zero;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Converts the native string into a new managed string on every call; a null
                 // native string comes back as null.
@@ -113,7 +112,7 @@ public partial class Controller : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var exception = IntPtr.Zero;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_type_Public_get_CompoundControllerElementType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_type_Public_get_CompoundControllerElementType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(CompoundControllerElementType*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -131,7 +130,7 @@ public partial class Controller : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var exception = IntPtr.Zero;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hasElements_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hasElements_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }

@@ -182,7 +182,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     nint exception = default;
                     // The native call runs on this object and fails if the wrapper no longer
                     // points to a live native object.
-                    nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                     // A native exception reported through the out pointer is rethrown here as a
                     // managed exception, so a failure is never returned silently.
                     Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -118,7 +116,7 @@ public void System_IDisposable_Dispose()
 // exception" can be told apart from a thrown one.
 IntPtr ex = IntPtr.Zero;
 // Passes null for the arguments because the native method takes none.
-IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 // This converts a native exception into a managed one. It must run before any use of a return
 // value, because the return pointer carries no result when the call threw.
 Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -127,7 +125,7 @@ Il2CppException.RaiseExceptionIfNecessary(ex);
 public bool MoveNext()
 {
 IntPtr ex = IntPtr.Zero;
-IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 Il2CppException.RaiseExceptionIfNecessary(ex);
 // The native bool comes back boxed and is unboxed and read in place. This relies on the exception
 // check above, which ensures returnPtr refers to a boxed result.
@@ -139,7 +137,7 @@ public void Cleanup()
 IntPtr ex = IntPtr.Zero;
 // Calls a parameterless private native method on this iterator. Any exception it raises is
 // rethrown on the managed side.
-IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 Il2CppException.RaiseExceptionIfNecessary(ex);
 }
 
@@ -148,7 +146,7 @@ public ElementAssignmentConflictInfo Current
 get
 {
 IntPtr ex = IntPtr.Zero;
-IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 Il2CppException.RaiseExceptionIfNecessary(ex);
 // The struct is copied out of the boxed return value, so later MoveNext calls do not change a
 // value already read.
@@ -161,7 +159,7 @@ public void System_Collections_IEnumerator_Reset()
 IntPtr ex = IntPtr.Zero;
 // Resets the native iterator through its explicit IEnumerator.Reset implementation. Whether that
 // is supported depends on the native method, and any native exception is rethrown here.
-IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 Il2CppException.RaiseExceptionIfNecessary(ex);
 }
 
@@ -170,7 +168,7 @@ public Il2CppSystem.Object BoxedCurrent
 get
 {
 IntPtr ex = IntPtr.Zero;
-IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 Il2CppException.RaiseExceptionIfNecessary(ex);
 // A zero pointer maps to null. Otherwise the object pool supplies a managed wrapper for the native
 // object instead of building one by hand.
@@ -183,7 +181,7 @@ public Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInf
 IntPtr ex = IntPtr.Zero;
 // Goes through the generic IEnumerable implementation on the native side. The returned enumerator
 // may be this same native object or a new one, depending on the native method.
-IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 Il2CppException.RaiseExceptionIfNecessary(ex);
 // Returns null when the native call yields no object. Otherwise the pooled wrapper is typed as the
 // generic enumerator of ElementAssignmentConflictInfo.
@@ -195,7 +193,7 @@ public Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEn
 IntPtr ex = IntPtr.Zero;
 // This is the non-generic counterpart. Items read through it come back boxed, as with
 // BoxedCurrent.
-IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 Il2CppException.RaiseExceptionIfNecessary(ex);
 return returnPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(returnPtr);
 }

@@ -93,7 +93,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     global::System.IntPtr intPtr = default(global::System.IntPtr);
-                    global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                    global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
@@ -106,7 +106,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     global::System.IntPtr intPtr = default(global::System.IntPtr);
-                    global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                    global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                     // Checked before unboxing, because when the native call threw, the result
                     // pointer cannot be unboxed.
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -124,7 +124,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     global::System.IntPtr intPtr = default(global::System.IntPtr);
-                    global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                    global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
@@ -140,7 +140,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         global::System.IntPtr intPtr = default(global::System.IntPtr);
-                        global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                        global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         // Wraps the boxed result directly, with no check for zero, so this relies
                         // on the getter succeeding once the exception check has passed.
@@ -157,7 +157,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     global::System.IntPtr intPtr = default(global::System.IntPtr);
-                    global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                    global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
             }

@@ -29,7 +29,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     // Starts at zero. The runtime writes a native exception object here only if
                     // the call throws.
                     global::System.IntPtr intPtr2 = default(global::System.IntPtr);
-                    global::System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, intPtr, null, ref intPtr2);
+                    global::System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, intPtr, null, out intPtr2);
                     // This must run before the result is used. When the native call threw, the
                     // result pointer is not a valid enumerator, and this step turns the stored
                     // exception into a managed one.
@@ -48,7 +48,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     global::System.IntPtr intPtr2 = default(global::System.IntPtr);
-                    global::System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, intPtr, null, ref intPtr2);
+                    global::System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, intPtr, null, out intPtr2);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                     global::System.IntPtr intPtr4 = intPtr3;
                     return (intPtr3 == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(intPtr4);

@@ -1,9 +1,7 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.XrefScans;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 #pragma warning disable CS0109
 
@@ -58,7 +56,7 @@ namespace Il2CppRewired
                 IntPtr il2cppException = default;
                 // The instance pointer must not be null. Il2CppObjectBaseToPtrNotNull throws for a
                 // collected or empty wrapper before the native call is made.
-                IL2CPP.il2cpp_runtime_invoke(ControllerMap.ElementConflictEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+                IL2CPP.il2cpp_runtime_invoke(ControllerMap.ElementConflictEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
                 // The runtime reports failure through the out pointer instead of by throwing, so
                 // this check has to follow every invoke.
                 if ((IntPtr)(void*)il2cppException != IntPtr.Zero)
@@ -74,7 +72,7 @@ namespace Il2CppRewired
             public bool MoveNext()
             {
                 IntPtr il2cppException = default;
-                var __result = IL2CPP.il2cpp_runtime_invoke(ControllerMap.ElementConflictEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+                var __result = IL2CPP.il2cpp_runtime_invoke(ControllerMap.ElementConflictEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
                 if ((IntPtr)(void*)il2cppException != System.IntPtr.Zero)
                     Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 // Unboxing reads the value straight from the returned box. This assumes the call
@@ -93,7 +91,7 @@ namespace Il2CppRewired
                 get
                 {
                     IntPtr il2cppException = default;
-                    var __result = IL2CPP.il2cpp_runtime_invoke(ControllerMap.ElementConflictEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(ControllerMap.ElementConflictEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
                     if ((IntPtr)(void*)il2cppException != System.IntPtr.Zero)
                         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                     // Dereferencing copies the native struct into managed memory. The managed
@@ -111,7 +109,7 @@ namespace Il2CppRewired
             public void System_Collections_IEnumerator_Reset()
             {
                 IntPtr il2cppException = default;
-                IL2CPP.il2cpp_runtime_invoke(ControllerMap.ElementConflictEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+                IL2CPP.il2cpp_runtime_invoke(ControllerMap.ElementConflictEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
                 if ((IntPtr)(void*)il2cppException != System.IntPtr.Zero)
                     Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             }
@@ -127,7 +125,7 @@ namespace Il2CppRewired
                 get
                 {
                     IntPtr il2cppException = default;
-                    var __result = IL2CPP.il2cpp_runtime_invoke(ControllerMap.ElementConflictEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(ControllerMap.ElementConflictEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
                     if ((IntPtr)(void*)il2cppException != System.IntPtr.Zero)
                         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                     // Il2CppObjectPool can hand back an existing wrapper for the same native
@@ -147,7 +145,7 @@ namespace Il2CppRewired
             public Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator()
             {
                 IntPtr il2cppException = default;
-                var __result = IL2CPP.il2cpp_runtime_invoke(ControllerMap.ElementConflictEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+                var __result = IL2CPP.il2cpp_runtime_invoke(ControllerMap.ElementConflictEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
                 if ((IntPtr)(void*)il2cppException != System.IntPtr.Zero)
                     Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 // A zero pointer maps to null, so callers must handle a null enumerator.
@@ -162,7 +160,7 @@ namespace Il2CppRewired
             public Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
             {
                 IntPtr il2cppException = default;
-                var __result = IL2CPP.il2cpp_runtime_invoke(ControllerMap.ElementConflictEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+                var __result = IL2CPP.il2cpp_runtime_invoke(ControllerMap.ElementConflictEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
                 if ((IntPtr)(void*)il2cppException != System.IntPtr.Zero)
                     Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__result);

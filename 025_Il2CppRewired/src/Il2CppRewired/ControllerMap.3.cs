@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Common.Attributes;
 
 namespace Il2CppRewired
@@ -142,7 +141,7 @@ namespace Il2CppRewired
 				// for the invoke.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				var __exception = IntPtr.Zero;
-				var ___0_nestedClass = IL2CPP.il2cpp_runtime_invoke(ControllerMap.ActionElementMapEnumerator2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __exception);
+				var ___0_nestedClass = IL2CPP.il2cpp_runtime_invoke(ControllerMap.ActionElementMapEnumerator2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
 				// Turns a native exception captured during the call into a managed one, so
 				// failures surface here and not as a corrupt return value.
 				Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -154,7 +153,7 @@ namespace Il2CppRewired
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				var __exception = IntPtr.Zero;
-				var ___0_nestedClass = IL2CPP.il2cpp_runtime_invoke(ControllerMap.ActionElementMapEnumerator2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __exception);
+				var ___0_nestedClass = IL2CPP.il2cpp_runtime_invoke(ControllerMap.ActionElementMapEnumerator2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
 				Il2CppException.RaiseExceptionIfNecessary(__exception);
 				// The native call returns a boxed bool; it is unboxed here, and false means the
 				// enumeration has no further element.
@@ -169,7 +168,7 @@ namespace Il2CppRewired
 				var __exception = IntPtr.Zero;
 				// Calls a private native method with no arguments and no result; any effect is
 				// only on the native enumerator's own state.
-				var ___0_nestedClass = IL2CPP.il2cpp_runtime_invoke(ControllerMap.ActionElementMapEnumerator2.NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __exception);
+				var ___0_nestedClass = IL2CPP.il2cpp_runtime_invoke(ControllerMap.ActionElementMapEnumerator2.NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
 				Il2CppException.RaiseExceptionIfNecessary(__exception);
 			}
 
@@ -181,7 +180,7 @@ namespace Il2CppRewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					var __exception = IntPtr.Zero;
-					var ___0_nestedClass = IL2CPP.il2cpp_runtime_invoke(ControllerMap.ActionElementMapEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __exception);
+					var ___0_nestedClass = IL2CPP.il2cpp_runtime_invoke(ControllerMap.ActionElementMapEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
 					Il2CppException.RaiseExceptionIfNecessary(__exception);
 					IntPtr value = ___0_nestedClass;
 					// A zero pointer means the native current is null, for example before the
@@ -203,7 +202,7 @@ namespace Il2CppRewired
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				var __exception = IntPtr.Zero;
-				var ___0_nestedClass = IL2CPP.il2cpp_runtime_invoke(ControllerMap.ActionElementMapEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __exception);
+				var ___0_nestedClass = IL2CPP.il2cpp_runtime_invoke(ControllerMap.ActionElementMapEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
 				Il2CppException.RaiseExceptionIfNecessary(__exception);
 			}
 
@@ -215,7 +214,7 @@ namespace Il2CppRewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					var __exception = IntPtr.Zero;
-					var ___0_nestedClass = IL2CPP.il2cpp_runtime_invoke(ControllerMap.ActionElementMapEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __exception);
+					var ___0_nestedClass = IL2CPP.il2cpp_runtime_invoke(ControllerMap.ActionElementMapEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
 					Il2CppException.RaiseExceptionIfNecessary(__exception);
 					IntPtr value = ___0_nestedClass;
 					// Same null rule as the typed Current: a zero pointer yields null.
@@ -233,7 +232,7 @@ namespace Il2CppRewired
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				var __exception = IntPtr.Zero;
-				var ___0_nestedClass = IL2CPP.il2cpp_runtime_invoke(ControllerMap.ActionElementMapEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __exception);
+				var ___0_nestedClass = IL2CPP.il2cpp_runtime_invoke(ControllerMap.ActionElementMapEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
 				Il2CppException.RaiseExceptionIfNecessary(__exception);
 				IntPtr value = ___0_nestedClass;
 				// A zero pointer from the native call yields null rather than an empty enumerator.
@@ -250,7 +249,7 @@ namespace Il2CppRewired
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				var __exception = IntPtr.Zero;
-				var ___0_nestedClass = IL2CPP.il2cpp_runtime_invoke(ControllerMap.ActionElementMapEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __exception);
+				var ___0_nestedClass = IL2CPP.il2cpp_runtime_invoke(ControllerMap.ActionElementMapEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
 				Il2CppException.RaiseExceptionIfNecessary(__exception);
 				IntPtr value = ___0_nestedClass;
 				if (___0_nestedClass == IntPtr.Zero)

@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -36,7 +35,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     IntPtr exc = default;
                     // il2cpp_runtime_invoke does not throw. A managed exception raised inside the
                     // call is returned through exc instead.
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     // Rethrows any exception captured in exc on the managed side. It must run
                     // before a result is used, because a failed call leaves the result pointer
                     // meaningless.
@@ -52,7 +51,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 public unsafe bool MoveNext()
                 {
                     IntPtr exc = default;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The runtime returns the bool boxed. Unboxing gives a pointer to its payload,
                     // and that pointer is only read after the exception check has passed.
@@ -67,7 +66,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 public unsafe void ReleaseResources()
                 {
                     IntPtr exc = default;
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -82,7 +81,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     get
                     {
                         IntPtr exc = default;
-                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         return new ControllerPollingInfo(intPtr);
                     }
@@ -96,7 +95,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 public unsafe void System_Collections_IEnumerator_Reset()
                 {
                     IntPtr exc = default;
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -111,7 +110,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     get
                     {
                         IntPtr exc = default;
-                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         IntPtr intPtr2 = intPtr;
                         // A zero pointer means the native side returned null. Any other pointer is
@@ -134,7 +133,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator()
                 {
                     IntPtr exc = default;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr intPtr2 = intPtr;
                     if (intPtr != 0)
@@ -152,7 +151,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
                 {
                     IntPtr exc = default;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr intPtr2 = intPtr;
                     if (intPtr != 0)

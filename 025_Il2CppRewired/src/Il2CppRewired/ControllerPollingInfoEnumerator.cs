@@ -103,7 +103,7 @@ namespace Il2CppRewired
                         IntPtr* param = null;
                         // There is no return value, so the invoke result is ignored and only the
                         // exception pointer is checked.
-                        IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Player.ControllerHelper.PollingHelper.ControllerPollingInfoEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, ref exc);
+                        IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Player.ControllerHelper.PollingHelper.ControllerPollingInfoEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
@@ -118,7 +118,7 @@ namespace Il2CppRewired
                         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                         IntPtr exc = new IntPtr();
                         IntPtr* param = null;
-                        IntPtr num = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Player.ControllerHelper.PollingHelper.ControllerPollingInfoEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, ref exc);
+                        IntPtr num = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Player.ControllerHelper.PollingHelper.ControllerPollingInfoEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, out exc);
                         // The exception has to be checked before unboxing, because when an
                         // exception is raised the result pointer is not a valid box.
                         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -138,7 +138,7 @@ namespace Il2CppRewired
                         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                         IntPtr exc = new IntPtr();
                         IntPtr* param = null;
-                        IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Player.ControllerHelper.PollingHelper.ControllerPollingInfoEnumerator.NativeMethodInfoPtr_ReleaseResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, ref exc);
+                        IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Player.ControllerHelper.PollingHelper.ControllerPollingInfoEnumerator.NativeMethodInfoPtr_ReleaseResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
                 }

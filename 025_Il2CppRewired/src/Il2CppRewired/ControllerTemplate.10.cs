@@ -57,7 +57,7 @@ public partial class ControllerTemplate : Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint mRuntimeInvokeExceptionMarshalLocal = default(nint);
-				nint mRuntimeInvokeReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ncwCwuhSgMeJjcybPHVlGSWqPWIdb_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref mRuntimeInvokeExceptionMarshalLocal);
+				nint mRuntimeInvokeReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ncwCwuhSgMeJjcybPHVlGSWqPWIdb_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out mRuntimeInvokeExceptionMarshalLocal);
 				// A native exception is rethrown here, before the return value is touched, because
 				// that value is not valid when the call threw.
 				Il2CppException.RaiseExceptionIfNecessary(mRuntimeInvokeExceptionMarshalLocal);
@@ -75,7 +75,7 @@ public partial class ControllerTemplate : Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint mRuntimeInvokeExceptionMarshalLocal = default(nint);
-				nint mRuntimeInvokeReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_almdJCkPNVQutTOwQFpktnSKdTrCA_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref mRuntimeInvokeExceptionMarshalLocal);
+				nint mRuntimeInvokeReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_almdJCkPNVQutTOwQFpktnSKdTrCA_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out mRuntimeInvokeExceptionMarshalLocal);
 				Il2CppException.RaiseExceptionIfNecessary(mRuntimeInvokeExceptionMarshalLocal);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(mRuntimeInvokeReturnValue);
 			}
@@ -89,7 +89,7 @@ public partial class ControllerTemplate : Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint mRuntimeInvokeExceptionMarshalLocal = default(nint);
-				nint mRuntimeInvokeReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DtRtrmumlYIzqYXuixCbMFrMCHdAA_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref mRuntimeInvokeExceptionMarshalLocal);
+				nint mRuntimeInvokeReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DtRtrmumlYIzqYXuixCbMFrMCHdAA_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out mRuntimeInvokeExceptionMarshalLocal);
 				Il2CppException.RaiseExceptionIfNecessary(mRuntimeInvokeExceptionMarshalLocal);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(mRuntimeInvokeReturnValue);
 			}
@@ -103,7 +103,7 @@ public partial class ControllerTemplate : Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint mRuntimeInvokeExceptionMarshalLocal = default(nint);
-				nint mRuntimeInvokeReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fnqtwQdJsOfhEClcpbMqQXSLUegn_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref mRuntimeInvokeExceptionMarshalLocal);
+				nint mRuntimeInvokeReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fnqtwQdJsOfhEClcpbMqQXSLUegn_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out mRuntimeInvokeExceptionMarshalLocal);
 				Il2CppException.RaiseExceptionIfNecessary(mRuntimeInvokeExceptionMarshalLocal);
 				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(mRuntimeInvokeReturnValue);
 			}
@@ -117,7 +117,7 @@ public partial class ControllerTemplate : Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint mRuntimeInvokeExceptionMarshalLocal = default(nint);
-				nint mRuntimeInvokeReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NKdGDKcRZOwSSBqxlpjuBZtejPXQ_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref mRuntimeInvokeExceptionMarshalLocal);
+				nint mRuntimeInvokeReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NKdGDKcRZOwSSBqxlpjuBZtejPXQ_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out mRuntimeInvokeExceptionMarshalLocal);
 				Il2CppException.RaiseExceptionIfNecessary(mRuntimeInvokeExceptionMarshalLocal);
 				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(mRuntimeInvokeReturnValue);
 			}
@@ -129,7 +129,7 @@ public partial class ControllerTemplate : Object
 		{
 			nint mRuntimeInvokeExceptionMarshalLocal = default(nint);
 			// The method is static, so 0 is passed as the instance pointer.
-			nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RmOYKLNECREhByWFTIvabBuXOUxBb_Public_Static_ulmMlVFjPStvsJABScPshZqbgOOeA_0, (nint)0, null, ref mRuntimeInvokeExceptionMarshalLocal);
+			nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RmOYKLNECREhByWFTIvabBuXOUxBb_Public_Static_ulmMlVFjPStvsJABScPshZqbgOOeA_0, (nint)0, null, out mRuntimeInvokeExceptionMarshalLocal);
 			Il2CppException.RaiseExceptionIfNecessary(mRuntimeInvokeExceptionMarshalLocal);
 			nint val2 = val;
 			AxisElementTarget result;
@@ -221,7 +221,7 @@ public partial class ControllerTemplate : Object
 			nint* array = stackalloc nint[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(hardwareController);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(templateMap);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Controller_IHardwareControllerTemplateMap_Internal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref mRuntimeInvokeExceptionMarshalLocal);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Controller_IHardwareControllerTemplateMap_Internal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out mRuntimeInvokeExceptionMarshalLocal);
 			Il2CppException.RaiseExceptionIfNecessary(mRuntimeInvokeExceptionMarshalLocal);
 		}
 

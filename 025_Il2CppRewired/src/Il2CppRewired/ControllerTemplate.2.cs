@@ -27,7 +27,7 @@ public unsafe partial class ControllerTemplate: Il2CppSystem.Object
         *(ptr + (nint)1u * (nint)sizeof(IntPtr)/(nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(buttonSource);
         // Static native method: the instance argument is IntPtr.Zero and the two arguments are
         // passed as an array of native object pointers, controller first, then the button source.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_oBbuVdEUrJHpayCKAzYooQQdXyGD_Private_Static_IList_1_ulmMlVFjPStvsJABScPshZqbgOOeA_Controller_IControllerTemplateButtonSource_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_oBbuVdEUrJHpayCKAzYooQQdXyGD_Private_Static_IList_1_ulmMlVFjPStvsJABScPshZqbgOOeA_Controller_IControllerTemplateButtonSource_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // Any managed exception thrown on the native side is rethrown here before the return
         // pointer is used, because on failure that pointer is not a valid result.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -52,7 +52,7 @@ public unsafe partial class ControllerTemplate: Il2CppSystem.Object
         *(ptr + (nint)1u * (nint)sizeof(IntPtr)/(nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(elementTarget);
         // Same call shape as GetButtonSourceTargets, but bound to the overload taking an element
         // target as its second argument.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_oBbuVdEUrJHpayCKAzYooQQdXyGD_Private_Static_IList_1_ulmMlVFjPStvsJABScPshZqbgOOeA_Controller_IControllerElementTarget_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_oBbuVdEUrJHpayCKAzYooQQdXyGD_Private_Static_IList_1_ulmMlVFjPStvsJABScPshZqbgOOeA_Controller_IControllerElementTarget_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         IntPtr intPtr3 = intPtr2;
         Il2CppSystem.Collections.Generic.IList<AxisElementTarget> obj = ((!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<AxisElementTarget>>(intPtr3) : null);
@@ -326,7 +326,7 @@ public unsafe partial class ControllerTemplate: Il2CppSystem.Object
                 IntPtr intPtr = default;
                 // Getter takes no arguments, so a null argument array is passed.
                 IntPtr* ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_id_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_id_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Value-type results come back boxed; the int is read from the unboxed payload. A
                 // zero return after a thrown exception never reaches this line.
@@ -343,7 +343,7 @@ public unsafe partial class ControllerTemplate: Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default;
                 IntPtr* ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_descriptiveName_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_descriptiveName_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Strings come back as native string pointers and are copied into a managed
                 // string; a zero pointer gives null.
@@ -360,7 +360,7 @@ public unsafe partial class ControllerTemplate: Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default;
                 IntPtr* ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_type_Public_Virtual_Final_New_get_ControllerTemplateElementType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_type_Public_Virtual_Final_New_get_ControllerTemplateElementType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Enum result is boxed like any value type and read through its unboxed payload.
                 return *(ControllerTemplateElementType*) IL2CPP.il2cpp_object_unbox(intPtr2);

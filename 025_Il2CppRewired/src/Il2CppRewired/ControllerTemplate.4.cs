@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -95,7 +94,7 @@ namespace Il2CppRewired
 					// lookup. There are no arguments, so a null argument array is passed.
 					IntPtr method = NativeMethodInfoPtr_Rewired_IControllerTemplateButton_get_justPressed_Private_Virtual_Final_New_get_Boolean_0;
 					IntPtr result = IL2CPP.il2cpp_runtime_invoke(method,
-						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 					// Any native exception is rethrown here before the result is touched, because
 					// after a failed call the result pointer holds no boxed value.
 					Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -116,7 +115,7 @@ namespace Il2CppRewired
 					void* args = null;
 					IntPtr method = NativeMethodInfoPtr_Rewired_IControllerTemplateButton_get_justReleased_Private_Virtual_Final_New_get_Boolean_0;
 					IntPtr result = IL2CPP.il2cpp_runtime_invoke(method,
-						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 				}
@@ -133,7 +132,7 @@ namespace Il2CppRewired
 					void* args = null;
 					IntPtr method = NativeMethodInfoPtr_Rewired_IControllerTemplateButton_get_justChangedState_Private_Virtual_Final_New_get_Boolean_0;
 					IntPtr result = IL2CPP.il2cpp_runtime_invoke(method,
-						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 				}
@@ -150,7 +149,7 @@ namespace Il2CppRewired
 					void* args = null;
 					IntPtr method = NativeMethodInfoPtr_Rewired_IControllerTemplateButton_get_pressure_Private_Virtual_Final_New_get_Single_0;
 					IntPtr result = IL2CPP.il2cpp_runtime_invoke(method,
-						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// The native call returns a boxed Single, which is read here as a float.
 					return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -168,7 +167,7 @@ namespace Il2CppRewired
 					void* args = null;
 					IntPtr method = NativeMethodInfoPtr_Rewired_IControllerTemplateButton_get_pressurePrev_Private_Virtual_Final_New_get_Single_0;
 					IntPtr result = IL2CPP.il2cpp_runtime_invoke(method,
-						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 				}
@@ -185,7 +184,7 @@ namespace Il2CppRewired
 					void* args = null;
 					IntPtr method = NativeMethodInfoPtr_Rewired_IControllerTemplateButton_get_source_Private_Virtual_Final_New_get_IControllerTemplateButtonSource_0;
 					IntPtr result = IL2CPP.il2cpp_runtime_invoke(method,
-						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					IntPtr handle = result;
 					// A null native result stays null. Otherwise the interface wrapper comes from
@@ -213,7 +212,7 @@ namespace Il2CppRewired
 					IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
 						NativeMethodInfoPtr_get_source_Public_Virtual_get_IControllerTemplateElementSource_0);
 					IntPtr result = IL2CPP.il2cpp_runtime_invoke(method,
-						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					IntPtr handle = result;
 					return (result == IntPtr.Zero) ? null : ((IControllerTemplateElementSource)
@@ -237,7 +236,7 @@ namespace Il2CppRewired
 					IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
 						NativeMethodInfoPtr_get_elementCount_Public_Virtual_get_Int32_0);
 					IntPtr result = IL2CPP.il2cpp_runtime_invoke(method,
-						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 				}
@@ -257,7 +256,7 @@ namespace Il2CppRewired
 					void* args = null;
 					IntPtr method = NativeMethodInfoPtr_get_AsAxis_Public_Virtual_Final_New_get_IControllerTemplateAxis_0;
 					IntPtr result = IL2CPP.il2cpp_runtime_invoke(method,
-						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					IntPtr handle = result;
 					return (result == IntPtr.Zero) ? null : ((IControllerTemplateAxis)
@@ -276,7 +275,7 @@ namespace Il2CppRewired
 					void* args = null;
 					IntPtr method = NativeMethodInfoPtr_get_AsButton_Public_Virtual_Final_New_get_IControllerTemplateButton_0;
 					IntPtr result = IL2CPP.il2cpp_runtime_invoke(method,
-						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					IntPtr handle = result;
 					return (result == IntPtr.Zero) ? null : ((IControllerTemplateButton)
@@ -304,7 +303,7 @@ namespace Il2CppRewired
 				// A static method gets IntPtr.Zero as its instance.
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(
 					NativeMethodInfoPtr_drISVwWPabEEYMQQvARdopmBwJdE_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0,
-					IntPtr.Zero, (void**)args, ref exception);
+					IntPtr.Zero, (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -337,7 +336,7 @@ namespace Il2CppRewired
 				// is the template object pointer.
 				IntPtr result =
 					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromTemplate_Internal_Static_ControllerTemplateButton_IControllerTemplate_0,
-						IntPtr.Zero, (void**)args, ref exception);
+						IntPtr.Zero, (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr handle = result;
 				return (result == IntPtr.Zero)
@@ -386,7 +385,7 @@ namespace Il2CppRewired
 				*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)template);
 				IntPtr result =
 					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromTemplate_Internal_Static_ControllerTemplateAxis_IControllerTemplate_0,
-						IntPtr.Zero, (void**)args, ref exception);
+						IntPtr.Zero, (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr handle = result;
 				return (result == IntPtr.Zero)

@@ -3,7 +3,6 @@ using System.Collections.Concurrent;
 
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -33,7 +32,7 @@ namespace Il2CppRewired
                     // The getter takes no arguments, so a null argument array is passed.
                     // Il2CppObjectBaseToPtrNotNull rejects a wrapper whose native object is gone,
                     // so the call never runs against a null receiver.
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ThrottleInput.NativeMethodInfoPtr_get_throttle_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2cppException2);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ThrottleInput.NativeMethodInfoPtr_get_throttle_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out il2cppException2);
                     // Any exception thrown on the native side is written into the out pointer and
                     // rethrown here as a managed exception, before the return value is touched.
                     Il2CppException.RaiseExceptionIfNecessary(il2cppException2);
@@ -73,7 +72,7 @@ namespace Il2CppRewired
                     long* ptr = null;
                     // Same invoke pattern as throttle: no arguments, native exceptions rethrown
                     // before the result is used.
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ThrottleInput.NativeMethodInfoPtr_get_minDetent_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2cppException2);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(ThrottleInput.NativeMethodInfoPtr_get_minDetent_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out il2cppException2);
                     Il2CppException.RaiseExceptionIfNecessary(il2cppException2);
                     var intPtr = num;
                     IControllerTemplateButton @object;
@@ -224,7 +223,7 @@ namespace Il2CppRewired
                 {
                     IntPtr il2cppException2 = default;
                     long* ptr = null;
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Joystick2.NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2cppException2);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Joystick2.NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out il2cppException2);
                     Il2CppException.RaiseExceptionIfNecessary(il2cppException2);
                     // The native getter returns the Vector2 boxed; unboxing yields a pointer to
                     // its payload, which is copied out here. A zero result from the invoke is not
@@ -249,7 +248,7 @@ namespace Il2CppRewired
                 {
                     IntPtr il2cppException2 = default;
                     long* ptr = null;
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Joystick2.NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2cppException2);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Joystick2.NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out il2cppException2);
                     Il2CppException.RaiseExceptionIfNecessary(il2cppException2);
                     // Same boxed-return handling as value: the previous-frame vector is read out
                     // of the returned box by copying its payload.
@@ -274,7 +273,7 @@ namespace Il2CppRewired
                     long* ptr = null;
                     // Each directional getter uses the same pattern: invoke with no arguments,
                     // rethrow native exceptions, then wrap the result or return null.
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Joystick2.NativeMethodInfoPtr_get_up_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2cppException2);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Joystick2.NativeMethodInfoPtr_get_up_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out il2cppException2);
                     Il2CppException.RaiseExceptionIfNecessary(il2cppException2);
                     var intPtr = num;
                     IControllerTemplateButton @object;
@@ -307,7 +306,7 @@ namespace Il2CppRewired
                     IntPtr il2cppException2 = default;
                     long* ptr = null;
                     // Diagonal buttons follow the same null-or-wrapper rule as the cardinal ones.
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Joystick2.NativeMethodInfoPtr_get_upRight_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2cppException2);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Joystick2.NativeMethodInfoPtr_get_upRight_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out il2cppException2);
                     Il2CppException.RaiseExceptionIfNecessary(il2cppException2);
                     var intPtr = num;
                     IControllerTemplateButton @object;
@@ -339,7 +338,7 @@ namespace Il2CppRewired
                     IntPtr il2cppException2 = default;
                     long* ptr = null;
                     // Same invoke and null mapping as up; only the method pointer differs.
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Joystick2.NativeMethodInfoPtr_get_right_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2cppException2);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Joystick2.NativeMethodInfoPtr_get_right_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out il2cppException2);
                     Il2CppException.RaiseExceptionIfNecessary(il2cppException2);
                     var intPtr = num;
                     IControllerTemplateButton @object;
@@ -371,7 +370,7 @@ namespace Il2CppRewired
                     IntPtr il2cppException2 = default;
                     long* ptr = null;
                     // Same pattern; a null result means no down-right button on the native side.
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Joystick2.NativeMethodInfoPtr_get_downRight_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2cppException2);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Joystick2.NativeMethodInfoPtr_get_downRight_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out il2cppException2);
                     Il2CppException.RaiseExceptionIfNecessary(il2cppException2);
                     var intPtr = num;
                     IControllerTemplateButton @object;
@@ -403,7 +402,7 @@ namespace Il2CppRewired
                     IntPtr il2cppException2 = default;
                     long* ptr = null;
                     // Same pattern; the result is wrapped through the pool unless it is zero.
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Joystick2.NativeMethodInfoPtr_get_down_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2cppException2);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Joystick2.NativeMethodInfoPtr_get_down_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out il2cppException2);
                     Il2CppException.RaiseExceptionIfNecessary(il2cppException2);
                     var intPtr = num;
                     IControllerTemplateButton @object;

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
@@ -78,7 +77,7 @@ public sealed unsafe partial class Player
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var __exception_ = IntPtr.Zero;
                     var __params = (void**)null;
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception_);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out __exception_);
                     // A native exception comes back through __exception_ instead of unwinding, and
                     // is rethrown here as a managed exception. Without this line, a failed call
                     // would return silently.
@@ -99,7 +98,7 @@ public sealed unsafe partial class Player
                         // The native getter returns the struct boxed, and unboxing yields a
                         // pointer into that box. The pointer is read before the box can be
                         // collected, but it is not pinned across the exception check.
-                        var __result_ = (ElementAssignmentConflictInfo*)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception_));
+                        var __result_ = (ElementAssignmentConflictInfo*)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out __exception_));
                         Il2CppException.RaiseExceptionIfNecessary(__exception_);
                         // The struct is dereferenced only after the exception check, so a failed
                         // call never reads through the result pointer.
@@ -114,7 +113,7 @@ public sealed unsafe partial class Player
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var __exception_ = IntPtr.Zero;
                     var __params = (void**)null;
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception_);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out __exception_);
                     Il2CppException.RaiseExceptionIfNecessary(__exception_);
                 }
 
@@ -131,7 +130,7 @@ public sealed unsafe partial class Player
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         var __exception_ = IntPtr.Zero;
                         var __params = (void**)null;
-                        var __result_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception_);
+                        var __result_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out __exception_);
                         Il2CppException.RaiseExceptionIfNecessary(__exception_);
                         var ___result_native = __result_;
                         Il2CppSystem.Object ___result_managed;
@@ -160,7 +159,7 @@ public sealed unsafe partial class Player
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var __exception_ = IntPtr.Zero;
                     var __params = (void**)null;
-                    var __result_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception_);
+                    var __result_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out __exception_);
                     Il2CppException.RaiseExceptionIfNecessary(__exception_);
                     var ___result_native = __result_;
                     Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> ___result_managed;
@@ -183,7 +182,7 @@ public sealed unsafe partial class Player
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var __exception_ = IntPtr.Zero;
                     var __params = (void**)null;
-                    var __result_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception_);
+                    var __result_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out __exception_);
                     Il2CppException.RaiseExceptionIfNecessary(__exception_);
                     var ___result_native = __result_;
                     Il2CppSystem.Collections.IEnumerator ___result_managed;
@@ -202,7 +201,7 @@ public sealed unsafe partial class Player
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var __exception_ = IntPtr.Zero;
                     var __params = (void**)null;
-                    var __result_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception_);
+                    var __result_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out __exception_);
                     Il2CppException.RaiseExceptionIfNecessary(__exception_);
                     // The bool comes back boxed, so it is unboxed and read directly. A null result
                     // pointer here would be read without a check.
@@ -216,7 +215,7 @@ public sealed unsafe partial class Player
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var __exception_ = IntPtr.Zero;
                     var __params = (void**)null;
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception_);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out __exception_);
                     Il2CppException.RaiseExceptionIfNecessary(__exception_);
                 }
 

@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Attributes; 
 
 namespace Il2CppRewired
 {
@@ -117,7 +116,7 @@ namespace Il2CppRewired
                         // The method takes no arguments, so the argument array is null. Any native
                         // exception lands in the out pointer and is rethrown as a managed
                         // exception on the next line, instead of being lost.
-                        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                     }
 
@@ -130,7 +129,7 @@ namespace Il2CppRewired
                         // MoveNext has no arguments. Its result is only meaningful after
                         // RaiseExceptionIfNecessary has confirmed that no native exception was
                         // thrown.
-                        IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                        IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         // The native call returns the bool boxed, so it is unboxed here. A native
                         // exception is rethrown on the line above, which keeps a failed call from
@@ -146,7 +145,7 @@ namespace Il2CppRewired
                         IntPtr exception = IntPtr.Zero;
                         // Calls the native ResetState with no arguments. Exceptions are surfaced
                         // the same way as in Dispose.
-                        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                     }
 
@@ -162,7 +161,7 @@ namespace Il2CppRewired
                             IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr exception = IntPtr.Zero;
                             IntPtr _current_Private_Virtual_Final_New_get_ControllerPollingInfo_ =
-                                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                             Il2CppException.RaiseExceptionIfNecessary(exception);
                             // Wraps the pointer that the native getter returned directly. Unlike
                             // CurrentObject, this getter has no zero check.
@@ -178,7 +177,7 @@ namespace Il2CppRewired
                         IntPtr exception = IntPtr.Zero;
                         // Calls the native IEnumerator.Reset implementation, which is a separate
                         // native method from ResetState.
-                        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                     }
 
@@ -195,7 +194,7 @@ namespace Il2CppRewired
                             IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr exception = IntPtr.Zero;
                             IntPtr _current_Private_Virtual_Final_New_get_Object_ =
-                                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                             Il2CppException.RaiseExceptionIfNecessary(exception);
                             IntPtr intPtr1 = _current_Private_Virtual_Final_New_get_Object_;
                             // A zero pointer maps to null rather than to a wrapper around address
@@ -218,7 +217,7 @@ namespace Il2CppRewired
                         IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exception = IntPtr.Zero;
                         IntPtr _Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_ =
-                            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         IntPtr intPtr1 = _Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_;
                         // A zero result becomes null. Otherwise the pointer is wrapped as the
@@ -235,7 +234,7 @@ namespace Il2CppRewired
                         IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exception = IntPtr.Zero;
                         IntPtr _IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_ =
-                            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         IntPtr intPtr1 = _IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_;
                         // A zero result becomes null. Otherwise the pointer is wrapped as the

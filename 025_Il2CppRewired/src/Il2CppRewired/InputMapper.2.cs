@@ -67,7 +67,7 @@ public sealed unsafe partial class InputMapper : Il2CppSystem.Object
                     // The getter takes no arguments, so a null argument array is passed; any
                     // native exception lands in intPtr instead of being thrown across the
                     // boundary.
-                    System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(getCurrentPlayerMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(getCurrentPlayerMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     // This check must come before intPtr3 is used, because after a native
                     // exception the returned pointer has no defined meaning.
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -99,7 +99,7 @@ public sealed unsafe partial class InputMapper : Il2CppSystem.Object
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this));
                     System.IntPtr intPtr = default(System.IntPtr);
                     System.IntPtr* intPtr2 = (System.IntPtr*)System.IntPtr.Zero.ToPointer();
-                    System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(getMappingIndexMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(getMappingIndexMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The native call returns the int boxed, so the value is read through the
                     // unboxed pointer; a null return here would be dereferenced, not turned into
@@ -117,7 +117,7 @@ public sealed unsafe partial class InputMapper : Il2CppSystem.Object
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this));
                     System.IntPtr intPtr = default(System.IntPtr);
                     System.IntPtr* intPtr2 = (System.IntPtr*)System.IntPtr.Zero.ToPointer();
-                    System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(getMappingContextMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(getMappingContextMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     System.IntPtr value = intPtr3;
                     Context result;
@@ -144,7 +144,7 @@ public sealed unsafe partial class InputMapper : Il2CppSystem.Object
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this));
                     System.IntPtr intPtr = default(System.IntPtr);
                     System.IntPtr* intPtr2 = (System.IntPtr*)System.IntPtr.Zero.ToPointer();
-                    System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(getControllerKindMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(getControllerKindMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The enum comes back boxed and is read at the width of ControllerType, which
                     // must match the native enum's underlying size.
@@ -160,7 +160,7 @@ public sealed unsafe partial class InputMapper : Il2CppSystem.Object
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this));
                     System.IntPtr intPtr = default(System.IntPtr);
                     System.IntPtr* intPtr2 = (System.IntPtr*)System.IntPtr.Zero.ToPointer();
-                    System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(getElementIndexMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(getElementIndexMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // Read the same way as MappingIndex: the boxed Int32 is unboxed and copied
                     // out.
@@ -176,7 +176,7 @@ public sealed unsafe partial class InputMapper : Il2CppSystem.Object
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this));
                     System.IntPtr intPtr = default(System.IntPtr);
                     System.IntPtr* intPtr2 = (System.IntPtr*)System.IntPtr.Zero.ToPointer();
-                    System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(getPollingInfoMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(getPollingInfoMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // Unlike the other value-returning getters, this one wraps the returned native
                     // pointer in a new ControllerPollingInfo object instead of unboxing a value.
@@ -192,7 +192,7 @@ public sealed unsafe partial class InputMapper : Il2CppSystem.Object
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this));
                     System.IntPtr intPtr = default(System.IntPtr);
                     System.IntPtr* intPtr2 = (System.IntPtr*)System.IntPtr.Zero.ToPointer();
-                    System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(getModifiersMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(getModifiersMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The flags are copied out of the boxed result, so combined bits arrive as one
                     // value of ModifierKeyFlags.
@@ -209,7 +209,7 @@ public sealed unsafe partial class InputMapper : Il2CppSystem.Object
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this));
                     System.IntPtr intPtr = default(System.IntPtr);
                     System.IntPtr* intPtr2 = (System.IntPtr*)System.IntPtr.Zero.ToPointer();
-                    System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(getAxisBoundsMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(getAxisBoundsMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // AxisRange is copied from the boxed result, so the managed layout of
                     // AxisRange must match the native one.
@@ -226,7 +226,7 @@ public sealed unsafe partial class InputMapper : Il2CppSystem.Object
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this));
                     System.IntPtr intPtr = default(System.IntPtr);
                     System.IntPtr* intPtr2 = (System.IntPtr*)System.IntPtr.Zero.ToPointer();
-                    System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(getElementLabelMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(getElementLabelMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The native string is converted to a managed string on every read; cache the
                     // result if it is needed in a loop.

@@ -114,7 +114,7 @@ namespace Il2CppRewired {
                 // A null argument array is passed because the getter takes no parameters; any
                 // managed exception thrown natively is captured into exceptionPtr rather than
                 // unwinding through native frames.
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Default_Public_Static_get_InputMapper_0, IntPtr.Zero, (void**) null, ref exceptionPtr);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Default_Public_Static_get_InputMapper_0, IntPtr.Zero, (void**) null, out exceptionPtr);
                 // Rethrows a native exception as a managed one before the return value is read, so
                 // a failed call never hands back a partial result.
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -129,7 +129,7 @@ namespace Il2CppRewired {
         public static unsafe Int32 GetVersion()
         {
             IntPtr exceptionPtr = IntPtr.Zero;
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVersion_Private_Static_Int32_0, IntPtr.Zero, (void**) null, ref exceptionPtr);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVersion_Private_Static_Int32_0, IntPtr.Zero, (void**) null, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             // The boxed Int32 is read straight from the unboxed address; this assumes the native
             // return type is a 32-bit integer, and a mismatch would read the wrong bytes.
@@ -151,7 +151,7 @@ namespace Il2CppRewired {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 
                 IntPtr exceptionPtr = IntPtr.Zero;
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_options_Public_get_Options_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exceptionPtr);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_options_Public_get_Options_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                 // The returned options object is wrapped through the object pool; a null native
                 // result stays null.
@@ -171,7 +171,7 @@ namespace Il2CppRewired {
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IntPtr exceptionPtr = IntPtr.Zero;
                 // The setter returns void, so returnValue carries nothing and is ignored.
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_options_Public_set_Void_Options_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exceptionPtr);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_options_Public_set_Void_Options_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             }
         }
@@ -189,7 +189,7 @@ namespace Il2CppRewired {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 
                 IntPtr exceptionPtr = IntPtr.Zero;
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mappingContext_Public_get_Context_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exceptionPtr);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mappingContext_Public_get_Context_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                 return returnValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<InputMapper.Context>(returnValue);
             }
@@ -206,7 +206,7 @@ namespace Il2CppRewired {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 
                 IntPtr exceptionPtr = IntPtr.Zero;
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_status_Public_get_Status_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exceptionPtr);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_status_Public_get_Status_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                 // Status is a value type, so the boxed result is unboxed and copied out; the
                 // managed enum must share the native enum's underlying size.
@@ -226,7 +226,7 @@ namespace Il2CppRewired {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 
                 IntPtr exceptionPtr = IntPtr.Zero;
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timeRemaining_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exceptionPtr);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timeRemaining_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                 // Reads four bytes as a float from the unboxed result, matching the native Single
                 // return type.
@@ -246,7 +246,7 @@ namespace Il2CppRewired {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 
                 IntPtr exceptionPtr = IntPtr.Zero;
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerCount_Internal_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exceptionPtr);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerCount_Internal_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                 // The boxed Int32 result is dereferenced directly, with no null check on
                 // returnValue.
@@ -270,7 +270,7 @@ namespace Il2CppRewired {
             IntPtr exceptionPtr = IntPtr.Zero;
             // The native add method keeps a reference to the delegate, so the managed wrapper must
             // stay reachable as long as it is needed for later removal.
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_InputMappedEvent_Public_add_Void_Action_1_InputMappedEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exceptionPtr);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_InputMappedEvent_Public_add_Void_Action_1_InputMappedEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
         
@@ -284,7 +284,7 @@ namespace Il2CppRewired {
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
             IntPtr exceptionPtr = IntPtr.Zero;
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_InputMappedEvent_Public_rem_Void_Action_1_InputMappedEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exceptionPtr);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_InputMappedEvent_Public_rem_Void_Action_1_InputMappedEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
     }

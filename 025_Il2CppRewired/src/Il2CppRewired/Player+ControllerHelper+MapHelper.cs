@@ -220,7 +220,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					// Calls the explicit IDisposable.Dispose implementation on the native side.
 					// This is the only route to it, because the managed wrapper does not implement
 					// IDisposable itself.
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MapEnumerator<TMap>.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), args, ref exc);
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MapEnumerator<TMap>.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), args, out exc);
 					// A native exception is captured in exc and rethrown here as a managed
 					// exception. Code after the invoke only runs when the call succeeded.
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -235,7 +235,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					void** args = null;
 					// The invoke boxes the bool result as a native object, and the pointer
 					// returned here points to that box.
-					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MapEnumerator<TMap>.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), args, ref exc);
+					IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MapEnumerator<TMap>.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), args, out exc);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 					// Unboxes and reads the bool. If the native call threw, the exception was
 					// already raised, so this dereference only happens on success.
@@ -256,7 +256,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 						IntPtr exc = IntPtr.Zero;
 						void** args = null;
-						IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MapEnumerator<TMap>.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get___0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), args, ref exc);
+						IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MapEnumerator<TMap>.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get___0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), args, out exc);
 						global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 						// Converts the returned pointer into a TMap wrapper through the interop
 						// helper for generic values.
@@ -271,7 +271,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 					IntPtr exc = IntPtr.Zero;
 					void** args = null;
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MapEnumerator<TMap>.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), args, ref exc);
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MapEnumerator<TMap>.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), args, out exc);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
@@ -288,7 +288,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 						IntPtr exc = IntPtr.Zero;
 						void** args = null;
-						IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MapEnumerator<TMap>.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), args, ref exc);
+						IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MapEnumerator<TMap>.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), args, out exc);
 						global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 						IntPtr intPtr2 = intPtr;
 						global::Il2CppSystem.Object result;

@@ -62,7 +62,7 @@ namespace Il2CppRewired
                     var __local_NativeMethodInfoPtr_anInstancePtr_0 = (IntPtr)0;
                     void** __local_NativeMethodInfoPtr_Il2CppMethodInfoPtr_0 = stackalloc void*[1];
                     __local_NativeMethodInfoPtr_Il2CppMethodInfoPtr_0[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(player);
-                    var __local_NativeMethodInfoPtr_Il2CppMethodInfoPtr_0_pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __local_NativeMethodInfoPtr_Il2CppMethodInfoPtr_0, ref __local_NativeMethodInfoPtr_anInstancePtr_0);
+                    var __local_NativeMethodInfoPtr_Il2CppMethodInfoPtr_0_pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __local_NativeMethodInfoPtr_Il2CppMethodInfoPtr_0, out __local_NativeMethodInfoPtr_anInstancePtr_0);
                     // This turns a non-zero exception slot into a managed exception, so native
                     // failures surface to the caller instead of passing silently.
                     Il2CppException.RaiseExceptionIfNecessary(__local_NativeMethodInfoPtr_anInstancePtr_0);
@@ -80,7 +80,7 @@ namespace Il2CppRewired
                     void** __local_NativeMethodInfoPtr_Il2CppMethodInfoPtr_0 = stackalloc void*[2];
                     __local_NativeMethodInfoPtr_Il2CppMethodInfoPtr_0[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(joystick);
                     __local_NativeMethodInfoPtr_Il2CppMethodInfoPtr_0[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(maps);
-                    var __local_NativeMethodInfoPtr_Il2CppMethodInfoPtr_0_pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyMap_Public_Void_Joystick_ControllerMapCollection_1_JoystickMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __local_NativeMethodInfoPtr_Il2CppMethodInfoPtr_0, ref __local_NativeMethodInfoPtr_anInstancePtr_0);
+                    var __local_NativeMethodInfoPtr_Il2CppMethodInfoPtr_0_pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyMap_Public_Void_Joystick_ControllerMapCollection_1_JoystickMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __local_NativeMethodInfoPtr_Il2CppMethodInfoPtr_0, out __local_NativeMethodInfoPtr_anInstancePtr_0);
                     Il2CppException.RaiseExceptionIfNecessary(__local_NativeMethodInfoPtr_anInstancePtr_0);
                 }
 
@@ -96,7 +96,7 @@ namespace Il2CppRewired
                     var __local_NativeMethodInfoPtr_anInstancePtr_0 = (IntPtr)0;
                     void** __local_NativeMethodInfoPtr_Il2CppMethodInfoPtr_0 = stackalloc void*[1];
                     __local_NativeMethodInfoPtr_Il2CppMethodInfoPtr_0[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(entry);
-                    var __local_NativeMethodInfoPtr_Il2CppMethodInfoPtr_0_pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyMap_Public_Void_ControllerMapEntry_Joystick_JoystickMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __local_NativeMethodInfoPtr_Il2CppMethodInfoPtr_0, ref __local_NativeMethodInfoPtr_anInstancePtr_0);
+                    var __local_NativeMethodInfoPtr_Il2CppMethodInfoPtr_0_pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyMap_Public_Void_ControllerMapEntry_Joystick_JoystickMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __local_NativeMethodInfoPtr_Il2CppMethodInfoPtr_0, out __local_NativeMethodInfoPtr_anInstancePtr_0);
                     Il2CppException.RaiseExceptionIfNecessary(__local_NativeMethodInfoPtr_anInstancePtr_0);
                 }
 
@@ -108,7 +108,7 @@ namespace Il2CppRewired
                     var __local_NativeMethodInfoPtr_anInstancePtr_0 = (IntPtr)0;
                     // Reset takes no parameters, so no argument array is built and null is passed.
                     void** __local_NativeMethodInfoPtr_Il2CppMethodInfoPtr_0 = null;
-                    var __local_NativeMethodInfoPtr_Il2CppMethodInfoPtr_0_pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __local_NativeMethodInfoPtr_Il2CppMethodInfoPtr_0, ref __local_NativeMethodInfoPtr_anInstancePtr_0);
+                    var __local_NativeMethodInfoPtr_Il2CppMethodInfoPtr_0_pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __local_NativeMethodInfoPtr_Il2CppMethodInfoPtr_0, out __local_NativeMethodInfoPtr_anInstancePtr_0);
                     Il2CppException.RaiseExceptionIfNecessary(__local_NativeMethodInfoPtr_anInstancePtr_0);
                 }
 
@@ -120,7 +120,7 @@ namespace Il2CppRewired
                     var __local_NativeMethodInfoPtr_anInstancePtr_0 = (IntPtr)0;
                     // As with Reset, there are no parameters to marshal.
                     void** __local_NativeMethodInfoPtr_Il2CppMethodInfoPtr_0 = null;
-                    var __local_NativeMethodInfoPtr_Il2CppMethodInfoPtr_0_pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __local_NativeMethodInfoPtr_Il2CppMethodInfoPtr_0, ref __local_NativeMethodInfoPtr_anInstancePtr_0);
+                    var __local_NativeMethodInfoPtr_Il2CppMethodInfoPtr_0_pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __local_NativeMethodInfoPtr_Il2CppMethodInfoPtr_0, out __local_NativeMethodInfoPtr_anInstancePtr_0);
                     Il2CppException.RaiseExceptionIfNecessary(__local_NativeMethodInfoPtr_anInstancePtr_0);
                 }
 

@@ -40,7 +40,7 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
                     IntPtr* ptr = null;
                     // The call goes through the virtual method resolved on the actual native
                     // object, so an override in a native subclass is the one that runs.
-                    var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), getActiveMapMethodPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), getActiveMapMethodPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
                     // A managed exception thrown inside the native call is rethrown here, and the
                     // result is only read after this check.
                     Il2CppException.RaiseExceptionIfNecessary(val);
@@ -59,7 +59,7 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr val = default;
                     IntPtr* ptr = null;
-                    var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), getActiveControllerMethodPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), getActiveControllerMethodPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
                     Il2CppException.RaiseExceptionIfNecessary(val);
                     var __resultPointer = __result;
                     return __resultPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller>(__resultPointer);
@@ -74,7 +74,7 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr val = default;
                     IntPtr* ptr = null;
-                    var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), getCurrentValueMethodPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), getCurrentValueMethodPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
                     Il2CppException.RaiseExceptionIfNecessary(val);
                     // The value comes back boxed, so it is unboxed and read as a double; a null
                     // result would be dereferenced here, as no zero check is made.

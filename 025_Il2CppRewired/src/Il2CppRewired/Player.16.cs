@@ -33,7 +33,7 @@ namespace Il2CppRewired
                         IntPtr* ptr = null;
                         // A native exception is written to intPtr instead of being thrown across
                         // the call.
-                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XTUFCtWOAddtJyLWAbLUYTEMfHDO_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XTUFCtWOAddtJyLWAbLUYTEMfHDO_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                         // This has to run before the unbox below. When the native side threw, the
                         // returned pointer is not a boxed int and cannot be read as one.
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -54,7 +54,7 @@ namespace Il2CppRewired
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr = default(IntPtr);
                         IntPtr* ptr = null;
-                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_eESDUhBjgHsefBOxbQaUDdeelNLCB_Public_get_IList_1___0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_eESDUhBjgHsefBOxbQaUDdeelNLCB_Public_get_IList_1___0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         // A zero pointer becomes null. Any other pointer is wrapped through the
                         // object pool.
@@ -70,7 +70,7 @@ namespace Il2CppRewired
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr = default(IntPtr);
                         IntPtr* ptr = null;
-                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_afmbqHbmfubxqudTDpSMOMOCVShtA_Public_Virtual_Final_New_get_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_afmbqHbmfubxqudTDpSMOMOCVShtA_Public_Virtual_Final_New_get_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         // The enum comes back boxed, the same way as the int results, and is read
                         // from the unboxed data.
@@ -89,7 +89,7 @@ namespace Il2CppRewired
                 {
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* ptr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
@@ -103,7 +103,7 @@ namespace Il2CppRewired
                     // unlike the conversion of this.
                     IntPtr* ptr = stackalloc IntPtr[1];
                     *ptr = IL2CPP.Il2CppObjectBaseToPtr(A_1);
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jmrTYVjJybaQFNVxXOdkrGsHCMYFA_Public_Void_mpTgnIlCzEFyXPPqkzOFMRzoBFMV_____0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jmrTYVjJybaQFNVxXOdkrGsHCMYFA_Public_Void_mpTgnIlCzEFyXPPqkzOFMRzoBFMV_____0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
@@ -116,7 +116,7 @@ namespace Il2CppRewired
                     // The name is copied into a new native string before the call.
                     IntPtr* ptr = stackalloc IntPtr[1];
                     *ptr = IL2CPP.ManagedStringToIl2Cpp(A_1);
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LrvgPekTMBKrFDMJClPAVHFQQTHEA_Public_Virtual_Final_New_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LrvgPekTMBKrFDMJClPAVHFQQTHEA_Public_Virtual_Final_New_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The index comes back boxed and is unboxed the same way as Count.
                     return *(int*)(void**)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr2);
@@ -129,7 +129,7 @@ namespace Il2CppRewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* ptr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mzGNBXWMFbyLCfLZuBPTErUfMiOjb_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mzGNBXWMFbyLCfLZuBPTErUfMiOjb_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
@@ -144,7 +144,7 @@ namespace Il2CppRewired
                     // this path.
                     IntPtr* ptr = stackalloc IntPtr[1];
                     *ptr = IL2CPP.Il2CppObjectBaseToPtr(A_1);
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_nELDAXdwSQRpkfOnKCEQMiqisViD_Private_Virtual_Final_New_sVLfJnzCHPNuTENGfNVEwPxGtlHV_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_nELDAXdwSQRpkfOnKCEQMiqisViD_Private_Virtual_Final_New_sVLfJnzCHPNuTENGfNVEwPxGtlHV_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // No state for the controller comes back as a zero pointer, which maps to null
                     // here.
@@ -159,7 +159,7 @@ namespace Il2CppRewired
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* ptr = stackalloc IntPtr[1];
                     *ptr = IL2CPP.Il2CppObjectBaseToPtr(A_1);
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_pDLhsThPkzjrLjsMZIcIjMFAfGeJb_Private_Virtual_Final_New_Void_sVLfJnzCHPNuTENGfNVEwPxGtlHV_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_pDLhsThPkzjrLjsMZIcIjMFAfGeJb_Private_Virtual_Final_New_Void_sVLfJnzCHPNuTENGfNVEwPxGtlHV_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
@@ -171,7 +171,7 @@ namespace Il2CppRewired
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* ptr = stackalloc IntPtr[1];
                     *ptr = IL2CPP.Il2CppObjectBaseToPtr(A_1);
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KBanTXtRqduZLsoFDxZBcmyflOJf_Private_Virtual_Final_New_Void_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KBanTXtRqduZLsoFDxZBcmyflOJf_Private_Virtual_Final_New_Void_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
@@ -183,7 +183,7 @@ namespace Il2CppRewired
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* ptr = stackalloc IntPtr[1];
                     *ptr = IL2CPP.Il2CppObjectBaseToPtr(A_1);
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_nJJqMoATaHeqGJPukSKjOFhNIrmG_Private_Virtual_Final_New_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_nJJqMoATaHeqGJPukSKjOFhNIrmG_Private_Virtual_Final_New_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The bool result is unboxed the same way as the int results.
                     return *(bool*)(void**)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr2);
@@ -197,7 +197,7 @@ namespace Il2CppRewired
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* ptr = stackalloc IntPtr[1];
                     *ptr = IL2CPP.Il2CppObjectBaseToPtr(A_1);
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RiApMaQdbdkExQEgntyoqShMCaGD_Private_Virtual_Final_New_Int32_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RiApMaQdbdkExQEgntyoqShMCaGD_Private_Virtual_Final_New_Int32_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     return *(int*)(void**)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr2);
                 }
@@ -209,7 +209,7 @@ namespace Il2CppRewired
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* ptr = stackalloc IntPtr[1];
                     *ptr = IL2CPP.ManagedStringToIl2Cpp(A_1);
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExYsRWkUAhcUUmujxOVZhgUOhMem_Private_Virtual_Final_New_Controller_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExYsRWkUAhcUUmujxOVZhgUOhMem_Private_Virtual_Final_New_Controller_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // A zero result from the name lookup maps to null.
                     return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Controller>(intPtr2);

@@ -23,7 +23,7 @@ namespace Il2CppRewired
                     // array lives only in this stack frame.
                     IntPtr* args = stackalloc IntPtr[(int)1];
                     *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(category);
-                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_InputMapCategory_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_InputMapCategory_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                     // This must run before obj is used. When the native side threw, exc is set and
                     // obj holds no valid return value, so unboxing it would read garbage. A set
                     // exc is rethrown here as a managed exception.
@@ -41,7 +41,7 @@ namespace Il2CppRewired
                     IntPtr exc = default(IntPtr);
                     IntPtr* args = stackalloc IntPtr[(int)1];
                     *args = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(categoryName);
-                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((IntPtr)obj);
                 }
@@ -60,7 +60,7 @@ namespace Il2CppRewired
                         IntPtr exc = default(IntPtr);
                         // The getter has no parameters, so a null argument array is passed.
                         IntPtr* args = default(IntPtr*);
-                        IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                        IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                         IntPtr intPtr = obj;
                         Il2CppSystem.Collections.Generic.IList<InputBehavior> result;
@@ -86,7 +86,7 @@ namespace Il2CppRewired
                     IntPtr exc = default(IntPtr);
                     IntPtr* args = stackalloc IntPtr[(int)1];
                     *args = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(behaviorName);
-                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.NativeMethodInfoPtr_GetInputBehavior_Public_InputBehavior_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.NativeMethodInfoPtr_GetInputBehavior_Public_InputBehavior_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr intPtr = obj;
                     InputBehavior result;
@@ -110,7 +110,7 @@ namespace Il2CppRewired
                     IntPtr* args = default(IntPtr*);
                     // Runs the native setup for this helper. It takes no arguments and returns
                     // nothing, so a failure shows up only as the exception raised below.
-                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.NativeMethodInfoPtr_TsGxKDrXtsYfTRmMAvEnIiJFHNXT_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.NativeMethodInfoPtr_TsGxKDrXtsYfTRmMAvEnIiJFHNXT_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -124,7 +124,7 @@ namespace Il2CppRewired
                     // The method info comes from a store keyed by T, so each map type used here
                     // resolves to its own native instantiation. No arguments are passed; T alone
                     // selects what is returned.
-                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.PrivateHelperMethodStore<T>.Pointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.PrivateHelperMethodStore<T>.Pointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr intPtr = obj;
                     ControllerHelper.ControllerData result;
@@ -151,7 +151,7 @@ namespace Il2CppRewired
                     *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(controller);
                     // A null map is passed through as a zero pointer, not checked here.
                     args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(map);
-                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.NativeMethodInfoPtr_JzYWmgqHxJZBGSfCaqpbWONkbNvfA_Internal_Void_Controller_ControllerMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.NativeMethodInfoPtr_JzYWmgqHxJZBGSfCaqpbWONkbNvfA_Internal_Void_Controller_ControllerMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -166,7 +166,7 @@ namespace Il2CppRewired
                     // As in GetMapCollection, the native method is looked up per T. GetMaps2<T>
                     // and the non-generic GetMaps2 therefore call different native methods, even
                     // for the same controller.
-                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.MethodInfoStoreGeneric_dKwZqHDpvPyVxluFLCOpfuvhSYoC_Private_IList_1___Controller_0<T>.Pointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.MethodInfoStoreGeneric_dKwZqHDpvPyVxluFLCOpfuvhSYoC_Private_IList_1___Controller_0<T>.Pointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr intPtr = obj;
                     Il2CppSystem.Collections.Generic.IList<T> result;
@@ -193,7 +193,7 @@ namespace Il2CppRewired
                     IntPtr exc = default(IntPtr);
                     IntPtr* args = stackalloc IntPtr[(int)1];
                     *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(controller);
-                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.NativeMethodInfoPtr_dKwZqHDpvPyVxluFLCOpfuvhSYoC_Private_IList_1_ControllerMap_Controller_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.NativeMethodInfoPtr_dKwZqHDpvPyVxluFLCOpfuvhSYoC_Private_IList_1_ControllerMap_Controller_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr intPtr = obj;
                     Il2CppSystem.Collections.Generic.IList<ControllerMap> result;
@@ -221,7 +221,7 @@ namespace Il2CppRewired
                     *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(controller);
                     args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(categoryName);
                     args[2] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(layoutName);
-                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.NativeMethodInfoPtr_dgezhvRIpDTrCmKISSAAnoLWgXxU_Private_Void_Controller_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.NativeMethodInfoPtr_dgezhvRIpDTrCmKISSAAnoLWgXxU_Private_Void_Controller_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -235,7 +235,7 @@ namespace Il2CppRewired
                     *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(controller);
                     args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(categoryName);
                     args[2] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(layoutName);
-                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.NativeMethodInfoPtr_HjzlPlwpgAGzOAGZrUFhrvDaVFVFA_Private_Void_Controller_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.NativeMethodInfoPtr_HjzlPlwpgAGzOAGZrUFhrvDaVFVFA_Private_Void_Controller_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -248,7 +248,7 @@ namespace Il2CppRewired
                     IntPtr* args = stackalloc IntPtr[(int)2];
                     *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(controller);
                     args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(map);
-                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.NativeMethodInfoPtr_bjssYfmzQSTeMVHGQKhVnkfwCTFH_Private_Void_Controller_ControllerMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.NativeMethodInfoPtr_bjssYfmzQSTeMVHGQKhVnkfwCTFH_Private_Void_Controller_ControllerMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -264,7 +264,7 @@ namespace Il2CppRewired
                     args[2] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(layoutName);
                     // The method pointer shares its prefix with the one ReplaceMap uses, but it is
                     // the overload with the Controller, String, String signature.
-                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.NativeMethodInfoPtr_bjssYfmzQSTeMVHGQKhVnkfwCTFH_Private_Void_Controller_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.NativeMethodInfoPtr_bjssYfmzQSTeMVHGQKhVnkfwCTFH_Private_Void_Controller_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -278,7 +278,7 @@ namespace Il2CppRewired
                     *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(controller);
                     args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(categoryName);
                     args[2] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(layoutName);
-                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.NativeMethodInfoPtr_whNSdtZYhPHGUfZsXXsJIwjXScoA_Private_ControllerMap_Controller_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.NativeMethodInfoPtr_whNSdtZYhPHGUfZsXXsJIwjXScoA_Private_ControllerMap_Controller_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr intPtr = obj;
                     ControllerMap result;
@@ -303,7 +303,7 @@ namespace Il2CppRewired
                     IntPtr* args = stackalloc IntPtr[(int)2];
                     *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(controller);
                     args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
-                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.NativeMethodInfoPtr_nROVlMhyRgNdCduCPTQGqpMkAofy_Private_ControllerMap_Controller_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.NativeMethodInfoPtr_nROVlMhyRgNdCduCPTQGqpMkAofy_Private_ControllerMap_Controller_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr intPtr = obj;
                     ControllerMap result;
@@ -331,7 +331,7 @@ namespace Il2CppRewired
                     // method writes into it is visible in results after the call. A null list is
                     // passed as a zero pointer.
                     args[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(results);
-                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.NativeMethodInfoPtr_eNFgBfhIgIgfDSSViWcSpTmiHElqA_Private_Int32_Controller_String_List_1_ControllerMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ControllerHelper.MapHelper.NativeMethodInfoPtr_eNFgBfhIgIgfDSSViWcSpTmiHElqA_Private_Int32_Controller_String_List_1_ControllerMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The int result arrives boxed and is unboxed the same way as the bool results
                     // above.

@@ -67,7 +67,7 @@ namespace Il2CppRewired
 						void** ptr = null;
 						// The method takes no arguments, so a null argument array is passed.
 						// intPtr receives any managed exception thrown on the native side.
-						IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+						IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 						// This turns a native exception into a managed throw. It must run before
 						// any result is used.
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -81,7 +81,7 @@ namespace Il2CppRewired
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
 						void** ptr = null;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						// The runtime returns the bool boxed, so it has to be unboxed here. This
 						// dereference comes only after RaiseExceptionIfNecessary, so a native
@@ -99,7 +99,7 @@ namespace Il2CppRewired
 						void** ptr = null;
 						// The call takes no arguments and returns no value. Only the exception
 						// slot is checked after it.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -117,7 +117,7 @@ namespace Il2CppRewired
 							// backing field, so any logic that getter runs applies here.
 							// CurrentElement further down reads the stored field directly and
 							// skips that logic.
-							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
 							IntPtr intPtr3 = intPtr2;
 							ActionElementMap result;
@@ -149,7 +149,7 @@ namespace Il2CppRewired
 						// The native Reset is invoked as it stands. Whether it rewinds the
 						// enumerator or throws is up to the native implementation, and a throw
 						// surfaces here as a managed exception.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -163,7 +163,7 @@ namespace Il2CppRewired
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr intPtr = default(IntPtr);
 							void** ptr = null;
-							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
 							IntPtr intPtr3 = intPtr2;
 							Il2CppSystem.Object result;
@@ -192,7 +192,7 @@ namespace Il2CppRewired
 						// The enumerator can hand out an enumerator over the same sequence. The
 						// result may be this same native object or a new one, as the native code
 						// decides.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						IntPtr intPtr3 = intPtr2;
 						Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> result;
@@ -217,7 +217,7 @@ namespace Il2CppRewired
 						void** ptr = null;
 						// This is the non-generic counterpart of the method above. A zero pointer
 						// again maps to null.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						IntPtr intPtr3 = intPtr2;
 						Il2CppSystem.Collections.IEnumerator result;

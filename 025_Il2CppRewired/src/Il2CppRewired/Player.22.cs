@@ -178,7 +178,7 @@ namespace Il2CppRewired
                         System.IntPtr native_exc = default;
                         // A native exception is not thrown across the boundary. It is passed back
                         // in native_exc, and the next line turns it into a managed exception.
-                        System.IntPtr native_return = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapIterator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, thisPtr, native_args, ref native_exc);
+                        System.IntPtr native_return = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapIterator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, thisPtr, native_args, out native_exc);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(native_exc);
                     }
 
@@ -192,7 +192,7 @@ namespace Il2CppRewired
                         System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         void** native_args = null;
                         System.IntPtr native_exc = default;
-                        System.IntPtr native_return = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapIterator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, thisPtr, native_args, ref native_exc);
+                        System.IntPtr native_return = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapIterator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, thisPtr, native_args, out native_exc);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(native_exc);
                         // il2cpp_runtime_invoke returns value types boxed, so the bool is read
                         // from the unboxed payload. The exception check above has to come first,
@@ -210,7 +210,7 @@ namespace Il2CppRewired
                         System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         void** native_args = null;
                         System.IntPtr native_exc = default;
-                        System.IntPtr native_return = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapIterator.NativeMethodInfoPtr_Invalidate_Private_Void_0, thisPtr, native_args, ref native_exc);
+                        System.IntPtr native_return = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapIterator.NativeMethodInfoPtr_Invalidate_Private_Void_0, thisPtr, native_args, out native_exc);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(native_exc);
                     }
 
@@ -229,7 +229,7 @@ namespace Il2CppRewired
                             System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             void** native_args = null;
                             System.IntPtr native_exc = default;
-                            System.IntPtr native_return = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapIterator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, thisPtr, native_args, ref native_exc);
+                            System.IntPtr native_return = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapIterator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, thisPtr, native_args, out native_exc);
                             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(native_exc);
                             System.IntPtr resultPtr = native_return;
                             // A null native result comes back as null. Otherwise the pooled
@@ -248,7 +248,7 @@ namespace Il2CppRewired
                         System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         void** native_args = null;
                         System.IntPtr native_exc = default;
-                        System.IntPtr native_return = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, thisPtr, native_args, ref native_exc);
+                        System.IntPtr native_return = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, thisPtr, native_args, out native_exc);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(native_exc);
                     }
 
@@ -264,7 +264,7 @@ namespace Il2CppRewired
                             System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             void** native_args = null;
                             System.IntPtr native_exc = default;
-                            System.IntPtr native_return = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, thisPtr, native_args, ref native_exc);
+                            System.IntPtr native_return = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, thisPtr, native_args, out native_exc);
                             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(native_exc);
                             System.IntPtr resultPtr = native_return;
                             // The result comes back as a base Il2CppSystem.Object wrapper. Callers

@@ -153,7 +153,7 @@ public sealed partial class Player
 					// The method takes no arguments, so a null argument array is passed. Any
 					// managed exception thrown natively comes back through the exception pointer
 					// instead of unwinding.
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 					// This turns a non-zero native exception pointer into a managed exception, so
 					// a native failure surfaces here rather than being lost.
 					Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -166,7 +166,7 @@ public sealed partial class Player
 					nint exception = default;
 					// MoveNext goes through the native virtual method, so the enumerator's state
 					// fields change only on the native side.
-					nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+					nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// The native invoke returns the bool boxed as an object, so the value is read
 					// from the unboxed payload rather than from the returned pointer itself.
@@ -180,7 +180,7 @@ public sealed partial class Player
 					get
 					{
 						nint exception = default;
-						nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+						nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 						Il2CppException.RaiseExceptionIfNecessary(exception);
 						// A zero result means the current map is null, which is returned as null
 						// instead of a wrapper.
@@ -195,7 +195,7 @@ public sealed partial class Player
 					nint exception = default;
 					// Reset is invoked natively like Dispose; any native exception is raised on
 					// the next line.
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 				}
 			}

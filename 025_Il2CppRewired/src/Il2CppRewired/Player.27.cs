@@ -16,8 +16,6 @@ using Il2CppRewired.Data.Temp;
 using Il2CppRewired.Data.User;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
-using Il2CppInterop.Runtime.Injection;
 
 namespace Il2CppRewired;
 
@@ -51,7 +49,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 // The slot array is passed as the native argument list. The native constructor
                 // returns nothing, so the invoke result is ignored. The target is this wrapper's
                 // own native object, which the chained constructor has already allocated.
-                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, ref ptr);
+                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, out ptr);
                 // Turns a native exception into a managed one. If it throws, the native object
                 // stays allocated but its constructor did not finish.
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -74,7 +72,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 IntPtr* ptr1 = null;
                 // The exception pointer is passed by reference so the runtime can report a throw
                 // instead of unwinding through managed frames.
-                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_wQtBxPRkjUVjsSneAuHiUPuWzHFS_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, ref ptr);
+                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_wQtBxPRkjUVjsSneAuHiUPuWzHFS_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, out ptr);
                 // Must run before the result is used, because when the native method throws, the
                 // returned pointer carries no valid value.
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -90,7 +88,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 IntPtr* ptr1 = null;
-                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_ujtkZoPanohAtFemWOafebkqfQSg_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, ref ptr);
+                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_ujtkZoPanohAtFemWOafebkqfQSg_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return new ControllerPollingInfo(ptr2);
             }
@@ -102,7 +100,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 IntPtr* ptr1 = null;
-                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_EUIbfdiQxNEMaMdzGGykfBNkkTOPB_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, ref ptr);
+                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_EUIbfdiQxNEMaMdzGGykfBNkkTOPB_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return new ControllerPollingInfo(ptr2);
             }
@@ -114,7 +112,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 IntPtr* ptr1 = null;
-                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_CBIHSSYdkBaoXlThedVyaXJSwQI_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, ref ptr);
+                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_CBIHSSYdkBaoXlThedVyaXJSwQI_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return new ControllerPollingInfo(ptr2);
             }
@@ -126,7 +124,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 IntPtr* ptr1 = null;
-                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_LReQSvbtuxgSAvutbvGCEfeWAlRG_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, ref ptr);
+                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_LReQSvbtuxgSAvutbvGCEfeWAlRG_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return new ControllerPollingInfo(ptr2);
             }
@@ -143,7 +141,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 IntPtr* ptr1 = null;
-                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_VcUjxKwhZDzgSmRADURVcwYLalRD_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, ref ptr);
+                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_VcUjxKwhZDzgSmRADURVcwYLalRD_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 var ptr3 = ptr2;
                 Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result;
@@ -171,7 +169,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 IntPtr* ptr1 = null;
-                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_uJbOQzpYrEJzkHzCxjerTmBrJiLT_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, ref ptr);
+                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_uJbOQzpYrEJzkHzCxjerTmBrJiLT_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 var ptr3 = ptr2;
                 Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result;
@@ -193,7 +191,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 IntPtr* ptr1 = null;
-                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_KsteudtAMuzRmnviJiZGagzWNdQL_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, ref ptr);
+                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_KsteudtAMuzRmnviJiZGagzWNdQL_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 var ptr3 = ptr2;
                 Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result;
@@ -215,7 +213,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 IntPtr* ptr1 = null;
-                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_nnnYBRwlFcfDGmbKnIoKkiCELBFjb_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, ref ptr);
+                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_nnnYBRwlFcfDGmbKnIoKkiCELBFjb_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 var ptr3 = ptr2;
                 Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result;
@@ -237,7 +235,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 IntPtr* ptr1 = null;
-                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_ReJijWSNheLLByxTwhvYBDHXCATeA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, ref ptr);
+                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_ReJijWSNheLLByxTwhvYBDHXCATeA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 var ptr3 = ptr2;
                 Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result;
@@ -259,7 +257,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 IntPtr* ptr1 = null;
-                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_YUZNFTQZwxkaFbPNOQfRQpEqflDU_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, ref ptr);
+                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_YUZNFTQZwxkaFbPNOQfRQpEqflDU_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return new ControllerPollingInfo(ptr2);
             }
@@ -271,7 +269,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 IntPtr* ptr1 = null;
-                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_bblaTpienqvhhEDSLwAmvDBTMuvT_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, ref ptr);
+                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_bblaTpienqvhhEDSLwAmvDBTMuvT_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return new ControllerPollingInfo(ptr2);
             }
@@ -283,7 +281,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 IntPtr* ptr1 = null;
-                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_xMEGNSknHCGTAdNaaNipoHAAuHihB_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, ref ptr);
+                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_xMEGNSknHCGTAdNaaNipoHAAuHihB_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 var ptr3 = ptr2;
                 Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result;
@@ -305,7 +303,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 IntPtr* ptr1 = null;
-                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_JWEhAtafwXeNZCiihNRVlKtiQxvpA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, ref ptr);
+                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_JWEhAtafwXeNZCiihNRVlKtiQxvpA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 var ptr3 = ptr2;
                 Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> result;
@@ -327,7 +325,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 IntPtr* ptr1 = null;
-                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_cQeYgXAKzuioDkDHIErqgwVGmmDX_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, ref ptr);
+                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_cQeYgXAKzuioDkDHIErqgwVGmmDX_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return new ControllerPollingInfo(ptr2);
             }
@@ -339,7 +337,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 IntPtr* ptr1 = null;
-                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_dtLuVPbZikGOxZMAUCCkpCBglMHA_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, ref ptr);
+                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_dtLuVPbZikGOxZMAUCCkpCBglMHA_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return new ControllerPollingInfo(ptr2);
             }
@@ -351,7 +349,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 IntPtr* ptr1 = null;
-                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_pZZdPsnlUESbAFwFTZmXVsKiHZtD_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, ref ptr);
+                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_pZZdPsnlUESbAFwFTZmXVsKiHZtD_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return new ControllerPollingInfo(ptr2);
             }
@@ -363,7 +361,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 IntPtr* ptr1 = null;
-                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_TiJcMHkAKPDyQqmWZkjNXurSfqycb_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, ref ptr);
+                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_TiJcMHkAKPDyQqmWZkjNXurSfqycb_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return new ControllerPollingInfo(ptr2);
             }
@@ -375,7 +373,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ptr = default;
                 IntPtr* ptr1 = null;
-                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_zHzRnutDcBFdsSCkdkGLGHAbQfOL_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, ref ptr);
+                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_zHzRnutDcBFdsSCkdkGLGHAbQfOL_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr1, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return new ControllerPollingInfo(ptr2);
             }

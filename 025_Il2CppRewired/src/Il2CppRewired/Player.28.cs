@@ -146,7 +146,7 @@ namespace Il2CppRewired {
                         nint exception = default;
                         // The null argument array is correct only for methods with no parameters,
                         // and every caller in this class passes one of those.
-                        nint result = IL2CPP.il2cpp_runtime_invoke(methodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                        nint result = IL2CPP.il2cpp_runtime_invoke(methodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         return result;
                     }

@@ -37,7 +37,7 @@ namespace Il2CppRewired
                         IL2CPP.il2cpp_runtime_invoke(
                             Player.ControllerHelper.PollingHelper.PollingInfoEnumerator
                                 .NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0,
-                            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+                            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
                         // This must follow the invoke directly. It turns a non-zero native
                         // exception into a managed throw; without it, a failure would pass
                         // silently.
@@ -58,7 +58,7 @@ namespace Il2CppRewired
                             var result = IL2CPP.il2cpp_runtime_invoke(
                                 Player.ControllerHelper.PollingHelper.PollingInfoEnumerator
                                     .NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0,
-                                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+                                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
                             // Raises any native exception before the result is wrapped, so a
                             // failed call never produces a wrapper around a garbage pointer.
                             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -77,7 +77,7 @@ namespace Il2CppRewired
                         IL2CPP.il2cpp_runtime_invoke(
                             Player.ControllerHelper.PollingHelper.PollingInfoEnumerator
                                 .NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0,
-                            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+                            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
                         // A native exception raised by Reset is rethrown here as a managed
                         // exception.
                         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -94,7 +94,7 @@ namespace Il2CppRewired
                             var result = IL2CPP.il2cpp_runtime_invoke(
                                 Player.ControllerHelper.PollingHelper.PollingInfoEnumerator
                                     .NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0,
-                                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+                                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
                             // Exceptions are raised before the result is inspected.
                             Il2CppException.RaiseExceptionIfNecessary(exception);
                             // The non-generic Current can be null natively. A zero pointer returns
@@ -118,7 +118,7 @@ namespace Il2CppRewired
                         var result = IL2CPP.il2cpp_runtime_invoke(
                             Player.ControllerHelper.PollingHelper.PollingInfoEnumerator
                                 .NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0,
-                            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+                            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
                         // Raises any native exception before the result is used.
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         // A zero result maps to null, never to a wrapper around an empty pointer.
@@ -139,7 +139,7 @@ namespace Il2CppRewired
                         var result = IL2CPP.il2cpp_runtime_invoke(
                             Player.ControllerHelper.PollingHelper.PollingInfoEnumerator
                                 .NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0,
-                            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+                            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
                         // Raises any native exception before the result is used.
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         // A zero result maps to null. Any other pointer is wrapped through the
@@ -482,7 +482,7 @@ namespace Il2CppRewired
                         IL2CPP.il2cpp_runtime_invoke(
                             Player.ControllerHelper.PollingHelper.ControllerPollingIterator
                                 .NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0,
-                            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+                            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
                         // Rethrows any exception raised by native Dispose as a managed exception.
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                     }

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 
 namespace Il2CppRewired
 {
@@ -23,7 +22,7 @@ public sealed partial class Player : Il2CppSystem.Object
             // A null argument array is passed because the native getter takes no parameters. The
             // int comes back boxed as a native object, so the result is a pointer to a box and not
             // the value itself.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // Any exception thrown on the native side is only written into exc. It must be raised
             // here, before the result is read, because after a failure intPtr is not a valid box
             // to unbox.
@@ -47,7 +46,7 @@ public sealed partial class Player : Il2CppSystem.Object
             // Fails on a wrapper whose native object is missing, before the runtime is called.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Reference results are not boxed, so the returned pointer is the native string itself
             // and is converted rather than unboxed.
@@ -65,7 +64,7 @@ public sealed partial class Player : Il2CppSystem.Object
             *intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
             // The setter is reached through a native method handle whose name differs from the
             // property. The argument buffer is passed as the parameter array.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_wxWYiGmosYAokpjbNCPfglbDmbmj_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_wxWYiGmosYAokpjbNCPfglbDmbmj_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, out exc);
             // The exception check follows the call so that a native failure surfaces as a managed
             // exception instead of being lost.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -85,7 +84,7 @@ public sealed partial class Player : Il2CppSystem.Object
             // Fails early on a dead wrapper.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_descriptiveName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_descriptiveName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The returned native string is converted to a new managed string on each read.
             return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -102,7 +101,7 @@ public sealed partial class Player : Il2CppSystem.Object
             *intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
             // The setter goes through a native handle whose name does not match the property, like
             // the name setter does.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SzMDwBjONVYpIlVKYMdemgqrTsdE_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SzMDwBjONVYpIlVKYMdemgqrTsdE_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -121,7 +120,7 @@ public sealed partial class Player : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
             // The bool comes back boxed, the same way id does.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isPlaying_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isPlaying_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // This must run before the unbox below; after a native exception the result pointer
             // cannot be trusted.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -147,7 +146,7 @@ public sealed partial class Player : Il2CppSystem.Object
         // actionName is converted to a native string right before this call. What a null or
         // unknown action name does is decided on the native side, and any exception it throws is
         // raised on the next line.
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButton_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButton_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         // Raise before reading the result, as in the property getters.
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -164,7 +163,7 @@ public sealed partial class Player : Il2CppSystem.Object
         nint exc = default(nint);
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonDown_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonDown_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -180,7 +179,7 @@ public sealed partial class Player : Il2CppSystem.Object
         nint exc = default(nint);
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonUp_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonUp_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -196,7 +195,7 @@ public sealed partial class Player : Il2CppSystem.Object
         nint exc = default(nint);
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonPrev_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonPrev_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -213,7 +212,7 @@ public sealed partial class Player : Il2CppSystem.Object
         nint exc = default(nint);
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonSinglePressHold_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonSinglePressHold_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -226,7 +225,7 @@ public sealed partial class Player : Il2CppSystem.Object
         nint exc = default(nint);
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonSinglePressDown_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonSinglePressDown_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -239,7 +238,7 @@ public sealed partial class Player : Il2CppSystem.Object
         nint exc = default(nint);
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonSinglePressUp_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonSinglePressUp_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -255,7 +254,7 @@ public sealed partial class Player : Il2CppSystem.Object
         nint exc = default(nint);
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonDoublePressHold_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonDoublePressHold_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -268,7 +267,7 @@ public sealed partial class Player : Il2CppSystem.Object
         nint exc = default(nint);
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonDoublePressDown_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonDoublePressDown_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -281,7 +280,7 @@ public sealed partial class Player : Il2CppSystem.Object
         nint exc = default(nint);
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonDoublePressUp_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonDoublePressUp_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -297,7 +296,7 @@ public sealed partial class Player : Il2CppSystem.Object
         nint exc = default(nint);
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonShortPress_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonShortPress_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -310,7 +309,7 @@ public sealed partial class Player : Il2CppSystem.Object
         nint exc = default(nint);
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonShortPressDown_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonShortPressDown_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -323,7 +322,7 @@ public sealed partial class Player : Il2CppSystem.Object
         nint exc = default(nint);
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonShortPressUp_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonShortPressUp_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -339,7 +338,7 @@ public sealed partial class Player : Il2CppSystem.Object
         nint exc = default(nint);
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonLongPress_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonLongPress_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -352,7 +351,7 @@ public sealed partial class Player : Il2CppSystem.Object
         nint exc = default(nint);
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonLongPressDown_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonLongPressDown_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -365,7 +364,7 @@ public sealed partial class Player : Il2CppSystem.Object
         nint exc = default(nint);
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonLongPressUp_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonLongPressUp_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -382,7 +381,7 @@ public sealed partial class Player : Il2CppSystem.Object
         nint exc = default(nint);
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonRepeating_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonRepeating_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }

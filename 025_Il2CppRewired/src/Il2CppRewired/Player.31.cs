@@ -25,7 +25,7 @@ namespace Il2CppRewired
                     {
                         var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         System.IntPtr exc = default;
-                        var ret = IL2CPP.il2cpp_runtime_invoke(PollingEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, thisPtr, null, ref exc);
+                        var ret = IL2CPP.il2cpp_runtime_invoke(PollingEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, thisPtr, null, out exc);
                         // A native exception comes back through exc, not as a thrown error. This
                         // call turns it into a managed throw before ret is used, because ret is
                         // meaningless when exc is set.
@@ -45,7 +45,7 @@ namespace Il2CppRewired
                     {
                         var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         System.IntPtr exc = default;
-                        var ret = IL2CPP.il2cpp_runtime_invoke(PollingEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, thisPtr, null, ref exc);
+                        var ret = IL2CPP.il2cpp_runtime_invoke(PollingEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, thisPtr, null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         return ret == System.IntPtr.Zero ? null : new Il2CppSystem.Collections.IEnumerator(ret);
                     }
@@ -222,7 +222,7 @@ namespace Il2CppRewired
                 public ExceptionHandlers() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Player.ControllerHelper.ExceptionHandlers>.NativeClassPtr))
                 {
                     System.IntPtr exc = default;
-                    IL2CPP.il2cpp_runtime_invoke(ExceptionHandlers.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(ExceptionHandlers.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -238,7 +238,7 @@ namespace Il2CppRewired
                     // A reference argument is passed as its object pointer, not as the address of
                     // one.
                     args[0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
-                    var ret = IL2CPP.il2cpp_runtime_invoke(ExceptionHandlers.NativeMethodInfoPtr_OnFirstException_Internal_Void_Exception_0, thisPtr, (void**) args, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(ExceptionHandlers.NativeMethodInfoPtr_OnFirstException_Internal_Void_Exception_0, thisPtr, (void**) args, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -250,7 +250,7 @@ namespace Il2CppRewired
                     System.IntPtr exc = default;
                     var args = stackalloc nint[1];
                     args[0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
-                    var ret = IL2CPP.il2cpp_runtime_invoke(ExceptionHandlers.NativeMethodInfoPtr_OnSecondException_Internal_Void_Exception_0, thisPtr, (void**) args, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(ExceptionHandlers.NativeMethodInfoPtr_OnSecondException_Internal_Void_Exception_0, thisPtr, (void**) args, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 

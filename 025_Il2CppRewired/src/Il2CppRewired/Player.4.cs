@@ -22,7 +22,7 @@ namespace Il2CppRewired
 			// call throws, so a leftover value would be raised as a failure that never happened.
 			nint ex = default(nint);
 			// The arguments pointer is null because the native method takes no parameters.
-			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetAnyButton_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetAnyButton_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			// Has to run before the unbox. When the native call threw, result is not a usable
 			// boxed value, and reading it would go through a bad pointer.
 			Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -40,7 +40,7 @@ namespace Il2CppRewired
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default(nint);
-			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetAnyButtonDown_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetAnyButtonDown_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -54,7 +54,7 @@ namespace Il2CppRewired
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default(nint);
-			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetAnyButtonUp_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetAnyButtonUp_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -68,7 +68,7 @@ namespace Il2CppRewired
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default(nint);
-			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetAnyButtonPrev_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetAnyButtonPrev_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -90,7 +90,7 @@ namespace Il2CppRewired
 			*args = IL2CPP.ManagedStringToIl2Cpp(actionName);
 			// args is passed as the runtime's argument array, so its slot order must match the
 			// native parameter list. Here that list is only actionName.
-			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButtonTimePressed_Public_Double_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButtonTimePressed_Public_Double_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// The double comes back boxed like any value-type result and is copied out of the box.
 			// No range check is made on it here.
@@ -109,7 +109,7 @@ namespace Il2CppRewired
 			nint ex = default(nint);
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.ManagedStringToIl2Cpp(actionName);
-			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButtonTimeUnpressed_Public_Double_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButtonTimeUnpressed_Public_Double_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(double*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -127,7 +127,7 @@ namespace Il2CppRewired
 			nint ex = default(nint);
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.ManagedStringToIl2Cpp(actionName);
-			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButton_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButton_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -143,7 +143,7 @@ namespace Il2CppRewired
 			nint ex = default(nint);
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.ManagedStringToIl2Cpp(actionName);
-			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonDown_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonDown_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -159,7 +159,7 @@ namespace Il2CppRewired
 			nint ex = default(nint);
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.ManagedStringToIl2Cpp(actionName);
-			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonUp_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonUp_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -175,7 +175,7 @@ namespace Il2CppRewired
 			nint ex = default(nint);
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.ManagedStringToIl2Cpp(actionName);
-			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonPrev_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonPrev_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -191,7 +191,7 @@ namespace Il2CppRewired
 			nint ex = default(nint);
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.ManagedStringToIl2Cpp(actionName);
-			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonSinglePressHold_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonSinglePressHold_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -207,7 +207,7 @@ namespace Il2CppRewired
 			nint ex = default(nint);
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.ManagedStringToIl2Cpp(actionName);
-			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonSinglePressDown_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonSinglePressDown_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -223,7 +223,7 @@ namespace Il2CppRewired
 			nint ex = default(nint);
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.ManagedStringToIl2Cpp(actionName);
-			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonSinglePressUp_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonSinglePressUp_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -239,7 +239,7 @@ namespace Il2CppRewired
 			nint ex = default(nint);
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.ManagedStringToIl2Cpp(actionName);
-			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonDoublePressHold_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonDoublePressHold_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -255,7 +255,7 @@ namespace Il2CppRewired
 			nint ex = default(nint);
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.ManagedStringToIl2Cpp(actionName);
-			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonDoublePressDown_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonDoublePressDown_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -271,7 +271,7 @@ namespace Il2CppRewired
 			nint ex = default(nint);
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.ManagedStringToIl2Cpp(actionName);
-			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonDoublePressUp_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonDoublePressUp_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -287,7 +287,7 @@ namespace Il2CppRewired
 			nint ex = default(nint);
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.ManagedStringToIl2Cpp(actionName);
-			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonShortPress_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonShortPress_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -303,7 +303,7 @@ namespace Il2CppRewired
 			nint ex = default(nint);
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.ManagedStringToIl2Cpp(actionName);
-			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonShortPressDown_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonShortPressDown_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -319,7 +319,7 @@ namespace Il2CppRewired
 			nint ex = default(nint);
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.ManagedStringToIl2Cpp(actionName);
-			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonShortPressUp_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonShortPressUp_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -335,7 +335,7 @@ namespace Il2CppRewired
 			nint ex = default(nint);
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.ManagedStringToIl2Cpp(actionName);
-			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonLongPress_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonLongPress_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -351,7 +351,7 @@ namespace Il2CppRewired
 			nint ex = default(nint);
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.ManagedStringToIl2Cpp(actionName);
-			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonLongPressDown_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonLongPressDown_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -367,7 +367,7 @@ namespace Il2CppRewired
 			nint ex = default(nint);
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.ManagedStringToIl2Cpp(actionName);
-			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonLongPressUp_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonLongPressUp_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -383,7 +383,7 @@ namespace Il2CppRewired
 			nint ex = default(nint);
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.ManagedStringToIl2Cpp(actionName);
-			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonRepeating_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			nint result = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetNegativeButtonRepeating_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}

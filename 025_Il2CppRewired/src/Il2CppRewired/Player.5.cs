@@ -21,7 +21,7 @@ public sealed partial class Player : Il2CppSystem.Object
         System.IntPtr asPtr = default;
         var ptr = Player.NativeMethodInfoPtr_GetAnyNegativeButton_Public_Boolean_0;
         // No argument array is passed because the native method takes no parameters.
-        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, null, ref asPtr);
+        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, null, out asPtr);
         // The runtime writes any exception raised on the native side into asPtr, so asPtr must
         // start at zero and be checked before the result is touched. After a throw, retPtr holds
         // no valid return value, and unboxing it first would read a meaningless payload.
@@ -41,7 +41,7 @@ public sealed partial class Player : Il2CppSystem.Object
         var const_Il2CppRewired_Player = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr asPtr = default;
         var ptr = Player.NativeMethodInfoPtr_GetAnyNegativeButtonDown_Public_Boolean_0;
-        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, null, ref asPtr);
+        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, null, out asPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asPtr);
         return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(retPtr);
     }
@@ -56,7 +56,7 @@ public sealed partial class Player : Il2CppSystem.Object
         var const_Il2CppRewired_Player = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr asPtr = default;
         var ptr = Player.NativeMethodInfoPtr_GetAnyNegativeButtonUp_Public_Boolean_0;
-        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, null, ref asPtr);
+        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, null, out asPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asPtr);
         return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(retPtr);
     }
@@ -69,7 +69,7 @@ public sealed partial class Player : Il2CppSystem.Object
         var const_Il2CppRewired_Player = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr asPtr = default;
         var ptr = Player.NativeMethodInfoPtr_GetAnyNegativeButtonPrev_Public_Boolean_0;
-        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, null, ref asPtr);
+        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, null, out asPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asPtr);
         // Comparing this with GetAnyNegativeButton gives press and release edges: false here and
         // true there means the button went down this frame.
@@ -92,7 +92,7 @@ public sealed partial class Player : Il2CppSystem.Object
         // creates a fresh runtime string each time.
         args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(actionName);
         var ptr = Player.NativeMethodInfoPtr_GetNegativeButtonTimePressed_Public_Double_String_0;
-        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, ref asPtr);
+        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, out asPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asPtr);
         // The native result is a Double, read at eight bytes. Per the summaries, this and
         // GetNegativeButtonTimeUnpressed exclude each other: a button held for 1.5 seconds gives
@@ -111,7 +111,7 @@ public sealed partial class Player : Il2CppSystem.Object
         System.IntPtr* args = stackalloc IntPtr[1];
         args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(actionName);
         var ptr = Player.NativeMethodInfoPtr_GetNegativeButtonTimeUnpressed_Public_Double_String_0;
-        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, ref asPtr);
+        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, out asPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asPtr);
         // Mirrors the pressed time: after a release 2.0 seconds ago, this returns 2.0 while
         // GetNegativeButtonTimePressed returns 0.0.
@@ -131,7 +131,7 @@ public sealed partial class Player : Il2CppSystem.Object
         // String. When this call is pointed at another method, the unbox cast below has to change
         // to agree with it.
         var ptr = Player.NativeMethodInfoPtr_GetAxis_Public_Single_String_0;
-        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, ref asPtr);
+        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, out asPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asPtr);
         // Single maps to a four-byte float.
         return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(retPtr);
@@ -147,7 +147,7 @@ public sealed partial class Player : Il2CppSystem.Object
         System.IntPtr* args = stackalloc IntPtr[1];
         args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(actionName);
         var ptr = Player.NativeMethodInfoPtr_GetAxisRaw_Public_Single_String_0;
-        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, ref asPtr);
+        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, out asPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asPtr);
         return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(retPtr);
     }
@@ -162,7 +162,7 @@ public sealed partial class Player : Il2CppSystem.Object
         System.IntPtr* args = stackalloc IntPtr[1];
         args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(actionName);
         var ptr = Player.NativeMethodInfoPtr_GetAxisPrev_Public_Single_String_0;
-        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, ref asPtr);
+        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, out asPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asPtr);
         return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(retPtr);
     }
@@ -177,7 +177,7 @@ public sealed partial class Player : Il2CppSystem.Object
         System.IntPtr* args = stackalloc IntPtr[1];
         args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(actionName);
         var ptr = Player.NativeMethodInfoPtr_GetAxisRawPrev_Public_Single_String_0;
-        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, ref asPtr);
+        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, out asPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asPtr);
         return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(retPtr);
     }
@@ -193,7 +193,7 @@ public sealed partial class Player : Il2CppSystem.Object
         System.IntPtr* args = stackalloc IntPtr[1];
         args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(actionName);
         var ptr = Player.NativeMethodInfoPtr_GetAxisDelta_Public_Single_String_0;
-        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, ref asPtr);
+        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, out asPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asPtr);
         // This is the change since the previous frame. For example, a previous value of 0.25 and a
         // current value of 0.75 give 0.5, and movement back toward zero gives a negative result.
@@ -210,7 +210,7 @@ public sealed partial class Player : Il2CppSystem.Object
         System.IntPtr* args = stackalloc IntPtr[1];
         args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(actionName);
         var ptr = Player.NativeMethodInfoPtr_GetAxisRawDelta_Public_Single_String_0;
-        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, ref asPtr);
+        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, out asPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asPtr);
         // The same change measured on the Raw value, so smoothing applied to GetAxis does not show
         // up here.
@@ -230,7 +230,7 @@ public sealed partial class Player : Il2CppSystem.Object
         args[0] = IL2CPP.ManagedStringToIl2Cpp(xAxisActionName);
         args[1] = IL2CPP.ManagedStringToIl2Cpp(yAxisActionName);
         var ptr = Player.NativeMethodInfoPtr_GetAxis2D_Public_Vector2_String_String_0;
-        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, ref asPtr);
+        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, out asPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asPtr);
         // Vector2 is a struct of two floats, so dereferencing copies eight bytes out of the boxed
         // result. x holds the value for the first action name and y the value for the second.
@@ -248,7 +248,7 @@ public sealed partial class Player : Il2CppSystem.Object
         args[0] = IL2CPP.ManagedStringToIl2Cpp(xAxisActionName);
         args[1] = IL2CPP.ManagedStringToIl2Cpp(yAxisActionName);
         var ptr = Player.NativeMethodInfoPtr_GetAxis2DPrev_Public_Vector2_String_String_0;
-        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, ref asPtr);
+        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, out asPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asPtr);
         return *(UnityEngine.Vector2*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(retPtr);
     }
@@ -264,7 +264,7 @@ public sealed partial class Player : Il2CppSystem.Object
         args[0] = IL2CPP.ManagedStringToIl2Cpp(xAxisActionName);
         args[1] = IL2CPP.ManagedStringToIl2Cpp(yAxisActionName);
         var ptr = Player.NativeMethodInfoPtr_GetAxis2DRaw_Public_Vector2_String_String_0;
-        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, ref asPtr);
+        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, out asPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asPtr);
         return *(UnityEngine.Vector2*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(retPtr);
     }
@@ -280,7 +280,7 @@ public sealed partial class Player : Il2CppSystem.Object
         args[0] = IL2CPP.ManagedStringToIl2Cpp(xAxisActionName);
         args[1] = IL2CPP.ManagedStringToIl2Cpp(yAxisActionName);
         var ptr = Player.NativeMethodInfoPtr_GetAxis2DRawPrev_Public_Vector2_String_String_0;
-        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, ref asPtr);
+        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, out asPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asPtr);
         return *(UnityEngine.Vector2*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(retPtr);
     }
@@ -296,7 +296,7 @@ public sealed partial class Player : Il2CppSystem.Object
         System.IntPtr* args = stackalloc IntPtr[1];
         args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(actionName);
         var ptr = Player.NativeMethodInfoPtr_GetAxisTimeActive_Public_Double_String_0;
-        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, ref asPtr);
+        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, out asPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asPtr);
         // The time is in seconds as a double and counts only continuous activity, so it restarts
         // from zero whenever the axis stops being active.
@@ -314,7 +314,7 @@ public sealed partial class Player : Il2CppSystem.Object
         System.IntPtr* args = stackalloc IntPtr[1];
         args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(actionName);
         var ptr = Player.NativeMethodInfoPtr_GetAxisTimeInactive_Public_Double_String_0;
-        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, ref asPtr);
+        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, out asPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asPtr);
         // This is the inactive counterpart to GetAxisTimeActive. It counts only continuous zero or
         // no activity, so it restarts from zero when the axis becomes active again.
@@ -331,7 +331,7 @@ public sealed partial class Player : Il2CppSystem.Object
         System.IntPtr* args = stackalloc IntPtr[1];
         args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(actionName);
         var ptr = Player.NativeMethodInfoPtr_GetAxisRawTimeActive_Public_Double_String_0;
-        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, ref asPtr);
+        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, out asPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asPtr);
         return *(double*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(retPtr);
     }
@@ -346,7 +346,7 @@ public sealed partial class Player : Il2CppSystem.Object
         System.IntPtr* args = stackalloc IntPtr[1];
         args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(actionName);
         var ptr = Player.NativeMethodInfoPtr_GetAxisRawTimeInactive_Public_Double_String_0;
-        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, ref asPtr);
+        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, out asPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asPtr);
         return *(double*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(retPtr);
     }
@@ -361,7 +361,7 @@ public sealed partial class Player : Il2CppSystem.Object
         System.IntPtr* args = stackalloc IntPtr[1];
         args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(actionName);
         var ptr = Player.NativeMethodInfoPtr_GetAxisCoordinateMode_Public_AxisCoordinateMode_String_0;
-        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, ref asPtr);
+        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, out asPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asPtr);
         // AxisCoordinateMode is an enum, read at its underlying integer width. A native value
         // outside the declared members still comes through as a plain number cast to the enum.
@@ -378,7 +378,7 @@ public sealed partial class Player : Il2CppSystem.Object
         System.IntPtr* args = stackalloc IntPtr[1];
         args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(actionName);
         var ptr = Player.NativeMethodInfoPtr_GetAxisRawCoordinateMode_Public_AxisCoordinateMode_String_0;
-        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, ref asPtr);
+        var retPtr = IL2CPP.il2cpp_runtime_invoke(ptr, const_Il2CppRewired_Player, (void**)args, out asPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(asPtr);
         // The Raw mode is a separate query, so it can report a different mode from
         // GetAxisCoordinateMode for the same action name.

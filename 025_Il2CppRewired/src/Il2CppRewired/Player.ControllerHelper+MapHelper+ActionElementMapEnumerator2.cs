@@ -65,7 +65,7 @@ namespace Il2CppRewired
 						IntPtr __this__ptr__ = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						void** __args__ = null;
 						// Dispose takes no arguments, so a null argument array is passed.
-						Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, __this__ptr__, __args__, ref __exception__);
+						Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, __this__ptr__, __args__, out __exception__);
 						// Any native exception raised during the call is rethrown here as a
 						// managed exception, so the call either completes or throws, never returns
 						// silently after a failure.
@@ -82,7 +82,7 @@ namespace Il2CppRewired
 						void** __args__ = null;
 						// MoveNext advances the native walk; CurrentMap and CurrentObject are only
 						// meaningful after a call here has returned true.
-						IntPtr __result__ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, __this__ptr__, __args__, ref __exception__);
+						IntPtr __result__ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, __this__ptr__, __args__, out __exception__);
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception__);
 						// The native call returns the boolean boxed as a native object, so the
 						// value is read by unboxing and dereferencing; a true result means
@@ -99,7 +99,7 @@ namespace Il2CppRewired
 						void** __args__ = null;
 						// This forwards to a private native method that has a generated name; it
 						// takes no arguments and returns nothing.
-						Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, __this__ptr__, __args__, ref __exception__);
+						Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, __this__ptr__, __args__, out __exception__);
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception__);
 						return;
 					}
@@ -115,7 +115,7 @@ namespace Il2CppRewired
 							void** __args__ = null;
 							// This reads the current binding from the native walk; its value is
 							// only defined after MoveNext has returned true.
-							IntPtr __result__ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, __this__ptr__, __args__, ref __exception__);
+							IntPtr __result__ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, __this__ptr__, __args__, out __exception__);
 							Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception__);
 							IntPtr __result__object__ = __result__;
 							// A zero pointer becomes null instead of a wrapper, so callers get
@@ -137,7 +137,7 @@ namespace Il2CppRewired
 						void** __args__ = null;
 						// Resetting is passed through to native code, which decides whether the
 						// walk can restart; a native exception is rethrown by the next line.
-						Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, __this__ptr__, __args__, ref __exception__);
+						Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, __this__ptr__, __args__, out __exception__);
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception__);
 						return;
 					}
@@ -153,7 +153,7 @@ namespace Il2CppRewired
 							void** __args__ = null;
 							// This is the non-generic current value, typed as a plain object; it
 							// reaches a separate native method from CurrentMap.
-							IntPtr __result__ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, __this__ptr__, __args__, ref __exception__);
+							IntPtr __result__ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, __this__ptr__, __args__, out __exception__);
 							Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception__);
 							IntPtr __result__object__ = __result__;
 							// As with CurrentMap, a zero native pointer becomes null.
@@ -171,7 +171,7 @@ namespace Il2CppRewired
 						void** __args__ = null;
 						// The native enumerable method may return this same object or a fresh
 						// walk; the managed side wraps whatever pointer comes back.
-						IntPtr __result__ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, __this__ptr__, __args__, ref __exception__);
+						IntPtr __result__ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, __this__ptr__, __args__, out __exception__);
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception__);
 						IntPtr __result__object__ = __result__;
 						// A zero pointer becomes null; otherwise the result is wrapped as a
@@ -189,7 +189,7 @@ namespace Il2CppRewired
 						void** __args__ = null;
 						// This is the non-generic enumerable entry point, kept separate from the
 						// generic one above.
-						IntPtr __result__ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, __this__ptr__, __args__, ref __exception__);
+						IntPtr __result__ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, __this__ptr__, __args__, out __exception__);
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception__);
 						IntPtr __result__object__ = __result__;
 						// A zero pointer becomes null; otherwise the result is wrapped as a

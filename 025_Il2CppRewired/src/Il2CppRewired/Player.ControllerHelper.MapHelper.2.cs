@@ -210,7 +210,7 @@ namespace Il2CppRewired
 						IntPtr intPtr = IntPtr.Zero;
 						// No arguments are passed, so the argument array is null; any native
 						// exception comes back through intPtr.
-						IL2CPP.il2cpp_runtime_invoke(MapHelper.ControllerMapEnumerator2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+						IL2CPP.il2cpp_runtime_invoke(MapHelper.ControllerMapEnumerator2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 						// Rethrows a native exception as a managed one; without it a failed call
 						// would return silently.
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -224,7 +224,7 @@ namespace Il2CppRewired
 						IntPtr intPtr = IntPtr.Zero;
 						// il2cpp_runtime_invoke returns the bool boxed as a native object, and
 						// intPtr receives any exception.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapHelper.ControllerMapEnumerator2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapHelper.ControllerMapEnumerator2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 						// Must run before unboxing, because after an exception the returned
 						// pointer may not hold a valid boxed bool.
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -247,7 +247,7 @@ namespace Il2CppRewired
 							IntPtr intPtr = IntPtr.Zero;
 							// Calls the generic IEnumerator getter so the result is typed as a
 							// controller map, not a plain object.
-							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapHelper.ControllerMapEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+							IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapHelper.ControllerMapEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
 							IntPtr intPtr3 = intPtr2;
 							// Zero maps to null; otherwise the pooled wrapper is returned, so the

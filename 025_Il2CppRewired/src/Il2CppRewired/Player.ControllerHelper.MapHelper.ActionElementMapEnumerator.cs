@@ -1,9 +1,7 @@
 using System;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -256,7 +254,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					IntPtr* intPtr = null;
 					// Dispose returns nothing, so the result pointer is ignored; only the
 					// exception slot matters.
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 					// Turns a native exception recorded in zero into a managed one; without it a
 					// failed dispose would go unnoticed.
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -277,7 +275,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					// MoveNext takes no arguments, so a null argument array is passed. Any managed
 					// exception thrown natively is written into zero rather than propagated, so
 					// the check below must run before the result is read.
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 					// The native call returns the bool boxed; unboxing gives a pointer into that
 					// box, read once here. If the call threw, the line above has already raised,
@@ -299,7 +297,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					// Same calling pattern as MoveNext but with no return value; the reset happens
 					// entirely on the native side, and this wrapper keeps no state of its own to
 					// clear.
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator.NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
 				}
 			}

@@ -23,7 +23,7 @@ namespace Il2CppRewired
                             IntPtr* intPtr0 = null;
                             // Calls the native getter with no arguments; the exception slot is
                             // filled in by the runtime if the native code throws.
-                            var returnObj0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ActionElementMapEnumerator8.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, ref obj0);
+                            var returnObj0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ActionElementMapEnumerator8.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, out obj0);
                             // Must run before the result is used, because when the native code
                             // threw, the returned pointer is not a valid result.
                             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj0);
@@ -46,7 +46,7 @@ namespace Il2CppRewired
                             IntPtr* intPtr0 = null;
                             // Non-generic Current: the same native enumerator state as CurrentMap,
                             // but returned as a plain object.
-                            var returnObj0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ActionElementMapEnumerator8.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, ref obj0);
+                            var returnObj0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ActionElementMapEnumerator8.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, out obj0);
                             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj0);
 
                             var returnValue5 = returnObj0;
@@ -65,7 +65,7 @@ namespace Il2CppRewired
                         IntPtr* intPtr0 = null;
                         // Disposes the native enumerator; the managed wrapper stays in place and
                         // can still be called afterwards.
-                        var returnObj0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ActionElementMapEnumerator8.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, ref obj0);
+                        var returnObj0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ActionElementMapEnumerator8.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, out obj0);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj0);
 
                     }
@@ -77,7 +77,7 @@ namespace Il2CppRewired
                         IntPtr* intPtr0 = null;
                         // Advances the native enumerator; any native exception is raised before
                         // the result is unboxed.
-                        var returnObj0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ActionElementMapEnumerator8.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, ref obj0);
+                        var returnObj0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ActionElementMapEnumerator8.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, out obj0);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj0);
                         // The runtime returns the bool boxed, so it is unboxed and read as one
                         // byte-sized bool from the box payload.
@@ -91,7 +91,7 @@ namespace Il2CppRewired
                         IntPtr* intPtr0 = null;
                         // Calls a private native method that takes no arguments and returns
                         // nothing; its effect can only be seen through the fields exposed above.
-                        var returnObj0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ActionElementMapEnumerator8.NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, ref obj0);
+                        var returnObj0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ActionElementMapEnumerator8.NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, out obj0);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj0);
 
                     }
@@ -103,7 +103,7 @@ namespace Il2CppRewired
                         IntPtr* intPtr0 = null;
                         // Reset goes through the explicit interface method of the native class,
                         // not through a separate public method.
-                        var returnObj0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ActionElementMapEnumerator8.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, ref obj0);
+                        var returnObj0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ActionElementMapEnumerator8.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, out obj0);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj0);
 
                     }
@@ -116,7 +116,7 @@ namespace Il2CppRewired
                         // Returns whatever enumerator the native side hands back, which may be
                         // this same native object or a new one; the code here does not tell them
                         // apart.
-                        var returnObj0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ActionElementMapEnumerator8.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, ref obj0);
+                        var returnObj0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ActionElementMapEnumerator8.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, out obj0);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj0);
 
                         var returnValue0 = returnObj0;
@@ -134,7 +134,7 @@ namespace Il2CppRewired
                         IntPtr* intPtr0 = null;
                         // Non-generic GetEnumerator, the same call pattern with an untyped
                         // enumerator result.
-                        var returnObj0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ActionElementMapEnumerator8.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, ref obj0);
+                        var returnObj0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((IntPtr)ActionElementMapEnumerator8.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, out obj0);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj0);
 
                         var returnValue0 = returnObj0;

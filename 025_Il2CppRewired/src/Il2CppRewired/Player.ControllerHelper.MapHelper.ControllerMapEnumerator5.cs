@@ -226,7 +226,7 @@ namespace Il2CppRewired
                         // The native method takes no arguments, so the argument array is null. A
                         // native exception is reported through the out pointer, not thrown across
                         // the boundary.
-                        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exception);
+                        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ___exception);
                         // RaiseExceptionIfNecessary turns the reported native exception into a
                         // managed throw. The unbox below is therefore never reached for a failed
                         // call.
@@ -255,7 +255,7 @@ namespace Il2CppRewired
                             // Each read of this property is a fresh native call. Calling it in a
                             // loop costs one runtime invoke per read, and any exception it raises
                             // surfaces here.
-                            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exception);
+                            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ___exception);
                             if (___exception != IntPtr.Zero)
                             {
                                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
@@ -273,7 +273,7 @@ namespace Il2CppRewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr ___exception = IntPtr.Zero;
-                        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exception);
+                        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ___exception);
                         if (___exception != IntPtr.Zero)
                         {
                             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
@@ -292,7 +292,7 @@ namespace Il2CppRewired
                         {
                             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr ___exception = IntPtr.Zero;
-                            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exception);
+                            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ___exception);
                             if (___exception != IntPtr.Zero)
                             {
                                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
@@ -309,7 +309,7 @@ namespace Il2CppRewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr ___exception = IntPtr.Zero;
-                        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exception);
+                        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ___exception);
                         if (___exception != IntPtr.Zero)
                         {
                             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
@@ -325,7 +325,7 @@ namespace Il2CppRewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr ___exception = IntPtr.Zero;
-                        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ___exception);
+                        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ___exception);
                         if (___exception != IntPtr.Zero)
                         {
                             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);

@@ -160,7 +160,7 @@ namespace Il2CppRewired
                         // The method takes no arguments, so a null argument array is passed; any
                         // managed exception thrown natively comes back through the out slot and is
                         // rethrown on the next line.
-                        System.IntPtr c = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**) b), ref a);
+                        System.IntPtr c = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**) b), out a);
                         Il2CppException.RaiseExceptionIfNecessary(a);
                     }
                     
@@ -174,7 +174,7 @@ namespace Il2CppRewired
                         // The runtime returns the boolean boxed, so the result must be unboxed
                         // before reading; skipping the exception check first would dereference a
                         // null box when the native call throws.
-                        System.IntPtr c = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**) b), ref a);
+                        System.IntPtr c = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**) b), out a);
                         Il2CppException.RaiseExceptionIfNecessary(a);
                         // True means Element now holds the next binding; false means the walk has
                         // ended and Element should not be read as a valid binding.
@@ -190,7 +190,7 @@ namespace Il2CppRewired
                         System.IntPtr* b = null;
                         // This invokes a private native method with no arguments; exceptions
                         // raised inside it surface as managed exceptions through the check below.
-                        System.IntPtr c = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**) b), ref a);
+                        System.IntPtr c = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**) b), out a);
                         Il2CppException.RaiseExceptionIfNecessary(a);
                     }
                     
@@ -207,7 +207,7 @@ namespace Il2CppRewired
                             // This goes through the native generic Current getter, so it reflects
                             // whatever the native enumerator reports rather than reading the
                             // Element field directly.
-                            System.IntPtr c = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**) b), ref a);
+                            System.IntPtr c = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**) b), out a);
                             Il2CppException.RaiseExceptionIfNecessary(a);
                             System.IntPtr d = c;
 							ActionElementMap o;
@@ -226,7 +226,7 @@ namespace Il2CppRewired
                         System.IntPtr* b = null;
                         // Reset is forwarded to the native implementation; whether it restarts the
                         // walk or throws is decided there, and a native throw is rethrown here.
-                        System.IntPtr c = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**) b), ref a);
+                        System.IntPtr c = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**) b), out a);
                         Il2CppException.RaiseExceptionIfNecessary(a);
                     }
                     
@@ -243,7 +243,7 @@ namespace Il2CppRewired
                             // The non-generic Current returns the same binding typed as a plain
                             // object, so callers wanting an ActionElementMap must cast the
                             // wrapper.
-                            System.IntPtr c = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**) b), ref a);
+                            System.IntPtr c = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**) b), out a);
                             Il2CppException.RaiseExceptionIfNecessary(a);
                             System.IntPtr d = c;
 							Il2CppSystem.Object o;
@@ -261,7 +261,7 @@ namespace Il2CppRewired
                         // The native GetEnumerator may hand back this same object or a fresh one;
                         // the pool wrapper is built from whatever pointer comes back, and a zero
                         // pointer gives null.
-                        System.IntPtr c = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**) b), ref a);
+                        System.IntPtr c = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**) b), out a);
                         Il2CppException.RaiseExceptionIfNecessary(a);
                         System.IntPtr d = c;
 						Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> o;
@@ -278,7 +278,7 @@ namespace Il2CppRewired
                         // The non-generic enumerator is wrapped as the runtime IEnumerator type,
                         // not a .NET one, so it cannot be used directly in a managed foreach
                         // without conversion.
-                        System.IntPtr c = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**) b), ref a);
+                        System.IntPtr c = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator7.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**) b), out a);
                         Il2CppException.RaiseExceptionIfNecessary(a);
                         System.IntPtr d = c;
 						Il2CppSystem.Collections.IEnumerator o;

@@ -1,6 +1,5 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppRewired.Utils.Classes;
 using System;
@@ -57,7 +56,7 @@ namespace Il2CppRewired {
                         // Il2CppObjectBaseToPtrNotNull throws if this wrapper no longer points at
                         // a native object, so the call never reaches native code with a zero
                         // instance.
-                        IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ControllerMapEnumerator3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception_local);
+                        IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ControllerMapEnumerator3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception_local);
                         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                     }
 
@@ -69,7 +68,7 @@ namespace Il2CppRewired {
                         // crosses them; the runtime hands any thrown exception back through this
                         // out-pointer instead. It has to start as zero so that "no exception" can
                         // be told apart from a real one.
-                        IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ControllerMapEnumerator3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception_local);
+                        IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ControllerMapEnumerator3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception_local);
                         // Rethrow the native exception as a managed one before the result is
                         // touched. After a throw the returned pointer is not a valid boxed value,
                         // so unboxing it first would read garbage.
@@ -85,7 +84,7 @@ namespace Il2CppRewired {
                         [CachedScanResults(RefRangeStart = 4484, RefRangeEnd = 4497, XrefRangeStart = 4484, XrefRangeEnd = 4497, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
                         get {
                             IntPtr __exception_local = default(IntPtr);
-                            IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ControllerMapEnumerator3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception_local);
+                            IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ControllerMapEnumerator3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception_local);
                             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                             // A null native pointer maps to a managed null. Any other pointer goes
                             // through the object pool, so repeated reads of the same native object
@@ -101,7 +100,7 @@ namespace Il2CppRewired {
                         // Reset goes through the native explicit interface slot. Whatever it does
                         // to Index and CurrentMap happens in native code and shows up in the field
                         // accessors afterwards.
-                        IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ControllerMapEnumerator3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception_local);
+                        IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ControllerMapEnumerator3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception_local);
                         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                     }
 
@@ -110,7 +109,7 @@ namespace Il2CppRewired {
                         [CachedScanResults(RefRangeStart = 4484, RefRangeEnd = 4497, XrefRangeStart = 4484, XrefRangeEnd = 4497, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
                         get {
                             IntPtr __exception_local = default(IntPtr);
-                            IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ControllerMapEnumerator3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception_local);
+                            IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ControllerMapEnumerator3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception_local);
                             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                             // This reads the same native "current" value as Current, but typed as
                             // the base object. Use Current when a ControllerMap is wanted.
@@ -125,7 +124,7 @@ namespace Il2CppRewired {
                         // The native enumerable may hand back this very object or a new
                         // enumerator. The object pool decides which wrapper comes back, so callers
                         // should not assume a fresh one.
-                        IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ControllerMapEnumerator3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception_local);
+                        IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ControllerMapEnumerator3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception_local);
                         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                         return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerMap>>(__0);
                     }
@@ -134,7 +133,7 @@ namespace Il2CppRewired {
                     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
                     public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator() {
                         IntPtr __exception_local = default(IntPtr);
-                        IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ControllerMapEnumerator3.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception_local);
+                        IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.ControllerMapEnumerator3.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception_local);
                         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                         return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__0);
                     }

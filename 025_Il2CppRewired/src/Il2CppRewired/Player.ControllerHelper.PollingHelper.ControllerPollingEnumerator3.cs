@@ -99,7 +99,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = IntPtr.Zero;
                     // MoveNext takes no arguments, so the argument array is null.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     // Turns a native exception reported through exc into a managed one, so a
                     // failed call never yields a result.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -117,7 +117,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     IntPtr exc = IntPtr.Zero;
                     // This is a void method, so the returned pointer is unused and only the
                     // exception check matters.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -127,7 +127,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = IntPtr.Zero;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -137,7 +137,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = IntPtr.Zero;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr intPtr2 = intPtr;
                     Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
@@ -160,7 +160,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = IntPtr.Zero;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr intPtr2 = intPtr;
                     Il2CppSystem.Collections.IEnumerator result;
@@ -188,7 +188,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = IntPtr.Zero;
-                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         IntPtr intPtr2 = intPtr;
                         Il2CppSystem.Object result;
@@ -211,7 +211,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = IntPtr.Zero;
-                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         // There is no zero test here, unlike the reference-returning members. The
                         // invoke hands back the value-type result already boxed, and the wrapper

@@ -143,7 +143,7 @@ namespace Il2CppRewired
                     IntPtr exc = default(IntPtr);
                     // The argument array is null because the native method takes no parameters.
                     // exc receives the native exception pointer, if any.
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_UnVOfOlOJkeyHqUPdRtIlIUPofkB_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_UnVOfOlOJkeyHqUPdRtIlIUPofkB_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
                     // Must run before num is used. When the native call throws, num holds no valid
                     // object.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -174,7 +174,7 @@ namespace Il2CppRewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_AqVPBRDmnlnweHyzmFUaoSxIOCAT_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_AqVPBRDmnlnweHyzmFUaoSxIOCAT_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> new_manager;
                     if ((IntPtr) num == IntPtr.Zero)
@@ -199,7 +199,7 @@ namespace Il2CppRewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_jslfblandsrRsQNlJVnJguDPXaSq_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_jslfblandsrRsQNlJVnJguDPXaSq_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> new_manager;
                     if ((IntPtr) num == IntPtr.Zero)
@@ -224,7 +224,7 @@ namespace Il2CppRewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_FlytRvKUsorPOunXMKhENhPzQncb_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_FlytRvKUsorPOunXMKhENhPzQncb_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> new_manager;
                     if ((IntPtr) num == IntPtr.Zero)
@@ -249,7 +249,7 @@ namespace Il2CppRewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_NsvBBzkszJnHFbYdcAsZFQRkxIUR_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_NsvBBzkszJnHFbYdcAsZFQRkxIUR_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> new_manager;
                     if ((IntPtr) num == IntPtr.Zero)
@@ -275,7 +275,7 @@ namespace Il2CppRewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_bNgndXnCfxDFeWgOWaXkgRWxAdGz_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_bNgndXnCfxDFeWgOWaXkgRWxAdGz_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // There is no zero test on this path, unlike the sequence getters.
                     return new ControllerPollingInfo(num);
@@ -290,7 +290,7 @@ namespace Il2CppRewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_MKVADndZKjmbHhiLEOBsDrbvLJKl_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_MKVADndZKjmbHhiLEOBsDrbvLJKl_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(num);
                 }
@@ -305,7 +305,7 @@ namespace Il2CppRewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_ueOfLpKmJnYImwDiidBXUjXkhcpBb_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_ueOfLpKmJnYImwDiidBXUjXkhcpBb_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(num);
                 }
@@ -320,7 +320,7 @@ namespace Il2CppRewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_KnKdyFmOYaRFOeRHYSQUiCouOQFP_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_KnKdyFmOYaRFOeRHYSQUiCouOQFP_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(num);
                 }
@@ -334,7 +334,7 @@ namespace Il2CppRewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_lDGzTPzAUnbgDLktklBleasXWpEC_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_lDGzTPzAUnbgDLktklBleasXWpEC_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return new ControllerPollingInfo(num);
                 }
@@ -349,7 +349,7 @@ namespace Il2CppRewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_ytsBoVIccVAgVzFIAwgICIUvqpDY_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_ytsBoVIccVAgVzFIAwgICIUvqpDY_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> new_manager;
                     if ((IntPtr) num == IntPtr.Zero)
@@ -373,7 +373,7 @@ namespace Il2CppRewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_KlRdlMvjpzBNmrFlzvcBxFxOXAwl_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_KlRdlMvjpzBNmrFlzvcBxFxOXAwl_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> new_manager;
                     if ((IntPtr) num == IntPtr.Zero)
@@ -397,7 +397,7 @@ namespace Il2CppRewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_TWlCfDdVOQtYijcrWPvptMkWzLGCA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_TWlCfDdVOQtYijcrWPvptMkWzLGCA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> new_manager;
                     if ((IntPtr) num == IntPtr.Zero)
@@ -422,7 +422,7 @@ namespace Il2CppRewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_bVxWigmMUQmDYOYmQogdxFiygpXn_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_bVxWigmMUQmDYOYmQogdxFiygpXn_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> new_manager;
                     if ((IntPtr) num == IntPtr.Zero)
@@ -446,7 +446,7 @@ namespace Il2CppRewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_hniecCMeCLXFQGBFdCyDKctOEWIfA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.NativeMethodInfoPtr_hniecCMeCLXFQGBFdCyDKctOEWIfA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo> new_manager;
                     if ((IntPtr) num == IntPtr.Zero)

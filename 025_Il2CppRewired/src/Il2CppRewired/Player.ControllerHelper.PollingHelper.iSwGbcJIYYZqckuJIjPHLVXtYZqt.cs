@@ -1,12 +1,10 @@
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime.Injection;
 
 namespace Il2CppRewired
 {
@@ -61,7 +59,7 @@ namespace Il2CppRewired
                         IntPtr exc = default;
                         // Dispose takes no arguments, so a null argument array is passed. The call
                         // also throws if this wrapper no longer has a native pointer.
-                        IL2CPP.il2cpp_runtime_invoke(iSwGbcJIYYZqckuJIjPHLVXtYZqt.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, ref exc);
+                        IL2CPP.il2cpp_runtime_invoke(iSwGbcJIYYZqckuJIjPHLVXtYZqt.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exc);
                         // The native exception pointer is checked only after the call returns, and
                         // a non-zero value is rethrown as a managed exception, so a failed native
                         // Dispose never passes silently.
@@ -73,7 +71,7 @@ namespace Il2CppRewired
                     public unsafe bool MoveNext()
                     {
                         IntPtr exc = default;
-                        IntPtr num = IL2CPP.il2cpp_runtime_invoke(iSwGbcJIYYZqckuJIjPHLVXtYZqt.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, ref exc);
+                        IntPtr num = IL2CPP.il2cpp_runtime_invoke(iSwGbcJIYYZqckuJIjPHLVXtYZqt.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         // MoveNext comes back from runtime_invoke as a boxed bool, so the result
                         // is read by unboxing the returned pointer. This is only reached after any
@@ -88,7 +86,7 @@ namespace Il2CppRewired
                         IntPtr exc = default;
                         // Release calls the private native method by its handle, and any native
                         // exception is rethrown as a managed one.
-                        IL2CPP.il2cpp_runtime_invoke(iSwGbcJIYYZqckuJIjPHLVXtYZqt.NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, ref exc);
+                        IL2CPP.il2cpp_runtime_invoke(iSwGbcJIYYZqckuJIjPHLVXtYZqt.NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
@@ -98,7 +96,7 @@ namespace Il2CppRewired
                         get
                         {
                             IntPtr exc = default;
-                            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(iSwGbcJIYYZqckuJIjPHLVXtYZqt.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, ref exc);
+                            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(iSwGbcJIYYZqckuJIjPHLVXtYZqt.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exc);
                             Il2CppException.RaiseExceptionIfNecessary(exc);
                             // The native getter returns a boxed value, and the wrapper is built
                             // directly over that boxed object. Unlike the reference-returning
@@ -114,7 +112,7 @@ namespace Il2CppRewired
                         IntPtr exc = default;
                         // Reset runs whatever the native enumerator does for Reset, and any
                         // exception it throws is rethrown here.
-                        IL2CPP.il2cpp_runtime_invoke(iSwGbcJIYYZqckuJIjPHLVXtYZqt.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, ref exc);
+                        IL2CPP.il2cpp_runtime_invoke(iSwGbcJIYYZqckuJIjPHLVXtYZqt.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
@@ -125,7 +123,7 @@ namespace Il2CppRewired
                         get
                         {
                             IntPtr exc = default;
-                            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(iSwGbcJIYYZqckuJIjPHLVXtYZqt.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, ref exc);
+                            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(iSwGbcJIYYZqckuJIjPHLVXtYZqt.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exc);
                             Il2CppException.RaiseExceptionIfNecessary(exc);
                             // A zero pointer from the native Current becomes null. Any other value
                             // is wrapped through the object pool, so repeated reads of the same
@@ -139,7 +137,7 @@ namespace Il2CppRewired
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Il2CppRewired.ControllerPollingInfo> System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator()
                     {
                         IntPtr exc = default;
-                        IntPtr num = IL2CPP.il2cpp_runtime_invoke(iSwGbcJIYYZqckuJIjPHLVXtYZqt.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, ref exc);
+                        IntPtr num = IL2CPP.il2cpp_runtime_invoke(iSwGbcJIYYZqckuJIjPHLVXtYZqt.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         // A zero pointer becomes null, and anything else is wrapped through the
                         // pool as the generic enumerator interface.
@@ -154,7 +152,7 @@ namespace Il2CppRewired
                     public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
                     {
                         IntPtr exc = default;
-                        IntPtr num = IL2CPP.il2cpp_runtime_invoke(iSwGbcJIYYZqckuJIjPHLVXtYZqt.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, ref exc);
+                        IntPtr num = IL2CPP.il2cpp_runtime_invoke(iSwGbcJIYYZqckuJIjPHLVXtYZqt.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         // A zero pointer becomes null, and anything else is wrapped as the
                         // non-generic enumerator.

@@ -3,7 +3,6 @@ using Il2CppSystem.Collections.Generic;
 using Il2Cpp;
 using Il2CppRewired;
 using Il2CppRewired.Data.Mapping;
-using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -68,7 +67,7 @@ namespace Il2CppRewired
                             // never-bound entry fails here instead of inside the runtime call.
                             nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             nint exception = default;
-                            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fXInQDUQmpyoeplgSCkZkIzbHKNEA_Private_Virtual_Final_New_get_Controller_0, instance, (void**)null, ref exception);
+                            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fXInQDUQmpyoeplgSCkZkIzbHKNEA_Private_Virtual_Final_New_get_Controller_0, instance, (void**)null, out exception);
                             // A managed exception raised in native code is only reported through
                             // the out pointer; skipping this check would return a result from a
                             // failed call.
@@ -87,7 +86,7 @@ namespace Il2CppRewired
                         {
                             nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             nint exception = default;
-                            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FecUFmcIzypRBmwvelVzMiFfGADw_Private_Virtual_Final_New_get_nOUxPrAvLaLLnbqacsvfGYWhAqFv_0, instance, (void**)null, ref exception);
+                            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FecUFmcIzypRBmwvelVzMiFfGADw_Private_Virtual_Final_New_get_nOUxPrAvLaLLnbqacsvfGYWhAqFv_0, instance, (void**)null, out exception);
                             Il2CppException.RaiseExceptionIfNecessary(exception);
                             return result == 0 ? null : Il2CppObjectPool.Get<Il2Cpp.ActionRange>(result);
                         }
@@ -101,7 +100,7 @@ namespace Il2CppRewired
                         {
                             nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             nint exception = default;
-                            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zSzwSKZbwwZmaDvbVwKbLDlufzWt_Private_Virtual_Final_New_get_Double_0, instance, (void**)null, ref exception);
+                            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zSzwSKZbwwZmaDvbVwKbLDlufzWt_Private_Virtual_Final_New_get_Double_0, instance, (void**)null, out exception);
                             Il2CppException.RaiseExceptionIfNecessary(exception);
                             // The runtime invoke always boxes a value-type result, so the double
                             // is read by unboxing the returned object; a zero result would make
@@ -120,7 +119,7 @@ namespace Il2CppRewired
                     {
                         nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint exception = default;
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpxJogNokXnFVrxYdjgppRjKAIbl_Public_Void_0, instance, (void**)null, ref exception);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpxJogNokXnFVrxYdjgppRjKAIbl_Public_Void_0, instance, (void**)null, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                     }
 

@@ -359,7 +359,7 @@ namespace Il2CppRewired
 				// il2cpp_runtime_invoke takes an array of argument pointers. A reference-type
 				// argument goes in as the object pointer itself, so a null action is passed as
 				// zero.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Player.ControllerHelper.NativeMethodInfoPtr_sztSkPtGfCWXtmedRCGRfvGmRnmE_Internal_Void_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Player.ControllerHelper.NativeMethodInfoPtr_sztSkPtGfCWXtmedRCGRfvGmRnmE_Internal_Void_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exc);
 				// This rethrows a captured native exception as a managed one, so failures in the
 				// callback reach the caller.
 				Il2CppException.RaiseExceptionIfNecessary(exc);

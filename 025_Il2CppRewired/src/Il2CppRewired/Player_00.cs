@@ -54,7 +54,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				var il2cppException = default(IntPtr);
 				// Invokes the native Dispose on the wrapped object; a native exception comes back
 				// through the out pointer and is rethrown as a managed exception on the next line.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
 				Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 			}
 
@@ -63,7 +63,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			public unsafe bool MoveNext()
 			{
 				var il2cppException = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
 				Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 				// The native call returns a boxed bool; the payload is unboxed and read directly,
 				// so a null return (no boxed result) is not guarded and would fault here.
@@ -80,7 +80,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					// Calls the generic IEnumerator<Controller>.Current; reading it before
 					// MoveNext returns true or after it returns false gives whatever the native
 					// enumerator holds, which may be null.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Controller__get_Current_Private_Virtual_Final_New_get_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Controller__get_Current_Private_Virtual_Final_New_get_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
 					Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 					IntPtr intPtr2 = intPtr;
 					global::Il2CppRewired.Controller result;
@@ -106,7 +106,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				var il2cppException = default(IntPtr);
 				// Reset is the native IEnumerator.Reset, which rewinds the native position; the
 				// managed side holds no state of its own to rewind.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
 				Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 			}
 
@@ -119,7 +119,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					var il2cppException = default(IntPtr);
 					// Same native value as Current, but typed as the base object for the
 					// non-generic IEnumerator path.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
 					Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 					IntPtr intPtr2 = intPtr;
 					global::Il2CppSystem.Object result;
@@ -143,7 +143,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				// The native enumerator is also its own enumerable; the returned object may be
 				// this same native instance rather than a new one, so stepping it can move this
 				// wrapper's position too.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Controller__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Controller__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
 				Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 				IntPtr intPtr2 = intPtr;
 				global::Il2CppSystem.Collections.Generic.IEnumerator<global::Il2CppRewired.Controller> result;
@@ -163,7 +163,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			public unsafe global::Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
 			{
 				var il2cppException = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
 				Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 				IntPtr intPtr2 = intPtr;
 				global::Il2CppSystem.Collections.IEnumerator result;

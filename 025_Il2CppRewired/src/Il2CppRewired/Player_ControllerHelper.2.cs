@@ -1,6 +1,5 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
@@ -21,7 +20,7 @@ public sealed partial class Player : Il2CppSystem.Object
             // store closed over T rather than from a single static field.
             IntPtr value3 = IL2CPP.il2cpp_runtime_invoke(
                 MethodInfoStoreGeneric_GetControllerWithTag_Public_T_String_0<T>.Pointer,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, ref value4);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out value4);
             // A native exception is reported through this out pointer instead of unwinding the
             // stack; it has to be rethrown before the return value is used, since no meaningful
             // result exists when one was raised.
@@ -39,7 +38,7 @@ public sealed partial class Player : Il2CppSystem.Object
             *value2 = IL2CPP.Il2CppObjectBaseToPtr(controller);
             IntPtr value4 = IntPtr.Zero;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveController_Public_Void_Controller_0,
-                value, (void**)value2, ref value4);
+                value, (void**)value2, out value4);
             Il2CppException.RaiseExceptionIfNecessary(value4);
         }
 
@@ -50,7 +49,7 @@ public sealed partial class Player : Il2CppSystem.Object
             *value2 = IL2CPP.Il2CppObjectBaseToPtr(controller);
             IntPtr value4 = IntPtr.Zero;
             IntPtr value3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsController_Public_Boolean_Controller_0,
-                value, (void**)value2, ref value4);
+                value, (void**)value2, out value4);
             Il2CppException.RaiseExceptionIfNecessary(value4);
 
             // A bool result comes back as a boxed native object and must be unboxed to read its
@@ -63,7 +62,7 @@ public sealed partial class Player : Il2CppSystem.Object
             IntPtr value3 = IntPtr.Zero;
             IL2CPP.il2cpp_runtime_invoke(
                 MethodInfoStoreGeneric_ClearControllersOfType_Public_Void_0<T>.Pointer,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value3);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value3);
             Il2CppException.RaiseExceptionIfNecessary(value3);
         }
 
@@ -71,7 +70,7 @@ public sealed partial class Player : Il2CppSystem.Object
         {
             IntPtr value2 = IntPtr.Zero;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearAllControllers_Public_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value2);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value2);
             Il2CppException.RaiseExceptionIfNecessary(value2);
         }
 
@@ -79,7 +78,7 @@ public sealed partial class Player : Il2CppSystem.Object
         {
             IntPtr value2 = IntPtr.Zero;
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value2);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value2);
             Il2CppException.RaiseExceptionIfNecessary(value2);
 
             var value4 = value;
@@ -93,7 +92,7 @@ public sealed partial class Player : Il2CppSystem.Object
             IntPtr value3 = IntPtr.Zero;
             IntPtr value4 = IL2CPP.il2cpp_runtime_invoke(
                 MethodInfoStoreGeneric_GetLastActiveController_Public_Controller_0<T>.Pointer,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value3);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value3);
             Il2CppException.RaiseExceptionIfNecessary(value3);
 
             var value5 = value4;
@@ -108,7 +107,7 @@ public sealed partial class Player : Il2CppSystem.Object
             IntPtr value4 = IntPtr.Zero;
             IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_AddLastActiveControllerChangedDelegate_Public_Void_PlayerActiveControllerChangedDelegate_0,
-                value, (void**)value2, ref value4);
+                value, (void**)value2, out value4);
             Il2CppException.RaiseExceptionIfNecessary(value4);
         }
 
@@ -120,7 +119,7 @@ public sealed partial class Player : Il2CppSystem.Object
             IntPtr value4 = IntPtr.Zero;
             IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_RemoveLastActiveControllerChangedDelegate_Public_Void_PlayerActiveControllerChangedDelegate_0,
-                value, (void**)value2, ref value4);
+                value, (void**)value2, out value4);
             Il2CppException.RaiseExceptionIfNecessary(value4);
         }
 
@@ -129,7 +128,7 @@ public sealed partial class Player : Il2CppSystem.Object
             IntPtr value2 = IntPtr.Zero;
             IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_ClearLastActiveControllerChangedDelegates_Public_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value2);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value2);
             Il2CppException.RaiseExceptionIfNecessary(value2);
         }
 
@@ -141,7 +140,7 @@ public sealed partial class Player : Il2CppSystem.Object
             IntPtr value4 = IntPtr.Zero;
             IntPtr value3 = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_GetFirstControllerWithTemplate_Public_Controller_Type_0, value, (void**)value2,
-                ref value4);
+                out value4);
             Il2CppException.RaiseExceptionIfNecessary(value4);
 
             var value6 = value3;
@@ -157,7 +156,7 @@ public sealed partial class Player : Il2CppSystem.Object
             IntPtr value2 = IntPtr.Zero;
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(
                 MethodInfoStoreGeneric_GetFirstControllerWithTemplate_Public_Controller_0<T>.Pointer,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value2);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value2);
             Il2CppException.RaiseExceptionIfNecessary(value2);
 
             var value4 = value;
@@ -173,7 +172,7 @@ public sealed partial class Player : Il2CppSystem.Object
             IntPtr value2 = IntPtr.Zero;
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(
                 MethodInfoStoreGeneric_GetControllerTemplates_Public_IList_1_TInterface_0<TInterface>.Pointer,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value2);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value2);
             Il2CppException.RaiseExceptionIfNecessary(value2);
 
             var value4 = value;
@@ -186,7 +185,7 @@ public sealed partial class Player : Il2CppSystem.Object
         {
             IntPtr value2 = IntPtr.Zero;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TsGxKDrXtsYfTRmMAvEnIiJFHNXT_Internal_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value2);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value2);
             Il2CppException.RaiseExceptionIfNecessary(value2);
         }
 
@@ -198,7 +197,7 @@ public sealed partial class Player : Il2CppSystem.Object
             IntPtr value4 = IntPtr.Zero;
             IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_eaFKgWvoCgVUMrJEkQcffHFsCLjj_Internal_Void_Joystick_0,
-                value, (void**)value2, ref value4);
+                value, (void**)value2, out value4);
             Il2CppException.RaiseExceptionIfNecessary(value4);
         }
 
@@ -206,7 +205,7 @@ public sealed partial class Player : Il2CppSystem.Object
         {
             IntPtr value2 = IntPtr.Zero;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WORheOePzTpQFNDZxFyqboVlGQsr_Internal_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value2);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value2);
             Il2CppException.RaiseExceptionIfNecessary(value2);
         }
 
@@ -218,7 +217,7 @@ public sealed partial class Player : Il2CppSystem.Object
             IntPtr value4 = IntPtr.Zero;
             IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_KTsNoGlITlwWXovhotmlHGVrGAHDA_Internal_Void_CustomController_0, value, (void**)value2,
-                ref value4);
+                out value4);
             Il2CppException.RaiseExceptionIfNecessary(value4);
         }
 
@@ -226,7 +225,7 @@ public sealed partial class Player : Il2CppSystem.Object
         {
             IntPtr value2 = IntPtr.Zero;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_xOKkyerhSPgbFvZOqChyVcYbbcou_Internal_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value2);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value2);
             Il2CppException.RaiseExceptionIfNecessary(value2);
         }
 
@@ -238,7 +237,7 @@ public sealed partial class Player : Il2CppSystem.Object
             IntPtr value4 = IntPtr.Zero;
             IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_sZwaVQzhFbpxPmXZnOFXiyvobNDp_Internal_Void_Action_3_Boolean_Int32_Int32_0,
-                value, (void**)value2, ref value4);
+                value, (void**)value2, out value4);
             Il2CppException.RaiseExceptionIfNecessary(value4);
         }
 
@@ -256,7 +255,7 @@ public sealed partial class Player : Il2CppSystem.Object
             IntPtr value4 = IntPtr.Zero;
             IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_XhRxOgxjRYMdgffXTgueJKfHDmre_Internal_Void_Keyboard_uvYHbzdotnoHgCQnSelFgdNZeJvAA_Action_3_Boolean_Int32_Int32_0,
-                value, (void**)value2, ref value4);
+                value, (void**)value2, out value4);
             Il2CppException.RaiseExceptionIfNecessary(value4);
         }
 
@@ -271,7 +270,7 @@ public sealed partial class Player : Il2CppSystem.Object
             IntPtr value4 = IntPtr.Zero;
             IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_CIjIjtlfJgSoEIirmFeqCRgXOStv_Internal_Void_Mouse_Action_3_Boolean_Int32_Int32_0,
-                value, (void**)value2, ref value4);
+                value, (void**)value2, out value4);
             Il2CppException.RaiseExceptionIfNecessary(value4);
         }
     }

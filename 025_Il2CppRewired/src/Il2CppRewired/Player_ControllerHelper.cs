@@ -31,7 +31,7 @@ namespace Il2CppRewired
                 param[3] = IL2CPP.Il2CppObjectBaseToPtr(enablerOptions);
                 // The native constructor returns nothing, so only the exception slot is checked
                 // after this call.
-                nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_Player_SIqnFeCbagenKDRgMsWVlPbEuFYi_KrNLtTqBLzISEzGvxRvNUkqcKpoV_UUzrYVJlbDEcNzsiMvEkmqsVBmsf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg0);
+                nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_Player_SIqnFeCbagenKDRgMsWVlPbEuFYi_KrNLtTqBLzISEzGvxRvNUkqcKpoV_UUzrYVJlbDEcNzsiMvEkmqsVBmsf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg0);
                 // A nonzero value is the native exception raised inside the call. It is rethrown
                 // as a managed exception so add-on code can catch it like any other.
                 if (arg0 != 0)
@@ -54,7 +54,7 @@ namespace Il2CppRewired
                     // The getter takes no arguments, so param stays null. The instance pointer is
                     // passed on its own and throws on a null wrapper before any native call is
                     // made.
-                    nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndmBmnonfQVivHezXJUPKoQemok_Private_get_OKekxwkbDuWKVdEcSthUBVGKJF_2_Joystick_JoystickMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg0);
+                    nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndmBmnonfQVivHezXJUPKoQemok_Private_get_OKekxwkbDuWKVdEcSthUBVGKJF_2_Joystick_JoystickMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg0);
                     if (arg0 != 0)
                         throw new Il2CppInterop.Runtime.Il2CppException(arg0);
                     var result = retval;
@@ -76,7 +76,7 @@ namespace Il2CppRewired
                 {
                     nint arg0 = default;
                     nint* param = null;
-                    nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DPlSGbtKYSWyGnCCvOwJXBvpSHqo_Private_get_NVJMXgPQZLFitmBiISNtrkROccmV_1_KeyboardMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg0);
+                    nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DPlSGbtKYSWyGnCCvOwJXBvpSHqo_Private_get_NVJMXgPQZLFitmBiISNtrkROccmV_1_KeyboardMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg0);
                     if (arg0 != 0)
                         throw new Il2CppInterop.Runtime.Il2CppException(arg0);
                     var result = retval;
@@ -95,7 +95,7 @@ namespace Il2CppRewired
                 {
                     nint arg0 = default;
                     nint* param = null;
-                    nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VfMHgGisQuVfisihfxAmNHBsbIfZ_Private_get_NVJMXgPQZLFitmBiISNtrkROccmV_1_MouseMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg0);
+                    nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VfMHgGisQuVfisihfxAmNHBsbIfZ_Private_get_NVJMXgPQZLFitmBiISNtrkROccmV_1_MouseMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg0);
                     if (arg0 != 0)
                         throw new Il2CppInterop.Runtime.Il2CppException(arg0);
                     var result = retval;
@@ -115,7 +115,7 @@ namespace Il2CppRewired
                 {
                     nint arg0 = default;
                     nint* param = null;
-                    nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kyZJyLeePFPBAEbNUBnFnOdtFviv_Private_get_OKekxwkbDuWKVdEcSthUBVGKJF_2_CustomController_CustomControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg0);
+                    nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kyZJyLeePFPBAEbNUBnFnOdtFviv_Private_get_OKekxwkbDuWKVdEcSthUBVGKJF_2_CustomController_CustomControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg0);
                     if (arg0 != 0)
                         throw new Il2CppInterop.Runtime.Il2CppException(arg0);
                     var result = retval;
@@ -138,7 +138,7 @@ namespace Il2CppRewired
                 // The handler must already be an Il2CppSystem.Action, not a System.Action, because
                 // only a native delegate pointer can be passed across.
                 param[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ControllerAddedEvent_Public_rem_Void_Action_1_ControllerAssignmentChangedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg0);
+                nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ControllerAddedEvent_Public_rem_Void_Action_1_ControllerAssignmentChangedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg0);
                 if (arg0 != 0)
                     throw new Il2CppInterop.Runtime.Il2CppException(arg0);
             }
@@ -156,7 +156,7 @@ namespace Il2CppRewired
                 nint arg0 = default;
                 nint* param = stackalloc nint[1];
                 param[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ControllerAddedEvent_Public_add_Void_Action_1_ControllerAssignmentChangedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg0);
+                nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ControllerAddedEvent_Public_add_Void_Action_1_ControllerAssignmentChangedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg0);
                 if (arg0 != 0)
                     throw new Il2CppInterop.Runtime.Il2CppException(arg0);
             }
@@ -173,7 +173,7 @@ namespace Il2CppRewired
                 nint arg0 = default;
                 nint* param = stackalloc nint[1];
                 param[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ControllerRemovedEvent_Public_rem_Void_Action_1_ControllerAssignmentChangedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg0);
+                nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ControllerRemovedEvent_Public_rem_Void_Action_1_ControllerAssignmentChangedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg0);
                 if (arg0 != 0)
                     throw new Il2CppInterop.Runtime.Il2CppException(arg0);
             }
@@ -191,7 +191,7 @@ namespace Il2CppRewired
                 nint arg0 = default;
                 nint* param = stackalloc nint[1];
                 param[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ControllerRemovedEvent_Public_add_Void_Action_1_ControllerAssignmentChangedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg0);
+                nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ControllerRemovedEvent_Public_add_Void_Action_1_ControllerAssignmentChangedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg0);
                 if (arg0 != 0)
                     throw new Il2CppInterop.Runtime.Il2CppException(arg0);
             }
@@ -208,7 +208,7 @@ namespace Il2CppRewired
                 {
                     nint arg0 = default;
                     nint* param = null;
-                    nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hasMouse_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg0);
+                    nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hasMouse_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg0);
                     if (arg0 != 0)
                         throw new Il2CppInterop.Runtime.Il2CppException(arg0);
                     // Unboxing gives a pointer to the boxed payload, which is read directly as a
@@ -225,7 +225,7 @@ namespace Il2CppRewired
                 {
                     nint arg0 = default;
                     nint* param = null;
-                    nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hasKeyboard_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg0);
+                    nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hasKeyboard_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg0);
                     if (arg0 != 0)
                         throw new Il2CppInterop.Runtime.Il2CppException(arg0);
                     return *(bool*)IL2CPP.il2cpp_object_unbox(retval);
@@ -244,7 +244,7 @@ namespace Il2CppRewired
                 {
                     nint arg0 = default;
                     nint* param = null;
-                    nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_excludeFromControllerAutoAssignment_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg0);
+                    nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_excludeFromControllerAutoAssignment_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg0);
                     if (arg0 != 0)
                         throw new Il2CppInterop.Runtime.Il2CppException(arg0);
                     return *(bool*)IL2CPP.il2cpp_object_unbox(retval);
@@ -263,7 +263,7 @@ namespace Il2CppRewired
                 {
                     nint arg0 = default;
                     nint* param = null;
-                    nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Keyboard_Public_get_Keyboard_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg0);
+                    nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Keyboard_Public_get_Keyboard_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg0);
                     if (arg0 != 0)
                         throw new Il2CppInterop.Runtime.Il2CppException(arg0);
                     var result = retval;
@@ -283,7 +283,7 @@ namespace Il2CppRewired
                 {
                     nint arg0 = default;
                     nint* param = null;
-                    nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mouse_Public_get_Mouse_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg0);
+                    nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mouse_Public_get_Mouse_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg0);
                     if (arg0 != 0)
                         throw new Il2CppInterop.Runtime.Il2CppException(arg0);
                     var result = retval;
@@ -304,7 +304,7 @@ namespace Il2CppRewired
                 {
                     nint arg0 = default;
                     nint* param = null;
-                    nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_joystickCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg0);
+                    nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_joystickCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg0);
                     if (arg0 != 0)
                         throw new Il2CppInterop.Runtime.Il2CppException(arg0);
                     // The native int arrives boxed. Unboxing yields a pointer to its four bytes,
@@ -325,7 +325,7 @@ namespace Il2CppRewired
                 {
                     nint arg0 = default;
                     nint* param = null;
-                    nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Joysticks_Public_get_IList_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg0);
+                    nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Joysticks_Public_get_IList_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg0);
                     if (arg0 != 0)
                         throw new Il2CppInterop.Runtime.Il2CppException(arg0);
                     var result = retval;
@@ -345,7 +345,7 @@ namespace Il2CppRewired
                 {
                     nint arg0 = default;
                     nint* param = null;
-                    nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_customControllerCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg0);
+                    nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_customControllerCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg0);
                     if (arg0 != 0)
                         throw new Il2CppInterop.Runtime.Il2CppException(arg0);
                     return *(int*)IL2CPP.il2cpp_object_unbox(retval);
@@ -364,7 +364,7 @@ namespace Il2CppRewired
                 {
                     nint arg0 = default;
                     nint* param = null;
-                    nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomControllers_Public_get_IList_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg0);
+                    nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomControllers_Public_get_IList_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg0);
                     if (arg0 != 0)
                         throw new Il2CppInterop.Runtime.Il2CppException(arg0);
                     var result = retval;
@@ -384,7 +384,7 @@ namespace Il2CppRewired
                 {
                     nint arg0 = default;
                     nint* param = null;
-                    nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Controllers_Public_get_IEnumerable_1_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg0);
+                    nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Controllers_Public_get_IEnumerable_1_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg0);
                     if (arg0 != 0)
                         throw new Il2CppInterop.Runtime.Il2CppException(arg0);
                     var result = retval;

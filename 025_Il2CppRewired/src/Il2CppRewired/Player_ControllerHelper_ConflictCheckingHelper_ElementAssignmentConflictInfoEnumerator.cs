@@ -73,7 +73,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     IntPtr __exception_local = default(IntPtr);
                     // The native method takes no parameters, so a null argument array is passed.
                     void** __args = null;
-                    IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
+                    IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception_local);
                     // A native exception comes back through the out pointer rather than unwinding.
                     // It is rethrown as a managed exception only after the invoke has returned.
                     Il2CppException.RaiseExceptionIfNecessary(__exception_local);
@@ -90,7 +90,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr __exception_local = default(IntPtr);
                     void** __args = null;
-                    IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
+                    IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception_local);
                     Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                     // il2cpp_runtime_invoke returns value-type results boxed. The bool is read out
                     // of the box, which is why the result pointer is never null-checked here.
@@ -108,7 +108,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr __exception_local = default(IntPtr);
                     void** __args = null;
-                    IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
+                    IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception_local);
                     Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 }
                 
@@ -124,7 +124,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr __exception_local = default(IntPtr);
                         void** __args = null;
-                        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
+                        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception_local);
                         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                         // The struct is copied out of the boxed result. Changing the returned
                         // value never alters the native enumerator. To overwrite the stored value
@@ -144,7 +144,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr __exception_local = default(IntPtr);
                     void** __args = null;
-                    IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
+                    IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception_local);
                     Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 }
                 
@@ -162,7 +162,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr __exception_local = default(IntPtr);
                         void** __args = null;
-                        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
+                        IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception_local);
                         Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                         IntPtr __result = __ret;
                         Il2CppSystem.Object __result1;
@@ -187,7 +187,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr __exception_local = default(IntPtr);
                     void** __args = null;
-                    IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
+                    IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception_local);
                     Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                     IntPtr __result = __ret;
                     Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> __result1;
@@ -209,7 +209,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr __exception_local = default(IntPtr);
                     void** __args = null;
-                    IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
+                    IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception_local);
                     Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                     IntPtr __result = __ret;
                     Il2CppSystem.Collections.IEnumerator __result1;

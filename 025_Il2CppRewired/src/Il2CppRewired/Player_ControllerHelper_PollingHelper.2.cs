@@ -76,7 +76,7 @@ namespace Il2CppRewired
                         // There are no arguments, so a null argument array is passed. Any
                         // exception the native method throws is written into exception rather than
                         // unwinding through this frame.
-                        nint result = IL2CPP.il2cpp_runtime_invoke(methodPtr, self, (void**)null, ref exception);
+                        nint result = IL2CPP.il2cpp_runtime_invoke(methodPtr, self, (void**)null, out exception);
                         // This turns a native exception into a managed throw, so callers never see
                         // a partial result after a native failure.
                         Il2CppException.RaiseExceptionIfNecessary(exception);

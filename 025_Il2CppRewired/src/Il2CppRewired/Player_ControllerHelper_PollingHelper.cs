@@ -89,7 +89,7 @@ namespace Il2CppRewired
 						// A native exception is captured into il2cppException instead of unwinding
 						// through managed frames. It is rethrown as a managed exception by the
 						// following call. Passing a null this throws before the invoke is made.
-						IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingBuffer.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+						IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingBuffer.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
 						Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 # pragma warning restore CS0618 // Type or member is obsolete
 					}
@@ -103,7 +103,7 @@ namespace Il2CppRewired
 						// below. This assumes the native method always returns a non-null box on
 						// success. It returns false once the sequence is exhausted, following the
 						// usual enumerator contract.
-						var ___retval = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingBuffer.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+						var ___retval = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingBuffer.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
 						Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 						// This is reached only if no exception was raised, so ___retval comes from
 						// a completed call.
@@ -118,7 +118,7 @@ namespace Il2CppRewired
 # pragma warning disable CS0618 // Type or member is obsolete
 						// This invokes the private native method. It has no return value, so only
 						// the exception check follows.
-						IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingBuffer.NativeMethodInfoPtr_ReleasePollingState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+						IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingBuffer.NativeMethodInfoPtr_ReleasePollingState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
 						Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 # pragma warning restore CS0618 // Type or member is obsolete
 					}
@@ -130,7 +130,7 @@ namespace Il2CppRewired
 						{
 							IntPtr il2cppException = IntPtr.Zero;
 # pragma warning disable CS0618 // Type or member is obsolete
-							var ___retval = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingBuffer.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+							var ___retval = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingBuffer.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
 							Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 							// The boxed struct returned by the native getter is wrapped as-is,
 							// with no null check. This differs from CurrentInfo, which boxes the
@@ -147,7 +147,7 @@ namespace Il2CppRewired
 # pragma warning disable CS0618 // Type or member is obsolete
 						// This forwards to the native Reset, which may throw through the exception
 						// check like any other call here.
-						IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingBuffer.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+						IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingBuffer.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
 						Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 # pragma warning restore CS0618 // Type or member is obsolete
 					}
@@ -159,7 +159,7 @@ namespace Il2CppRewired
 						{
 							IntPtr il2cppException = IntPtr.Zero;
 # pragma warning disable CS0618 // Type or member is obsolete
-							var ___retval = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingBuffer.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+							var ___retval = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingBuffer.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
 							Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 							// A null native result maps to null, and any other result is fetched
 							// from the object pool, so repeated calls for one pointer can share a
@@ -175,7 +175,7 @@ namespace Il2CppRewired
 					{
 						IntPtr il2cppException = IntPtr.Zero;
 # pragma warning disable CS0618 // Type or member is obsolete
-						var ___retval = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingBuffer.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+						var ___retval = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingBuffer.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
 						Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 						// The native GetEnumerator may hand back this same object or a fresh one.
 						// The wrapper only reflects whatever pointer it is given.
@@ -189,7 +189,7 @@ namespace Il2CppRewired
 					{
 						IntPtr il2cppException = IntPtr.Zero;
 # pragma warning disable CS0618 // Type or member is obsolete
-						var ___retval = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingBuffer.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+						var ___retval = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.PollingHelper.PollingBuffer.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
 						Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 						// This is the non-generic form. It is wrapped as the non-generic
 						// IEnumerator interface and is null when the native call returns zero.

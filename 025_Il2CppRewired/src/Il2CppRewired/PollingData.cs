@@ -70,7 +70,7 @@ namespace Il2CppRewired
                         IntPtr intPtr = default(IntPtr);
                         // The call takes no arguments. The NotNull conversion rejects a wrapper
                         // that has no native object behind it.
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                         // This rethrows a native exception as a managed one, so a failed call does
                         // not return normally.
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -82,7 +82,7 @@ namespace Il2CppRewired
                     {
                         IntPtr intPtr = default(IntPtr);
                         // The runtime returns the bool result boxed as a native object.
-                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                         // The exception check must come before the unbox, because a failed call
                         // leaves no boxed result to read.
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -97,7 +97,7 @@ namespace Il2CppRewired
                         IntPtr intPtr = default(IntPtr);
                         // This invokes the native private void method with no arguments. Any
                         // native exception surfaces on the next line.
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     }
 
@@ -108,7 +108,7 @@ namespace Il2CppRewired
                         {
                             IntPtr intPtr = default(IntPtr);
                             // The struct result comes back boxed.
-                            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                             Il2CppException.RaiseExceptionIfNecessary(intPtr);
                             // The box is wrapped as is. Unlike the reference-typed members below,
                             // a zero pointer is not turned into null here.
@@ -123,7 +123,7 @@ namespace Il2CppRewired
                         IntPtr intPtr = default(IntPtr);
                         // This resets the native enumeration state. It follows the same exception
                         // handling as the other calls.
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     }
 
@@ -138,7 +138,7 @@ namespace Il2CppRewired
                         get
                         {
                             IntPtr intPtr = default(IntPtr);
-                            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                             Il2CppException.RaiseExceptionIfNecessary(intPtr);
                             IntPtr pointer = intPtr2;
                             // A zero pointer maps to null. Otherwise the pool supplies the
@@ -152,7 +152,7 @@ namespace Il2CppRewired
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator()
                     {
                         IntPtr intPtr = default(IntPtr);
-                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         IntPtr pointer = intPtr2;
                         // This returns the native enumerator object through the pool, or null when
@@ -165,7 +165,7 @@ namespace Il2CppRewired
                     public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
                     {
                         IntPtr intPtr = default(IntPtr);
-                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         IntPtr pointer = intPtr2;
                         // This has the same null mapping as the generic GetEnumerator above.

@@ -5,10 +5,8 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 
 namespace Il2CppRewired
 {
@@ -154,7 +152,7 @@ namespace Il2CppRewired
                         // The method takes no parameters, so a null argument array is passed to
                         // the invoke.
                         var __retval = (IntPtr*)(void*)null;
-                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__retval, ref exc);
+                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__retval, out exc);
                         // Rethrows any exception raised on the native side as a managed exception,
                         // so a native failure never returns silently.
                         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -168,7 +166,7 @@ namespace Il2CppRewired
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = default;
                         var __retval = (IntPtr*)(void*)null;
-                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__retval, ref exc);
+                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__retval, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         // The runtime invoke returns the bool boxed as an object, so it is unboxed
                         // and read as a bool.
@@ -184,7 +182,7 @@ namespace Il2CppRewired
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = default;
                         var __retval = (IntPtr*)(void*)null;
-                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunPollingStep_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__retval, ref exc);
+                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunPollingStep_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__retval, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
                     
@@ -196,7 +194,7 @@ namespace Il2CppRewired
                             var __retval = (IntPtr*)(void*)null;
                             // Returns the current item as a boxed native value; no null check is
                             // made on the pointer.
-                            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__retval, ref exc);
+                            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__retval, out exc);
                             Il2CppException.RaiseExceptionIfNecessary(exc);
                             // Wraps the returned boxed pointer as a ControllerPollingInfo.
                             return new ControllerPollingInfo(ptr);
@@ -212,7 +210,7 @@ namespace Il2CppRewired
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = default;
                         var __retval = (IntPtr*)(void*)null;
-                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__retval, ref exc);
+                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__retval, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
                     
@@ -225,7 +223,7 @@ namespace Il2CppRewired
                             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr exc = default;
                             var __retval = (IntPtr*)(void*)null;
-                            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__retval, ref exc);
+                            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__retval, out exc);
                             Il2CppException.RaiseExceptionIfNecessary(exc);
                             IntPtr intPtr = ptr;
                             Il2CppSystem.Object result;
@@ -250,7 +248,7 @@ namespace Il2CppRewired
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = default;
                         var __retval = (IntPtr*)(void*)null;
-                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__retval, ref exc);
+                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__retval, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         IntPtr intPtr = ptr;
                         Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
@@ -274,7 +272,7 @@ namespace Il2CppRewired
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = default;
                         var __retval = (IntPtr*)(void*)null;
-                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__retval, ref exc);
+                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__retval, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         IntPtr intPtr = ptr;
                         Il2CppSystem.Collections.IEnumerator result;

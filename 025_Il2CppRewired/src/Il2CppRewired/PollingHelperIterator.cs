@@ -31,7 +31,7 @@ namespace Il2CppRewired
                         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                         IntPtr exc = new IntPtr();
                         IntPtr* param = null;
-                        IntPtr num = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Player.ControllerHelper.PollingHelper.PollingHelperIterator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, ref exc);
+                        IntPtr num = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Player.ControllerHelper.PollingHelper.PollingHelperIterator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, out exc);
                         // A native exception is left as a pointer in exc by the invoke call. It is
                         // rethrown here as a managed exception before the return value is read.
                         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -53,7 +53,7 @@ namespace Il2CppRewired
                         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                         IntPtr exc = new IntPtr();
                         IntPtr* param = null;
-                        IntPtr num = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Player.ControllerHelper.PollingHelper.PollingHelperIterator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, ref exc);
+                        IntPtr num = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Player.ControllerHelper.PollingHelper.PollingHelperIterator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         IntPtr obj = num;
                         return obj == new IntPtr() ? (Il2CppSystem.Collections.IEnumerator)null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(obj);

@@ -1,12 +1,10 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime.Injection;
 namespace Il2CppRewired
 {
     public sealed partial class Player : Il2CppSystem.Object
@@ -134,7 +132,7 @@ namespace Il2CppRewired
                         // The method takes no arguments, so a null argument array is passed.
                         // ___args is the out slot the runtime fills with a native exception
                         // pointer, if any.
-                        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, __this, (void**)___args_native_data, ref ___args);
+                        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, __this, (void**)___args_native_data, out ___args);
                         // Rethrows any native exception as a managed one. This must come before
                         // the result is used, because a call that threw yields no valid result.
                         Il2CppException.RaiseExceptionIfNecessary(___args);
@@ -149,7 +147,7 @@ namespace Il2CppRewired
                         var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr ___args = default;
                         IntPtr* ___args_native_data = null;
-                        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, __this, (void**)___args_native_data, ref ___args);
+                        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, __this, (void**)___args_native_data, out ___args);
                         Il2CppException.RaiseExceptionIfNecessary(___args);
                         // The native bool comes back boxed, so it is unboxed and read in place.
                         // This read stays after the exception check because a failed call has no
@@ -166,7 +164,7 @@ namespace Il2CppRewired
                         var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr ___args = default;
                         IntPtr* ___args_native_data = null;
-                        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup_Private_Void_0, __this, (void**)___args_native_data, ref ___args);
+                        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup_Private_Void_0, __this, (void**)___args_native_data, out ___args);
                         Il2CppException.RaiseExceptionIfNecessary(___args);
                     }
 
@@ -180,7 +178,7 @@ namespace Il2CppRewired
                             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr ___args = default;
                             IntPtr* ___args_native_data = null;
-                            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, __this, (void**)___args_native_data, ref ___args);
+                            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, __this, (void**)___args_native_data, out ___args);
                             Il2CppException.RaiseExceptionIfNecessary(___args);
                             // The current item is wrapped directly from the returned pointer.
                             // Unlike the reference-returning members, this getter does not map a
@@ -198,7 +196,7 @@ namespace Il2CppRewired
                         var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr ___args = default;
                         IntPtr* ___args_native_data = null;
-                        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, __this, (void**)___args_native_data, ref ___args);
+                        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, __this, (void**)___args_native_data, out ___args);
                         Il2CppException.RaiseExceptionIfNecessary(___args);
                     }
 
@@ -213,7 +211,7 @@ namespace Il2CppRewired
                             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr ___args = default;
                             IntPtr* ___args_native_data = null;
-                            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, __this, (void**)___args_native_data, ref ___args);
+                            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, __this, (void**)___args_native_data, out ___args);
                             Il2CppException.RaiseExceptionIfNecessary(___args);
                             // The non-generic Current returns an untyped object. A zero pointer
                             // maps to null; otherwise the pool hands back a wrapper for that
@@ -231,7 +229,7 @@ namespace Il2CppRewired
                         var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr ___args = default;
                         IntPtr* ___args_native_data = null;
-                        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, __this, (void**)___args_native_data, ref ___args);
+                        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, __this, (void**)___args_native_data, out ___args);
                         Il2CppException.RaiseExceptionIfNecessary(___args);
                         return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(__result);
                     }
@@ -245,7 +243,7 @@ namespace Il2CppRewired
                         var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr ___args = default;
                         IntPtr* ___args_native_data = null;
-                        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, __this, (void**)___args_native_data, ref ___args);
+                        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, __this, (void**)___args_native_data, out ___args);
                         Il2CppException.RaiseExceptionIfNecessary(___args);
                         return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__result);
                     }

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -135,7 +134,7 @@ namespace Il2CppRewired
                         IntPtr exc = default;
                         // The argument array is null because the native method takes no
                         // parameters.
-                        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                         // Rethrows a native exception as a managed one, so control never reaches
                         // the lines below after a native failure.
                         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -151,7 +150,7 @@ namespace Il2CppRewired
                         // Same early check as in Dispose, ahead of the native call.
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = default;
-                        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         // The invoke call returns a boxed result for value-type returns. The bool
                         // is read from the unboxed storage of that object.
@@ -168,7 +167,7 @@ namespace Il2CppRewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = default;
-                        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunHelperActionOne_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunHelperActionOne_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
@@ -178,7 +177,7 @@ namespace Il2CppRewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = default;
-                        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunHelperActionTwo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunHelperActionTwo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
@@ -188,7 +187,7 @@ namespace Il2CppRewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = default;
-                        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunHelperActionThree_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunHelperActionThree_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
@@ -198,7 +197,7 @@ namespace Il2CppRewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = default;
-                        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunHelperActionFour_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunHelperActionFour_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
@@ -212,7 +211,7 @@ namespace Il2CppRewired
                         {
                             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr exc = default;
-                            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                             Il2CppException.RaiseExceptionIfNecessary(exc);
                             // The returned pointer is handed straight to the ControllerPollingInfo
                             // pointer constructor.
@@ -230,7 +229,7 @@ namespace Il2CppRewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = default;
-                        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
@@ -245,7 +244,7 @@ namespace Il2CppRewired
                         {
                             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr exc = default;
-                            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                             Il2CppException.RaiseExceptionIfNecessary(exc);
                             var nativeObjectPointer = intPtr;
                             Il2CppSystem.Object Object;
@@ -275,7 +274,7 @@ namespace Il2CppRewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = default;
-                        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         var nativeObjectPointer = intPtr;
                         IEnumerator<ControllerPollingInfo> IEnumerator;
@@ -300,7 +299,7 @@ namespace Il2CppRewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = default;
-                        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         var nativeObjectPointer = intPtr;
                         IEnumerator IEnumerator;

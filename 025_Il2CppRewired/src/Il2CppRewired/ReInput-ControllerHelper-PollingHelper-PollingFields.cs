@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System.Runtime.CompilerServices;
-using Il2CppInterop.Runtime.Injection;
 
 namespace Il2CppRewired;
 

@@ -51,7 +51,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
                     // The method takes no arguments, so the argument array is null. A native
                     // exception comes back through __exception rather than being thrown across the
                     // native boundary.
-                    IntPtr __result = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+                    IntPtr __result = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
                     // This must run before __result is read. When an exception was raised, the
                     // result pointer holds no value.
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -70,7 +70,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
                     // The void methods StartPolling, StopPolling, SuspendPolling and ResumePolling
                     // read no result, but a native exception is still rethrown on the managed
                     // side.
-                    IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+                    IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                 }
 
@@ -81,7 +81,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr __exception = default;
-                    IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_VesDQDtjOiELXiMYMAqncZFyyeXWA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+                    IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_VesDQDtjOiELXiMYMAqncZFyyeXWA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                 }
 
@@ -92,7 +92,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr __exception = default;
-                    IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_VDYNqdBrPzAzcCoemPeyngzVpybH_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+                    IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_VDYNqdBrPzAzcCoemPeyngzVpybH_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                 }
 
@@ -103,7 +103,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr __exception = default;
-                    IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_RnYBOKyEuxtYJzIkNlyEUykhmAvf_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+                    IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_RnYBOKyEuxtYJzIkNlyEUykhmAvf_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                 }
 
@@ -114,7 +114,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr __exception = default;
-                        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+                        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
                         Il2CppException.RaiseExceptionIfNecessary(__exception);
                         // The result is a boxed struct, and it is wrapped with no zero check,
                         // unlike the reference-returning members below.
@@ -132,7 +132,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr __exception = default;
-                    IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+                    IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                 }
 
@@ -144,7 +144,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr __exception = default;
-                        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+                        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
                         Il2CppException.RaiseExceptionIfNecessary(__exception);
                         // A zero pointer is native null and maps to C# null. Otherwise the pool
                         // supplies a wrapper for that pointer.
@@ -158,7 +158,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr __exception = default;
-                    IntPtr __result = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+                    IntPtr __result = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                     return (__result != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(__result) : null;
                 }
@@ -169,7 +169,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr __exception = default;
-                    IntPtr __result = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+                    IntPtr __result = IL2CPP.il2cpp_runtime_invoke(PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                     return (__result != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__result) : null;
                 }

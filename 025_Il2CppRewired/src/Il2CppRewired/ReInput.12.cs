@@ -209,7 +209,7 @@ namespace Il2CppRewired
                         void** args = null;
                         // The method takes no arguments, so args stays null. Any native exception
                         // is written into exception instead of unwinding through native frames.
-                        nint result = IL2CPP.il2cpp_runtime_invoke(PollingFields.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                        nint result = IL2CPP.il2cpp_runtime_invoke(PollingFields.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
                         // Turns a non-zero native exception into a managed throw, so a failed call
                         // never returns normally.
                         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -227,7 +227,7 @@ namespace Il2CppRewired
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint exception = default;
                         void** args = null;
-                        nint result = IL2CPP.il2cpp_runtime_invoke(PollingFields.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                        nint result = IL2CPP.il2cpp_runtime_invoke(PollingFields.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         // The runtime returns value types boxed. The bool is read by unboxing, and
                         // this relies on a non-null result, which a non-throwing call gives for a
@@ -244,7 +244,7 @@ namespace Il2CppRewired
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint exception = default;
                         void** args = null;
-                        nint result = IL2CPP.il2cpp_runtime_invoke(PollingFields.NativeMethodInfoPtr_Refresh_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                        nint result = IL2CPP.il2cpp_runtime_invoke(PollingFields.NativeMethodInfoPtr_Refresh_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                     }
 
@@ -257,7 +257,7 @@ namespace Il2CppRewired
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint exception = default;
                         void** args = null;
-                        nint result = IL2CPP.il2cpp_runtime_invoke(PollingFields.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                        nint result = IL2CPP.il2cpp_runtime_invoke(PollingFields.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                     }
 
@@ -275,7 +275,7 @@ namespace Il2CppRewired
                             nint exception = default;
                             void** args = null;
                             // The returned pointer is the object itself, not a box to unpack.
-                            nint objectPtr = IL2CPP.il2cpp_runtime_invoke(PollingFields.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                            nint objectPtr = IL2CPP.il2cpp_runtime_invoke(PollingFields.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
                             Il2CppException.RaiseExceptionIfNecessary(exception);
                             Il2CppSystem.Object result;
                             if (objectPtr == 0)
@@ -300,7 +300,7 @@ namespace Il2CppRewired
                         void** args = null;
                         // Asks the native object for its generic enumerator. It may return itself
                         // or a new object; the wrapper is taken from the pool either way.
-                        nint objectPtr = IL2CPP.il2cpp_runtime_invoke(PollingFields.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                        nint objectPtr = IL2CPP.il2cpp_runtime_invoke(PollingFields.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
                         // A zero result is returned as null, so callers must handle a missing
@@ -329,7 +329,7 @@ namespace Il2CppRewired
                         void** args = null;
                         // No arguments are passed, and the result is a reference to be wrapped
                         // below.
-                        nint objectPtr = IL2CPP.il2cpp_runtime_invoke(PollingFields.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                        nint objectPtr = IL2CPP.il2cpp_runtime_invoke(PollingFields.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         Il2CppSystem.Collections.IEnumerator result;
                         // Zero maps to null here as well.
@@ -365,7 +365,7 @@ namespace Il2CppRewired
                             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             nint exception = default;
                             void** args = null;
-                            nint result = IL2CPP.il2cpp_runtime_invoke(PollingFields.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                            nint result = IL2CPP.il2cpp_runtime_invoke(PollingFields.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
                             Il2CppException.RaiseExceptionIfNecessary(exception);
                             // The struct comes back boxed, and the ControllerPollingInfo wrapper
                             // is built over that pointer rather than over copied field values.

@@ -39,7 +39,7 @@ namespace Il2CppRewired
                             // A null argument array matches the zero-parameter getter. The
                             // exception slot starts at zero and is filled only if the native
                             // getter throws.
-                            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+                            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
                             // This must run before the result is used. When a native exception is
                             // recorded, the result pointer is meaningless, and this turns the
                             // exception into a managed throw.
@@ -61,7 +61,7 @@ namespace Il2CppRewired
                         // Calls the native explicit Reset. Whatever it does to Index, Index2,
                         // Count or Enumerator is decided natively. A thrown native exception
                         // surfaces on the next line.
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                     }
 
@@ -74,7 +74,7 @@ namespace Il2CppRewired
                             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr exception = IntPtr.Zero;
                             void** arguments = null;
-                            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+                            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
                             Il2CppException.RaiseExceptionIfNecessary(exception);
                             // A zero result means the native getter returned null. It is passed on
                             // as null instead of being wrapped.
@@ -91,7 +91,7 @@ namespace Il2CppRewired
                         void** arguments = null;
                         // The native method may return a new enumerator or this same object; the
                         // wrapper reflects whichever pointer comes back.
-                        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+                        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         // Callers must handle null, since a zero pointer is never wrapped.
                         return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(result);
@@ -104,7 +104,7 @@ namespace Il2CppRewired
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exception = IntPtr.Zero;
                         void** arguments = null;
-                        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+                        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         // Same null rule as the generic GetEnumerator. The non-generic form yields
                         // boxed items through CurrentObject.

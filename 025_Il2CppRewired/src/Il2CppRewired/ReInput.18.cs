@@ -69,7 +69,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
                     // Il2CppObjectBaseToPtrNotNull throws if this wrapper no longer has a native
                     // object. expSite0 receives any native exception instead of letting it unwind
                     // through native frames.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref expSite0);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out expSite0);
                     // Rethrows a native exception as a managed one. It must run right after the
                     // invoke, before anything else touches the result.
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(expSite0);
@@ -80,7 +80,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
                 public bool MoveNext()
                 {
                     System.IntPtr expSite0 = default;
-                    System.IntPtr expBox0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref expSite0);
+                    System.IntPtr expBox0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out expSite0);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(expSite0);
                     // MoveNext returns a boxed bool from il2cpp_runtime_invoke. It is unboxed and
                     // read here only after the exception check, because on a native exception the
@@ -95,7 +95,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
                     System.IntPtr expSite0 = default;
                     // Invokes a private native method that takes no arguments. Like the others, it
                     // needs a live native object.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref expSite0);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out expSite0);
                     // Surfaces any native exception from the call above as a managed exception.
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(expSite0);
                 }
@@ -107,7 +107,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
                     get
                     {
                         System.IntPtr expSite0 = default;
-                        System.IntPtr expBox0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref expSite0);
+                        System.IntPtr expBox0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out expSite0);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(expSite0);
                         // Current is a value type, so the native call returns it boxed. The struct
                         // is copied out of the box by dereferencing the unboxed pointer. There is
@@ -125,7 +125,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
                     // Forwards to the native explicit IEnumerator.Reset. Whether Reset is
                     // supported depends on the native implementation. If it throws, the exception
                     // comes back through expSite0.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref expSite0);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out expSite0);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(expSite0);
                 }
 
@@ -137,7 +137,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
                     get
                     {
                         System.IntPtr expSite0 = default;
-                        System.IntPtr expBox0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref expSite0);
+                        System.IntPtr expBox0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out expSite0);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(expSite0);
                         var expPtr0 = expBox0;
                         Il2CppSystem.Object o;
@@ -157,7 +157,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
                     // GetEnumerator is forwarded to native code, which decides whether it returns
                     // this instance or a new one.
                     System.IntPtr expSite0 = default;
-                    System.IntPtr expBox0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref expSite0);
+                    System.IntPtr expBox0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out expSite0);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(expSite0);
                     var expPtr0 = expBox0;
                     Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> o;
@@ -173,7 +173,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
                 public Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
                 {
                     System.IntPtr expSite0 = default;
-                    System.IntPtr expBox0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref expSite0);
+                    System.IntPtr expBox0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out expSite0);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(expSite0);
                     var expPtr0 = expBox0;
                     Il2CppSystem.Collections.IEnumerator o;

@@ -22,7 +22,7 @@ namespace Il2CppRewired
                 IntPtr exception = IntPtr.Zero;
                 // The instance pointer is IntPtr.Zero because the native getter is static, and the
                 // argument pointer is null because it takes no parameters.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Backend2_Private_Static_get_InputBackend_0, IntPtr.Zero, (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Backend2_Private_Static_get_InputBackend_0, IntPtr.Zero, (void**)null, out exception);
                 // This must run before the result is used. If the native getter threw, the
                 // exception pointer is non-zero and this raises it as a managed exception, so no
                 // wrapper is ever built from a failed call.
@@ -48,7 +48,7 @@ namespace Il2CppRewired
             IntPtr exception = IntPtr.Zero;
             // The return pointer is ignored because every accessor routed through here returns
             // void.
-            IL2CPP.il2cpp_runtime_invoke(methodInfo, IntPtr.Zero, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(methodInfo, IntPtr.Zero, (void**)args, out exception);
             // Native exceptions thrown while subscribing or unsubscribing surface here as managed
             // exceptions. The caller's subscription state is then whatever the native side left
             // behind.

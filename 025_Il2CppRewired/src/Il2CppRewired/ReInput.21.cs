@@ -76,7 +76,7 @@ namespace Il2CppRewired
                         // A null argument array is passed because the native method takes no
                         // parameters.
                         IntPtr* ppException = null;
-                        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ppException, ref exceptionPtr);
+                        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ppException, out exceptionPtr);
                         // Rethrows a native exception as a managed one. A failed call never
                         // returns silently.
                         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -95,7 +95,7 @@ namespace Il2CppRewired
                         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                         IntPtr exceptionPtr = IntPtr.Zero;
                         IntPtr* ppException = null;
-                        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ppException, ref exceptionPtr);
+                        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ppException, out exceptionPtr);
                         // Must run before the unbox below. After a native exception, returnValue
                         // is not a usable boxed result.
                         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -115,7 +115,7 @@ namespace Il2CppRewired
                         IntPtr exceptionPtr = IntPtr.Zero;
                         IntPtr* ppException = null;
                         // The void return carries no value, so returnValue is ignored.
-                        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ppException, ref exceptionPtr);
+                        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ppException, out exceptionPtr);
                         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                     }
 
@@ -131,7 +131,7 @@ namespace Il2CppRewired
                             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                             IntPtr exceptionPtr = IntPtr.Zero;
                             IntPtr* ppException = null;
-                            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ppException, ref exceptionPtr);
+                            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ppException, out exceptionPtr);
                             // Any native exception is raised here, before the boxed result is
                             // dereferenced.
                             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -152,7 +152,7 @@ namespace Il2CppRewired
                         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                         IntPtr exceptionPtr = IntPtr.Zero;
                         IntPtr* ppException = null;
-                        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ppException, ref exceptionPtr);
+                        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ppException, out exceptionPtr);
                         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                     }
 
@@ -168,7 +168,7 @@ namespace Il2CppRewired
                             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                             IntPtr exceptionPtr = IntPtr.Zero;
                             IntPtr* ppException = null;
-                            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ppException, ref exceptionPtr);
+                            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ppException, out exceptionPtr);
                             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                             IntPtr ptr = returnValue;
                             // A zero pointer becomes null. Otherwise the pool supplies a wrapper
@@ -189,7 +189,7 @@ namespace Il2CppRewired
                         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                         IntPtr exceptionPtr = IntPtr.Zero;
                         IntPtr* ppException = null;
-                        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ppException, ref exceptionPtr);
+                        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ppException, out exceptionPtr);
                         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                         IntPtr ptr = returnValue;
                         // A zero pointer maps to null, so callers must handle a null enumerator.
@@ -207,7 +207,7 @@ namespace Il2CppRewired
                         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                         IntPtr exceptionPtr = IntPtr.Zero;
                         IntPtr* ppException = null;
-                        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ppException, ref exceptionPtr);
+                        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ppException, out exceptionPtr);
                         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                         IntPtr ptr = returnValue;
                         // A zero pointer maps to null. Otherwise a pooled wrapper is returned.

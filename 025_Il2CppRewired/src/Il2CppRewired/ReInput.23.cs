@@ -1,10 +1,8 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common;
 using Il2CppRewired.Utils.Classes;
@@ -128,7 +126,7 @@ namespace Il2CppRewired
                         IntPtr intPtr2 = default(IntPtr);
                         // The getter is invoked natively with no arguments. The exception slot
                         // starts at zero and is filled only if the native code throws.
-                        IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputSettings.NativeMethodInfoPtr_JXXmEvfBiMLpMmKuPDkXTxRgtqGe_Public_get_Double_0, intPtr, null, ref intPtr2);
+                        IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputSettings.NativeMethodInfoPtr_JXXmEvfBiMLpMmKuPDkXTxRgtqGe_Public_get_Double_0, intPtr, null, out intPtr2);
                         // The native exception must be raised before unboxing. When the call
                         // throws, the returned pointer is not a boxed result and must not be read.
                         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -148,7 +146,7 @@ namespace Il2CppRewired
                     {
                         IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr2 = default(IntPtr);
-                        IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputSettings.NativeMethodInfoPtr_zkqSkvIJAvQuOjTMznoBwNcxvHFD_Public_get_Double_0, intPtr, null, ref intPtr2);
+                        IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputSettings.NativeMethodInfoPtr_zkqSkvIJAvQuOjTMznoBwNcxvHFD_Public_get_Double_0, intPtr, null, out intPtr2);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                         return *(double*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr3);
                     }
@@ -164,7 +162,7 @@ namespace Il2CppRewired
                     {
                         IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr2 = default(IntPtr);
-                        IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputSettings.NativeMethodInfoPtr_uBgvPhHigeWEXeKLkgDKnZOselLO_Public_get_Double_0, intPtr, null, ref intPtr2);
+                        IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputSettings.NativeMethodInfoPtr_uBgvPhHigeWEXeKLkgDKnZOselLO_Public_get_Double_0, intPtr, null, out intPtr2);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                         return *(double*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr3);
                     }
@@ -181,7 +179,7 @@ namespace Il2CppRewired
                     {
                         IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr2 = default(IntPtr);
-                        IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputSettings.NativeMethodInfoPtr_misBbAORCGuWuPgeuMiAkRyHPNBv_Public_get_Single_0, intPtr, null, ref intPtr2);
+                        IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputSettings.NativeMethodInfoPtr_misBbAORCGuWuPgeuMiAkRyHPNBv_Public_get_Single_0, intPtr, null, out intPtr2);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                         // This getter returns a float, not a double, so the unbox is read as four
                         // bytes.
@@ -200,7 +198,7 @@ namespace Il2CppRewired
                     {
                         IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr2 = default(IntPtr);
-                        IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputSettings.NativeMethodInfoPtr_wWymnBIDwjPpgWSiVHYUnwxplUXK_Public_get_Single_0, intPtr, null, ref intPtr2);
+                        IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputSettings.NativeMethodInfoPtr_wWymnBIDwjPpgWSiVHYUnwxplUXK_Public_get_Single_0, intPtr, null, out intPtr2);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                         return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr3);
                     }
@@ -217,7 +215,7 @@ namespace Il2CppRewired
                     {
                         IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr2 = default(IntPtr);
-                        IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputSettings.NativeMethodInfoPtr_NYrkOMUCLYOnetiFMLasBrNjkeZJ_Internal_get_Double_0, intPtr, null, ref intPtr2);
+                        IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputSettings.NativeMethodInfoPtr_NYrkOMUCLYOnetiFMLasBrNjkeZJ_Internal_get_Double_0, intPtr, null, out intPtr2);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                         return *(double*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr3);
                     }
@@ -233,7 +231,7 @@ namespace Il2CppRewired
                     {
                         IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr2 = default(IntPtr);
-                        IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputSettings.NativeMethodInfoPtr_vVSCdzVZFUcrmVfuUNZWdDoWMyPS_Public_get_UInt32_0, intPtr, null, ref intPtr2);
+                        IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputSettings.NativeMethodInfoPtr_vVSCdzVZFUcrmVfuUNZWdDoWMyPS_Public_get_UInt32_0, intPtr, null, out intPtr2);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                         // The count is an unsigned 32-bit value and wraps to 0 after 4294967295.
                         // Compare counts by unchecked subtraction; for example, 2u - 4294967295u
@@ -252,7 +250,7 @@ namespace Il2CppRewired
                     {
                         IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr2 = default(IntPtr);
-                        IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputSettings.NativeMethodInfoPtr_bsFUiHUrSZIaHcqJNqNTbpeolakK_Public_get_UInt32_0, intPtr, null, ref intPtr2);
+                        IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputSettings.NativeMethodInfoPtr_bsFUiHUrSZIaHcqJNqNTbpeolakK_Public_get_UInt32_0, intPtr, null, out intPtr2);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                         return *(uint*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr3);
                     }
@@ -269,7 +267,7 @@ namespace Il2CppRewired
                     {
                         IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr2 = default(IntPtr);
-                        IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputSettings.NativeMethodInfoPtr_ssjQnWEYQjICPfhfJHAPKzwRrGIkA_Public_get_UInt32_0, intPtr, null, ref intPtr2);
+                        IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputSettings.NativeMethodInfoPtr_ssjQnWEYQjICPfhfJHAPKzwRrGIkA_Public_get_UInt32_0, intPtr, null, out intPtr2);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                         // Same wrap rule as FrameCount. Elapsed ticks are the unchecked difference
                         // of two reads, never a plain greater-than test.
@@ -313,7 +311,7 @@ namespace Il2CppRewired
                 {
                     IntPtr intPtr = default(IntPtr);
                     // The native constructor returns void, so only the exception slot is checked.
-                    IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputSettings.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                    IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputSettings.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
             }
@@ -328,7 +326,7 @@ namespace Il2CppRewired
                     IntPtr intPtr2 = default(IntPtr);
                     // Runs the native reset. Any native exception surfaces as a managed one on the
                     // next line, before the caller continues.
-                    IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputSettings.NativeMethodInfoPtr_VAuvIhqYHqRmRBxcPaaFPciNbjyAA_Public_Void_0, intPtr, null, ref intPtr2);
+                    IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputSettings.NativeMethodInfoPtr_VAuvIhqYHqRmRBxcPaaFPciNbjyAA_Public_Void_0, intPtr, null, out intPtr2);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 }
             }
@@ -343,7 +341,7 @@ namespace Il2CppRewired
                     IntPtr intPtr2 = default(IntPtr);
                     // Runs the native timer update. A native exception is rethrown as a managed
                     // one on the next line.
-                    IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputSettings.NativeMethodInfoPtr_FsufujInSdEOGGxmdeuTJVquqMTWA_Public_Void_0, intPtr, null, ref intPtr2);
+                    IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputSettings.NativeMethodInfoPtr_FsufujInSdEOGGxmdeuTJVquqMTWA_Public_Void_0, intPtr, null, out intPtr2);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 }
             }

@@ -92,7 +92,7 @@ namespace Il2CppRewired
                         // The call is static, so the instance pointer is zero and the argument
                         // list is null. A native exception is not thrown here; it is written into
                         // exc.
-                        ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CachedStopwatch, System.IntPtr.Zero, args, ref exc);
+                        ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CachedStopwatch, System.IntPtr.Zero, args, out exc);
                         // Rethrows any captured native exception as a managed one before the
                         // return value is touched.
                         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -114,7 +114,7 @@ namespace Il2CppRewired
                     System.IntPtr ret;
                     System.IntPtr exc = default;
                     void** args = null;
-                    ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateStopwatch, System.IntPtr.Zero, args, ref exc);
+                    ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateStopwatch, System.IntPtr.Zero, args, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var __result = ret == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppRewired.Utils.Classes.Utility.StopwatchBase>(ret);
                     return __result;
@@ -130,7 +130,7 @@ namespace Il2CppRewired
                     System.IntPtr ret;
                     System.IntPtr exc = default;
                     void** args = null;
-                    ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateSharedStopwatch, System.IntPtr.Zero, args, ref exc);
+                    ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateSharedStopwatch, System.IntPtr.Zero, args, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var __result = ret == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppRewired.Utils.Classes.Utility.StopwatchBase>(ret);
                     return __result;
@@ -200,7 +200,7 @@ namespace Il2CppRewired
                     System.IntPtr ret;
                     System.IntPtr exc = default;
                     void** args = null;
-                    ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance, System.IntPtr.Zero, args, ref exc);
+                    ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance, System.IntPtr.Zero, args, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var __result = ret == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityTouch>(ret);
                     return __result;
@@ -217,7 +217,7 @@ namespace Il2CppRewired
             {
                 System.IntPtr exc = default;
                 void** args = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
                 // If the native constructor throws, the exception surfaces here after allocation
                 // has already happened.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -233,7 +233,7 @@ namespace Il2CppRewired
                     System.IntPtr ret;
                     System.IntPtr exc = default;
                     void** args = null;
-                    ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_touchCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+                    ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_touchCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Value-type results come back boxed, so the pointer is unboxed and read as a
                     // 32-bit int.
@@ -251,7 +251,7 @@ namespace Il2CppRewired
                     System.IntPtr ret;
                     System.IntPtr exc = default;
                     void** args = null;
-                    ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_touches_Public_get_Il2CppStructArray_1_Touch_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+                    ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_touches_Public_get_Il2CppStructArray_1_Touch_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // A null native array maps to null rather than an empty array, so callers must
                     // check before reading Length.
@@ -270,7 +270,7 @@ namespace Il2CppRewired
                     System.IntPtr ret;
                     System.IntPtr exc = default;
                     void** args = null;
-                    ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_simulateMouseWithTouches_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+                    ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_simulateMouseWithTouches_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The boxed bool is unboxed the same way as touchCount.
                     return *(System.Boolean*)IL2CPP.il2cpp_object_unbox(ret);
@@ -287,7 +287,7 @@ namespace Il2CppRewired
                     System.IntPtr ret;
                     System.IntPtr exc = default;
                     void** args = null;
-                    ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_multiTouchEnabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+                    ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_multiTouchEnabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Same unboxing as simulateMouseWithTouches.
                     return *(System.Boolean*)IL2CPP.il2cpp_object_unbox(ret);

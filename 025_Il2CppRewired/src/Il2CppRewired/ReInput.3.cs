@@ -23,7 +23,7 @@ namespace Il2CppRewired {
             // The method is static, so the instance pointer is 0. The single slot in args carries
             // the native delegate behind value. Any exception the game raises is written into
             // exception rather than thrown across the call.
-            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_UpdateEndedEvent_Internal_Static_add_Void_Action_1_UpdateLoopType_0, 0, (void**) args, ref exception);
+            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_UpdateEndedEvent_Internal_Static_add_Void_Action_1_UpdateLoopType_0, 0, (void**) args, out exception);
             // A native exception becomes a managed throw here, so a failed subscription is never
             // silent. Code after this line runs only when the call succeeded.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -40,7 +40,7 @@ namespace Il2CppRewired {
             // same managed method is a different native delegate, so it may not match the
             // subscription.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_UpdateEndedEvent_Internal_Static_rem_Void_Action_1_UpdateLoopType_0, 0, (void**) args, ref exception);
+            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_UpdateEndedEvent_Internal_Static_rem_Void_Action_1_UpdateLoopType_0, 0, (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -53,7 +53,7 @@ namespace Il2CppRewired {
             // Keep a reference to value for as long as it stays subscribed, so it can be handed to
             // remove_LateUpdateEvent later.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_LateUpdateEvent_Internal_Static_add_Void_Action_0, 0, (void**) args, ref exception);
+            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_LateUpdateEvent_Internal_Static_add_Void_Action_0, 0, (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -64,7 +64,7 @@ namespace Il2CppRewired {
             nint exception = default;
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_LateUpdateEvent_Internal_Static_rem_Void_Action_0, 0, (void**) args, ref exception);
+            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_LateUpdateEvent_Internal_Static_rem_Void_Action_0, 0, (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -75,7 +75,7 @@ namespace Il2CppRewired {
             nint exception = default;
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ApplicationIsFullScreenChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0, 0, (void**) args, ref exception);
+            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ApplicationIsFullScreenChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0, 0, (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -86,7 +86,7 @@ namespace Il2CppRewired {
             nint exception = default;
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ApplicationIsFullScreenChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0, 0, (void**) args, ref exception);
+            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ApplicationIsFullScreenChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0, 0, (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -97,7 +97,7 @@ namespace Il2CppRewired {
             nint exception = default;
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ApplicationRunInBackgroundChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0, 0, (void**) args, ref exception);
+            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ApplicationRunInBackgroundChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0, 0, (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -108,7 +108,7 @@ namespace Il2CppRewired {
             nint exception = default;
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ApplicationRunInBackgroundChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0, 0, (void**) args, ref exception);
+            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ApplicationRunInBackgroundChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0, 0, (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -121,7 +121,7 @@ namespace Il2CppRewired {
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
             // Handlers receive a bool. Unsubscribe with the same instance through
             // remove_TimeScalePauseChangedEvent.
-            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_TimeScalePauseChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0, 0, (void**) args, ref exception);
+            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_TimeScalePauseChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0, 0, (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -132,7 +132,7 @@ namespace Il2CppRewired {
             nint exception = default;
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_TimeScalePauseChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0, 0, (void**) args, ref exception);
+            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_TimeScalePauseChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0, 0, (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -145,7 +145,7 @@ namespace Il2CppRewired {
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
             // The delegate type is bound to Unity's FullScreenMode, so handlers must take that
             // enum rather than an int.
-            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ApplicationFullScreenModeChangedEvent_Internal_Static_add_Void_Action_1_FullScreenMode_0, 0, (void**) args, ref exception);
+            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_ApplicationFullScreenModeChangedEvent_Internal_Static_add_Void_Action_1_FullScreenMode_0, 0, (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -156,7 +156,7 @@ namespace Il2CppRewired {
             nint exception = default;
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ApplicationFullScreenModeChangedEvent_Internal_Static_rem_Void_Action_1_FullScreenMode_0, 0, (void**) args, ref exception);
+            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_ApplicationFullScreenModeChangedEvent_Internal_Static_rem_Void_Action_1_FullScreenMode_0, 0, (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -167,7 +167,7 @@ namespace Il2CppRewired {
             nint exception = default;
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_SceneLoadedEvent_Internal_Static_add_Void_Action_0, 0, (void**) args, ref exception);
+            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_SceneLoadedEvent_Internal_Static_add_Void_Action_0, 0, (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -178,7 +178,7 @@ namespace Il2CppRewired {
             nint exception = default;
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_SceneLoadedEvent_Internal_Static_rem_Void_Action_0, 0, (void**) args, ref exception);
+            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_SceneLoadedEvent_Internal_Static_rem_Void_Action_0, 0, (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -191,7 +191,7 @@ namespace Il2CppRewired {
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
             // Handlers receive a bool. Unsubscribe with the same instance through
             // remove_EditorPauseChangedEvent.
-            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_EditorPauseChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0, 0, (void**) args, ref exception);
+            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_EditorPauseChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0, 0, (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -202,7 +202,7 @@ namespace Il2CppRewired {
             nint exception = default;
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_EditorPauseChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0, 0, (void**) args, ref exception);
+            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_EditorPauseChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0, 0, (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -217,7 +217,7 @@ namespace Il2CppRewired {
                 nint exception = default;
                 // The getter has no parameters, so the argument array is null. It is static, so
                 // the instance pointer is 0.
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_players_Public_Static_get_PlayerHelper_0, 0, null, ref exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_players_Public_Static_get_PlayerHelper_0, 0, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A native null becomes managed null rather than a wrapper around address 0, so
                 // callers must check the result before use.
@@ -230,7 +230,7 @@ namespace Il2CppRewired {
             [CachedScanResults(RefRangeStart = 730070, RefRangeEnd = 730211, XrefRangeStart = 730064, XrefRangeEnd = 730070, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get {
                 nint exception = default;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_controllers_Public_Static_get_ControllerHelper_0, 0, null, ref exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_controllers_Public_Static_get_ControllerHelper_0, 0, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == 0 ? null : Il2CppObjectPool.Get<ControllerHelper>(result);
             }
@@ -241,7 +241,7 @@ namespace Il2CppRewired {
             [CachedScanResults(RefRangeStart = 730217, RefRangeEnd = 730444, XrefRangeStart = 730211, XrefRangeEnd = 730217, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get {
                 nint exception = default;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mapping_Public_Static_get_MappingHelper_0, 0, null, ref exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mapping_Public_Static_get_MappingHelper_0, 0, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == 0 ? null : Il2CppObjectPool.Get<MappingHelper>(result);
             }
@@ -252,7 +252,7 @@ namespace Il2CppRewired {
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 730444, XrefRangeEnd = 730450, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get {
                 nint exception = default;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_touch_Public_Static_get_UnityTouch_0, 0, null, ref exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_touch_Public_Static_get_UnityTouch_0, 0, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == 0 ? null : Il2CppObjectPool.Get<UnityTouch>(result);
             }
@@ -263,7 +263,7 @@ namespace Il2CppRewired {
             [CachedScanResults(RefRangeStart = 730456, RefRangeEnd = 730464, XrefRangeStart = 730450, XrefRangeEnd = 730456, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get {
                 nint exception = default;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_time_Public_Static_get_TimeHelper_0, 0, null, ref exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_time_Public_Static_get_TimeHelper_0, 0, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == 0 ? null : Il2CppObjectPool.Get<TimeHelper>(result);
             }
@@ -274,7 +274,7 @@ namespace Il2CppRewired {
             [CachedScanResults(RefRangeStart = 730470, RefRangeEnd = 730490, XrefRangeStart = 730464, XrefRangeEnd = 730470, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get {
                 nint exception = default;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_userDataStore_Public_Static_get_IUserDataStore_0, 0, null, ref exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_userDataStore_Public_Static_get_IUserDataStore_0, 0, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The pointer is wrapped as IUserDataStore, so only the interface members are
                 // reachable through this value.
@@ -287,7 +287,7 @@ namespace Il2CppRewired {
             [CachedScanResults(RefRangeStart = 730496, RefRangeEnd = 730509, XrefRangeStart = 730490, XrefRangeEnd = 730496, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get {
                 nint exception = default;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_configuration_Public_Static_get_ConfigHelper_0, 0, null, ref exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_configuration_Public_Static_get_ConfigHelper_0, 0, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == 0 ? null : Il2CppObjectPool.Get<ConfigHelper>(result);
             }
@@ -298,7 +298,7 @@ namespace Il2CppRewired {
             [CachedScanResults(RefRangeStart = 730543, RefRangeEnd = 730548, XrefRangeStart = 730509, XrefRangeEnd = 730543, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get {
                 nint exception = default;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_programVersion_Public_Static_get_String_0, 0, null, ref exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_programVersion_Public_Static_get_String_0, 0, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native string is converted to a managed string on every get. Read it once
                 // and keep the result if it is needed repeatedly.
@@ -311,7 +311,7 @@ namespace Il2CppRewired {
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 730548, XrefRangeEnd = 730552, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get {
                 nint exception = default;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_usingUnityInput_Public_Static_get_Boolean_0, 0, null, ref exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_usingUnityInput_Public_Static_get_Boolean_0, 0, null, out exception);
                 // This check must stay ahead of the unbox. When the native getter throws, there is
                 // no boxed result to read, and unboxing would touch memory instead of surfacing
                 // the game's exception.
@@ -328,7 +328,7 @@ namespace Il2CppRewired {
             [CachedScanResults(RefRangeStart = 730576, RefRangeEnd = 730580, XrefRangeStart = 730552, XrefRangeEnd = 730576, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get {
                 nint exception = default;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unityJoystickIdentificationRequired_Public_Static_get_Boolean_0, 0, null, ref exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unityJoystickIdentificationRequired_Public_Static_get_Boolean_0, 0, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(result);
             }
@@ -339,7 +339,7 @@ namespace Il2CppRewired {
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 730580, XrefRangeEnd = 730584, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get {
                 nint exception = default;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isReady_Public_Static_get_Boolean_0, 0, null, ref exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isReady_Public_Static_get_Boolean_0, 0, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Each read crosses into the game and nothing is cached here, so a polling loop
                 // pays the full invoke every time.
@@ -353,7 +353,7 @@ namespace Il2CppRewired {
             nint exception = default;
             // There is nothing to pass and nothing returned, so only the exception slot matters.
             // An exception raised while the game resets is rethrown here.
-            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Static_Void_0, 0, null, ref exception);
+            _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Static_Void_0, 0, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -362,7 +362,7 @@ namespace Il2CppRewired {
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 730598, XrefRangeEnd = 730602, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get {
                 nint exception = default;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_id_Internal_Static_get_Int32_0, 0, null, ref exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_id_Internal_Static_get_Int32_0, 0, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // This follows the same box-then-read rule as the Boolean getters, with four bytes
                 // read as an int. The exception check above has to stay before the unbox.

@@ -27,7 +27,7 @@ namespace Il2CppRewired
                 // IntPtr.Zero as the instance and null as the argument list fit a static getter
                 // with no parameters. The result comes back as a pointer to a boxed object, even
                 // for a plain bool.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_initialized_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_initialized_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out value);
                 // This check has to run before the result is touched. When the native getter
                 // threw, the returned pointer is not a valid boxed value, so unboxing first would
                 // read bad memory.
@@ -47,7 +47,7 @@ namespace Il2CppRewired
             get
             {
                 IntPtr value = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_currentUpdateLoop_Internal_Static_get_UpdateLoopType_0, IntPtr.Zero, null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_currentUpdateLoop_Internal_Static_get_UpdateLoopType_0, IntPtr.Zero, null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 // The pointer cast assumes UpdateLoopType has the same size and layout as the
                 // native enum; otherwise the wrong bytes would be read.
@@ -63,7 +63,7 @@ namespace Il2CppRewired
             get
             {
                 IntPtr value = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_configVars_Internal_Static_get_ConfigVars_0, IntPtr.Zero, null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_configVars_Internal_Static_get_ConfigVars_0, IntPtr.Zero, null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 // A zero pointer means the native getter returned null, and that null is passed on
                 // unwrapped. Non-null pointers go through Il2CppObjectPool.Get rather than a
@@ -81,7 +81,7 @@ namespace Il2CppRewired
             get
             {
                 IntPtr value = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_pluginConfigVars_Internal_Static_get_IConfigVars_Internal_0, IntPtr.Zero, null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_pluginConfigVars_Internal_Static_get_IConfigVars_Internal_0, IntPtr.Zero, null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 // The pool is asked directly for the interface type. Callers get null when the
                 // native side has no object to return.
@@ -94,7 +94,7 @@ namespace Il2CppRewired
             get
             {
                 IntPtr value = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserData_Internal_Static_get_UserData_0, IntPtr.Zero, null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserData_Internal_Static_get_UserData_0, IntPtr.Zero, null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 return intPtr != IntPtr.Zero ? Il2CppObjectPool.Get<UserData>(intPtr) : null;
             }
@@ -105,7 +105,7 @@ namespace Il2CppRewired
             get
             {
                 IntPtr value = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_currentPlatform_Internal_Static_get_Platform_0, IntPtr.Zero, null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_currentPlatform_Internal_Static_get_Platform_0, IntPtr.Zero, null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 return *(Il2CppRewired.Platforms.Platform*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -116,7 +116,7 @@ namespace Il2CppRewired
             get
             {
                 IntPtr value = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_webplayerPlatform_Internal_Static_get_WebplayerPlatform_0, IntPtr.Zero, null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_webplayerPlatform_Internal_Static_get_WebplayerPlatform_0, IntPtr.Zero, null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 return *(Il2CppRewired.Platforms.WebplayerPlatform*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -127,7 +127,7 @@ namespace Il2CppRewired
             get
             {
                 IntPtr value = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_editorPlatform_Internal_Static_get_EditorPlatform_0, IntPtr.Zero, null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_editorPlatform_Internal_Static_get_EditorPlatform_0, IntPtr.Zero, null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 return *(Il2CppRewired.Platforms.EditorPlatform*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -138,7 +138,7 @@ namespace Il2CppRewired
             get
             {
                 IntPtr value = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_checkNeverPressed_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_checkNeverPressed_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -149,7 +149,7 @@ namespace Il2CppRewired
             get
             {
                 IntPtr value = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isEditor_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isEditor_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -163,7 +163,7 @@ namespace Il2CppRewired
             get
             {
                 IntPtr value = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_defaultHardwareJoystickMapGuid_Internal_Static_get_Guid_0, IntPtr.Zero, null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_defaultHardwareJoystickMapGuid_Internal_Static_get_Guid_0, IntPtr.Zero, null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 return *(Il2CppSystem.Guid*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -174,7 +174,7 @@ namespace Il2CppRewired
             get
             {
                 IntPtr value = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isRunningInEditMode_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isRunningInEditMode_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -185,7 +185,7 @@ namespace Il2CppRewired
             get
             {
                 IntPtr value = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isEditorPaused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isEditorPaused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -196,7 +196,7 @@ namespace Il2CppRewired
             get
             {
                 IntPtr value = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unityUnscaledDeltaTime_Internal_Static_get_Single_0, IntPtr.Zero, null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unityUnscaledDeltaTime_Internal_Static_get_Single_0, IntPtr.Zero, null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -207,7 +207,7 @@ namespace Il2CppRewired
             get
             {
                 IntPtr value = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unityUnscaledDeltaTimePrev_Internal_Static_get_Single_0, IntPtr.Zero, null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unityUnscaledDeltaTimePrev_Internal_Static_get_Single_0, IntPtr.Zero, null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -218,7 +218,7 @@ namespace Il2CppRewired
             get
             {
                 IntPtr value = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_realTime_Internal_Static_get_Double_0, IntPtr.Zero, null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_realTime_Internal_Static_get_Double_0, IntPtr.Zero, null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -229,7 +229,7 @@ namespace Il2CppRewired
             get
             {
                 IntPtr value = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_currentUnityFrame_Internal_Static_get_Int32_0, IntPtr.Zero, null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_currentUnityFrame_Internal_Static_get_Int32_0, IntPtr.Zero, null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -242,7 +242,7 @@ namespace Il2CppRewired
                 IntPtr value = default(IntPtr);
                 // This property calls a private native getter whose name does not match the
                 // property. Find it by the method-info field, not by the property name.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_bfvtPHtAkbDqQTEXVFqJxGLFecNaA_Private_Static_get_Boolean_0, IntPtr.Zero, null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_bfvtPHtAkbDqQTEXVFqJxGLFecNaA_Private_Static_get_Boolean_0, IntPtr.Zero, null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -253,7 +253,7 @@ namespace Il2CppRewired
             get
             {
                 IntPtr value = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isAllowedEditorWindowFocused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isAllowedEditorWindowFocused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -264,7 +264,7 @@ namespace Il2CppRewired
             get
             {
                 IntPtr value = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isUnityEditorFocused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isUnityEditorFocused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -275,7 +275,7 @@ namespace Il2CppRewired
             get
             {
                 IntPtr value = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isWindowsStandaloneWebplayerOrEditorPlatform_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isWindowsStandaloneWebplayerOrEditorPlatform_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -288,7 +288,7 @@ namespace Il2CppRewired
                 IntPtr value = default(IntPtr);
                 // Like IsInputSubsystemActive, this calls a private native getter under an
                 // unrelated name, reached only through its method-info field.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_sYTxlplQRCxlxCPuRhmENCvamuPx_Private_Static_get_Boolean_0, IntPtr.Zero, null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_sYTxlplQRCxlxCPuRhmENCvamuPx_Private_Static_get_Boolean_0, IntPtr.Zero, null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -299,7 +299,7 @@ namespace Il2CppRewired
             get
             {
                 IntPtr value = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_applicationIsFocused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_applicationIsFocused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -310,7 +310,7 @@ namespace Il2CppRewired
             get
             {
                 IntPtr value = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_applicationIsPaused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_applicationIsPaused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -321,7 +321,7 @@ namespace Il2CppRewired
             get
             {
                 IntPtr value = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_applicationIsFullScreen_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_applicationIsFullScreen_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -332,7 +332,7 @@ namespace Il2CppRewired
             get
             {
                 IntPtr value = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_applicationRunInBackground_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_applicationRunInBackground_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -343,7 +343,7 @@ namespace Il2CppRewired
             get
             {
                 IntPtr value = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timeScaleIsPaused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timeScaleIsPaused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -354,7 +354,7 @@ namespace Il2CppRewired
             get
             {
                 IntPtr value = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rewiredInputManager_Internal_Static_get_InputManager_Base_0, IntPtr.Zero, null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rewiredInputManager_Internal_Static_get_InputManager_Base_0, IntPtr.Zero, null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 return intPtr != IntPtr.Zero ? Il2CppObjectPool.Get<InputManager_Base>(intPtr) : null;
             }
@@ -365,7 +365,7 @@ namespace Il2CppRewired
             get
             {
                 IntPtr value = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_primaryInputManager_Internal_Static_get_PlatformInputManager_0, IntPtr.Zero, null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_primaryInputManager_Internal_Static_get_PlatformInputManager_0, IntPtr.Zero, null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 return intPtr != IntPtr.Zero ? Il2CppObjectPool.Get<PlatformInputManager>(intPtr) : null;
             }
@@ -380,7 +380,7 @@ namespace Il2CppRewired
             get
             {
                 IntPtr value = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_controllerAssigner_Internal_Static_get_IControllerAssigner_0, IntPtr.Zero, null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_controllerAssigner_Internal_Static_get_IControllerAssigner_0, IntPtr.Zero, null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 return intPtr != IntPtr.Zero ? Il2CppObjectPool.Get<IControllerAssigner>(intPtr) : null;
             }
@@ -393,7 +393,7 @@ namespace Il2CppRewired
                 IntPtr value2 = default(IntPtr);
                 // The return pointer is discarded because the native setter returns void. Only the
                 // exception slot is checked.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_controllerAssigner_Internal_Static_set_Void_IControllerAssigner_0, IntPtr.Zero, (void**)ptr, ref value2);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_controllerAssigner_Internal_Static_set_Void_IControllerAssigner_0, IntPtr.Zero, (void**)ptr, out value2);
                 // An exception thrown by the native setter is rethrown here as a managed exception
                 // instead of being lost.
                 Il2CppException.RaiseExceptionIfNecessary(value2);
@@ -405,7 +405,7 @@ namespace Il2CppRewired
             get
             {
                 IntPtr value = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rewiredVersion_Internal_Static_get_RewiredVersion_0, IntPtr.Zero, null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rewiredVersion_Internal_Static_get_RewiredVersion_0, IntPtr.Zero, null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 // Unlike the other reference-type getters, the pointer is wrapped here with no
                 // zero check and no pool lookup. A new RewiredVersion wrapper is built on every

@@ -1,5 +1,4 @@
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
@@ -27,7 +26,7 @@ namespace Il2CppRewired {
                 System.IntPtr exc = default;
                 // The property is static, so the instance pointer is zero. It takes no arguments,
                 // so the argument array is null.
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timeScalePauseChangedCount_Internal_Static_get_Int32_0, System.IntPtr.Zero, (void**) null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timeScalePauseChangedCount_Internal_Static_get_Int32_0, System.IntPtr.Zero, (void**) null, out exc);
                 // Any native exception reported through exc is rethrown here as a managed
                 // exception. Every call in this class checks it straight after invoking, so no
                 // result from a failed call is ever used.
@@ -50,7 +49,7 @@ namespace Il2CppRewired {
             // parameterless method below follows the same pattern.
             var __arg0Ptr = (System.IntPtr*) null;
             System.IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartupPrivate_Private_Static_Void_0, System.IntPtr.Zero, (void**) __arg0Ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartupPrivate_Private_Static_Void_0, System.IntPtr.Zero, (void**) __arg0Ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -79,7 +78,7 @@ namespace Il2CppRewired {
             System.IntPtr exc = default;
             // Reference arguments that are null go through as zero pointers. Only platformSettings
             // uses the not-null conversion, so it is the one argument that cannot be omitted.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Internal_Static_Void_InputManager_Base_Func_2_ConfigVars_Object_ConfigVars_ControllerDataFiles_UserData_PlatformSettings_Action_1_Platform_0, System.IntPtr.Zero, (void**) __arg1Ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Internal_Static_Void_InputManager_Base_Func_2_ConfigVars_Object_ConfigVars_ControllerDataFiles_UserData_PlatformSettings_Action_1_Platform_0, System.IntPtr.Zero, (void**) __arg1Ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -92,7 +91,7 @@ namespace Il2CppRewired {
         public static unsafe void ShutdownInternal() {
             var __arg0Ptr = (System.IntPtr*) null;
             System.IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShutdownInternal_Internal_Static_Void_0, System.IntPtr.Zero, (void**) __arg0Ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShutdownInternal_Internal_Static_Void_0, System.IntPtr.Zero, (void**) __arg0Ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -101,7 +100,7 @@ namespace Il2CppRewired {
         public static unsafe void ResetStatePrivate() {
             var __arg0Ptr = (System.IntPtr*) null;
             System.IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetStatePrivate_Private_Static_Void_0, System.IntPtr.Zero, (void**) __arg0Ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetStatePrivate_Private_Static_Void_0, System.IntPtr.Zero, (void**) __arg0Ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -114,7 +113,7 @@ namespace Il2CppRewired {
         public static unsafe void ReleaseNativeResources() {
             var __arg0Ptr = (System.IntPtr*) null;
             System.IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseNativeResources_Internal_Static_Void_0, System.IntPtr.Zero, (void**) __arg0Ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseNativeResources_Internal_Static_Void_0, System.IntPtr.Zero, (void**) __arg0Ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -123,7 +122,7 @@ namespace Il2CppRewired {
         public static unsafe void EditorUpdate() {
             var __arg0Ptr = (System.IntPtr*) null;
             System.IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditorUpdate_Internal_Static_Void_0, System.IntPtr.Zero, (void**) __arg0Ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditorUpdate_Internal_Static_Void_0, System.IntPtr.Zero, (void**) __arg0Ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -136,7 +135,7 @@ namespace Il2CppRewired {
         public static unsafe void ClearInputCallbacks() {
             var __arg0Ptr = (System.IntPtr*) null;
             System.IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearInputCallbacks_Internal_Static_Void_0, System.IntPtr.Zero, (void**) __arg0Ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearInputCallbacks_Internal_Static_Void_0, System.IntPtr.Zero, (void**) __arg0Ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -145,7 +144,7 @@ namespace Il2CppRewired {
         public static unsafe void ProcessPendingUpdates() {
             var __arg0Ptr = (System.IntPtr*) null;
             System.IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessPendingUpdates_Internal_Static_Void_0, System.IntPtr.Zero, (void**) __arg0Ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessPendingUpdates_Internal_Static_Void_0, System.IntPtr.Zero, (void**) __arg0Ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -158,7 +157,7 @@ namespace Il2CppRewired {
         public static unsafe void RefreshControllers() {
             var __arg0Ptr = (System.IntPtr*) null;
             System.IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshControllers_Internal_Static_Void_0, System.IntPtr.Zero, (void**) __arg0Ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshControllers_Internal_Static_Void_0, System.IntPtr.Zero, (void**) __arg0Ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -172,7 +171,7 @@ namespace Il2CppRewired {
             var __arg0Ptr = stackalloc System.IntPtr[1];
             *__arg0Ptr = IL2CPP.Il2CppObjectBaseToPtr(bridgedController);
             System.IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHardwareJoystickMap_InputManager_Internal_Static_HardwareJoystickMap_InputManager_BridgedControllerHWInfo_0, System.IntPtr.Zero, (void**) __arg0Ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHardwareJoystickMap_InputManager_Internal_Static_HardwareJoystickMap_InputManager_BridgedControllerHWInfo_0, System.IntPtr.Zero, (void**) __arg0Ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var retPtr = ret;
             // A zero pointer means the native method returned null, and it maps to null here. Any
@@ -185,7 +184,7 @@ namespace Il2CppRewired {
         public static unsafe int GetNewJoystickId() {
             var __arg0Ptr = (System.IntPtr*) null;
             System.IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNewJoystickId_Internal_Static_Int32_0, System.IntPtr.Zero, (void**) __arg0Ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNewJoystickId_Internal_Static_Int32_0, System.IntPtr.Zero, (void**) __arg0Ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Nothing is cached on the managed side. Each call invokes the native method again and
             // returns whatever id it hands out.
@@ -203,7 +202,7 @@ namespace Il2CppRewired {
             *__arg1Ptr = IL2CPP.ManagedStringToIl2Cpp(source);
             __arg1Ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(exception);
             System.IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleCallbackException_Internal_Static_Void_String_Exception_0, System.IntPtr.Zero, (void**) __arg1Ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleCallbackException_Internal_Static_Void_String_Exception_0, System.IntPtr.Zero, (void**) __arg1Ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -218,7 +217,7 @@ namespace Il2CppRewired {
             *__arg1Ptr = IL2CPP.ManagedStringToIl2Cpp(source);
             __arg1Ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(exception);
             System.IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleExternException_Internal_Static_Void_String_Exception_0, System.IntPtr.Zero, (void**) __arg1Ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleExternException_Internal_Static_Void_String_Exception_0, System.IntPtr.Zero, (void**) __arg1Ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -233,7 +232,7 @@ namespace Il2CppRewired {
             *__arg1Ptr = IL2CPP.ManagedStringToIl2Cpp(source);
             __arg1Ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(exception);
             System.IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleExternalInterfaceException_Internal_Static_Void_String_Exception_0, System.IntPtr.Zero, (void**) __arg1Ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleExternalInterfaceException_Internal_Static_Void_String_Exception_0, System.IntPtr.Zero, (void**) __arg1Ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -242,7 +241,7 @@ namespace Il2CppRewired {
         public static unsafe void ShowDebugOverlay() {
             var __arg0Ptr = (System.IntPtr*) null;
             System.IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowDebugOverlay_Internal_Static_Void_0, System.IntPtr.Zero, (void**) __arg0Ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowDebugOverlay_Internal_Static_Void_0, System.IntPtr.Zero, (void**) __arg0Ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -251,7 +250,7 @@ namespace Il2CppRewired {
         public static unsafe void CheckRewiredVersionCompatibility() {
             var __arg0Ptr = (System.IntPtr*) null;
             System.IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckRewiredVersionCompatibility_Internal_Static_Void_0, System.IntPtr.Zero, (void**) __arg0Ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckRewiredVersionCompatibility_Internal_Static_Void_0, System.IntPtr.Zero, (void**) __arg0Ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -260,7 +259,7 @@ namespace Il2CppRewired {
         public static unsafe float GetCurrentTime() {
             var __arg0Ptr = (System.IntPtr*) null;
             System.IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentTime_Internal_Static_Single_0, System.IntPtr.Zero, (void**) __arg0Ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentTime_Internal_Static_Single_0, System.IntPtr.Zero, (void**) __arg0Ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The float is read from the unboxed result. As with the int getters, the exception
             // check has to run first.
@@ -276,7 +275,7 @@ namespace Il2CppRewired {
         public static unsafe bool CheckInitialized() {
             var __arg0Ptr = (System.IntPtr*) null;
             System.IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckInitialized_Internal_Static_Boolean_0, System.IntPtr.Zero, (void**) __arg0Ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckInitialized_Internal_Static_Boolean_0, System.IntPtr.Zero, (void**) __arg0Ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The result is unboxed and read as a bool. A native throw surfaces as a managed
             // exception rather than as false, so callers never see a false that stands for a
@@ -289,7 +288,7 @@ namespace Il2CppRewired {
         public static unsafe void ResetSessionPrivate() {
             var __arg0Ptr = (System.IntPtr*) null;
             System.IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetSessionPrivate_Private_Static_Void_0, System.IntPtr.Zero, (void**) __arg0Ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetSessionPrivate_Private_Static_Void_0, System.IntPtr.Zero, (void**) __arg0Ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -298,7 +297,7 @@ namespace Il2CppRewired {
         public static unsafe void ApplyPlatformSettings() {
             var __arg0Ptr = (System.IntPtr*) null;
             System.IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyPlatformSettings_Private_Static_Void_0, System.IntPtr.Zero, (void**) __arg0Ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyPlatformSettings_Private_Static_Void_0, System.IntPtr.Zero, (void**) __arg0Ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -308,7 +307,7 @@ namespace Il2CppRewired {
             var __arg0Ptr = stackalloc System.IntPtr[1];
             *__arg0Ptr = IL2CPP.ManagedStringToIl2Cpp(prefix);
             System.IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDebugLogPrefix_Private_Static_Void_String_0, System.IntPtr.Zero, (void**) __arg0Ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDebugLogPrefix_Private_Static_Void_String_0, System.IntPtr.Zero, (void**) __arg0Ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -317,7 +316,7 @@ namespace Il2CppRewired {
         public static unsafe void ClearPlatformCaches() {
             var __arg0Ptr = (System.IntPtr*) null;
             System.IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearPlatformCaches_Private_Static_Void_0, System.IntPtr.Zero, (void**) __arg0Ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearPlatformCaches_Private_Static_Void_0, System.IntPtr.Zero, (void**) __arg0Ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -326,7 +325,7 @@ namespace Il2CppRewired {
         public static unsafe void DisposePlatformHandles() {
             var __arg0Ptr = (System.IntPtr*) null;
             System.IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisposePlatformHandles_Private_Static_Void_0, System.IntPtr.Zero, (void**) __arg0Ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisposePlatformHandles_Private_Static_Void_0, System.IntPtr.Zero, (void**) __arg0Ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -340,7 +339,7 @@ namespace Il2CppRewired {
             var __arg0Ptr = stackalloc System.IntPtr[1];
             *__arg0Ptr = IL2CPP.Il2CppObjectBaseToPtr(bridgedController);
             System.IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterBridgedController_Private_Static_Void_BridgedController_0, System.IntPtr.Zero, (void**) __arg0Ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterBridgedController_Private_Static_Void_BridgedController_0, System.IntPtr.Zero, (void**) __arg0Ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -354,7 +353,7 @@ namespace Il2CppRewired {
             var __arg0Ptr = stackalloc System.IntPtr[1];
             *__arg0Ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
             System.IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnControllerDisconnected_Private_Static_Void_ControllerDisconnectedEventArgs_0, System.IntPtr.Zero, (void**) __arg0Ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnControllerDisconnected_Private_Static_Void_ControllerDisconnectedEventArgs_0, System.IntPtr.Zero, (void**) __arg0Ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -368,7 +367,7 @@ namespace Il2CppRewired {
             var __arg0Ptr = stackalloc System.IntPtr[1];
             *__arg0Ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
             System.IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnControllerStatusChanged_Private_Static_Void_ControllerStatusChangedEventArgs_0, System.IntPtr.Zero, (void**) __arg0Ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnControllerStatusChanged_Private_Static_Void_ControllerStatusChangedEventArgs_0, System.IntPtr.Zero, (void**) __arg0Ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -382,7 +381,7 @@ namespace Il2CppRewired {
             var __arg0Ptr = stackalloc System.IntPtr[1];
             *__arg0Ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
             System.IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnControllerStatusChangedHandled_Private_Static_Void_ControllerStatusChangedEventArgs_0, System.IntPtr.Zero, (void**) __arg0Ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnControllerStatusChangedHandled_Private_Static_Void_ControllerStatusChangedEventArgs_0, System.IntPtr.Zero, (void**) __arg0Ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -396,7 +395,7 @@ namespace Il2CppRewired {
             var __arg0Ptr = stackalloc System.IntPtr[1];
             *__arg0Ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
             System.IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnControllerStatusChangedLate_Private_Static_Void_ControllerStatusChangedEventArgs_0, System.IntPtr.Zero, (void**) __arg0Ptr, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnControllerStatusChangedLate_Private_Static_Void_ControllerStatusChangedEventArgs_0, System.IntPtr.Zero, (void**) __arg0Ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -27,7 +27,7 @@ namespace Il2CppRewired {
             // wrapper is created.
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(eventArgs);
             // The method is static, so no instance pointer is passed.
-            IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_pVmSsfUKDPdsTQBNEgvUeohjmSfn_Private_Static_Void_UpdateControllerInfoEventArgs_0, IntPtr.Zero, (void**)__args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_pVmSsfUKDPdsTQBNEgvUeohjmSfn_Private_Static_Void_UpdateControllerInfoEventArgs_0, IntPtr.Zero, (void**)__args, out exception);
             // This must run after the invoke and before returning, so that a native exception
             // becomes a managed one instead of being silently dropped.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -43,7 +43,7 @@ namespace Il2CppRewired {
             IntPtr exception = IntPtr.Zero;
             // There are no parameters, so a null argument array is passed. The same pattern is
             // used in Shutdown, ReleaseResources and ResetInput.
-            IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_hInJQTfMlQBMIAnIfAPidrxbfqVJA_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_hInJQTfMlQBMIAnIfAPidrxbfqVJA_Private_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -54,7 +54,7 @@ namespace Il2CppRewired {
         [CachedScanResults(RefRangeStart = 733322, RefRangeEnd = 733324, XrefRangeStart = 733257, XrefRangeEnd = 733322, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe void Shutdown() {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_kBxdKviHKWJPqBOjpMCagNFcPXNyA_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_kBxdKviHKWJPqBOjpMCagNFcPXNyA_Private_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -81,7 +81,7 @@ namespace Il2CppRewired {
             // long as native code reads the argument pointers. The stackalloc buffer in
             // RaiseControllerInfoUpdated needs no pinning because it lives on the stack.
             fixed (IntPtr* __argsPtr = __args) {
-                IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_sAahPyArqnOFIsyJAizzRXBzEzVx_Private_Static_Void_Func_2_ConfigVars_Object_SgiFtBjoQSnoQtlhFIsKXENLVPzmA_Action_1_Platform_0, IntPtr.Zero, (void**)__argsPtr, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_sAahPyArqnOFIsyJAizzRXBzEzVx_Private_Static_Void_Func_2_ConfigVars_Object_SgiFtBjoQSnoQtlhFIsKXENLVPzmA_Action_1_Platform_0, IntPtr.Zero, (void**)__argsPtr, out exception);
             }
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -93,7 +93,7 @@ namespace Il2CppRewired {
         [CachedScanResults(RefRangeStart = 733420, RefRangeEnd = 733422, XrefRangeStart = 733412, XrefRangeEnd = 733420, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe void ReleaseResources() {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_EcCRlXAAmenvYmajrnUFXzCxdjID_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_EcCRlXAAmenvYmajrnUFXzCxdjID_Private_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -104,7 +104,7 @@ namespace Il2CppRewired {
         [CachedScanResults(RefRangeStart = 733468, RefRangeEnd = 733470, XrefRangeStart = 733422, XrefRangeEnd = 733468, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe void ResetInput() {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_RKoKZIcjQKCZUbnnyoStzFKetGNq_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_RKoKZIcjQKCZUbnnyoStzFKetGNq_Private_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         

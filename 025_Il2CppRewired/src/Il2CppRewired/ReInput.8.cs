@@ -27,7 +27,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
                 // Receives the native exception object. It stays zero when the call returns
                 // normally.
                 System.IntPtr intPtr2 = default;
-                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_get_Controllers_Public_get_IList_1_Controller_0, il2cppmethodpointer, (void**)intPtr, ref intPtr2);
+                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_get_Controllers_Public_get_IList_1_Controller_0, il2cppmethodpointer, (void**)intPtr, out intPtr2);
                 // This must run before the return pointer is read. When the native method threw,
                 // that pointer holds no valid result, and this call rethrows the native exception
                 // as a managed one.
@@ -67,7 +67,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
             var ptr = stackalloc System.IntPtr[1];
             *ptr = IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(controllerIdentifier));
             // Unlike the parameterless getters, this passes the one-slot argument array.
-            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_GetController_Public_Controller_ControllerIdentifier_0, il2cppmethodpointer, (void**)ptr, ref intPtr);
+            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_GetController_Public_Controller_ControllerIdentifier_0, il2cppmethodpointer, (void**)ptr, out intPtr);
             // The exception check comes before the result pointer is used, as in every call in
             // this class.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -94,7 +94,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
                 var il2cppmethodpointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default;
                 System.IntPtr* intPtr2 = null;
-                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_get_Mouse_Public_get_Mouse_0, il2cppmethodpointer, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_get_Mouse_Public_get_Mouse_0, il2cppmethodpointer, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr4 = intPtr3;
                 Mouse result;
@@ -120,7 +120,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
                 var il2cppmethodpointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default;
                 System.IntPtr* intPtr2 = null;
-                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_get_Keyboard_Public_get_Keyboard_0, il2cppmethodpointer, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_get_Keyboard_Public_get_Keyboard_0, il2cppmethodpointer, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr4 = intPtr3;
                 Keyboard result;
@@ -146,7 +146,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
                 var il2cppmethodpointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default;
                 System.IntPtr* intPtr2 = null;
-                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_get_keyboardEnabled_Public_get_Boolean_0, il2cppmethodpointer, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_get_keyboardEnabled_Public_get_Boolean_0, il2cppmethodpointer, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Value-type results come back from il2cpp_runtime_invoke boxed. Unboxing yields a
                 // pointer to the raw value, which is read here as a bool.
@@ -163,7 +163,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
                 var il2cppmethodpointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default;
                 System.IntPtr* intPtr2 = null;
-                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_get_joystickCount_Public_get_Int32_0, il2cppmethodpointer, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_get_joystickCount_Public_get_Int32_0, il2cppmethodpointer, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The int result is read from the unboxed box. If the native count is 2, the four
                 // bytes at that address hold 2.
@@ -181,7 +181,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
                 var il2cppmethodpointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default;
                 System.IntPtr* intPtr2 = null;
-                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_get_Joysticks_Public_get_IList_1_Joystick_0, il2cppmethodpointer, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_get_Joysticks_Public_get_IList_1_Joystick_0, il2cppmethodpointer, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr4 = intPtr3;
                 Il2CppSystem.Collections.Generic.IList<Joystick> result;
@@ -207,7 +207,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
             var il2cppmethodpointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr intPtr = default;
             System.IntPtr* intPtr2 = null;
-            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_GetJoysticks_Public_Il2CppReferenceArray_1_Joystick_0, il2cppmethodpointer, (void**)intPtr2, ref intPtr);
+            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_GetJoysticks_Public_Il2CppReferenceArray_1_Joystick_0, il2cppmethodpointer, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             System.IntPtr intPtr4 = intPtr3;
             Il2CppReferenceArray<Joystick> result;
@@ -232,7 +232,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
             var il2cppmethodpointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr intPtr = default;
             System.IntPtr* intPtr2 = null;
-            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_GetJoystickNames_Public_Il2CppStringArray_0, il2cppmethodpointer, (void**)intPtr2, ref intPtr);
+            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_GetJoystickNames_Public_Il2CppStringArray_0, il2cppmethodpointer, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             System.IntPtr intPtr4 = intPtr3;
             Il2CppStringArray result;
@@ -258,7 +258,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
             // decides the result.
             var ptr = stackalloc System.IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(joystick);
-            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_IsJoystickAssigned_Public_Boolean_Joystick_0, il2cppmethodpointer, (void**)ptr, ref intPtr);
+            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_IsJoystickAssigned_Public_Boolean_Joystick_0, il2cppmethodpointer, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -274,7 +274,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
             var il2cppmethodpointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr intPtr = default;
             System.IntPtr* intPtr2 = null;
-            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_GetUnityJoystickIdFromAnyButtonPress_Public_Int32_0, il2cppmethodpointer, (void**)intPtr2, ref intPtr);
+            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_GetUnityJoystickIdFromAnyButtonPress_Public_Int32_0, il2cppmethodpointer, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
@@ -289,7 +289,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
                 var il2cppmethodpointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default;
                 System.IntPtr* intPtr2 = null;
-                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_get_customControllerCount_Public_get_Int32_0, il2cppmethodpointer, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_get_customControllerCount_Public_get_Int32_0, il2cppmethodpointer, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
             }
@@ -305,7 +305,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
                 var il2cppmethodpointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr = default;
                 System.IntPtr* intPtr2 = null;
-                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_get_CustomControllers_Public_get_IList_1_CustomController_0, il2cppmethodpointer, (void**)intPtr2, ref intPtr);
+                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_get_CustomControllers_Public_get_IList_1_CustomController_0, il2cppmethodpointer, (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr4 = intPtr3;
                 Il2CppSystem.Collections.Generic.IList<CustomController> result;
@@ -331,7 +331,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
             var il2cppmethodpointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr intPtr = default;
             System.IntPtr* intPtr2 = null;
-            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_GetCustomControllers_Public_Il2CppReferenceArray_1_CustomController_0, il2cppmethodpointer, (void**)intPtr2, ref intPtr);
+            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_GetCustomControllers_Public_Il2CppReferenceArray_1_CustomController_0, il2cppmethodpointer, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             System.IntPtr intPtr4 = intPtr3;
             Il2CppReferenceArray<CustomController> result;
@@ -356,7 +356,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
             var il2cppmethodpointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr intPtr = default;
             System.IntPtr* intPtr2 = null;
-            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_GetCustomControllerNames_Public_Il2CppStringArray_0, il2cppmethodpointer, (void**)intPtr2, ref intPtr);
+            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_GetCustomControllerNames_Public_Il2CppStringArray_0, il2cppmethodpointer, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             System.IntPtr intPtr4 = intPtr3;
             Il2CppStringArray result;
@@ -384,7 +384,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
             // of throwing here.
             var ptr = stackalloc System.IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(customController);
-            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_IsCustomControllerAssigned_Public_Boolean_CustomController_0, il2cppmethodpointer, (void**)ptr, ref intPtr);
+            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_IsCustomControllerAssigned_Public_Boolean_CustomController_0, il2cppmethodpointer, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -399,7 +399,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
             // native destroy call reports, read from the unboxed result.
             var ptr = stackalloc System.IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(customController);
-            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_DestroyCustomController_Public_Boolean_CustomController_0, il2cppmethodpointer, (void**)ptr, ref intPtr);
+            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_DestroyCustomController_Public_Boolean_CustomController_0, il2cppmethodpointer, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -418,7 +418,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
             // takes, and passed through the single argument slot.
             var ptr = stackalloc System.IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(tag);
-            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_GetFirstCustomControllerWithTag_Public_CustomController_String_0, il2cppmethodpointer, (void**)ptr, ref intPtr);
+            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_GetFirstCustomControllerWithTag_Public_CustomController_String_0, il2cppmethodpointer, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             System.IntPtr intPtr3 = intPtr2;
             CustomController result;
@@ -445,7 +445,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
             System.IntPtr intPtr = default;
             var ptr = stackalloc System.IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(tag);
-            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_CustomControllersWithTag_Public_IEnumerable_1_CustomController_String_0, il2cppmethodpointer, (void**)ptr, ref intPtr);
+            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_CustomControllersWithTag_Public_IEnumerable_1_CustomController_String_0, il2cppmethodpointer, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             System.IntPtr intPtr3 = intPtr2;
             Il2CppSystem.Collections.Generic.IEnumerable<CustomController> result;
@@ -473,7 +473,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
             System.IntPtr* intPtr2 = null;
             // For a generic method, the native method info is resolved per closed type argument,
             // so each TInterface uses its own pointer from the generic store.
-            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.MethodInfoStoreGeneric_GetControllerTemplates_Public_IList_1_TInterface_0<TInterface>.Pointer, il2cppmethodpointer, (void**)intPtr2, ref intPtr);
+            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.MethodInfoStoreGeneric_GetControllerTemplates_Public_IList_1_TInterface_0<TInterface>.Pointer, il2cppmethodpointer, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             System.IntPtr intPtr4 = intPtr3;
             Il2CppSystem.Collections.Generic.IList<TInterface> result;
@@ -499,7 +499,7 @@ public abstract partial class ReInput : Il2CppSystem.Object {
             var il2cppmethodpointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr intPtr = default;
             System.IntPtr* intPtr2 = null;
-            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0, il2cppmethodpointer, (void**)intPtr2, ref intPtr);
+            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0, il2cppmethodpointer, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             System.IntPtr intPtr4 = intPtr3;
             Controller result;

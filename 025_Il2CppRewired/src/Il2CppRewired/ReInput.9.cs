@@ -51,7 +51,7 @@ namespace Il2CppRewired
 					// Must start at zero: the runtime writes a pointer here only when the call
 					// throws, so any other starting value would be read as a thrown exception.
 					IntPtr exception = IntPtr.Zero;
-					IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, ref exception);
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exception);
 					// Rethrows a native exception as a managed one before the result is used, so
 					// callers never see a result from a failed call.
 					Il2CppException.RaiseExceptionIfNecessary(exception);

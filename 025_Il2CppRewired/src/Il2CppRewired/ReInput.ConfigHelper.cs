@@ -1,7 +1,5 @@
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Startup;
 using Il2CppRewired.Utils.Classes;
 using System;
 using Ins = Il2CppRewired.Config;
@@ -31,7 +29,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         // The getter takes no parameters, so the argument array is null. Nothing is cached, so
         // each read is a fresh native call that returns the current native setting and costs one
         // invoke per access.
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_useXInput_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, ref ex);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_useXInput_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, out ex);
         // This must run before the unbox. If the native getter throws, the exception lands in ex
         // instead of propagating, and intPtr then holds no boxed result, so unboxing first would
         // read invalid memory. This rethrows it as a managed exception.
@@ -49,7 +47,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_useWindowsGamingInput_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, ref ex);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_useWindowsGamingInput_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(bool*) ((IntPtr) IL2CPP.il2cpp_object_unbox(intPtr));
       }
@@ -61,7 +59,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_updateLoop_Public_get_UpdateLoopSetting_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, ref ex);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_updateLoop_Public_get_UpdateLoopSetting_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // Reading the boxed enum through this pointer type assumes the managed enum has the same
         // underlying size as the native one. A mismatch would read too few or too many bytes. The
@@ -76,7 +74,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_windowsStandalonePrimaryInputSource_Public_get_WindowsStandalonePrimaryInputSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, ref ex);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_windowsStandalonePrimaryInputSource_Public_get_WindowsStandalonePrimaryInputSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(Plats.WindowsStandalonePrimaryInputSource*) ((IntPtr) IL2CPP.il2cpp_object_unbox(intPtr));
       }
@@ -88,7 +86,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_osxStandalonePrimaryInputSource_Public_get_OSXStandalonePrimaryInputSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, ref ex);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_osxStandalonePrimaryInputSource_Public_get_OSXStandalonePrimaryInputSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(Plats.OSXStandalonePrimaryInputSource*) ((IntPtr) IL2CPP.il2cpp_object_unbox(intPtr));
       }
@@ -100,7 +98,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_linuxStandalonePrimaryInputSource_Public_get_LinuxStandalonePrimaryInputSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, ref ex);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_linuxStandalonePrimaryInputSource_Public_get_LinuxStandalonePrimaryInputSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(Plats.LinuxStandalonePrimaryInputSource*) ((IntPtr) IL2CPP.il2cpp_object_unbox(intPtr));
       }
@@ -112,7 +110,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_windowsUWPPrimaryInputSource_Public_get_WindowsUWPPrimaryInputSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, ref ex);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_windowsUWPPrimaryInputSource_Public_get_WindowsUWPPrimaryInputSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(Plats.WindowsUWPPrimaryInputSource*) ((IntPtr) IL2CPP.il2cpp_object_unbox(intPtr));
       }
@@ -124,7 +122,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_windowsUWPSupportHIDDevices_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, ref ex);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_windowsUWPSupportHIDDevices_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(bool*) ((IntPtr) IL2CPP.il2cpp_object_unbox(intPtr));
       }
@@ -136,7 +134,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_windowsUWPSupportGamepads_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, ref ex);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_windowsUWPSupportGamepads_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(bool*) ((IntPtr) IL2CPP.il2cpp_object_unbox(intPtr));
       }
@@ -148,7 +146,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_useAppleGameControllerFramework_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, ref ex);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_useAppleGameControllerFramework_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(bool*) ((IntPtr) IL2CPP.il2cpp_object_unbox(intPtr));
       }
@@ -160,7 +158,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_xboxOnePrimaryInputSource_Public_get_XboxOnePrimaryInputSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, ref ex);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_xboxOnePrimaryInputSource_Public_get_XboxOnePrimaryInputSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(Plats.XboxOnePrimaryInputSource*) ((IntPtr) IL2CPP.il2cpp_object_unbox(intPtr));
       }
@@ -172,7 +170,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_ps4PrimaryInputSource_Public_get_PS4PrimaryInputSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, ref ex);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_ps4PrimaryInputSource_Public_get_PS4PrimaryInputSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(Plats.PS4PrimaryInputSource*) ((IntPtr) IL2CPP.il2cpp_object_unbox(intPtr));
       }
@@ -184,7 +182,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_webGLPrimaryInputSource_Public_get_WebGLPrimaryInputSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, ref ex);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_webGLPrimaryInputSource_Public_get_WebGLPrimaryInputSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(Plats.WebGLPrimaryInputSource*) ((IntPtr) IL2CPP.il2cpp_object_unbox(intPtr));
       }
@@ -196,7 +194,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_alwaysUseUnityInput_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, ref ex);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_alwaysUseUnityInput_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(bool*) ((IntPtr) IL2CPP.il2cpp_object_unbox(intPtr));
       }
@@ -208,7 +206,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_disableNativeInput_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, ref ex);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_disableNativeInput_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(bool*) ((IntPtr) IL2CPP.il2cpp_object_unbox(intPtr));
       }
@@ -220,7 +218,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_nativeMouseSupport_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, ref ex);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_nativeMouseSupport_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(bool*) ((IntPtr) IL2CPP.il2cpp_object_unbox(intPtr));
       }
@@ -232,7 +230,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_nativeKeyboardSupport_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, ref ex);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_nativeKeyboardSupport_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(bool*) ((IntPtr) IL2CPP.il2cpp_object_unbox(intPtr));
       }
@@ -244,7 +242,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_enhancedDeviceSupport_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, ref ex);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_enhancedDeviceSupport_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(bool*) ((IntPtr) IL2CPP.il2cpp_object_unbox(intPtr));
       }
@@ -256,7 +254,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_joystickRefreshRate_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, ref ex);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_joystickRefreshRate_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // The count is passed through exactly as the native side returns it. Nothing here checks
         // its range, so zero or negative values reach the caller unchanged.
@@ -270,7 +268,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_ignoreInputWhenAppNotInFocus_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, ref ex);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_ignoreInputWhenAppNotInFocus_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(bool*) ((IntPtr) IL2CPP.il2cpp_object_unbox(intPtr));
       }
@@ -282,7 +280,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_android_supportUnknownGamepads_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, ref ex);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_android_supportUnknownGamepads_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(bool*) ((IntPtr) IL2CPP.il2cpp_object_unbox(intPtr));
       }
@@ -297,7 +295,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
         // The method-info pointer's name carries the getter's return type. If it is paired with a
         // different type at the unbox below, the wrong number of bytes is read with no error
         // raised.
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_defaultJoystickAxis2DDeadZoneType_Public_get_DeadZone2DType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, ref ex);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_defaultJoystickAxis2DDeadZoneType_Public_get_DeadZone2DType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(DeadZone2DType*) ((IntPtr) IL2CPP.il2cpp_object_unbox(intPtr));
       }
@@ -309,7 +307,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_defaultJoystickAxis2DSensitivityType_Public_get_AxisSensitivity2DType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, ref ex);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ConfigHelper.NativeMethodInfoPtr_get_defaultJoystickAxis2DSensitivityType_Public_get_AxisSensitivity2DType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(AxisSensitivity2DType*) ((IntPtr) IL2CPP.il2cpp_object_unbox(intPtr));
       }

@@ -109,7 +109,7 @@ public abstract partial class ReInput
                     nint exc = default;
                     // Any native exception is reported through exc instead of unwinding through
                     // managed frames.
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VDYNqdBrPzAzcCoemPeyngzVpybH_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VDYNqdBrPzAzcCoemPeyngzVpybH_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     // This must run right after the invoke, so that a native failure surfaces as a
                     // managed exception before anything else continues.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -124,7 +124,7 @@ public abstract partial class ReInput
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc = default;
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RnYBOKyEuxtYJzIkNlyEUykhmAvf_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RnYBOKyEuxtYJzIkNlyEUykhmAvf_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
                 
@@ -135,7 +135,7 @@ public abstract partial class ReInput
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // The native getter returns the struct as a boxed object pointer.
-                        nint exc = default; var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        nint exc = default; var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         // The boxed result is wrapped without a zero check, unlike the members
                         // that return references.
@@ -153,7 +153,7 @@ public abstract partial class ReInput
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc = default;
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
                 
@@ -164,7 +164,7 @@ public abstract partial class ReInput
                     get
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        nint exc = default; var __pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        nint exc = default; var __pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         // A zero return maps to null rather than to a wrapper around address zero.
                         return __pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(__pointer);
@@ -180,7 +180,7 @@ public abstract partial class ReInput
                 public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator()
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    nint exc = default; var __pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    nint exc = default; var __pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return __pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(__pointer);
                 }
@@ -194,7 +194,7 @@ public abstract partial class ReInput
                 public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    nint exc = default; var __pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    nint exc = default; var __pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return __pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__pointer);
                 }
@@ -277,7 +277,7 @@ public abstract partial class ReInput
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc = default;
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
             }

@@ -30,7 +30,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 // code never gets a null receiver. The null argument array matches a method with
                 // no parameters; adding a parameter would need a real array of argument pointers,
                 // which is why the method is unsafe.
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TiJcMHkAKPDyQqmWZkjNXurSfqycb_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TiJcMHkAKPDyQqmWZkjNXurSfqycb_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exc);
                 // This must run before ret is used, because ret holds no valid result when the
                 // native call threw.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -45,7 +45,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             public unsafe ControllerPollingInfo GetPollingInfoSnapshot()
             {
                 IntPtr exc = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zHzRnutDcBFdsSCkdkGLGHAbQfOL_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zHzRnutDcBFdsSCkdkGLGHAbQfOL_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return new(ret);
             }
@@ -59,7 +59,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             public unsafe ControllerPollingInfo GetControllerPollingInfo()
             {
                 IntPtr exc = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_bNgndXnCfxDFeWgOWaXkgRWxAdGz_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_bNgndXnCfxDFeWgOWaXkgRWxAdGz_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return new(ret);
             }
@@ -68,7 +68,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             public unsafe ControllerPollingInfo GetJoystickPollingInfo()
             {
                 IntPtr exc = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MKVADndZKjmbHhiLEOBsDrbvLJKl_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MKVADndZKjmbHhiLEOBsDrbvLJKl_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return new(ret);
             }
@@ -77,7 +77,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             public unsafe ControllerPollingInfo GetKeyboardPollingInfo()
             {
                 IntPtr exc = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ueOfLpKmJnYImwDiidBXUjXkhcpBb_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ueOfLpKmJnYImwDiidBXUjXkhcpBb_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return new(ret);
             }
@@ -86,7 +86,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             public unsafe ControllerPollingInfo GetMousePollingInfo()
             {
                 IntPtr exc = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KnKdyFmOYaRFOeRHYSQUiCouOQFP_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KnKdyFmOYaRFOeRHYSQUiCouOQFP_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return new(ret);
             }
@@ -95,7 +95,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             public unsafe ControllerPollingInfo GetTouchPollingInfo()
             {
                 IntPtr exc = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_lDGzTPzAUnbgDLktklBleasXWpEC_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_lDGzTPzAUnbgDLktklBleasXWpEC_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return new(ret);
             }
@@ -108,7 +108,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>? GetPollingInfos()
             {
                 IntPtr exc = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VcUjxKwhZDzgSmRADURVcwYLalRD_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VcUjxKwhZDzgSmRADURVcwYLalRD_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero pointer from the runtime becomes C# null. Any other pointer is looked up
                 // in the interop object pool, which reuses an existing managed wrapper for the
@@ -120,7 +120,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>? GetPollingInfoList()
             {
                 IntPtr exc = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_uJbOQzpYrEJzkHzCxjerTmBrJiLT_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_uJbOQzpYrEJzkHzCxjerTmBrJiLT_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return ret == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(ret);
             }
@@ -129,7 +129,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>? GetAllPollingInfos()
             {
                 IntPtr exc = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KsteudtAMuzRmnviJiZGagzWNdQL_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KsteudtAMuzRmnviJiZGagzWNdQL_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return ret == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(ret);
             }
@@ -138,7 +138,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>? GetActivePollingInfos()
             {
                 IntPtr exc = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_nnnYBRwlFcfDGmbKnIoKkiCELBFjb_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_nnnYBRwlFcfDGmbKnIoKkiCELBFjb_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return ret == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(ret);
             }
@@ -147,7 +147,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>? GetConnectedPollingInfos()
             {
                 IntPtr exc = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReJijWSNheLLByxTwhvYBDHXCATeA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReJijWSNheLLByxTwhvYBDHXCATeA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return ret == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(ret);
             }
@@ -161,7 +161,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>? GetPressedPollingInfos()
             {
                 IntPtr exc = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_xMEGNSknHCGTAdNaaNipoHAAuHihB_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_xMEGNSknHCGTAdNaaNipoHAAuHihB_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return ret == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(ret);
             }
@@ -170,7 +170,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>? GetReleasedPollingInfos()
             {
                 IntPtr exc = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JWEhAtafwXeNZCiihNRVlKtiQxvpA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JWEhAtafwXeNZCiihNRVlKtiQxvpA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return ret == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(ret);
             }
@@ -179,7 +179,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>? GetChangedPollingInfos()
             {
                 IntPtr exc = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnVOfOlOJkeyHqUPdRtIlIUPofkB_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnVOfOlOJkeyHqUPdRtIlIUPofkB_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return ret == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(ret);
             }
@@ -188,7 +188,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>? GetNewPollingInfos()
             {
                 IntPtr exc = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AqVPBRDmnlnweHyzmFUaoSxIOCAT_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AqVPBRDmnlnweHyzmFUaoSxIOCAT_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return ret == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(ret);
             }
@@ -197,7 +197,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>? GetHeldPollingInfos()
             {
                 IntPtr exc = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jslfblandsrRsQNlJVnJguDPXaSq_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jslfblandsrRsQNlJVnJguDPXaSq_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return ret == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(ret);
             }
@@ -210,7 +210,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>? GetEnabledPollingInfos()
             {
                 IntPtr exc = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlytRvKUsorPOunXMKhENhPzQncb_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlytRvKUsorPOunXMKhENhPzQncb_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return ret == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(ret);
             }
@@ -219,7 +219,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>? GetAvailablePollingInfos()
             {
                 IntPtr exc = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NsvBBzkszJnHFbYdcAsZFQRkxIUR_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NsvBBzkszJnHFbYdcAsZFQRkxIUR_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return ret == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>>(ret);
             }

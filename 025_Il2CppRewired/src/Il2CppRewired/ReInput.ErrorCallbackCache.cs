@@ -140,7 +140,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
             // The native constructor takes no arguments, so a null argument array is passed.
             nint* _ = null;
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)_, ref ex);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)_, out ex);
             // A native exception is reported through ex and rethrown here as a managed exception,
             // after the native object already exists.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -166,7 +166,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
             __1[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(A_1);
             IntPtr ex = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_raLgQuvAlGGQnDJHJHHRicXBKBoFA_Internal_Void_Exception_0,
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref exx);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, out exx);
             // The native call reports its exception through exx. This turns a non-zero value into
             // a managed throw.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exx);
@@ -183,7 +183,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
             __1[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(A_1);
             IntPtr ex = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_tOgPIZblgCewszQtnCDuATmjLYHs_Internal_Void_Exception_0,
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref exx);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, out exx);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exx);
         }
 
@@ -198,7 +198,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
             __1[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(A_1);
             IntPtr ex = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_dvCgKLMTuiKSDFzlpPpnuAOPUVJE_Internal_Void_Exception_0,
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref exx);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, out exx);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exx);
         }
 
@@ -213,7 +213,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
             __1[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(A_1);
             IntPtr ex = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_oEeQfglgxvJOnuGNUoxokzplVopr_Internal_Void_Exception_0,
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref exx);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, out exx);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exx);
         }
 
@@ -228,7 +228,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
             __1[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(A_1);
             IntPtr ex = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_YquNSiPDMSpAIsJOkZnIfkiRAQUY_Internal_Void_Exception_0,
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref exx);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, out exx);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exx);
         }
 
@@ -243,7 +243,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
             __1[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(A_1);
             IntPtr ex = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_UcUxjzkyIYmqlaolmBmhZZVfAlRg_Internal_Void_Exception_0,
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref exx);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, out exx);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exx);
         }
 
@@ -258,7 +258,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
             __1[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(A_1);
             IntPtr ex = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_ekelVMAKaueYTmwhIWxiVlRUaxyi_Internal_Void_Exception_0,
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref exx);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, out exx);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exx);
         }
 
@@ -273,7 +273,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
             __1[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(A_1);
             IntPtr ex = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_DBUYRtOtzamFmTgrzcCtHtBcCplNA_Internal_Void_Exception_0,
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref exx);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, out exx);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exx);
         }
 
@@ -288,7 +288,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
             __1[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(A_1);
             IntPtr ex = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_grbLqFGLabeSHeaWiLxYNzuSdcAF_Internal_Void_Exception_0,
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref exx);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, out exx);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exx);
         }
 
@@ -306,7 +306,7 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
             nint* _ = null;
             IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_gycGUKUnJZsUPFpxHCXctnnrPToh_Internal_Boolean_0,
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)_, ref ex);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)_, out ex);
             // This must run before the unbox. If the native call threw, intPtr does not hold a
             // result.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);

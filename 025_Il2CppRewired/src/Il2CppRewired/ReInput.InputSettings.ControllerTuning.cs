@@ -1,7 +1,5 @@
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppSystem;
 
@@ -57,7 +55,7 @@ public abstract unsafe partial class ReInput
                     // The native call reports failure through this out value instead of throwing;
                     // it starts at zero, meaning no exception.
                     var il2cppException = default(nint);
-                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JXXmEvfBiMLpMmKuPDkXTxRgtqGe_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JXXmEvfBiMLpMmKuPDkXTxRgtqGe_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
                     // Rethrows any native exception as a managed one before the boxed result is
                     // touched, so a failed call never unboxes a null result.
                     Il2CppException.RaiseExceptionIfNecessary(il2cppException);
@@ -74,7 +72,7 @@ public abstract unsafe partial class ReInput
                 get
                 {
                     var il2cppException = default(nint);
-                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zkqSkvIJAvQuOjTMznoBwNcxvHFD_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zkqSkvIJAvQuOjTMznoBwNcxvHFD_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
                     Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                     return *(double*)IL2CPP.il2cpp_object_unbox(__result);
                 }
@@ -86,7 +84,7 @@ public abstract unsafe partial class ReInput
                 get
                 {
                     var il2cppException = default(nint);
-                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_uBgvPhHigeWEXeKLkgDKnZOselLO_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_uBgvPhHigeWEXeKLkgDKnZOselLO_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
                     Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                     return *(double*)IL2CPP.il2cpp_object_unbox(__result);
                 }
@@ -98,7 +96,7 @@ public abstract unsafe partial class ReInput
                 get
                 {
                     var il2cppException = default(nint);
-                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vVSCdzVZFUcrmVfuUNZWdDoWMyPS_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vVSCdzVZFUcrmVfuUNZWdDoWMyPS_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
                     Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                     // Reads the boxed value as an unsigned 32-bit integer; reading it with a wider
                     // type would take bytes beyond the value.
@@ -113,7 +111,7 @@ public abstract unsafe partial class ReInput
                 get
                 {
                     var il2cppException = default(nint);
-                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_bsFUiHUrSZIaHcqJNqNTbpeolakK_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_bsFUiHUrSZIaHcqJNqNTbpeolakK_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
                     Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                     return *(uint*)IL2CPP.il2cpp_object_unbox(__result);
                 }
@@ -125,7 +123,7 @@ public abstract unsafe partial class ReInput
                 get
                 {
                     var il2cppException = default(nint);
-                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_misBbAORCGuWuPgeuMiAkRyHPNBv_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_misBbAORCGuWuPgeuMiAkRyHPNBv_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
                     Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                     // Single-precision here, unlike the double getters above; the pointer type
                     // must match the native return type.
@@ -140,7 +138,7 @@ public abstract unsafe partial class ReInput
                 get
                 {
                     var il2cppException = default(nint);
-                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_wWymnBIDwjPpgWSiVHYUnwxplUXK_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_wWymnBIDwjPpgWSiVHYUnwxplUXK_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
                     Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                     return *(float*)IL2CPP.il2cpp_object_unbox(__result);
                 }
@@ -154,7 +152,7 @@ public abstract unsafe partial class ReInput
             public void Refresh()
             {
                 var il2cppException = default(nint);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DlihmHfGfjhmSOQgniwbvuSwfIpJ_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DlihmHfGfjhmSOQgniwbvuSwfIpJ_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
                 // A native exception thrown during the refresh surfaces here as a managed
                 // exception.
                 Il2CppException.RaiseExceptionIfNecessary(il2cppException);

@@ -196,7 +196,7 @@ namespace Il2CppRewired
                     void* ptr = null;
                     // No arguments, so the argument pointer stays null. Any native exception is
                     // written to the last parameter instead of being thrown.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ValueWatcherGroup.NativeMethodInfoPtr_MRlXhXFYSAiAlBrOdJoISzfNNGkB_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ReInput.ValueWatcherGroup.NativeMethodInfoPtr_MRlXhXFYSAiAlBrOdJoISzfNNGkB_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
                     // Turns a native exception reported by the invoke into a managed one. Without
                     // this check, a failed call would return a value from an invalid result.
                     Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -214,7 +214,7 @@ namespace Il2CppRewired
             {
                 IntPtr zero = IntPtr.Zero;
                 void* ptr = null;
-                IL2CPP.il2cpp_runtime_invoke(ReInput.ValueWatcherGroup.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+                IL2CPP.il2cpp_runtime_invoke(ReInput.ValueWatcherGroup.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
                 // If the native constructor throws, the exception surfaces here after allocation,
                 // and the managed wrapper is left without a completed native object.
                 Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -227,7 +227,7 @@ namespace Il2CppRewired
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
                 void* ptr = null;
-                IL2CPP.il2cpp_runtime_invoke(ReInput.ValueWatcherGroup.NativeMethodInfoPtr_DlihmHfGfjhmSOQgniwbvuSwfIpJ_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+                IL2CPP.il2cpp_runtime_invoke(ReInput.ValueWatcherGroup.NativeMethodInfoPtr_DlihmHfGfjhmSOQgniwbvuSwfIpJ_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
             }
 
@@ -238,7 +238,7 @@ namespace Il2CppRewired
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
                 void* ptr = null;
-                IL2CPP.il2cpp_runtime_invoke(ReInput.ValueWatcherGroup.NativeMethodInfoPtr_EHeHvpvbXGaveAnZsANVpzPpdIhEA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+                IL2CPP.il2cpp_runtime_invoke(ReInput.ValueWatcherGroup.NativeMethodInfoPtr_EHeHvpvbXGaveAnZsANVpzPpdIhEA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
             }
 

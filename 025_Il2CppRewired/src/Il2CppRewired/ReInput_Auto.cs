@@ -59,7 +59,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     // Null argument array, because the native method takes no parameters.
                     var intPtr = (void**)null;
                     // The returned pointer is not used for a void method.
-                    var intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.ControllerPollingEnumerator2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ex);
+                    var intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.ControllerPollingEnumerator2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ex);
                     // Converts any native exception into a managed throw, so nothing after this
                     // line runs on failure.
                     Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -74,7 +74,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var ex = default(IntPtr);
                     var intPtr = (void**)null;
-                    var intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.ControllerPollingEnumerator2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ex);
+                    var intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.ControllerPollingEnumerator2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ex);
                     Il2CppException.RaiseExceptionIfNecessary(ex);
                     // The native call returns the bool boxed, so it is unboxed and read in place.
                     // This only runs after the exception check, so a failed call never reaches the
@@ -90,7 +90,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     var ex = default(IntPtr);
                     var intPtr = (void**)null;
                     // No arguments and no result. Only a native exception is surfaced.
-                    var intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.ControllerPollingEnumerator2.NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ex);
+                    var intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.ControllerPollingEnumerator2.NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ex);
                     Il2CppException.RaiseExceptionIfNecessary(ex);
                 }
 
@@ -102,7 +102,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     var ex = default(IntPtr);
                     var intPtr = (void**)null;
                     // No arguments and no result. Only a native exception is surfaced.
-                    var intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.ControllerPollingEnumerator2.NativeMethodInfoPtr_VesDQDtjOiELXiMYMAqncZFyyeXWA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ex);
+                    var intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.ControllerPollingEnumerator2.NativeMethodInfoPtr_VesDQDtjOiELXiMYMAqncZFyyeXWA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ex);
                     Il2CppException.RaiseExceptionIfNecessary(ex);
                 }
 
@@ -114,7 +114,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     var ex = default(IntPtr);
                     var intPtr = (void**)null;
                     // No arguments and no result. Only a native exception is surfaced.
-                    var intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.ControllerPollingEnumerator2.NativeMethodInfoPtr_VDYNqdBrPzAzcCoemPeyngzVpybH_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ex);
+                    var intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.ControllerPollingEnumerator2.NativeMethodInfoPtr_VDYNqdBrPzAzcCoemPeyngzVpybH_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ex);
                     Il2CppException.RaiseExceptionIfNecessary(ex);
                 }
 
@@ -126,7 +126,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     var ex = default(IntPtr);
                     var intPtr = (void**)null;
                     // No arguments and no result. Only a native exception is surfaced.
-                    var intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.ControllerPollingEnumerator2.NativeMethodInfoPtr_RnYBOKyEuxtYJzIkNlyEUykhmAvf_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ex);
+                    var intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.ControllerPollingEnumerator2.NativeMethodInfoPtr_RnYBOKyEuxtYJzIkNlyEUykhmAvf_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ex);
                     Il2CppException.RaiseExceptionIfNecessary(ex);
                 }
 
@@ -138,7 +138,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         var ex = default(IntPtr);
                         var intPtr = (void**)null;
-                        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.ControllerPollingEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ex);
+                        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.ControllerPollingEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ex);
                         // Must run before the result is wrapped, because on failure the returned
                         // pointer is not a valid box.
                         Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -157,7 +157,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     var intPtr = (void**)null;
                     // Forwards to the native Reset with no arguments. Any exception the native
                     // side raises is rethrown here.
-                    var intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.ControllerPollingEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ex);
+                    var intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.ControllerPollingEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ex);
                     Il2CppException.RaiseExceptionIfNecessary(ex);
                 }
 
@@ -170,7 +170,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         var ex = default(IntPtr);
                         var intPtr = (void**)null;
-                        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.ControllerPollingEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ex);
+                        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.ControllerPollingEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ex);
                         // Must run before the result is inspected, because on failure the returned
                         // pointer is not valid.
                         Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -188,7 +188,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var ex = default(IntPtr);
                     var intPtr = (void**)null;
-                    var intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.ControllerPollingEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ex);
+                    var intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.ControllerPollingEnumerator2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ex);
                     // Must run before the result is inspected, because on failure the returned
                     // pointer is not valid.
                     Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -204,7 +204,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var ex = default(IntPtr);
                     var intPtr = (void**)null;
-                    var intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.ControllerPollingEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ex);
+                    var intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerHelper.PollingHelper.ControllerPollingEnumerator2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ex);
                     // Must run before the result is inspected, because on failure the returned
                     // pointer is not valid.
                     Il2CppException.RaiseExceptionIfNecessary(ex);

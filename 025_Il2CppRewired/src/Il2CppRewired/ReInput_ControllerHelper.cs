@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppRewired
@@ -26,7 +25,7 @@ namespace Il2CppRewired
                     // Static native call. The instance argument is IntPtr.Zero and the argument
                     // block is null because the getter takes no parameters. Any exception thrown
                     // natively is written into intPtr instead of being raised.
-                    global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_GetInstance_Internal_Static_get_ControllerHelper_0, global::System.IntPtr.Zero, intPtr2, ref intPtr);
+                    global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_GetInstance_Internal_Static_get_ControllerHelper_0, global::System.IntPtr.Zero, intPtr2, out intPtr);
                     // Must run before the result is used. When a native exception occurred,
                     // intPtr3 carries no meaningful object, and this call turns the native
                     // exception into a managed one.
@@ -54,7 +53,7 @@ namespace Il2CppRewired
                 void** intPtr2 = (void**)null;
                 // The freshly wrapped pointer is passed as the instance. The argument block is
                 // null because this constructor takes no parameters.
-                global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr__ctor_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), intPtr2, ref intPtr);
+                global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr__ctor_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), intPtr2, out intPtr);
                 // Raises a managed exception for any failure in the native constructor. Without
                 // this check, a failed construction would return silently.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -75,7 +74,7 @@ namespace Il2CppRewired
                     void** intPtr2 = (void**)null;
                     // Instance call on the native helper. It fails before reaching native code if
                     // this wrapper holds no native pointer.
-                    global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_get_controllerCount_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), intPtr2, ref intPtr);
+                    global::System.IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerHelper.NativeMethodInfoPtr_get_controllerCount_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), intPtr2, out intPtr);
                     // Checked before unboxing, so a native exception surfaces as a managed one
                     // rather than as a read through an invalid result.
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);

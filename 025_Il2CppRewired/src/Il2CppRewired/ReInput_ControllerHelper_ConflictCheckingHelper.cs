@@ -24,7 +24,7 @@ public abstract partial class ReInput
 					IntPtr exception = default;
 					// Dispose is called through its explicit interface method pointer, with no
 					// arguments.
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exception);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exception);
 					// A native exception comes back in the out pointer, not by unwinding. This
 					// call turns it into a managed exception, so the call must come right after
 					// the invoke and before any use of its result.
@@ -38,7 +38,7 @@ public abstract partial class ReInput
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = default;
 					// The runtime returns a value-type result boxed as a native object.
-					IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, ref exception);
+					IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// The boxed result is unboxed to a pointer to its payload, and that payload is
 					// read as a bool.
@@ -53,7 +53,7 @@ public abstract partial class ReInput
 					IntPtr exception = default;
 					// ResetState calls a private native method through its method pointer, with no
 					// arguments and no return value.
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exception);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 				}
 
@@ -64,7 +64,7 @@ public abstract partial class ReInput
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exception = default;
-						IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref exception);
+						IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, ((Il2CppObjectBase)this).Pointer, null, out exception);
 						Il2CppException.RaiseExceptionIfNecessary(exception);
 						// The boxed struct is copied out by value, so changing the returned
 						// ElementAssignmentConflictInfo does not change the enumerator's state.
@@ -82,7 +82,7 @@ public abstract partial class ReInput
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = default;
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exception);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 				}
 
@@ -94,7 +94,7 @@ public abstract partial class ReInput
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exception = default;
-						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, null, ref exception);
+						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, null, out exception);
 						Il2CppException.RaiseExceptionIfNecessary(exception);
 						IntPtr intPtr2 = intPtr;
 						// A zero native pointer means a null result and gives null. Any other
@@ -112,7 +112,7 @@ public abstract partial class ReInput
 					// IEnumerable<ElementAssignmentConflictInfo> implementation.
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = default;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, ((Il2CppObjectBase)this).Pointer, null, ref exception);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, ((Il2CppObjectBase)this).Pointer, null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					IntPtr intPtr2 = intPtr;
 					// Null maps to null here as well. A non-null result is wrapped as the generic
@@ -126,7 +126,7 @@ public abstract partial class ReInput
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = default;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, ((Il2CppObjectBase)this).Pointer, null, ref exception);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, ((Il2CppObjectBase)this).Pointer, null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					IntPtr intPtr2 = intPtr;
 					// A zero pointer again gives null. Any other pointer is wrapped as the

@@ -50,7 +50,7 @@ namespace Il2CppRewired
                     // Passing null for the arguments is correct because the getter takes no
                     // parameters. The return comes back as a boxed object, even for value types.
                     var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_defaultAxisSensitivityType_Public_get_AxisSensitivityType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null
-                        , ref exc);
+                        , out exc);
                     // This must run before the unbox. When the getter throws, the result is not a
                     // valid boxed value, so reading it first would dereference bad memory.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -69,7 +69,7 @@ namespace Il2CppRewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_force4WayHats_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null
-                        , ref exc);
+                        , out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // A bool payload is read as one byte, and any nonzero byte reads as true.
                     return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
@@ -85,7 +85,7 @@ namespace Il2CppRewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_defaultAbsoluteAxisPollingDeadZone_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null
-                        , ref exc);
+                        , out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(float*)(IL2CPP.il2cpp_object_unbox(result));
                 }
@@ -102,7 +102,7 @@ namespace Il2CppRewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_defaultRelativeAxisPollingDeadZone_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null
-                        , ref exc);
+                        , out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // This returns whatever float the native getter produces. No range check or
                     // clamp is applied here.
@@ -119,7 +119,7 @@ namespace Il2CppRewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_activateActionButtonsOnNegativeValue_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null
-                        , ref exc);
+                        , out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
                 }
@@ -134,7 +134,7 @@ namespace Il2CppRewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_throttleCalibrationMode_Public_get_ThrottleCalibrationMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null
-                        , ref exc);
+                        , out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The enum is read at its underlying width. A value with no named member still
                     // comes back unchanged as a raw number.
@@ -151,7 +151,7 @@ namespace Il2CppRewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_deferControllerConnectedEventsOnStart_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null
-                        , ref exc);
+                        , out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
                 }
@@ -166,7 +166,7 @@ namespace Il2CppRewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_autoAssignJoysticks_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null
-                        , ref exc);
+                        , out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
                 }
@@ -181,7 +181,7 @@ namespace Il2CppRewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_maxJoysticksPerPlayer_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null
-                        , ref exc);
+                        , out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The raw int is returned as is. Zero or a negative value is not rejected on
                     // this side.
@@ -198,7 +198,7 @@ namespace Il2CppRewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_distributeJoysticksEvenly_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null
-                        , ref exc);
+                        , out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
                 }
@@ -213,7 +213,7 @@ namespace Il2CppRewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_assignJoysticksToPlayingPlayersOnly_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null
-                        , ref exc);
+                        , out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
                 }
@@ -228,7 +228,7 @@ namespace Il2CppRewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_reassignJoystickToPreviousOwnerOnReconnect_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null
-                        , ref exc);
+                        , out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
                 }
@@ -243,7 +243,7 @@ namespace Il2CppRewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
                     var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_logLevel_Public_get_LogLevelFlags_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null
-                        , ref exc);
+                        , out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Because this is a flags type, the value may combine several bits. Test
                     // single levels with a bitwise check, not equality.

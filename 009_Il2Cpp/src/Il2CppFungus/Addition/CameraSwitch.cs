@@ -9,8 +9,6 @@ using Il2CppValnonex.WSEditor;
 using System.Collections;
 using Il2CppSystem.Collections.Generic;
 using System;
-using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 
 

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -206,7 +205,7 @@ public class BattleFlowchartResourceLoader : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			// exc receives any managed exception thrown in native code. The next line rethrows it
 			// on the managed side.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(obj), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(obj), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -219,7 +218,7 @@ public class BattleFlowchartResourceLoader : Il2CppSystem.Object
 			// here.
 			IntPtr* ptr = stackalloc IntPtr[1] { ((Il2CppObjectBase)stateMachine)?.Pointer ?? IntPtr.Zero };
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(obj), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(obj), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -329,7 +328,7 @@ public class BattleFlowchartResourceLoader : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
 			nint exc = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -339,7 +338,7 @@ public class BattleFlowchartResourceLoader : Il2CppSystem.Object
 			nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr* ptr = stackalloc IntPtr[1] { ((Il2CppObjectBase)i)?.Pointer ?? IntPtr.Zero };
 			IntPtr exc = default(IntPtr);
-			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LoadProgressDependentRes_b__8_0_Internal_String_BattleDialogConfig_0, obj, (void**)ptr, ref exc);
+			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LoadProgressDependentRes_b__8_0_Internal_String_BattleDialogConfig_0, obj, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(ptr2);
 		}
@@ -352,7 +351,7 @@ public class BattleFlowchartResourceLoader : Il2CppSystem.Object
 			// The managed string is copied into a new native string for each call.
 			nint* ptr = stackalloc nint[1] { IL2CPP.ManagedStringToIl2Cpp(i) };
 			nint exc = default(nint);
-			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LoadProgressDependentRes_b__8_1_Internal_Boolean_String_0, obj, (void**)ptr, ref exc);
+			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LoadProgressDependentRes_b__8_1_Internal_Boolean_String_0, obj, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed bool, which is unboxed here.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
@@ -468,7 +467,7 @@ public class BattleFlowchartResourceLoader : Il2CppSystem.Object
 		{
 			nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(obj), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(obj), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -479,7 +478,7 @@ public class BattleFlowchartResourceLoader : Il2CppSystem.Object
 			nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr* ptr = stackalloc IntPtr[1] { ((Il2CppObjectBase)stateMachine)?.Pointer ?? IntPtr.Zero };
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(obj), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(obj), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -716,7 +715,7 @@ public class BattleFlowchartResourceLoader : Il2CppSystem.Object
 		{
 			nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(obj), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(obj), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -727,7 +726,7 @@ public class BattleFlowchartResourceLoader : Il2CppSystem.Object
 			nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr* ptr = stackalloc IntPtr[1] { ((Il2CppObjectBase)stateMachine)?.Pointer ?? IntPtr.Zero };
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(obj), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(obj), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -935,7 +934,7 @@ public class BattleFlowchartResourceLoader : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* ptr = stackalloc nint[1] { ((Il2CppObjectBase)screen)?.Pointer ?? IntPtr.Zero };
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_BattleScreen_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_BattleScreen_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -951,7 +950,7 @@ public class BattleFlowchartResourceLoader : Il2CppSystem.Object
 			((Il2CppObjectBase)preloader)?.Pointer ?? IntPtr.Zero
 		};
 		nint exc = default(nint);
-		nint ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadProgressDependentRes_Public_UniTask_1_Dictionary_2_String_SFXGroup_Flowchart_BattleBaseData_FlowchartPreloader_0, ptr, (void**)ptr2, ref exc);
+		nint ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadProgressDependentRes_Public_UniTask_1_Dictionary_2_String_SFXGroup_Flowchart_BattleBaseData_FlowchartPreloader_0, ptr, (void**)ptr2, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Wraps the returned native UniTask pointer. The task is not awaited here.
 		return new Il2CppCysharp.Threading.Tasks.UniTask<Il2CppSystem.Collections.Generic.Dictionary<string, Il2Cpp.SFXGroup>>(ptr3);
@@ -964,7 +963,7 @@ public class BattleFlowchartResourceLoader : Il2CppSystem.Object
 		nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr* ptr2 = stackalloc IntPtr[1] { ((Il2CppObjectBase)tree)?.Pointer ?? IntPtr.Zero };
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAILoaded_Private_Void_ExternalBehaviorTree_0, ptr, (void**)ptr2, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAILoaded_Private_Void_ExternalBehaviorTree_0, ptr, (void**)ptr2, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -980,7 +979,7 @@ public class BattleFlowchartResourceLoader : Il2CppSystem.Object
 			nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr* ptr2 = null;
 			nint exc = default(nint);
-			nint ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_batchSize_Private_get_Int32_0, ptr, (void**)ptr2, ref exc);
+			nint ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_batchSize_Private_get_Int32_0, ptr, (void**)ptr2, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The int comes back boxed and is unboxed here.
 			return *(int*)IL2CPP.il2cpp_object_unbox(ptr3);
@@ -994,7 +993,7 @@ public class BattleFlowchartResourceLoader : Il2CppSystem.Object
 		nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr* ptr2 = stackalloc IntPtr[1] { ((Il2CppObjectBase)prefab)?.Pointer ?? IntPtr.Zero };
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadAndCreatePool_Private_Void_GameObject_0, ptr, (void**)ptr2, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadAndCreatePool_Private_Void_GameObject_0, ptr, (void**)ptr2, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1005,7 +1004,7 @@ public class BattleFlowchartResourceLoader : Il2CppSystem.Object
 		nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr* ptr2 = null;
 		nint exc = default(nint);
-		nint ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadPooledObjects_Private_UniTask_0, ptr, (void**)ptr2, ref exc);
+		nint ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadPooledObjects_Private_UniTask_0, ptr, (void**)ptr2, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Il2CppCysharp.Threading.Tasks.UniTask(ptr3);
 	}
@@ -1017,7 +1016,7 @@ public class BattleFlowchartResourceLoader : Il2CppSystem.Object
 		nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr* ptr2 = null;
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnalyzeCommonAssets_Private_Void_0, ptr, (void**)ptr2, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnalyzeCommonAssets_Private_Void_0, ptr, (void**)ptr2, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1028,7 +1027,7 @@ public class BattleFlowchartResourceLoader : Il2CppSystem.Object
 		nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		nint* ptr2 = stackalloc nint[1] { IL2CPP.ManagedStringToIl2Cpp(key) };
 		nint exc = default(nint);
-		nint ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnalyzeEnemyOrBullet_Public_Boolean_String_0, ptr, (void**)ptr2, ref exc);
+		nint ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnalyzeEnemyOrBullet_Public_Boolean_String_0, ptr, (void**)ptr2, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr3);
 	}
@@ -1040,7 +1039,7 @@ public class BattleFlowchartResourceLoader : Il2CppSystem.Object
 		nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		nint* ptr2 = stackalloc nint[1] { IL2CPP.ManagedStringToIl2Cpp(aITreeFile) };
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddExtrenalFileName_Public_Void_String_0, ptr, (void**)ptr2, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddExtrenalFileName_Public_Void_String_0, ptr, (void**)ptr2, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1057,7 +1056,7 @@ public class BattleFlowchartResourceLoader : Il2CppSystem.Object
 			((Il2CppObjectBase)preloader)?.Pointer ?? IntPtr.Zero
 		};
 		nint exc = default(nint);
-		nint ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnalyzeFlowchart_Private_UniTask_Transform_List_1_Block_BattleBaseData_FlowchartPreloader_0, ptr, (void**)ptr2, ref exc);
+		nint ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnalyzeFlowchart_Private_UniTask_Transform_List_1_Block_BattleBaseData_FlowchartPreloader_0, ptr, (void**)ptr2, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Il2CppCysharp.Threading.Tasks.UniTask(ptr3);
 	}
@@ -1073,7 +1072,7 @@ public class BattleFlowchartResourceLoader : Il2CppSystem.Object
 			((Il2CppObjectBase)skills)?.Pointer ?? IntPtr.Zero
 		};
 		nint exc = default(nint);
-		nint ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnalyzeActor_Public_Boolean_String_Dictionary_2_String_String_0, ptr, (void**)ptr2, ref exc);
+		nint ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnalyzeActor_Public_Boolean_String_Dictionary_2_String_String_0, ptr, (void**)ptr2, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr3);
 	}
@@ -1092,7 +1091,7 @@ public class BattleFlowchartResourceLoader : Il2CppSystem.Object
 			IL2CPP.ManagedStringToIl2Cpp(skillName)
 		};
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterPooledObject_Private_Void_List_1_TimelineMarkerInfo_String_String_0, ptr, (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterPooledObject_Private_Void_List_1_TimelineMarkerInfo_String_String_0, ptr, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1103,7 +1102,7 @@ public class BattleFlowchartResourceLoader : Il2CppSystem.Object
 		nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		nint* ptr2 = stackalloc nint[1] { IL2CPP.ManagedStringToIl2Cpp(assetPath) };
 		nint exc = default(nint);
-		nint ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddToLoadList_Public_Boolean_String_0, ptr, (void**)ptr2, ref exc);
+		nint ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddToLoadList_Public_Boolean_String_0, ptr, (void**)ptr2, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr3);
 	}
@@ -1115,7 +1114,7 @@ public class BattleFlowchartResourceLoader : Il2CppSystem.Object
 		nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr* ptr2 = null;
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Public_Void_0, ptr, (void**)ptr2, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Public_Void_0, ptr, (void**)ptr2, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -91,7 +91,7 @@ public class ObjectPoolManager : Il2Cpp.ManagerSingleton<ObjectPoolManager>
     public unsafe ObjectPoolManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ObjectPoolManager>.NativeClassPtr))
     {
         nint num = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -108,7 +108,7 @@ public class ObjectPoolManager : Il2Cpp.ManagerSingleton<ObjectPoolManager>
         nint* intPtr = stackalloc nint[2];
         *intPtr = IL2CPP.ManagedStringToIl2Cpp(oPKey);
         *(nint*)((nuint)(nint)intPtr + (nuint)1 * (nuint)sizeof(nint)) = IL2CPP.ManagedStringToIl2Cpp(groupKey);
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGroupObjectPool_Public_GameObjectPool_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGroupObjectPool_Public_GameObjectPool_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
         // Any exception thrown by the native method is stored in num and rethrown here. It is
         // raised before the return value is used.
         Il2CppException.RaiseExceptionIfNecessary(num);
@@ -125,7 +125,7 @@ public class ObjectPoolManager : Il2Cpp.ManagerSingleton<ObjectPoolManager>
         nint* intPtr = stackalloc nint[2];
         *intPtr = IL2CPP.ManagedStringToIl2Cpp(oPKey);
         *(nint*)((nuint)(nint)intPtr + (nuint)1 * (nuint)sizeof(nint)) = IL2CPP.ManagedStringToIl2Cpp(groupKey);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReinitializeGroupObjectPool_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReinitializeGroupObjectPool_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -138,7 +138,7 @@ public class ObjectPoolManager : Il2Cpp.ManagerSingleton<ObjectPoolManager>
         nint* intPtr = stackalloc nint[2];
         *intPtr = IL2CPP.ManagedStringToIl2Cpp(oPKey);
         *(nint*)((nuint)(nint)intPtr + (nuint)1 * (nuint)sizeof(nint)) = IL2CPP.ManagedStringToIl2Cpp(groupKey);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisableGroupObjectPool_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisableGroupObjectPool_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -151,7 +151,7 @@ public class ObjectPoolManager : Il2Cpp.ManagerSingleton<ObjectPoolManager>
         nint* intPtr = stackalloc nint[2];
         *intPtr = IL2CPP.ManagedStringToIl2Cpp(oPKey);
         *(nint*)((nuint)(nint)intPtr + (nuint)1 * (nuint)sizeof(nint)) = IL2CPP.ManagedStringToIl2Cpp(groupKey);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyObjectPool_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyObjectPool_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -164,7 +164,7 @@ public class ObjectPoolManager : Il2Cpp.ManagerSingleton<ObjectPoolManager>
         // This native method takes a single argument, so one slot is allocated.
         nint* intPtr = stackalloc nint[1];
         *intPtr = IL2CPP.ManagedStringToIl2Cpp(groupKey);
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPoolProfile_Private_ObjectPoolProfile_1_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPoolProfile_Private_ObjectPoolProfile_1_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         // The result is null when the native method returns no profile for the key.
         return (num2 == 0) ? null : Il2CppObjectPool.Get<ObjectPoolProfile<string>>(num2);
@@ -180,7 +180,7 @@ public class ObjectPoolManager : Il2Cpp.ManagerSingleton<ObjectPoolManager>
         *intPtr = IL2CPP.ManagedStringToIl2Cpp(poolGroupKey);
         // The key is converted to a runtime string just before the call. A null key reaches the
         // native method as a zero pointer.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyProfile_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyProfile_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -191,7 +191,7 @@ public class ObjectPoolManager : Il2Cpp.ManagerSingleton<ObjectPoolManager>
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         nint num = default(nint);
         // The native method takes no arguments, so a null argument array is passed.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReinitializeAllObjectPool_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReinitializeAllObjectPool_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 

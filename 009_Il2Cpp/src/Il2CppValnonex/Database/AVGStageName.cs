@@ -2,14 +2,11 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
-using Il2CppInterop.Runtime.Attributes;
 using System;
 using System.Runtime.CompilerServices;
 using System.Collections.Concurrent;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using UnhollowerBaseLib = Il2CppInterop.Runtime;
 namespace Il2CppValnonex.Database
 {

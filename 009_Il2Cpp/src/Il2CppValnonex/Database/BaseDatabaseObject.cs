@@ -28,7 +28,7 @@ public class BaseDatabaseObject : UnityEngine.ScriptableObject {
 		// The native instance is allocated by the chained constructor first, so the native
 		// constructor runs on an object that already exists; passing null arguments matches its
 		// zero-parameter signature.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
 		// Any exception thrown natively is only reported through this out value, so it must be
 		// checked here to surface as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

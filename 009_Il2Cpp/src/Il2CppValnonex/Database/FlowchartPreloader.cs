@@ -129,7 +129,7 @@ namespace Il2CppValnonex.Database
 			// Once this call returns, the native object exists and holds the given state name. Any
 			// exception thrown by the native constructor is written into zero rather than raised,
 			// so the next line must run before the wrapper is used.
-			IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			// Throws a managed exception that wraps the native one whenever zero is non-null. If
 			// this is skipped, a failed native constructor leaves a wrapper around a half-built
 			// object and no error is reported.
@@ -156,7 +156,7 @@ namespace Il2CppValnonex.Database
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(block);
 			// No value comes back, so only the exception slot is checked afterwards.
-			IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.NativeMethodInfoPtr_StartPreloadBlock_Public_Void_Block_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.NativeMethodInfoPtr_StartPreloadBlock_Public_Void_Block_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -168,7 +168,7 @@ namespace Il2CppValnonex.Database
 			IntPtr zero = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(block);
-			IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.NativeMethodInfoPtr_PreloadBlockInstant_Private_Void_Block_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.NativeMethodInfoPtr_PreloadBlockInstant_Private_Void_Block_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -180,7 +180,7 @@ namespace Il2CppValnonex.Database
 			IntPtr zero = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(block);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.NativeMethodInfoPtr__PreloadBlock_Protected_IEnumerator_Block_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.NativeMethodInfoPtr__PreloadBlock_Protected_IEnumerator_Block_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The object pool returns a wrapper for the pointer, so the same native enumerator may
 			// come back as the same managed object. A null native result maps to null rather than
@@ -198,7 +198,7 @@ namespace Il2CppValnonex.Database
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(desc);
 			// The store class's static initializer runs on first access for each T. If T has no
 			// native class, building the closed method fails right here, on the first call.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.MethodInfoStoreGeneric_Load_Public_IEnumerator_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.MethodInfoStoreGeneric_Load_Public_IEnumerator_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IEnumerator>(intPtr);
 		}
@@ -211,7 +211,7 @@ namespace Il2CppValnonex.Database
 			IntPtr zero = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(Descs);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.MethodInfoStoreGeneric_Load_Public_IEnumerator_IEnumerable_1_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.MethodInfoStoreGeneric_Load_Public_IEnumerator_IEnumerable_1_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IEnumerator>(intPtr);
 		}
@@ -224,7 +224,7 @@ namespace Il2CppValnonex.Database
 			IntPtr zero = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(desc);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.MethodInfoStoreGeneric_Get_Public_T_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.MethodInfoStoreGeneric_Get_Public_T_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The conversion uses the generic path because T is only known at the call site; for
 			// reference types the pointer is wrapped rather than unboxed.
@@ -239,7 +239,7 @@ namespace Il2CppValnonex.Database
 			IntPtr zero = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(desc);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.MethodInfoStoreGeneric_IsDataLoaded_Public_Boolean_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.MethodInfoStoreGeneric_IsDataLoaded_Public_Boolean_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The runtime boxes value-type results, so the bool is read out of the box. This needs
 			// a non-null result, which holds whenever no exception was raised for a bool-returning
@@ -255,7 +255,7 @@ namespace Il2CppValnonex.Database
 			IntPtr zero = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(characterID);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.MethodInfoStoreGeneric_IsPortraitBaseLoaded_Public_Boolean_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.MethodInfoStoreGeneric_IsPortraitBaseLoaded_Public_Boolean_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// Reads the bool out of the boxed result, as in IsDataLoaded.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -269,7 +269,7 @@ namespace Il2CppValnonex.Database
 			IntPtr zero = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(characterID);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.MethodInfoStoreGeneric_LoadPortraitBase_Public_IEnumerator_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.MethodInfoStoreGeneric_LoadPortraitBase_Public_IEnumerator_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IEnumerator>(intPtr);
 		}
@@ -282,7 +282,7 @@ namespace Il2CppValnonex.Database
 			IntPtr zero = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(characterIDs);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.MethodInfoStoreGeneric_LoadPortraitBases_Public_IEnumerator_IEnumerable_1_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.MethodInfoStoreGeneric_LoadPortraitBases_Public_IEnumerator_IEnumerable_1_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IEnumerator>(intPtr);
 		}
@@ -295,7 +295,7 @@ namespace Il2CppValnonex.Database
 			IntPtr zero = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(cmd);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.NativeMethodInfoPtr_Preload_Public_IEnumerator_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.NativeMethodInfoPtr_Preload_Public_IEnumerator_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IEnumerator>(intPtr);
 		}
@@ -379,7 +379,7 @@ namespace Il2CppValnonex.Database
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				// A getter takes no arguments, so a null argument array is passed.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.NativeMethodInfoPtr_get_CharacterStage_Public_get_StageData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.NativeMethodInfoPtr_get_CharacterStage_Public_get_StageData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				IntPtr intPtr2 = intPtr;
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<StageData>(intPtr2);
@@ -393,7 +393,7 @@ namespace Il2CppValnonex.Database
 				IntPtr zero = IntPtr.Zero;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.NativeMethodInfoPtr_set_CharacterStage_Private_set_Void_StageData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.NativeMethodInfoPtr_set_CharacterStage_Private_set_Void_StageData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 		}
@@ -423,7 +423,7 @@ namespace Il2CppValnonex.Database
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.NativeMethodInfoPtr_Release_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.NativeMethodInfoPtr_Release_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -581,7 +581,7 @@ namespace Il2CppValnonex.Database
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 				IntPtr zero = IntPtr.Zero;
-				IntPtr intPtr0 = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader._LoadPortraitBases_d__24<T>.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref zero);
+				IntPtr intPtr0 = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader._LoadPortraitBases_d__24<T>.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -591,7 +591,7 @@ namespace Il2CppValnonex.Database
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 				IntPtr zero = IntPtr.Zero;
-				IntPtr intPtr0 = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader._LoadPortraitBases_d__24<T>.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref zero);
+				IntPtr intPtr0 = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader._LoadPortraitBases_d__24<T>.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The bool result comes back boxed and is read out of that box.
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr0);
@@ -605,7 +605,7 @@ namespace Il2CppValnonex.Database
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 					IntPtr zero = IntPtr.Zero;
-					IntPtr intPtr0 = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader._LoadPortraitBases_d__24<T>.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref zero);
+					IntPtr intPtr0 = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader._LoadPortraitBases_d__24<T>.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					IntPtr intPtr1 = intPtr0;
 					return (intPtr1 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr1);
@@ -618,7 +618,7 @@ namespace Il2CppValnonex.Database
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 				IntPtr zero = IntPtr.Zero;
-				IntPtr intPtr0 = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader._LoadPortraitBases_d__24<T>.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref zero);
+				IntPtr intPtr0 = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader._LoadPortraitBases_d__24<T>.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -630,7 +630,7 @@ namespace Il2CppValnonex.Database
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 					IntPtr zero = IntPtr.Zero;
-					IntPtr intPtr0 = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader._LoadPortraitBases_d__24<T>.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref zero);
+					IntPtr intPtr0 = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader._LoadPortraitBases_d__24<T>.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					IntPtr intPtr1 = intPtr0;
 					return (intPtr1 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr1);
@@ -768,7 +768,7 @@ namespace Il2CppValnonex.Database
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 				IntPtr zero = IntPtr.Zero;
-				IntPtr intPtr0 = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader._LoadPortraitBase_d__23<T>.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref zero);
+				IntPtr intPtr0 = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader._LoadPortraitBase_d__23<T>.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -778,7 +778,7 @@ namespace Il2CppValnonex.Database
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 				IntPtr zero = IntPtr.Zero;
-				IntPtr intPtr0 = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader._LoadPortraitBase_d__23<T>.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref zero);
+				IntPtr intPtr0 = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader._LoadPortraitBase_d__23<T>.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr0);
 			}
@@ -791,7 +791,7 @@ namespace Il2CppValnonex.Database
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 					IntPtr zero = IntPtr.Zero;
-					IntPtr intPtr0 = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader._LoadPortraitBase_d__23<T>.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref zero);
+					IntPtr intPtr0 = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader._LoadPortraitBase_d__23<T>.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					IntPtr intPtr1 = intPtr0;
 					return (intPtr1 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr1);
@@ -804,7 +804,7 @@ namespace Il2CppValnonex.Database
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 				IntPtr zero = IntPtr.Zero;
-				IntPtr intPtr0 = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader._LoadPortraitBase_d__23<T>.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref zero);
+				IntPtr intPtr0 = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader._LoadPortraitBase_d__23<T>.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -816,7 +816,7 @@ namespace Il2CppValnonex.Database
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 					IntPtr zero = IntPtr.Zero;
-					IntPtr intPtr0 = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader._LoadPortraitBase_d__23<T>.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref zero);
+					IntPtr intPtr0 = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader._LoadPortraitBase_d__23<T>.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					IntPtr intPtr1 = intPtr0;
 					return (intPtr1 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr1);
@@ -899,7 +899,7 @@ namespace Il2CppValnonex.Database
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr zero = IntPtr.Zero;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader._Preload_d__9.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader._Preload_d__9.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					IntPtr intPtr2 = intPtr;
 					return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
@@ -912,7 +912,7 @@ namespace Il2CppValnonex.Database
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader._Preload_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader._Preload_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -924,7 +924,7 @@ namespace Il2CppValnonex.Database
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr zero = IntPtr.Zero;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader._Preload_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader._Preload_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					IntPtr intPtr2 = intPtr;
 					return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
@@ -937,7 +937,7 @@ namespace Il2CppValnonex.Database
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader._Preload_d__9.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader._Preload_d__9.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -947,7 +947,7 @@ namespace Il2CppValnonex.Database
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader._Preload_d__9.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader._Preload_d__9.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -1080,7 +1080,7 @@ namespace Il2CppValnonex.Database
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr zero = IntPtr.Zero;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.__PreloadBlock_d__12.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.__PreloadBlock_d__12.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					IntPtr intPtr2 = intPtr;
 					return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
@@ -1093,7 +1093,7 @@ namespace Il2CppValnonex.Database
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.__PreloadBlock_d__12.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.__PreloadBlock_d__12.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -1105,7 +1105,7 @@ namespace Il2CppValnonex.Database
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr zero = IntPtr.Zero;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.__PreloadBlock_d__12.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.__PreloadBlock_d__12.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					IntPtr intPtr2 = intPtr;
 					return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
@@ -1118,7 +1118,7 @@ namespace Il2CppValnonex.Database
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.__PreloadBlock_d__12.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.__PreloadBlock_d__12.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -1128,7 +1128,7 @@ namespace Il2CppValnonex.Database
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.__PreloadBlock_d__12.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.__PreloadBlock_d__12.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -1314,7 +1314,7 @@ namespace Il2CppValnonex.Database
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr zero = IntPtr.Zero;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.__PreloadBlockInstant_d__13.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.__PreloadBlockInstant_d__13.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					IntPtr intPtr2 = intPtr;
 					return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
@@ -1327,7 +1327,7 @@ namespace Il2CppValnonex.Database
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.__PreloadBlockInstant_d__13.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.__PreloadBlockInstant_d__13.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -1339,7 +1339,7 @@ namespace Il2CppValnonex.Database
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr zero = IntPtr.Zero;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.__PreloadBlockInstant_d__13.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.__PreloadBlockInstant_d__13.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					IntPtr intPtr2 = intPtr;
 					return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
@@ -1352,7 +1352,7 @@ namespace Il2CppValnonex.Database
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.__PreloadBlockInstant_d__13.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.__PreloadBlockInstant_d__13.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -1362,7 +1362,7 @@ namespace Il2CppValnonex.Database
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.__PreloadBlockInstant_d__13.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.__PreloadBlockInstant_d__13.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -1585,7 +1585,7 @@ namespace Il2CppValnonex.Database
 				IntPtr zero = IntPtr.Zero;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(i);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.__c__24<T>.NativeMethodInfoPtr__LoadPortraitBases_b__24_0_Internal_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.__c__24<T>.NativeMethodInfoPtr__LoadPortraitBases_b__24_0_Internal_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -1619,7 +1619,7 @@ namespace Il2CppValnonex.Database
 			public unsafe __c__24() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlowchartPreloader.__c__24<T>>.NativeClassPtr))
 			{
 				IntPtr zero = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.__c__24<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FlowchartPreloader.__c__24<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 		}

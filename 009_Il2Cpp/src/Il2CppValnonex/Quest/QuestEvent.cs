@@ -3,7 +3,6 @@ using Il2CppEventLister;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -33,7 +32,7 @@ namespace Il2CppValnonex.Quest
                 // argument array. The native getter runs with whatever logic the game gives it,
                 // which is what separates this property from the _event_OnConditionChanged field
                 // accessor.
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Event_OnConditionChanged_Public_Static_get_EventListner_2_EQuestConditionType_Boolean_0, (IntPtr)0, (void**)null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Event_OnConditionChanged_Public_Static_get_EventListner_2_EQuestConditionType_Boolean_0, (IntPtr)0, (void**)null, out exception);
                 // This must run before the result is used. If the native getter threw, the result
                 // pointer has no meaning and a managed exception is raised in its place.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -56,7 +55,7 @@ namespace Il2CppValnonex.Quest
             get
             {
                 nint exception = default(nint);
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Event_OnConditionChanged_String_Public_Static_get_EventListner_3_EQuestConditionType_String_Boolean_0, (IntPtr)0, (void**)null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Event_OnConditionChanged_String_Public_Static_get_EventListner_3_EQuestConditionType_String_Boolean_0, (IntPtr)0, (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 nint pointer = result;
                 return (pointer == 0) ? ((EventListner<EQuestConditionType, string, bool>)null) : Il2CppObjectPool.Get<EventListner<EQuestConditionType, string, bool>>(pointer);
@@ -74,7 +73,7 @@ namespace Il2CppValnonex.Quest
             get
             {
                 nint exception = default(nint);
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Event_OnConditionChanged_Int_Public_Static_get_EventListner_2_EQuestConditionType_Int32_0, (IntPtr)0, (void**)null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Event_OnConditionChanged_Int_Public_Static_get_EventListner_2_EQuestConditionType_Int32_0, (IntPtr)0, (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 nint pointer = result;
                 return (pointer == 0) ? ((EventListner<EQuestConditionType, int>)null) : Il2CppObjectPool.Get<EventListner<EQuestConditionType, int>>(pointer);
@@ -91,7 +90,7 @@ namespace Il2CppValnonex.Quest
             get
             {
                 nint exception = default(nint);
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Event_OnConditionChanged_Float_Public_Static_get_EventListner_2_EQuestConditionType_Single_0, (IntPtr)0, (void**)null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Event_OnConditionChanged_Float_Public_Static_get_EventListner_2_EQuestConditionType_Single_0, (IntPtr)0, (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 nint pointer = result;
                 return (pointer == 0) ? ((EventListner<EQuestConditionType, float>)null) : Il2CppObjectPool.Get<EventListner<EQuestConditionType, float>>(pointer);
@@ -108,7 +107,7 @@ namespace Il2CppValnonex.Quest
             get
             {
                 nint exception = default(nint);
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Event_OnQuestExpireChanged_Public_Static_get_EventListner_1_QuestBase_0, (IntPtr)0, (void**)null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Event_OnQuestExpireChanged_Public_Static_get_EventListner_1_QuestBase_0, (IntPtr)0, (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 nint pointer = result;
                 return (pointer == 0) ? ((EventListner<QuestBase>)null) : Il2CppObjectPool.Get<EventListner<QuestBase>>(pointer);
@@ -125,7 +124,7 @@ namespace Il2CppValnonex.Quest
             get
             {
                 nint exception = default(nint);
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Event_OnQuestAcceptPrepare_Public_Static_get_EventListner_1_String_0, (IntPtr)0, (void**)null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Event_OnQuestAcceptPrepare_Public_Static_get_EventListner_1_String_0, (IntPtr)0, (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 nint pointer = result;
                 return (pointer == 0) ? ((EventListner<string>)null) : Il2CppObjectPool.Get<EventListner<string>>(pointer);
@@ -142,7 +141,7 @@ namespace Il2CppValnonex.Quest
             get
             {
                 nint exception = default(nint);
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Event_OnQuestStart_Public_Static_get_EventListner_2_String_Boolean_0, (IntPtr)0, (void**)null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Event_OnQuestStart_Public_Static_get_EventListner_2_String_Boolean_0, (IntPtr)0, (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 nint pointer = result;
                 return (pointer == 0) ? ((EventListner<string, bool>)null) : Il2CppObjectPool.Get<EventListner<string, bool>>(pointer);
@@ -159,7 +158,7 @@ namespace Il2CppValnonex.Quest
             get
             {
                 nint exception = default(nint);
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Event_OnQuestAccomplish_Public_Static_get_EventListner_1_String_0, (IntPtr)0, (void**)null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Event_OnQuestAccomplish_Public_Static_get_EventListner_1_String_0, (IntPtr)0, (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 nint pointer = result;
                 return (pointer == 0) ? ((EventListner<string>)null) : Il2CppObjectPool.Get<EventListner<string>>(pointer);
@@ -177,7 +176,7 @@ namespace Il2CppValnonex.Quest
             get
             {
                 nint exception = default(nint);
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Event_OnFadeInQuestBGM_Public_Static_get_EventListner_0, (IntPtr)0, (void**)null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Event_OnFadeInQuestBGM_Public_Static_get_EventListner_0, (IntPtr)0, (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 nint pointer = result;
                 return (pointer == 0) ? ((EventListner)null) : Il2CppObjectPool.Get<EventListner>(pointer);
@@ -194,7 +193,7 @@ namespace Il2CppValnonex.Quest
             get
             {
                 nint exception = default(nint);
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Event_OnFadeOutQuestBGM_Public_Static_get_EventListner_0, (IntPtr)0, (void**)null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Event_OnFadeOutQuestBGM_Public_Static_get_EventListner_0, (IntPtr)0, (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 nint pointer = result;
                 return (pointer == 0) ? ((EventListner)null) : Il2CppObjectPool.Get<EventListner>(pointer);
@@ -212,7 +211,7 @@ namespace Il2CppValnonex.Quest
             get
             {
                 nint exception = default(nint);
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Event_OnEnterQuestDetail_Public_Static_get_EventListner_2_QuestData_QuestConfig_0, (IntPtr)0, (void**)null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Event_OnEnterQuestDetail_Public_Static_get_EventListner_2_QuestData_QuestConfig_0, (IntPtr)0, (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 nint pointer = result;
                 return (pointer == 0) ? ((EventListner<Il2Cpp.QuestData, Il2Cpp.QuestConfig>)null) : Il2CppObjectPool.Get<EventListner<Il2Cpp.QuestData, Il2Cpp.QuestConfig>>(pointer);
@@ -229,7 +228,7 @@ namespace Il2CppValnonex.Quest
             get
             {
                 nint exception = default(nint);
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Event_OnRefreshQuest_Public_Static_get_EventListner_0, (IntPtr)0, (void**)null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Event_OnRefreshQuest_Public_Static_get_EventListner_0, (IntPtr)0, (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 nint pointer = result;
                 return (pointer == 0) ? ((EventListner)null) : Il2CppObjectPool.Get<EventListner>(pointer);
@@ -540,7 +539,7 @@ namespace Il2CppValnonex.Quest
             nint exception = default(nint);
             // The NotNull conversion is used because this wrapper must already point at the object
             // allocated above.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

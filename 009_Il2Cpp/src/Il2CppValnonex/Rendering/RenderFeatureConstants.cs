@@ -116,7 +116,7 @@ public class RenderFeatureConstants : Il2CppSystem.Object
             // Filled in by the native runtime when the constructor throws; stays zero on success.
             IntPtr exc = IntPtr.Zero;
             // The constructor takes no arguments, so a null argument array is passed.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
             // Turns a native exception into a managed one, so a failed constructor never returns
             // silently.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -1,10 +1,8 @@
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.Maps;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.SceneManagement;

@@ -1,11 +1,9 @@
 using System;
 using Il2CppInterop.Runtime;
 using UnityEngine;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 
 namespace Il2CppValnonex.Service
 {
@@ -32,7 +30,7 @@ namespace Il2CppValnonex.Service
 				{
 					IntPtr zero = IntPtr.Zero;
 					void** ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputService.ServiceData.__c__DisplayClass13_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputService.ServiceData.__c__DisplayClass13_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 				}
 
@@ -88,7 +86,7 @@ namespace Il2CppValnonex.Service
 					IntPtr zero = IntPtr.Zero;
 					void** ptr = stackalloc void*[1];
 					*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(k);
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputService.ServiceData.__c__DisplayClass13_0.NativeMethodInfoPtr__SetEmulate_b__0_Internal_Boolean_InputEmulateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputService.ServiceData.__c__DisplayClass13_0.NativeMethodInfoPtr__SetEmulate_b__0_Internal_Boolean_InputEmulateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
 				}
@@ -124,7 +122,7 @@ namespace Il2CppValnonex.Service
 				{
 					IntPtr zero = IntPtr.Zero;
 					void** ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputService.ServiceData.__c__DisplayClass14_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputService.ServiceData.__c__DisplayClass14_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 				}
 
@@ -178,7 +176,7 @@ namespace Il2CppValnonex.Service
 					IntPtr zero = IntPtr.Zero;
 					void** ptr = stackalloc void*[1];
 					*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(k);
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputService.ServiceData.__c__DisplayClass14_0.NativeMethodInfoPtr__GetEmulate_b__0_Internal_Boolean_InputEmulateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputService.ServiceData.__c__DisplayClass14_0.NativeMethodInfoPtr__GetEmulate_b__0_Internal_Boolean_InputEmulateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
 				}
@@ -214,7 +212,7 @@ namespace Il2CppValnonex.Service
 				{
 					IntPtr zero = IntPtr.Zero;
 					void** ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputService.ServiceData.__c__DisplayClass15_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputService.ServiceData.__c__DisplayClass15_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 				}
 
@@ -268,7 +266,7 @@ namespace Il2CppValnonex.Service
 					IntPtr zero = IntPtr.Zero;
 					void** ptr = stackalloc void*[1];
 					*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(k);
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputService.ServiceData.__c__DisplayClass15_0.NativeMethodInfoPtr__SetEmulate_b__0_Internal_Boolean_InputEmulateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputService.ServiceData.__c__DisplayClass15_0.NativeMethodInfoPtr__SetEmulate_b__0_Internal_Boolean_InputEmulateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
 				}
@@ -298,7 +296,7 @@ namespace Il2CppValnonex.Service
 				{
 					IntPtr zero = IntPtr.Zero;
 					void** ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputService.ServiceData.__c__DisplayClass18_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputService.ServiceData.__c__DisplayClass18_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 				}
 
@@ -328,7 +326,7 @@ namespace Il2CppValnonex.Service
 					IntPtr zero = IntPtr.Zero;
 					void** ptr = stackalloc void*[1];
 					*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(k);
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputService.ServiceData.__c__DisplayClass18_0.NativeMethodInfoPtr__GetEmulate_b__0_Internal_Boolean_InputEmulateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputService.ServiceData.__c__DisplayClass18_0.NativeMethodInfoPtr__GetEmulate_b__0_Internal_Boolean_InputEmulateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
 				}

@@ -77,7 +77,7 @@ public class StackLogger : Il2CppObject
     private static unsafe IntPtr Invoke(IntPtr method, IntPtr instance, void** args)
     {
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return result;
     }

@@ -1,8 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 namespace Il2CppValnonex.Addon;
 
 public class StackLoggingAttribute : Il2CppSystem.Attribute
@@ -23,7 +21,7 @@ public class StackLoggingAttribute : Il2CppSystem.Attribute
             *ptr = IL2CPP.ManagedStringToIl2Cpp(prefix);
             // Arguments go as an array of pointers; a native exception comes back through val
             // instead of being thrown.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
             // Rethrows a native exception as a managed one; without it a failed constructor would
             // go unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(val);

@@ -2,9 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 namespace Il2CppValnonex.Addon;
 
@@ -108,7 +106,7 @@ public class UnityObject : Il2CppSystem.Object
             NativeMethodInfoPtr_add_OnObjectInstatiate_Public_Static_add_Void_ObjectDelegate_0,
             IntPtr.Zero,
             (void**)ptr,
-            ref val);
+            out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
 
@@ -123,7 +121,7 @@ public class UnityObject : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_remove_OnObjectInstatiate_Public_Static_rem_Void_ObjectDelegate_0, IntPtr.Zero,
-            (void**)ptr, ref val);
+            (void**)ptr, out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
 
@@ -138,7 +136,7 @@ public class UnityObject : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_add_OnObjectDestroyed_Public_Static_add_Void_ObjectDelegate_0, IntPtr.Zero,
-            (void**)ptr, ref val);
+            (void**)ptr, out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
 
@@ -153,7 +151,7 @@ public class UnityObject : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_remove_OnObjectDestroyed_Public_Static_rem_Void_ObjectDelegate_0, IntPtr.Zero, (void**)ptr,
-            ref val);
+            out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
     [CallerCount(1)]
@@ -165,7 +163,7 @@ public class UnityObject : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Destroy_Public_Static_Void_Object_0, IntPtr.Zero, (void**)ptr,
-            ref val);
+            out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
 
@@ -211,7 +209,7 @@ public class UnityObject : Il2CppSystem.Object
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(o);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Object_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
         }
 
@@ -230,7 +228,7 @@ public class UnityObject : Il2CppSystem.Object
             *(ptr + 2) = IL2CPP.Il2CppObjectBaseToPtr(@object);
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Object_AsyncCallback_Object_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             // A zero result maps to null; otherwise the pooled wrapper for that native object is
             // returned.
@@ -247,7 +245,7 @@ public class UnityObject : Il2CppSystem.Object
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
         }
 

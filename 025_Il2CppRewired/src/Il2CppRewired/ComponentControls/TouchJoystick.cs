@@ -132,7 +132,7 @@ namespace Il2CppRewired.ComponentControls
                 IntPtr intPtr = default;
                 void* ptr = null;
                 // The constructor takes no arguments, so a null argument array is passed.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TouchJoystick.DelegateCache.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TouchJoystick.DelegateCache.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 // A native exception is captured in intPtr and rethrown here as a managed
                 // exception; without this check a failed constructor would go unnoticed.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -260,7 +260,7 @@ namespace Il2CppRewired.ComponentControls
                     IntPtr intPtr = default;
                     void* ptr = null;
                     // The getter takes no parameters, so a null argument pointer is passed.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TouchJoystick.JoystickStateIterator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TouchJoystick.JoystickStateIterator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr intPtr3 = intPtr2;
                     Il2CppSystem.Object result;
@@ -289,7 +289,7 @@ namespace Il2CppRewired.ComponentControls
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default;
                     void* ptr = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TouchJoystick.JoystickStateIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TouchJoystick.JoystickStateIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr intPtr3 = intPtr2;
                     Il2CppSystem.Object result;
@@ -316,7 +316,7 @@ namespace Il2CppRewired.ComponentControls
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default;
                 void* ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TouchJoystick.JoystickStateIterator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TouchJoystick.JoystickStateIterator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -330,7 +330,7 @@ namespace Il2CppRewired.ComponentControls
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default;
                 void* ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TouchJoystick.JoystickStateIterator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TouchJoystick.JoystickStateIterator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The native call returns a boxed bool, so the result is unboxed before it is
                 // read; a false result means the loop has finished.
@@ -347,7 +347,7 @@ namespace Il2CppRewired.ComponentControls
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default;
                 void* ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TouchJoystick.JoystickStateIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TouchJoystick.JoystickStateIterator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 

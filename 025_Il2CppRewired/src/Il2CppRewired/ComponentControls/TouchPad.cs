@@ -1,8 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -70,7 +68,7 @@ namespace Il2CppRewired.ComponentControls
 					IntPtr* ptr = null;
 					// A null argument pointer is passed because the constructor takes no
 					// parameters.
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(TouchPad.ubtuzDQibXkrCzIcxLYZQvgMdINb.Sample.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)ptr, ref zero);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(TouchPad.ubtuzDQibXkrCzIcxLYZQvgMdINb.Sample.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)ptr, out zero);
 					// A native exception is reported through the out parameter and turned into a
 					// managed throw here, so it must come right after the invoke.
 					Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -138,7 +136,7 @@ namespace Il2CppRewired.ComponentControls
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				IntPtr* ptr = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(TouchPad.ubtuzDQibXkrCzIcxLYZQvgMdINb.NativeMethodInfoPtr_BOETfGKpNcjaHNUpZuSEILJidabs_Public_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(TouchPad.ubtuzDQibXkrCzIcxLYZQvgMdINb.NativeMethodInfoPtr_BOETfGKpNcjaHNUpZuSEILJidabs_Public_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The native call returns a boxed Vector2; unboxing gives a pointer to its data,
 				// which is copied out by value.
@@ -152,7 +150,7 @@ namespace Il2CppRewired.ComponentControls
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				IntPtr* ptr = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(TouchPad.ubtuzDQibXkrCzIcxLYZQvgMdINb.NativeMethodInfoPtr_VfznKEGlWoEOzICzyuPBEOKQZdSwA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(TouchPad.ubtuzDQibXkrCzIcxLYZQvgMdINb.NativeMethodInfoPtr_VfznKEGlWoEOzICzyuPBEOKQZdSwA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -263,7 +261,7 @@ namespace Il2CppRewired.ComponentControls
 			{
 				IntPtr zero = IntPtr.Zero;
 				IntPtr* ptr = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(TouchPad.ValueChangedEventHandler.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)ptr, ref zero);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(TouchPad.ValueChangedEventHandler.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -294,7 +292,7 @@ namespace Il2CppRewired.ComponentControls
 			{
 				IntPtr zero = IntPtr.Zero;
 				IntPtr* ptr = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(TouchPad.TapEventHandler.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)ptr, ref zero);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(TouchPad.TapEventHandler.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -321,7 +319,7 @@ namespace Il2CppRewired.ComponentControls
 			{
 				IntPtr zero = IntPtr.Zero;
 				IntPtr* ptr = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(TouchPad.PressDownEventHandler.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)ptr, ref zero);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(TouchPad.PressDownEventHandler.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -348,7 +346,7 @@ namespace Il2CppRewired.ComponentControls
 			{
 				IntPtr zero = IntPtr.Zero;
 				IntPtr* ptr = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(TouchPad.PressUpEventHandler.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)ptr, ref zero);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(TouchPad.PressUpEventHandler.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 

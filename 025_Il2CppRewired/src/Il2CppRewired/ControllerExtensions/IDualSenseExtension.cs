@@ -1,6 +1,5 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -32,7 +31,7 @@ public class IDualSenseExtension : Il2CppObjectBase
         // Resolving the virtual method on the instance dispatches to the implementing class's
         // override, since this interface method is abstract. The null argument pointer matches the
         // method taking no parameters.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetTriggerEffectStates_Public_Abstract_Virtual_New_DualSenseTriggerEffectStates_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetTriggerEffectStates_Public_Abstract_Virtual_New_DualSenseTriggerEffectStates_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         // A native exception is reported through exc and rethrown here, before the unbox, because
         // the return pointer is not usable when the call failed.
         Il2CppException.RaiseExceptionIfNecessary(exc);

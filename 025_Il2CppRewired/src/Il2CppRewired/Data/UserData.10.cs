@@ -43,7 +43,7 @@ namespace Il2CppRewired.Data
                     // The object is allocated first by the chained constructor and then the native
                     // constructor runs on it; without this call the fields keep their zeroed
                     // defaults.
-                    IL2CPP.il2cpp_runtime_invoke(ConstructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    IL2CPP.il2cpp_runtime_invoke(ConstructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     // A native exception is reported through the out pointer rather than thrown,
                     // so it must be checked and rethrown after every invoke.
                     Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -107,7 +107,7 @@ namespace Il2CppRewired.Data
                     // A null binding becomes a zero pointer and is passed through; how it is
                     // handled is up to the native method.
                     arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(binding);
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchesMethodPtr, self, (void**)arguments, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchesMethodPtr, self, (void**)arguments, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // The native method returns a boxed bool; unboxing reads it back. A null
                     // result would fault here, so this relies on the call always returning a boxed
@@ -178,7 +178,7 @@ namespace Il2CppRewired.Data
                 public unsafe MapCollection2() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MapCollection2>.NativeClassPtr))
                 {
                     IntPtr exception = IntPtr.Zero;
-                    IL2CPP.il2cpp_runtime_invoke(ConstructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    IL2CPP.il2cpp_runtime_invoke(ConstructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
 
@@ -229,7 +229,7 @@ namespace Il2CppRewired.Data
                     // The cast is needed because the interface wrapper is an object wrapper
                     // underneath; the native call receives the list's object pointer.
                     arguments[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)maps);
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IndexOfMapMethodPtr, self, (void**)arguments, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IndexOfMapMethodPtr, self, (void**)arguments, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // The index comes back as a boxed int and is unboxed here. What value signals
                     // "not found" is decided by the native method.
@@ -244,7 +244,7 @@ namespace Il2CppRewired.Data
                     IntPtr exception = IntPtr.Zero;
                     IntPtr* arguments = stackalloc IntPtr[1];
                     arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(group);
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(FindMapMethodPtr, self, (void**)arguments, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(FindMapMethodPtr, self, (void**)arguments, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // A zero result means no map was chosen and becomes null rather than a
                     // wrapper.

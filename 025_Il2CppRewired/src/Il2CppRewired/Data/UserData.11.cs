@@ -64,7 +64,7 @@ namespace Il2CppRewired.Data
                     // The native object is allocated by il2cpp_object_new in the chained
                     // constructor, but its fields are only set up once the native constructor runs
                     // here with no arguments.
-                    returnval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref intPtr);
+                    returnval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out intPtr);
                     // Turns a native exception into a managed throw, so a failed constructor never
                     // hands back a half-built wrapper.
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -127,7 +127,7 @@ namespace Il2CppRewired.Data
                     IntPtr intPtr = default(IntPtr);
                     // The native method returns its bool boxed, so the result is an object pointer
                     // rather than the value itself.
-                    IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Internal_Boolean_ActionBinding_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Internal_Boolean_ActionBinding_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // Unboxing reads the bool held in the returned box; this runs only after any
                     // native exception has been thrown above.
@@ -179,7 +179,7 @@ namespace Il2CppRewired.Data
                     IntPtr intPtr = default(IntPtr);
                     IntPtr returnval;
                     // Runs the native constructor on the object allocated in the chained call.
-                    returnval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref intPtr);
+                    returnval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out intPtr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
@@ -227,7 +227,7 @@ namespace Il2CppRewired.Data
                     };
                     IntPtr intPtr = default(IntPtr);
                     // Accepts returns a boxed bool, which is unboxed after the exception check.
-                    IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Accepts_Internal_Boolean_ActionBinding_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Accepts_Internal_Boolean_ActionBinding_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
@@ -263,7 +263,7 @@ namespace Il2CppRewired.Data
                 {
                     IntPtr intPtr = default(IntPtr);
                     IntPtr returnval;
-                    returnval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref intPtr);
+                    returnval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out intPtr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
@@ -299,7 +299,7 @@ namespace Il2CppRewired.Data
                     IntPtr intPtr = default(IntPtr);
                     // The binding is passed as the only native argument; a null binding is sent as
                     // a zero pointer.
-                    IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Internal_Boolean_ActionBinding_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Internal_Boolean_ActionBinding_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // Unboxes the boolean result only after the native exception check has passed.
                     return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);

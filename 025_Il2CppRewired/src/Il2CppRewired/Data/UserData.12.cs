@@ -60,7 +60,7 @@ namespace Il2CppRewired.Data
 				{
 					nint exception = default;
 					// A constructor takes no arguments, so a null argument array is passed.
-					IL2CPP.il2cpp_runtime_invoke(constructorMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+					IL2CPP.il2cpp_runtime_invoke(constructorMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 					// A native exception is rethrown here as a managed exception, so a failed
 					// constructor never returns a half-built wrapper silently.
 					Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -115,7 +115,7 @@ namespace Il2CppRewired.Data
 				public unsafe StateHolder() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UserData.Records.StateHolder>.NativeClassPtr))
 				{
 					nint exception = default;
-					IL2CPP.il2cpp_runtime_invoke(constructorMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+					IL2CPP.il2cpp_runtime_invoke(constructorMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 				}
 
@@ -148,7 +148,7 @@ namespace Il2CppRewired.Data
 					// what that means.
 					nint* arguments = stackalloc nint[1];
 					*arguments = IL2CPP.Il2CppObjectBaseToPtr(binding);
-					nint result = IL2CPP.il2cpp_runtime_invoke(matchesMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+					nint result = IL2CPP.il2cpp_runtime_invoke(matchesMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// The native call returns the bool boxed as an object, so it is unboxed and
 					// read here. A thrown native exception has already surfaced at the line above,
@@ -203,7 +203,7 @@ namespace Il2CppRewired.Data
 				public unsafe ScoreSelector() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UserData.Records.ScoreSelector<T>>.NativeClassPtr))
 				{
 					nint exception = default;
-					IL2CPP.il2cpp_runtime_invoke(constructorMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+					IL2CPP.il2cpp_runtime_invoke(constructorMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 				}
 
@@ -262,7 +262,7 @@ namespace Il2CppRewired.Data
 					nint exception = default;
 					// The native constructor takes no arguments. Any exception it throws is raised
 					// on the next line.
-					IL2CPP.il2cpp_runtime_invoke(constructorMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+					IL2CPP.il2cpp_runtime_invoke(constructorMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 				}
 			}

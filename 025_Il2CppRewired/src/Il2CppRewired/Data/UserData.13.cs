@@ -55,7 +55,7 @@ public sealed partial class UserData : Il2CppSystem.Object
         public unsafe EditorMapPair() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EditorMapPair>.NativeClassPtr))
         {
             System.IntPtr ret = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ret);
             // A native exception returned through ret is rethrown here as a managed exception, so
             // a failed native constructor surfaces to the caller instead of being ignored.
             Il2CppException.RaiseExceptionIfNecessary(ret);
@@ -73,7 +73,7 @@ public sealed partial class UserData : Il2CppSystem.Object
             // native method.
             void** array2 = stackalloc void*[1];
             *(IntPtr*)array2 = IL2CPP.Il2CppObjectBaseToPtr(A_1);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsLayoutValid_Internal_Boolean_InputLayout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array2, ref ret);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsLayoutValid_Internal_Boolean_InputLayout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array2, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             // The boxed native bool is unboxed and read directly. This relies on the invoke
             // returning a non-null box whenever no exception was raised.
@@ -87,7 +87,7 @@ public sealed partial class UserData : Il2CppSystem.Object
             IntPtr ret = default;
             void** array2 = stackalloc void*[1];
             *(IntPtr*)array2 = IL2CPP.Il2CppObjectBaseToPtr(A_1);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsLayoutAllowed_Internal_Boolean_InputLayout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array2, ref ret);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsLayoutAllowed_Internal_Boolean_InputLayout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array2, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             // The result is read the same way as in IsLayoutValid: the boxed bool from the native
             // call is unboxed and dereferenced.
@@ -188,7 +188,7 @@ public sealed partial class UserData : Il2CppSystem.Object
             System.IntPtr ret = default;
             // Forwards to the native explicit IDisposable.Dispose so the native enumerator can
             // release its state. Failures are rethrown as managed exceptions.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -200,7 +200,7 @@ public sealed partial class UserData : Il2CppSystem.Object
             System.IntPtr ret = default;
             // Advances the native enumerator. Current and CurrentObject are meaningful only after
             // this call has returned true.
-            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
+            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -213,7 +213,7 @@ public sealed partial class UserData : Il2CppSystem.Object
                 System.IntPtr ret = default;
                 // Calls the generic IEnumerator Current implementation on the native side. A zero
                 // result is mapped to null below rather than wrapped.
-                System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputCategory__get_Current_Private_Virtual_Final_New_get_InputCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
+                System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputCategory__get_Current_Private_Virtual_Final_New_get_InputCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 System.IntPtr value = intPtr;
                 // A zero pointer is returned as null rather than turned into a pooled wrapper.
@@ -233,7 +233,7 @@ public sealed partial class UserData : Il2CppSystem.Object
             System.IntPtr ret = default;
             // Forwards to the native non-generic Reset. Any exception the native side raises is
             // rethrown by the next line.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -245,7 +245,7 @@ public sealed partial class UserData : Il2CppSystem.Object
                 System.IntPtr ret = default;
                 // This is the non-generic Current, so the item comes back as a plain object rather
                 // than as an InputCategory.
-                System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
+                System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 System.IntPtr value = intPtr;
                 if (intPtr == 0)

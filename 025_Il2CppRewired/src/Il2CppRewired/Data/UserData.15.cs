@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -159,7 +158,7 @@ namespace Il2CppRewired.Data
 				IntPtr zero = IntPtr.Zero;
 				// The exception slot begins as zero. A native exception thrown during the call is
 				// written into it, and the next line turns that into a managed throw.
-				IntPtr exc = IL2CPP.il2cpp_runtime_invoke(UserData.Profile.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+				IntPtr exc = IL2CPP.il2cpp_runtime_invoke(UserData.Profile.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -175,7 +174,7 @@ namespace Il2CppRewired.Data
 					IntPtr zero = IntPtr.Zero;
 					// Calls the enumerator's typed Current through the runtime. The value is only
 					// meaningful after a MoveNext call that returned true.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.Profile.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputMapCategory__get_Current_Private_Virtual_Final_New_get_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.Profile.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputMapCategory__get_Current_Private_Virtual_Final_New_get_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					IntPtr intPtr2 = intPtr;
 					return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<InputMapCategory>(intPtr2);
@@ -190,7 +189,7 @@ namespace Il2CppRewired.Data
 				IntPtr zero = IntPtr.Zero;
 				// Moves the native enumerator forward by one category. Once it returns false, the
 				// enumeration is finished.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.Profile.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.Profile.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The native bool comes back boxed, so it is unboxed and read as one byte. This
 				// read happens only after the exception check, so the result pointer is never
@@ -206,7 +205,7 @@ namespace Il2CppRewired.Data
 				IntPtr zero = IntPtr.Zero;
 				// Reset is forwarded exactly as written; whether the native side supports it
 				// depends on the game.
-				IntPtr exc = IL2CPP.il2cpp_runtime_invoke(UserData.Profile.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+				IntPtr exc = IL2CPP.il2cpp_runtime_invoke(UserData.Profile.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -220,7 +219,7 @@ namespace Il2CppRewired.Data
 					IntPtr zero = IntPtr.Zero;
 					// This is the untyped Current, returned as a plain object wrapper. Use
 					// CurrentCategory when a typed category is needed.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.Profile.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.Profile.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					IntPtr intPtr2 = intPtr;
 					return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
@@ -235,7 +234,7 @@ namespace Il2CppRewired.Data
 				IntPtr zero = IntPtr.Zero;
 				// Returns the native enumerator as a typed wrapper, or null if the runtime returns
 				// no object.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.Profile.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputMapCategory__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.Profile.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputMapCategory__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				IntPtr intPtr2 = intPtr;
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IEnumerator<InputMapCategory>>(intPtr2);
@@ -249,7 +248,7 @@ namespace Il2CppRewired.Data
 				IntPtr zero = IntPtr.Zero;
 				// This is the non-generic enumerator form, returned under the Il2Cpp collections
 				// interface instead of the managed one.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.Profile.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.Profile.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				IntPtr intPtr2 = intPtr;
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);

@@ -75,7 +75,7 @@ public sealed partial class UserData : Il2CppSystem.Object {
                 void** args = null;
                 // The getter takes no parameters, so args is null. The call is dispatched on the
                 // native instance.
-                IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Int32__get_Current_Private_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), args, ref exc);
+                IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Int32__get_Current_Private_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), args, out exc);
                 // Any native exception is rethrown as a managed one here. This must come before
                 // the unbox, because returnPtr is not meaningful after a failure.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -92,7 +92,7 @@ public sealed partial class UserData : Il2CppSystem.Object {
             IntPtr exc = default(IntPtr);
             void** args = null;
             // Dispose returns nothing, so returnPtr is ignored. Only the exception check matters.
-            IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), args, ref exc);
+            IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 743744, XrefRangeEnd = 743765, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -102,7 +102,7 @@ public sealed partial class UserData : Il2CppSystem.Object {
             void** args = null;
             // MoveNext returns a boxed bool. Callers check it before reading Current, since the
             // shown code does no bounds check of its own.
-            IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), args, ref exc);
+            IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The value is read straight out of the native box. The box is not kept past this
             // line.
@@ -115,7 +115,7 @@ public sealed partial class UserData : Il2CppSystem.Object {
             void** args = null;
             // Cleanup has no result. A native failure reaches the caller only through the
             // exception check below.
-            IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), args, ref exc);
+            IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -126,7 +126,7 @@ public sealed partial class UserData : Il2CppSystem.Object {
             void** args = null;
             // Reset is forwarded unchanged. Any rule about when resetting is allowed is enforced
             // on the native side and surfaces as an exception.
-            IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), args, ref exc);
+            IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -136,7 +136,7 @@ public sealed partial class UserData : Il2CppSystem.Object {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 IntPtr exc = default(IntPtr);
                 void** args = null;
-                IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), args, ref exc);
+                IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The non-generic Current returns a native object, which may be a boxed int. A
                 // zero result becomes null instead of a wrapper.
@@ -150,7 +150,7 @@ public sealed partial class UserData : Il2CppSystem.Object {
             void** args = null;
             // The native side chooses whether to return this instance or a fresh enumerator. Each
             // non-zero pointer is wrapped through the pool.
-            IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Int32__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), args, ref exc);
+            IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Int32__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero pointer gives null, so callers must handle a missing enumerator.
             return returnPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<IEnumerator<int>>(returnPtr);
@@ -160,7 +160,7 @@ public sealed partial class UserData : Il2CppSystem.Object {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exc = default(IntPtr);
             void** args = null;
-            IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), args, ref exc);
+            IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Same null rule as the generic GetEnumerator, but the result is typed as the
             // non-generic interface.

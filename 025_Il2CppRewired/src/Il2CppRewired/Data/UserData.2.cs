@@ -91,7 +91,7 @@ namespace Il2CppRewired.Data
                     // The native object is allocated by the chained constructor, then the native
                     // constructor body runs on it; skipping this call would leave a table with
                     // unset fields in game memory.
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     // Converts a native exception reported through exc into a managed throw, so a
                     // failed native constructor never yields a half-built wrapper silently.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -112,7 +112,7 @@ namespace Il2CppRewired.Data
                     *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(group);
                     IntPtr il2CppMethodInfoPtr = NativeMethodPtr_GetInputCategory;
                     void** voidPtr = (void**)intPtrPtr;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, num, voidPtr, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, num, voidPtr, out exc);
                     // Must run before the result is used, because when the native side throws the
                     // returned pointer is not meaningful.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -133,7 +133,7 @@ namespace Il2CppRewired.Data
                     *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(group);
                     IntPtr il2CppMethodInfoPtr = NativeMethodPtr_GetInputBehavior;
                     void** voidPtr = (void**)intPtrPtr;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, num, voidPtr, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, num, voidPtr, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<InputBehavior>(ptr);
                 }
@@ -148,7 +148,7 @@ namespace Il2CppRewired.Data
                     *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(group);
                     IntPtr il2CppMethodInfoPtr = NativeMethodPtr_GetInputAction;
                     void** voidPtr = (void**)intPtrPtr;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, num, voidPtr, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, num, voidPtr, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<InputAction>(ptr);
                 }
@@ -163,7 +163,7 @@ namespace Il2CppRewired.Data
                     *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(group);
                     IntPtr il2CppMethodInfoPtr = NativeMethodPtr_GetInputLayout;
                     void** voidPtr = (void**)intPtrPtr;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, num, voidPtr, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, num, voidPtr, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<InputLayout>(ptr);
                 }

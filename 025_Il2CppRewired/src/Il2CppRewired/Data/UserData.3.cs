@@ -145,7 +145,7 @@ public sealed partial class UserData : Il2CppSystem.Object
                 void** arguments = null;
                 // The constructor takes no arguments, so a null argument array is passed; the
                 // result is unused.
-                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
                 // Native exceptions come back through the out pointer rather than unwinding, and
                 // this rethrows them as managed exceptions; without it a failed native call would
                 // go unnoticed.
@@ -164,7 +164,7 @@ public sealed partial class UserData : Il2CppSystem.Object
                 // a null binding is passed as zero for the native method to handle.
                 void** arguments = stackalloc void*[1];
                 *arguments = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(binding);
-                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryAddAction_Internal_Boolean_ActionBinding_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryAddAction_Internal_Boolean_ActionBinding_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The bool result comes back boxed and is unboxed by reading its payload. This
                 // read happens only after the exception check, because a call that failed has no
@@ -182,7 +182,7 @@ public sealed partial class UserData : Il2CppSystem.Object
                 IntPtr exception = default;
                 void** arguments = stackalloc void*[1];
                 *arguments = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(binding);
-                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryRemoveAction_Internal_Boolean_ActionBinding_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryRemoveAction_Internal_Boolean_ActionBinding_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Returns the native method's boolean as given; what false means, such as absent
                 // or rejected, is decided natively.
@@ -246,7 +246,7 @@ public sealed partial class UserData : Il2CppSystem.Object
             {
                 IntPtr exception = default;
                 void** arguments = null;
-                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 

@@ -24,7 +24,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				// The binding may be null; it is passed as a zero pointer and the native method
 				// decides what that means.
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(binding);
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_tdqvmTnvCQuXkagRuGWrJvOGeuF_Internal_Boolean_JlnwwsugohSPIReZtasNBrVJrPYTA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_tdqvmTnvCQuXkagRuGWrJvOGeuF_Internal_Boolean_JlnwwsugohSPIReZtasNBrVJrPYTA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				// Native exceptions come back through the out pointer rather than unwinding, so
 				// this check must follow every invoke or a failure would pass silently.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -108,7 +108,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				// A parameterless native constructor gets no argument array, so null is passed;
 				// the wrapper object already exists from il2cpp_object_new in the chained
 				// constructor, and this call only runs the native initializer on it.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -121,7 +121,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				// The binding may be null; it goes over as a zero pointer and the native check
 				// receives it unchanged.
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(binding);
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Unboxing happens only after the exception check, because a failed call returns
 				// no boxed result.
@@ -188,7 +188,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				nint exception = default;
 				// Runs the native parameterless constructor on the object allocated by the chained
 				// pointer constructor; without it the native fields stay at their zeroed defaults.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -205,7 +205,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				args[1] = IL2CPP.Il2CppObjectBaseToPtr(bindings);
 				// The native method returns void, so the result is ignored and only the exception
 				// slot is checked.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyMappings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyMappings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 

@@ -41,7 +41,7 @@ namespace Il2CppRewired.Data
 					// The native object is allocated by the chained constructor, and this call
 					// then runs the native parameterless constructor on it with an empty argument
 					// list.
-					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, ref exc);
+					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, out exc);
 					// A managed exception thrown natively comes back through exc and is rethrown
 					// here, so a failed native constructor surfaces as a managed exception.
 					Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -57,7 +57,7 @@ namespace Il2CppRewired.Data
 					IntPtr exc = default(IntPtr);
 					IntPtr* intPtr = stackalloc IntPtr[1];
 					*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)binding);
-					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QXOyywEwoKdaRxSeykUQcmjsUcRJ_Internal_Boolean_JlnwwsugohSPIReZtasNBrVJrPYTA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QXOyywEwoKdaRxSeykUQcmjsUcRJ_Internal_Boolean_JlnwwsugohSPIReZtasNBrVJrPYTA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// The native call returns a boxed bool, so the result is unboxed and read in
 					// place; this relies on the method never returning null.
@@ -72,7 +72,7 @@ namespace Il2CppRewired.Data
 					IntPtr exc = default(IntPtr);
 					IntPtr* intPtr = stackalloc IntPtr[1];
 					*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)binding);
-					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hXKgvcfaqwkadMNsXwVmqWARlVHMA_Internal_Boolean_JlnwwsugohSPIReZtasNBrVJrPYTA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hXKgvcfaqwkadMNsXwVmqWARlVHMA_Internal_Boolean_JlnwwsugohSPIReZtasNBrVJrPYTA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 				}
@@ -186,7 +186,7 @@ namespace Il2CppRewired.Data
 				{
 					IntPtr exc = default(IntPtr);
 					IntPtr* param = null;
-					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(constructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, ref exc);
+					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(constructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
@@ -200,7 +200,7 @@ namespace Il2CppRewired.Data
 					*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)binding);
 					// The binding pointer is the single entry of the argument array; the native
 					// method reads exactly one argument.
-					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(matchesMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(matchesMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
 				}
@@ -292,7 +292,7 @@ namespace Il2CppRewired.Data
 				{
 					IntPtr exc = default(IntPtr);
 					IntPtr* param = null;
-					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(constructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, ref exc);
+					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(constructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
@@ -305,7 +305,7 @@ namespace Il2CppRewired.Data
 					IntPtr exc = default(IntPtr);
 					IntPtr* intPtr = stackalloc IntPtr[1];
 					*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)binding);
-					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(validateMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+					IntPtr ret = IL2CPP.il2cpp_runtime_invoke(validateMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// The unboxed bool is the native method's verdict for this binding.
 					return *(bool*)IL2CPP.il2cpp_object_unbox(ret);

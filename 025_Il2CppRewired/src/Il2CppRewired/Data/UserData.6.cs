@@ -92,7 +92,7 @@ public sealed partial class UserData : Il2CppSystem.Object
                 // The native object is allocated first by the chained constructor, then the game's
                 // parameterless constructor is invoked on it. Without this call the fields would
                 // stay zeroed.
-                IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppRewired.Data.UserData.Records.MapEntry.NativeMethodInfoPtr__ctor_Public_Void_0, (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)param, ref exc);
+                IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppRewired.Data.UserData.Records.MapEntry.NativeMethodInfoPtr__ctor_Public_Void_0, (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)param, out exc);
                 // Turns a native exception reported through exc into a managed exception, so a
                 // failed constructor never yields a usable wrapper silently.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -107,7 +107,7 @@ public sealed partial class UserData : Il2CppSystem.Object
                 IntPtr exc = default(IntPtr);
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)binding);
-                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppRewired.Data.UserData.Records.MapEntry.NativeMethodInfoPtr_IsMapAssigned_Internal_Boolean_ActionBinding_0, (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)ptr, ref exc);
+                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppRewired.Data.UserData.Records.MapEntry.NativeMethodInfoPtr_IsMapAssigned_Internal_Boolean_ActionBinding_0, (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)ptr, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The runtime returns the bool boxed, so it is unboxed and read in place. If the
                 // native call raised, RaiseExceptionIfNecessary has already thrown and this line
@@ -181,7 +181,7 @@ public sealed partial class UserData : Il2CppSystem.Object
             {
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppRewired.Data.UserData.Records.MapCollection.NativeMethodInfoPtr__ctor_Public_Void_0, (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)param, ref exc);
+                IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppRewired.Data.UserData.Records.MapCollection.NativeMethodInfoPtr__ctor_Public_Void_0, (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)param, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -197,7 +197,7 @@ public sealed partial class UserData : Il2CppSystem.Object
                 IntPtr* ptr = stackalloc IntPtr[2];
                 *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)map);
                 ptr[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)maps);
-                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppRewired.Data.UserData.Records.MapCollection.NativeMethodInfoPtr_IndexOfMap_Internal_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0, (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)ptr, ref exc);
+                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppRewired.Data.UserData.Records.MapCollection.NativeMethodInfoPtr_IndexOfMap_Internal_Int32_ControllerMap_Editor_IList_1_ControllerMap_Editor_0, (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)ptr, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The Int32 result comes back boxed and is unboxed here. What value means "not
                 // found" is decided by the game code, not by this wrapper.
@@ -212,7 +212,7 @@ public sealed partial class UserData : Il2CppSystem.Object
                 IntPtr exc = default(IntPtr);
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)group);
-                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppRewired.Data.UserData.Records.MapCollection.NativeMethodInfoPtr_FindMap_Internal_ControllerMap_Editor_Group_1_ControllerMap_Editor_0, (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)ptr, ref exc);
+                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppRewired.Data.UserData.Records.MapCollection.NativeMethodInfoPtr_FindMap_Internal_ControllerMap_Editor_Group_1_ControllerMap_Editor_0, (global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)ptr, out exc);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr objectPointer = intPtr;
                 // A zero pointer from the call becomes null, so FindMap can return null and

@@ -46,7 +46,7 @@ public sealed partial class UserData : Il2CppSystem.Object
                 // No arguments are passed, so the argument array is null; any exception raised by
                 // the native constructor comes back through intPtr and is rethrown on the next
                 // line.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapFilter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapFilter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -62,7 +62,7 @@ public sealed partial class UserData : Il2CppSystem.Object
                 // check used for this.
                 IntPtr* ptr = stackalloc IntPtr[(int)1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)binding);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapFilter.NativeMethodInfoPtr_BMWLTRFlDJEnlgsjcHdoDWtXXAjAb_Internal_Boolean_JlnwwsugohSPIReZtasNBrVJrPYTA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapFilter.NativeMethodInfoPtr_BMWLTRFlDJEnlgsjcHdoDWtXXAjAb_Internal_Boolean_JlnwwsugohSPIReZtasNBrVJrPYTA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The native call returns a boxed boolean, so the result is unboxed and read
                 // directly; this runs only after the exception check, so a failed call never
@@ -77,7 +77,7 @@ public sealed partial class UserData : Il2CppSystem.Object
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* ptr = stackalloc IntPtr[(int)1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)binding);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapFilter.NativeMethodInfoPtr_gjiwUnhdNczvRCuqlTAnIeoaDuMH_Internal_Boolean_JlnwwsugohSPIReZtasNBrVJrPYTA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapFilter.NativeMethodInfoPtr_gjiwUnhdNczvRCuqlTAnIeoaDuMH_Internal_Boolean_JlnwwsugohSPIReZtasNBrVJrPYTA_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr2));
             }
@@ -177,7 +177,7 @@ public sealed partial class UserData : Il2CppSystem.Object
             {
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.Records.ElementMapList.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.Records.ElementMapList.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -191,7 +191,7 @@ public sealed partial class UserData : Il2CppSystem.Object
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* ptr = stackalloc IntPtr[(int)1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)binding);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.Records.ElementMapList.NativeMethodInfoPtr_ApplyFilter_Internal_Boolean_ActionBinding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.Records.ElementMapList.NativeMethodInfoPtr_ApplyFilter_Internal_Boolean_ActionBinding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr2));
             }
@@ -205,7 +205,7 @@ public sealed partial class UserData : Il2CppSystem.Object
                 IntPtr* ptr = stackalloc IntPtr[(int)1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)binding);
                 // Same calling pattern as ApplyFilter; only the native method handle differs.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.Records.ElementMapList.NativeMethodInfoPtr_ApplyFallbackFilter_Internal_Boolean_ActionBinding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UserData.Records.ElementMapList.NativeMethodInfoPtr_ApplyFallbackFilter_Internal_Boolean_ActionBinding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr2));
             }

@@ -40,7 +40,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CategoryMap>.NativeClassPtr))
 			{
 				IntPtr exc = default;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -56,7 +56,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				// A null group is passed through as a zero pointer, leaving the null handling to
 				// the native method.
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(group);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ncDfDhqIePJGoSKhncqbMYvCkQbt_Internal_InputMapCategory_eDohRDumNnnbtDCGMtsnmenpYQaH_1_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ncDfDhqIePJGoSKhncqbMYvCkQbt_Internal_InputMapCategory_eDohRDumNnnbtDCGMtsnmenpYQaH_1_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr pointer = intPtr;
 				// A zero return maps to null; otherwise the pool returns a wrapper for the native
@@ -151,7 +151,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ElementMapping>.NativeClassPtr))
 			{
 				IntPtr exc = default;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -165,7 +165,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				IntPtr exc = default;
 				IntPtr* args = stackalloc IntPtr[1];
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(binding);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsMatch, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsMatch, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native bool comes back boxed, so it is unboxed and read in place; a null
 				// return would fault here rather than yield false.
@@ -251,7 +251,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ControllerMapCollection>.NativeClassPtr))
 			{
 				IntPtr exc = default;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -266,7 +266,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 				// list is treated is up to the native method.
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(map);
 				args[1] = IL2CPP.Il2CppObjectBaseToPtr(maps);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IndexOf, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IndexOf, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The boxed int result is unboxed in place, which requires the native call to
 				// return a non-null box.

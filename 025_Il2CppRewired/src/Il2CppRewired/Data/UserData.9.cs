@@ -25,7 +25,7 @@ public sealed partial class UserData : Il2CppSystem.Object
                 // single reference argument.
                 nint* b = stackalloc nint[1];
                 *b = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(A_1);
-                nint c = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_aGGNXtAgqCVaNRIINHJfOVbAcDteA_Internal_ControllerMap_Editor_eDohRDumNnnbtDCGMtsnmenpYQaH_1_ControllerMap_Editor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, ref a);
+                nint c = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_aGGNXtAgqCVaNRIINHJfOVbAcDteA_Internal_ControllerMap_Editor_eDohRDumNnnbtDCGMtsnmenpYQaH_1_ControllerMap_Editor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, out a);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(a);
                 nint d = c;
                 // A zero result means the native call returned null. It is passed through as null
@@ -116,7 +116,7 @@ public sealed partial class UserData : Il2CppSystem.Object
                 nint a = default;
                 // The native constructor takes no arguments, so a null argument array is passed.
                 nint* b = (nint*)null;
-                _ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, ref a);
+                _ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, out a);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(a);
             }
 
@@ -131,7 +131,7 @@ public sealed partial class UserData : Il2CppSystem.Object
                 nint a = default;
                 nint* b = stackalloc nint[1];
                 *b = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(A_1);
-                nint c = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(matchesMethodInfoPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, ref a);
+                nint c = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(matchesMethodInfoPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, out a);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(a);
                 return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(c);
             }
@@ -147,7 +147,7 @@ public sealed partial class UserData : Il2CppSystem.Object
                 nint a = default;
                 nint* b = stackalloc nint[1];
                 *b = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(A_1);
-                nint c = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(acceptsMethodInfoPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, ref a);
+                nint c = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(acceptsMethodInfoPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, out a);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(a);
                 return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(c);
             }
@@ -264,7 +264,7 @@ public sealed partial class UserData : Il2CppSystem.Object
             {
                 nint a = default;
                 nint* b = (nint*)null;
-                _ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, ref a);
+                _ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, out a);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(a);
             }
 
@@ -278,7 +278,7 @@ public sealed partial class UserData : Il2CppSystem.Object
                 *b = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(A_1);
                 // The native invoke boxes a bool return. The result pointer therefore points to a
                 // boxed object, and the value must be unboxed before it is read.
-                nint c = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(isSelectedMethodInfoPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, ref a);
+                nint c = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(isSelectedMethodInfoPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, out a);
                 // Any managed exception thrown natively comes back through the out pointer, not as
                 // a throw. It has to be raised before the boxed result is touched, because the
                 // result is not valid after a failure.

@@ -132,7 +132,7 @@ public sealed partial class UserData : Il2CppSystem.Object
             args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)target);
             // The method is static, so the instance pointer passed is 0. A native exception is
             // captured into exception rather than thrown across the boundary.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UserData.Records.NativeMethodInfoPtr_InvokeObjectAction, 0, (void**)args, ref exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UserData.Records.NativeMethodInfoPtr_InvokeObjectAction, 0, (void**)args, out exception);
             // Turns a captured native exception into a managed throw; this has to follow the
             // invoke, before anything else runs.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -156,7 +156,7 @@ public sealed partial class UserData : Il2CppSystem.Object
             // Calls through the per-T method pointer, not NativeMethodInfoPtr_ApplyRemap. The
             // latter is the open generic definition and cannot be invoked directly, so each closed
             // T needs its own instantiated method.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UserData.Records.MethodInfoStoreGeneric_ApplyRemap<T>.Pointer, 0, (void**)args, ref exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UserData.Records.MethodInfoStoreGeneric_ApplyRemap<T>.Pointer, 0, (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -211,7 +211,7 @@ public sealed partial class UserData : Il2CppSystem.Object
                 nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this),
                     UserData.Records.ActionBinding.NativeMethodInfoPtr_ToString),
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this),
-                    (void**)args, ref exception);
+                    (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Converts the returned native string into a managed string.
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);

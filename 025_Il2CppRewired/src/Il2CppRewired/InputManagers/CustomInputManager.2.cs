@@ -109,7 +109,7 @@ namespace Il2CppRewired.InputManagers
                     System.IntPtr exc = System.IntPtr.Zero;
                     // The getter takes no arguments, so the argument array is null; any native
                     // exception comes back through exc instead of unwinding into managed code.
-                    System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ButtonCount_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ButtonCount_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     // Turns a native exception into a managed one, so the unbox below never runs
                     // on a failed call.
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -133,7 +133,7 @@ namespace Il2CppRewired.InputManagers
                     // throws here rather than passing a zero pointer to the invoke.
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     System.IntPtr exc = System.IntPtr.Zero;
-                    System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AxisCount_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AxisCount_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Unboxed as Int32 to match the getter's native return type named in its
                     // method pointer.
@@ -156,7 +156,7 @@ namespace Il2CppRewired.InputManagers
                     System.IntPtr exc = System.IntPtr.Zero;
                     // Calls the getter through the method pointer on this exact instance, so
                     // native overrides are not reached through managed virtual dispatch.
-                    System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The native getter's Int32 result comes back boxed and is unboxed here, as in
                     // the two count getters.

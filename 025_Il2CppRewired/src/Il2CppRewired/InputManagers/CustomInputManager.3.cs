@@ -18,7 +18,7 @@ namespace Il2CppRewired.InputManagers
 				IntPtr intPtr = IntPtr.Zero;
 				// Runs the native parameterless constructor on the object allocated by the base
 				// call above, so the wrapper points to an initialized instance.
-				IL2CPP.il2cpp_runtime_invoke(InputRouteMode.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(InputRouteMode.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 			private static readonly IntPtr entriesFieldPtr;
@@ -34,7 +34,7 @@ namespace Il2CppRewired.InputManagers
 					// Throws on a disposed or null wrapper before any native work starts.
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = IntPtr.Zero;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(InputRouteMode.countGetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(InputRouteMode.countGetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// The native call returns a boxed int; unboxing yields a pointer to its value,
 					// which is read here.
@@ -52,7 +52,7 @@ namespace Il2CppRewired.InputManagers
 				// invoke call.
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(joystick);
-				IL2CPP.il2cpp_runtime_invoke(InputRouteMode.setMapSelectorPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(InputRouteMode.setMapSelectorPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				// Rethrows any exception raised inside the native method as a managed exception.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
@@ -65,7 +65,7 @@ namespace Il2CppRewired.InputManagers
 				IntPtr intPtr = IntPtr.Zero;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(entry);
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(InputRouteMode.indexOfEntryPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(InputRouteMode.indexOfEntryPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(int*)IL2CPP.il2cpp_object_unbox(value);
 			}

@@ -189,7 +189,7 @@ namespace Il2CppRewired.InputManagers
                     nint exception = 0;
                     // Passing null as the argument array fits only because every method forwarded
                     // through here takes no parameters.
-                    nint result = IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
                     // A managed exception thrown inside the game is captured in the out slot and
                     // rethrown here, so callers see it as a normal exception instead of a silently
                     // ignored failure.

@@ -27,7 +27,7 @@ namespace Il2CppRewired.Utils
             args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
             // The method is static, so the instance pointer is 0. Arguments are passed as an array
             // of native pointers, one per parameter.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValidUnityJoystickName_Public_Static_Boolean_String_0, 0, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValidUnityJoystickName_Public_Static_Boolean_String_0, 0, (void**)args, out exception);
             // Any native exception must be rethrown before the result is touched. When the call
             // throws, the result is not a valid boxed bool and unboxing it would read invalid
             // memory.
@@ -49,7 +49,7 @@ namespace Il2CppRewired.Utils
             // A null curve becomes a zero pointer. How the native side handles that is up to the
             // native method.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(orig);
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Copy_Public_Static_AnimationCurve_AnimationCurve_0, 0, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Copy_Public_Static_AnimationCurve_AnimationCurve_0, 0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero result maps to null instead of a wrapper around address 0. The pool can hand
             // back an existing wrapper for the same native object.
@@ -67,7 +67,7 @@ namespace Il2CppRewired.Utils
             nint exception = default;
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsNullOrDestroyed_Public_Static_Boolean_Object_0, 0, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsNullOrDestroyed_Public_Static_Boolean_Object_0, 0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -79,7 +79,7 @@ namespace Il2CppRewired.Utils
             nint exception = default;
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kgOFBDzRHHNJaGfTkyzbLFkPEQYf_Internal_Static_ButtonStateFlags_String_0, 0, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kgOFBDzRHHNJaGfTkyzbLFkPEQYf_Internal_Static_ButtonStateFlags_String_0, 0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(ButtonStateFlags*)IL2CPP.il2cpp_object_unbox(result);
         }

@@ -1,7 +1,6 @@
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppSystem.IO;

@@ -1,5 +1,4 @@
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using System;
 using Il2CppYamlDotNet.Serialization;
 

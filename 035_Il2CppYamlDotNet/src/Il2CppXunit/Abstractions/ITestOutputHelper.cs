@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppXunit.Abstractions;
@@ -37,7 +36,7 @@ namespace Il2CppXunit.Abstractions
 			// methods are abstract; invoking the interface handle directly would have no body to
 			// run.
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ITestOutputHelper.NativeMethodInfoPtr_WriteLine_Public_Abstract_Virtual_New_Void_0);
-			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// A native exception is captured into the out pointer rather than thrown, so it must
 			// be rethrown here to reach managed callers.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -53,7 +52,7 @@ namespace Il2CppXunit.Abstractions
 			// passes a zero pointer.
 			arguments[0] = IL2CPP.ManagedStringToIl2Cpp(value);
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ITestOutputHelper.NativeMethodInfoPtr_WriteLine_Public_Abstract_Virtual_New_Void_String_0);
-			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -74,7 +73,7 @@ namespace Il2CppXunit.Abstractions
 			// the array.
 			arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(args);
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ITestOutputHelper.NativeMethodInfoPtr_WriteLine_Public_Abstract_Virtual_New_Void_String_Il2CppReferenceArray_1_Object_0);
-			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -23,7 +23,7 @@ public class Address : Il2CppSystem.Object
 			IntPtr zero = IntPtr.Zero;
 			// The getter takes no arguments, so a null argument array is passed.
 			void** ptr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(Address.NativeMethodInfoPtr_get_street_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(Address.NativeMethodInfoPtr_get_street_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 			// A native exception comes back through the out pointer rather than being thrown.
 			// Rethrow it before the result is converted, since the return value is not meaningful
 			// when the call failed.
@@ -41,7 +41,7 @@ public class Address : Il2CppSystem.Object
 			// copy of the managed string value.
 			void** array = stackalloc void*[1];
 			*array = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(Address.NativeMethodInfoPtr_set_street_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(Address.NativeMethodInfoPtr_set_street_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 	}
@@ -55,7 +55,7 @@ public class Address : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(Address.NativeMethodInfoPtr_get_city_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(Address.NativeMethodInfoPtr_get_city_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return IL2CPP.Il2CppStringToManaged(value);
 		}
@@ -68,7 +68,7 @@ public class Address : Il2CppSystem.Object
 			IntPtr zero = IntPtr.Zero;
 			void** array = stackalloc void*[1];
 			*array = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(Address.NativeMethodInfoPtr_set_city_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(Address.NativeMethodInfoPtr_set_city_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 	}
@@ -82,7 +82,7 @@ public class Address : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(Address.NativeMethodInfoPtr_get_state_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(Address.NativeMethodInfoPtr_get_state_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return IL2CPP.Il2CppStringToManaged(value);
 		}
@@ -95,7 +95,7 @@ public class Address : Il2CppSystem.Object
 			IntPtr zero = IntPtr.Zero;
 			void** array = stackalloc void*[1];
 			*array = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(Address.NativeMethodInfoPtr_set_state_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(Address.NativeMethodInfoPtr_set_state_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 	}
@@ -111,7 +111,7 @@ public class Address : Il2CppSystem.Object
 	{
 		IntPtr zero = IntPtr.Zero;
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(Address.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(Address.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 

@@ -1,7 +1,6 @@
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -52,7 +51,7 @@ namespace Il2CppYamlDotNet.Samples
 				System.IntPtr exc = default(System.IntPtr);
 				System.IntPtr* ptr = (System.IntPtr*)(void*)System.IntPtr.Zero;
 				// The getter takes no arguments, so the argument array is a null pointer.
-				System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_given_Public_get_String_0, obj, (void**)ptr, ref exc);
+				System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_given_Public_get_String_0, obj, (void**)ptr, out exc);
 				// This must run before the result is converted. When the native call threw, ptr2
 				// cannot be relied on.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -68,7 +67,7 @@ namespace Il2CppYamlDotNet.Samples
 				// single slot holds the native string pointer itself, converted from value.
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-				System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_given_Public_set_Void_String_0, obj, (void**)ptr, ref exc);
+				System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_given_Public_set_Void_String_0, obj, (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -81,7 +80,7 @@ namespace Il2CppYamlDotNet.Samples
 				System.IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exc = default(System.IntPtr);
 				System.IntPtr* ptr = (System.IntPtr*)(void*)System.IntPtr.Zero;
-				System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_family_Public_get_String_0, obj, (void**)ptr, ref exc);
+				System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_family_Public_get_String_0, obj, (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return IL2CPP.Il2CppStringToManaged(ptr2);
 			}
@@ -93,7 +92,7 @@ namespace Il2CppYamlDotNet.Samples
 				System.IntPtr exc = default(System.IntPtr);
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-				System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_family_Public_set_Void_String_0, obj, (void**)ptr, ref exc);
+				System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_family_Public_set_Void_String_0, obj, (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -109,7 +108,7 @@ namespace Il2CppYamlDotNet.Samples
 		{
 			System.IntPtr exc = default(System.IntPtr);
 			System.IntPtr* ptr = (System.IntPtr*)(void*)System.IntPtr.Zero;
-			System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -1,7 +1,6 @@
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -61,7 +60,7 @@ namespace Il2CppYamlDotNet.Samples
 				System.IntPtr* ptr = (System.IntPtr*)(void*)System.IntPtr.Zero;
 				// Reads through the native getter, so any logic in it runs, unlike
 				// _part_no_k__BackingField.
-				System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_part_no_Public_get_String_0, obj, (void**)ptr, ref exc);
+				System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_part_no_Public_get_String_0, obj, (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return IL2CPP.Il2CppStringToManaged(ptr2);
 			}
@@ -74,7 +73,7 @@ namespace Il2CppYamlDotNet.Samples
 				// One argument slot, holding the native string made from value.
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-				System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_part_no_Public_set_Void_String_0, obj, (void**)ptr, ref exc);
+				System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_part_no_Public_set_Void_String_0, obj, (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -87,7 +86,7 @@ namespace Il2CppYamlDotNet.Samples
 				System.IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exc = default(System.IntPtr);
 				System.IntPtr* ptr = (System.IntPtr*)(void*)System.IntPtr.Zero;
-				System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_descrip_Public_get_String_0, obj, (void**)ptr, ref exc);
+				System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_descrip_Public_get_String_0, obj, (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return IL2CPP.Il2CppStringToManaged(ptr2);
 			}
@@ -99,7 +98,7 @@ namespace Il2CppYamlDotNet.Samples
 				System.IntPtr exc = default(System.IntPtr);
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-				System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_descrip_Public_set_Void_String_0, obj, (void**)ptr, ref exc);
+				System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_descrip_Public_set_Void_String_0, obj, (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -114,7 +113,7 @@ namespace Il2CppYamlDotNet.Samples
 				System.IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exc = default(System.IntPtr);
 				System.IntPtr* ptr = (System.IntPtr*)(void*)System.IntPtr.Zero;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_price_Public_get_Decimal_0, obj, (void**)ptr, ref exc);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_price_Public_get_Decimal_0, obj, (void**)ptr, out exc);
 				// Checked before unboxing, because after a native exception intPtr cannot be
 				// relied on as a box.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -132,7 +131,7 @@ namespace Il2CppYamlDotNet.Samples
 				System.IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exc = default(System.IntPtr);
 				System.IntPtr* ptr = (System.IntPtr*)(void*)System.IntPtr.Zero;
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_quantity_Public_get_Int32_0, obj, (void**)ptr, ref exc);
+				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_quantity_Public_get_Int32_0, obj, (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Same unboxing for the Int32 result. The int is copied out, so later changes to
 				// the object do not affect it.
@@ -151,7 +150,7 @@ namespace Il2CppYamlDotNet.Samples
 		{
 			System.IntPtr exc = default(System.IntPtr);
 			System.IntPtr* ptr = (System.IntPtr*)(void*)System.IntPtr.Zero;
-			System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -24,7 +24,7 @@ namespace Il2CppYamlDotNet.Samples
                 // before the invoke is set up.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Receipt.NativeMethodInfoPtr_get_receipt_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Receipt.NativeMethodInfoPtr_get_receipt_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 // The runtime reports a thrown native exception through the out slot instead of
                 // unwinding into managed code. This check must come before the result is used,
                 // because the result is not meaningful when an exception was raised.
@@ -43,7 +43,7 @@ namespace Il2CppYamlDotNet.Samples
                 // runtime_invoke takes its arguments as an array of pointers. The address of the
                 // single local serves as that one-element array, so the local must stay in scope
                 // until the call returns.
-                IL2CPP.il2cpp_runtime_invoke(Receipt.NativeMethodInfoPtr_set_receipt_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), ref exception);
+                IL2CPP.il2cpp_runtime_invoke(Receipt.NativeMethodInfoPtr_set_receipt_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -56,7 +56,7 @@ namespace Il2CppYamlDotNet.Samples
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Receipt.NativeMethodInfoPtr_get_date_Public_get_DateTime_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Receipt.NativeMethodInfoPtr_get_date_Public_get_DateTime_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A value-type result comes back from runtime_invoke as a boxed object. Unboxing
                 // yields a pointer to the struct inside the box, and dereferencing it returns a
@@ -73,7 +73,7 @@ namespace Il2CppYamlDotNet.Samples
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Receipt.NativeMethodInfoPtr_get_customer_Public_get_Customer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Receipt.NativeMethodInfoPtr_get_customer_Public_get_Customer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr value = intPtr;
                 Customer result;
@@ -98,7 +98,7 @@ namespace Il2CppYamlDotNet.Samples
                 // The plain conversion, not the NotNull one, is used for the argument, so
                 // assigning null passes a zero pointer and clears the native reference.
                 IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(Receipt.NativeMethodInfoPtr_set_customer_Public_set_Void_Customer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), ref exception);
+                IL2CPP.il2cpp_runtime_invoke(Receipt.NativeMethodInfoPtr_set_customer_Public_set_Void_Customer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -111,7 +111,7 @@ namespace Il2CppYamlDotNet.Samples
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Receipt.NativeMethodInfoPtr_get_items_Public_get_Il2CppReferenceArray_1_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Receipt.NativeMethodInfoPtr_get_items_Public_get_Il2CppReferenceArray_1_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr value = intPtr;
                 Il2CppReferenceArray<Item> result;
@@ -135,7 +135,7 @@ namespace Il2CppYamlDotNet.Samples
                 IntPtr exception = default;
                 // A null array is passed as a zero pointer and clears the native items reference.
                 IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(Receipt.NativeMethodInfoPtr_set_items_Public_set_Void_Il2CppReferenceArray_1_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), ref exception);
+                IL2CPP.il2cpp_runtime_invoke(Receipt.NativeMethodInfoPtr_set_items_Public_set_Void_Il2CppReferenceArray_1_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -148,7 +148,7 @@ namespace Il2CppYamlDotNet.Samples
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Receipt.NativeMethodInfoPtr_get_bill_to_Public_get_Address_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Receipt.NativeMethodInfoPtr_get_bill_to_Public_get_Address_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr value = intPtr;
                 Address result;
@@ -171,7 +171,7 @@ namespace Il2CppYamlDotNet.Samples
                 // Null clears the native billing address, because the plain conversion turns it
                 // into a zero pointer.
                 IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(Receipt.NativeMethodInfoPtr_set_bill_to_Public_set_Void_Address_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), ref exception);
+                IL2CPP.il2cpp_runtime_invoke(Receipt.NativeMethodInfoPtr_set_bill_to_Public_set_Void_Address_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -184,7 +184,7 @@ namespace Il2CppYamlDotNet.Samples
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Receipt.NativeMethodInfoPtr_get_ship_to_Public_get_Address_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Receipt.NativeMethodInfoPtr_get_ship_to_Public_get_Address_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr value = intPtr;
                 Address result;
@@ -207,7 +207,7 @@ namespace Il2CppYamlDotNet.Samples
                 // Null clears the native shipping address, because the plain conversion turns it
                 // into a zero pointer.
                 IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(Receipt.NativeMethodInfoPtr_set_ship_to_Public_set_Void_Address_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), ref exception);
+                IL2CPP.il2cpp_runtime_invoke(Receipt.NativeMethodInfoPtr_set_ship_to_Public_set_Void_Address_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -220,7 +220,7 @@ namespace Il2CppYamlDotNet.Samples
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Receipt.NativeMethodInfoPtr_get_specialDelivery_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Receipt.NativeMethodInfoPtr_get_specialDelivery_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -233,7 +233,7 @@ namespace Il2CppYamlDotNet.Samples
                 // Same conversion as the receipt setter, since the native setter accepts only a
                 // native string pointer.
                 IntPtr intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(Receipt.NativeMethodInfoPtr_set_specialDelivery_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), ref exception);
+                IL2CPP.il2cpp_runtime_invoke(Receipt.NativeMethodInfoPtr_set_specialDelivery_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -246,7 +246,7 @@ namespace Il2CppYamlDotNet.Samples
             IntPtr exception = default;
             // Runs the native parameterless constructor on the freshly allocated object. Any
             // native exception is rethrown below.
-            IL2CPP.il2cpp_runtime_invoke(Receipt.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(Receipt.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -1,8 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppXunit.Abstractions;
 
@@ -45,7 +43,7 @@ public class DeserializingMultipleDocuments : Il2CppSystem.Object
         // pointer rather than throwing here.
         void** ptr = stackalloc void*[1];
         ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(output);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ITestOutputHelper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ITestOutputHelper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -59,7 +57,7 @@ public class DeserializingMultipleDocuments : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         // Main takes no arguments, so a null argument array is passed.
         void** parms = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Main_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Main_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -141,7 +139,7 @@ public class LoadingAYamlStream : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[1];
         ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(output);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ITestOutputHelper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ITestOutputHelper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -154,7 +152,7 @@ public class LoadingAYamlStream : Il2CppSystem.Object
         void** parms = null;
         // Any native exception from Main surfaces here as a managed one, after the call has
         // finished.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Main_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Main_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -221,7 +219,7 @@ public class SerializeObjectGraph : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[1];
         ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(output);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ITestOutputHelper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ITestOutputHelper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -233,7 +231,7 @@ public class SerializeObjectGraph : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         void** parms = null;
         // Runs the native Main, which reports through the stored output helper.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Main_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Main_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

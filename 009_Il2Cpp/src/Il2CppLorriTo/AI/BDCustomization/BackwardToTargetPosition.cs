@@ -58,7 +58,7 @@ public class BackwardToTargetPosition : Il2CppBehaviorDesigner.Runtime.Tasks.Act
 		IntPtr exception = IntPtr.Zero;
 		// Looks up the virtual slot on the live object, so a native subclass override is called
 		// instead of this class's own body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, BackwardToTargetPosition.NativeMethodInfoPtr_OnAwake_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, BackwardToTargetPosition.NativeMethodInfoPtr_OnAwake_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// Turns a native exception, captured through the reference argument, into a managed throw.
 		// It must run before any result is used.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -71,7 +71,7 @@ public class BackwardToTargetPosition : Il2CppBehaviorDesigner.Runtime.Tasks.Act
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, BackwardToTargetPosition.NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, BackwardToTargetPosition.NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -82,7 +82,7 @@ public class BackwardToTargetPosition : Il2CppBehaviorDesigner.Runtime.Tasks.Act
 	{
 		IntPtr exception = IntPtr.Zero;
 		// This is private in native code, so it is invoked directly with no virtual lookup.
-		IL2CPP.il2cpp_runtime_invoke(BackwardToTargetPosition.NativeMethodInfoPtr_CheckAndMove_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(BackwardToTargetPosition.NativeMethodInfoPtr_CheckAndMove_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -93,7 +93,7 @@ public class BackwardToTargetPosition : Il2CppBehaviorDesigner.Runtime.Tasks.Act
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, BackwardToTargetPosition.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, BackwardToTargetPosition.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns the enum boxed, so the value is read through the unboxed
 		// pointer. This is only reached when no exception was raised.
@@ -107,7 +107,7 @@ public class BackwardToTargetPosition : Il2CppBehaviorDesigner.Runtime.Tasks.Act
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, BackwardToTargetPosition.NativeMethodInfoPtr_OnEnd_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, BackwardToTargetPosition.NativeMethodInfoPtr_OnEnd_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -121,7 +121,7 @@ public class BackwardToTargetPosition : Il2CppBehaviorDesigner.Runtime.Tasks.Act
 	public unsafe Vector3 Target()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BackwardToTargetPosition.NativeMethodInfoPtr_Target_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BackwardToTargetPosition.NativeMethodInfoPtr_Target_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A Vector3 comes back boxed, and the copy here is read from the unboxed data.
 		return *(Vector3*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
@@ -132,7 +132,7 @@ public class BackwardToTargetPosition : Il2CppBehaviorDesigner.Runtime.Tasks.Act
 	public unsafe bool HasArrived()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BackwardToTargetPosition.NativeMethodInfoPtr_HasArrived_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BackwardToTargetPosition.NativeMethodInfoPtr_HasArrived_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A bool result is unboxed the same way as the other value results.
 		return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
@@ -148,7 +148,7 @@ public class BackwardToTargetPosition : Il2CppBehaviorDesigner.Runtime.Tasks.Act
 	public unsafe BackwardToTargetPosition() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BackwardToTargetPosition>.NativeClassPtr))
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(BackwardToTargetPosition.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(BackwardToTargetPosition.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -5,7 +5,6 @@ using Il2CppBehaviorDesigner.Runtime.Tasks;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -106,7 +105,7 @@ public class SetInt : global::Il2CppBehaviorDesigner.Runtime.Tasks.Action
 		IntPtr arg = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default;
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppBehaviorDesigner.Runtime.Tasks.Unity.Math.SetInt.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), arg, ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppBehaviorDesigner.Runtime.Tasks.Unity.Math.SetInt.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), arg, ptr, out intPtr);
 		// A native exception comes back through the out pointer, not as a managed throw, and is
 		// rethrown here before the result is touched.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -123,7 +122,7 @@ public class SetInt : global::Il2CppBehaviorDesigner.Runtime.Tasks.Action
 		void** ptr = null;
 		// The returned pointer is unused because the native method returns nothing; only the
 		// exception slot matters.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppBehaviorDesigner.Runtime.Tasks.Unity.Math.SetInt.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), arg, ptr, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppBehaviorDesigner.Runtime.Tasks.Unity.Math.SetInt.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), arg, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -132,7 +131,7 @@ public class SetInt : global::Il2CppBehaviorDesigner.Runtime.Tasks.Action
 	public unsafe SetInt() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppBehaviorDesigner.Runtime.Tasks.Unity.Math.SetInt>.NativeClassPtr))
 	{
 		IntPtr exc = default;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(global::Il2CppBehaviorDesigner.Runtime.Tasks.Unity.Math.SetInt.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(global::Il2CppBehaviorDesigner.Runtime.Tasks.Unity.Math.SetInt.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

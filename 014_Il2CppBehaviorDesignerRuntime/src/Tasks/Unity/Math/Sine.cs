@@ -5,7 +5,6 @@ using Il2CppBehaviorDesigner.Runtime.Tasks;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -71,7 +70,7 @@ public class Sine : global::Il2CppBehaviorDesigner.Runtime.Tasks.Action
 		void** ptr = null;
 		// Dispatch is virtual on the native object, so a subclass override of OnUpdate is the one
 		// invoked.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppBehaviorDesigner.Runtime.Tasks.Unity.Math.Sine.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), arg, ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppBehaviorDesigner.Runtime.Tasks.Unity.Math.Sine.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), arg, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Only after the exception check is the boxed status unboxed, since on failure there is no
 		// valid result to read.
@@ -85,7 +84,7 @@ public class Sine : global::Il2CppBehaviorDesigner.Runtime.Tasks.Action
 		IntPtr arg = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default;
 		void** ptr = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppBehaviorDesigner.Runtime.Tasks.Unity.Math.Sine.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), arg, ptr, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppBehaviorDesigner.Runtime.Tasks.Unity.Math.Sine.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), arg, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -94,7 +93,7 @@ public class Sine : global::Il2CppBehaviorDesigner.Runtime.Tasks.Action
 	public unsafe Sine() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppBehaviorDesigner.Runtime.Tasks.Unity.Math.Sine>.NativeClassPtr))
 	{
 		IntPtr exc = default;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(global::Il2CppBehaviorDesigner.Runtime.Tasks.Unity.Math.Sine.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(global::Il2CppBehaviorDesigner.Runtime.Tasks.Unity.Math.Sine.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -5,7 +5,6 @@ using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
@@ -98,7 +97,7 @@ public class FindWithTag : Action
     IntPtr exc = IntPtr.Zero;
     // Resolves the virtual slot on the actual native object so native overrides are dispatched.
     // The null argument array matches the parameterless signature.
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), FindWithTag.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), FindWithTag.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
     // Any native exception is rethrown here, before the result is read.
     Il2CppException.RaiseExceptionIfNecessary(exc);
     // The runtime returns the TaskStatus boxed, so it is unboxed and read in place.
@@ -111,7 +110,7 @@ public class FindWithTag : Action
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
     IntPtr exc = IntPtr.Zero;
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), FindWithTag.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), FindWithTag.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -121,7 +120,7 @@ public class FindWithTag : Action
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FindWithTag>.NativeClassPtr))
   {
     IntPtr exc = IntPtr.Zero;
-    IL2CPP.il2cpp_runtime_invoke(FindWithTag.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+    IL2CPP.il2cpp_runtime_invoke(FindWithTag.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 

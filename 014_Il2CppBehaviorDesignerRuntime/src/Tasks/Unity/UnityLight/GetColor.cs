@@ -6,7 +6,6 @@ using Il2CppBehaviorDesigner.Runtime.Tasks.Unity.UnityLight;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -167,7 +166,7 @@ public class GetColor : global::Il2CppBehaviorDesigner.Runtime.Tasks.Action
 		void** ptr = null;
 		// Virtual dispatch on the native object; the returned pointer is ignored since the method
 		// returns nothing.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppBehaviorDesigner.Runtime.Tasks.Unity.UnityLight.GetColor.NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0), arg, ptr, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppBehaviorDesigner.Runtime.Tasks.Unity.UnityLight.GetColor.NativeMethodInfoPtr_OnStart_Public_Virtual_Void_0), arg, ptr, out intPtr);
 		// A native exception is raised as a managed one here, so the caller sees the failure
 		// immediately.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -182,7 +181,7 @@ public class GetColor : global::Il2CppBehaviorDesigner.Runtime.Tasks.Action
 		void** ptr = null;
 		// Dispatch is virtual on the native object, so a subclass override of OnUpdate is the one
 		// invoked.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppBehaviorDesigner.Runtime.Tasks.Unity.UnityLight.GetColor.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), arg, ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppBehaviorDesigner.Runtime.Tasks.Unity.UnityLight.GetColor.NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), arg, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The boxed status is unboxed only after the exception check, because a failed call leaves
 		// no result to read.
@@ -198,7 +197,7 @@ public class GetColor : global::Il2CppBehaviorDesigner.Runtime.Tasks.Action
 		void** ptr = null;
 		// The native OnReset runs with no arguments, and any exception it throws comes back
 		// through the out pointer.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppBehaviorDesigner.Runtime.Tasks.Unity.UnityLight.GetColor.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), arg, ptr, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::Il2CppBehaviorDesigner.Runtime.Tasks.Unity.UnityLight.GetColor.NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), arg, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -207,7 +206,7 @@ public class GetColor : global::Il2CppBehaviorDesigner.Runtime.Tasks.Action
 	public unsafe GetColor() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppBehaviorDesigner.Runtime.Tasks.Unity.UnityLight.GetColor>.NativeClassPtr))
 	{
 		IntPtr exc = default;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(global::Il2CppBehaviorDesigner.Runtime.Tasks.Unity.UnityLight.GetColor.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(global::Il2CppBehaviorDesigner.Runtime.Tasks.Unity.UnityLight.GetColor.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 
@@ -29,7 +28,7 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks.Unity.UnityString
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2CppException = (IntPtr.Zero);
             // IL2CPP calling convention for `OnUpdate` method.
-            var retPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(null), ref il2CppException);
+            var retPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnUpdate_Public_Virtual_TaskStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(null), out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             // Reads the boxed task status the native update returned; the exception check above
             // must come first.
@@ -42,7 +41,7 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks.Unity.UnityString
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2CppException = (IntPtr.Zero);
             // IL2CPP calling convention for `OnReset` method.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(null), ref il2CppException);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(null), out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
 
         }
@@ -53,7 +52,7 @@ namespace Il2CppBehaviorDesigner.Runtime.Tasks.Unity.UnityString
         {
             var il2CppException = (IntPtr.Zero);
             // IL2CPP calling convention for `.ctor` method.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(null), ref il2CppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(null), out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
 
         }

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -54,7 +53,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 					IntPtr value = default(IntPtr);
 					// Dispose runs natively with no arguments; a native exception is captured in
 					// value and rethrown on the next line as a managed exception.
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, pointer, null, ref value);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, pointer, null, out value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 				}
 
@@ -66,7 +65,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 					IntPtr value = default(IntPtr);
 					// MoveNext advances the native walk; a native exception is rethrown as managed
 					// before the result is unboxed.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, pointer, null, ref value);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, pointer, null, out value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					// The native call returns a boxed bool, so the result has to be unboxed before
 					// reading; a zero return here would be dereferenced without a check.
@@ -81,7 +80,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 					{
 						IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr value = default(IntPtr);
-						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_OSX_Base_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0, pointer, null, ref value);
+						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_OSX_Base_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0, pointer, null, out value);
 						Il2CppException.RaiseExceptionIfNecessary(value);
 						IntPtr intPtr2 = intPtr;
 						// A zero pointer from the native getter maps to null instead of a wrapper,
@@ -98,7 +97,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 					IntPtr value = default(IntPtr);
 					// Reset restarts the native walk; any native exception surfaces as a managed
 					// one.
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, pointer, null, ref value);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, pointer, null, out value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 				}
 
@@ -112,7 +111,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 						IntPtr value = default(IntPtr);
 						// The non-generic current getter returns the same item as an untyped
 						// object; zero maps to null.
-						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, pointer, null, ref value);
+						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, pointer, null, out value);
 						Il2CppException.RaiseExceptionIfNecessary(value);
 						IntPtr intPtr2 = intPtr;
 						return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
@@ -127,7 +126,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 					IntPtr value = default(IntPtr);
 					// Returns an enumerator from the native side; the returned object may be this
 					// same instance or a new one, as native code decides.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_OSX_Base_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0, pointer, null, ref value);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_OSX_Base_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0, pointer, null, out value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					IntPtr intPtr2 = intPtr;
 					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Axis>>(intPtr2);
@@ -139,7 +138,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 				{
 					IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr value = default(IntPtr);
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, pointer, null, ref value);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, pointer, null, out value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					IntPtr intPtr2 = intPtr;
 					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);

@@ -70,7 +70,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 // before any invoke is attempted.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
             }
 
@@ -85,7 +85,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default;
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
 
                 // Unboxing relies on the call having succeeded, which the line above guarantees by
@@ -105,7 +105,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ex = default;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__get_Current_Private_Virtual_Final_New_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__get_Current_Private_Virtual_Final_New_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
                     Il2CppException.RaiseExceptionIfNecessary(ex);
                     var intPtrValue = intPtr;
 
@@ -125,7 +125,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
             }
 
@@ -141,7 +141,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ex = default;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
                     Il2CppException.RaiseExceptionIfNecessary(ex);
                     var intPtrValue = intPtr;
 
@@ -161,7 +161,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 var intPtrValue = intPtr;
 
@@ -180,7 +180,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 var intPtrValue = intPtr;
 

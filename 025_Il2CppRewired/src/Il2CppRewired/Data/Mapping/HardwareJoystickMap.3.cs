@@ -24,7 +24,7 @@ namespace Il2CppRewired.Data.Mapping
                 // The native method is invoked by its cached method pointer with no arguments; a
                 // native exception is raised by the next line, so the result is read only after a
                 // successful call.
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Linux_Base.AxisCollection.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Linux_Base_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Linux_Base.AxisCollection.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Linux_Base_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr ptr = num;
                 global::Il2CppSystem.Collections.Generic.IEnumerator<HardwareJoystickMap.Platform_Linux_Base.Axis> enumerator;
@@ -45,7 +45,7 @@ namespace Il2CppRewired.Data.Mapping
                 IntPtr exception = IntPtr.Zero;
                 // Same pattern as the generic enumerator call, but the result is wrapped as the
                 // non-generic enumerator interface.
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Linux_Base.AxisCollection.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Linux_Base.AxisCollection.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr ptr = num;
                 global::Il2CppSystem.Collections.IEnumerator enumerator;
@@ -226,7 +226,7 @@ namespace Il2CppRewired.Data.Mapping
                 // Dispose, MoveNext, Reset and both Current getters all forward to the native
                 // enumerator, so its state lives only on the native side and this wrapper keeps
                 // none of its own.
-                IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Linux_Base.ButtonEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Linux_Base.ButtonEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
               }
 
@@ -236,7 +236,7 @@ namespace Il2CppRewired.Data.Mapping
               {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Linux_Base.ButtonEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Linux_Base.ButtonEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 // Exceptions raised on the native side come back through the out pointer and are
                 // rethrown here as managed exceptions, before the result is touched.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -257,7 +257,7 @@ namespace Il2CppRewired.Data.Mapping
                   IntPtr exception = IntPtr.Zero;
                   // Current goes through the generic IEnumerator getter and yields a typed Button,
                   // or null when the native side returns no object.
-                  IntPtr num = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Linux_Base.ButtonEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Linux_Base_Button__get_Current_Private_Virtual_Final_New_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                  IntPtr num = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Linux_Base.ButtonEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Linux_Base_Button__get_Current_Private_Virtual_Final_New_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                   Il2CppException.RaiseExceptionIfNecessary(exception);
                   IntPtr ptr = num;
                   HardwareJoystickMap.Platform_Linux_Base.Button button;
@@ -277,7 +277,7 @@ namespace Il2CppRewired.Data.Mapping
                 IntPtr exception = IntPtr.Zero;
                 // Reset is forwarded unchanged, so whatever the native enumerator does on reset,
                 // including throwing, surfaces here as a managed exception.
-                IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Linux_Base.ButtonEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Linux_Base.ButtonEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
               }
 
@@ -291,7 +291,7 @@ namespace Il2CppRewired.Data.Mapping
                   IntPtr exception = IntPtr.Zero;
                   // CurrentValue calls the non-generic getter and wraps the result only as a base
                   // object, so callers must cast it to Button themselves.
-                  IntPtr num = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Linux_Base.ButtonEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                  IntPtr num = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Linux_Base.ButtonEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                   Il2CppException.RaiseExceptionIfNecessary(exception);
                   IntPtr ptr = num;
                   global::Il2CppSystem.Object @object;

@@ -20,7 +20,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 				IntPtr val = default(IntPtr);
 				// The error slot starts as zero and is filled by the runtime if the managed call
 				// throws. It must be checked before the returned pointer is used.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				IntPtr intPtr2 = intPtr;
 				// A zero native pointer maps to null. Any other value is wrapped through the
@@ -178,7 +178,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 				IntPtr obj = default(IntPtr);
 				// A void call: only the error slot is checked, and any native exception is
 				// rethrown here as a managed one.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
 			}
 
@@ -190,7 +190,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 				// from its native object.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr obj = default(IntPtr);
-				IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+				IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
 				// The runtime returns the bool boxed, so the result is unboxed before being read.
 				// Checking the error slot first prevents unboxing a result that was never
@@ -209,7 +209,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 					// This goes through the generic enumerator interface's Current. It returns
 					// null when the native value is a zero pointer, for example before the first
 					// MoveNext or after the end, if the native side leaves it empty there.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__get_Current_Private_Virtual_Final_New_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__get_Current_Private_Virtual_Final_New_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 					Il2CppException.RaiseExceptionIfNecessary(obj);
 					IntPtr intPtr2 = intPtr;
 					Platform_Custom.Button val = ((intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Platform_Custom.Button>(intPtr2) : null);
@@ -225,7 +225,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 				IntPtr obj = default(IntPtr);
 				// Reset runs the native implementation unchanged. Any exception it raises comes
 				// back through the error slot.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
 			}
 
@@ -237,7 +237,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr obj = default(IntPtr);
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 					Il2CppException.RaiseExceptionIfNecessary(obj);
 					IntPtr intPtr2 = intPtr;
 					// This is the non-generic Current, wrapped as a plain object. Callers need
@@ -255,7 +255,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 				IntPtr val = default(IntPtr);
 				// Returns whatever enumerator the native method hands back. That may be this same
 				// instance or a new one, and the wrapper does not decide which.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Collections.Generic.IEnumerator<Platform_Custom.Button> val2 = ((intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Platform_Custom.Button>>(intPtr2) : null);
@@ -268,7 +268,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr val = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Collections.IEnumerator val2 = ((intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2) : null);

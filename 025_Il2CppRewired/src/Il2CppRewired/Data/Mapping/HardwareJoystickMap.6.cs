@@ -5,8 +5,6 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -176,7 +174,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				void** intPtrArgs = null;
 				// A parameterless instance call, so the argument array is null. Any native
 				// exception is returned through ex2 rather than thrown.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArgs, ref ex2);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArgs, out ex2);
 				// Turns a native exception reported by the invoke into a managed throw. Skipping
 				// it would silently ignore failures.
 				Il2CppException.RaiseExceptionIfNecessary(ex2);
@@ -190,7 +188,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				IntPtr ex2 = default(IntPtr);
 				void** intPtrArgs = null;
 				// The runtime invoke returns a boxed native bool, never a raw value.
-				IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArgs, ref ex2);
+				IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArgs, out ex2);
 				Il2CppException.RaiseExceptionIfNecessary(ex2);
 				// Unboxes the native bool. This assumes the invoke succeeded, which the check on
 				// the line above ensures.
@@ -208,7 +206,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 					void** intPtrArgs = null;
 					// Calls the native typed Current getter. Its value depends on the iterator's
 					// position set by MoveNext.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_SDL2_Base_Button__get_Current_Private_Virtual_Final_New_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArgs, ref ex);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_SDL2_Base_Button__get_Current_Private_Virtual_Final_New_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArgs, out ex);
 					Il2CppException.RaiseExceptionIfNecessary(ex);
 					IntPtr value = intPtr;
 					// A null native button maps to null rather than to a wrapper around a zero
@@ -226,7 +224,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				void** intPtrArgs = null;
 				// Forwards to the native Reset. Whatever that method does, including throwing,
 				// surfaces through the exception check below.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArgs, ref ex);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArgs, out ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 			}
 
@@ -241,7 +239,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 					void** intPtrArgs = null;
 					// The untyped Current, wrapped as a plain object. Callers must cast it to get
 					// a button.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArgs, ref ex);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArgs, out ex);
 					Il2CppException.RaiseExceptionIfNecessary(ex);
 					IntPtr value = intPtr;
 					return (intPtr != 0) ? Il2CppObjectPool.Get<Object>(value) : null;
@@ -257,7 +255,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				void** intPtrArgs = null;
 				// The native GetEnumerator may return this same object or a new one. Either way
 				// the result is wrapped from whatever pointer comes back.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_SDL2_Base_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArgs, ref ex2);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_SDL2_Base_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArgs, out ex2);
 				Il2CppException.RaiseExceptionIfNecessary(ex2);
 				IntPtr value = intPtr;
 				return (intPtr != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Platform_SDL2_Base.Button>>(value) : null;
@@ -271,7 +269,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				IntPtr ex2 = default(IntPtr);
 				void** intPtrArgs = null;
 				// Same call through the non-generic interface slot. A null result maps to null.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArgs, ref ex2);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArgs, out ex2);
 				Il2CppException.RaiseExceptionIfNecessary(ex2);
 				IntPtr value = intPtr;
 				return (intPtr != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value) : null;

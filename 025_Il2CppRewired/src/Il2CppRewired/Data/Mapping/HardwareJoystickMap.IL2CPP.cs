@@ -88,7 +88,7 @@ namespace Il2CppRewired.Data.Mapping{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr* async_state = null;
 					IntPtr exc = default;
-					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)async_state, ref exc);
+					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)async_state, out exc);
 					// A native exception comes back through exc and is rethrown as a managed
 					// exception, so no code after this runs on failure.
 					Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -100,7 +100,7 @@ namespace Il2CppRewired.Data.Mapping{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr* asyncState = null;
 					IntPtr exc = default;
-					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)asyncState, ref exc);
+					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)asyncState, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// The native method returns a boxed bool, so the result must be unboxed before
 					// reading; a null box is not guarded here.
@@ -114,7 +114,7 @@ namespace Il2CppRewired.Data.Mapping{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr* asyncState = null;
 						IntPtr exc = default;
-						IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__get_Current_Private_Virtual_Final_New_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)asyncState, ref exc);
+						IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__get_Current_Private_Virtual_Final_New_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)asyncState, out exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 						IntPtr ptr2 = ptr;
 						// A zero pointer maps to null; otherwise the pool returns a wrapper for
@@ -129,7 +129,7 @@ namespace Il2CppRewired.Data.Mapping{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr* asyncState = null;
 					IntPtr exc = default;
-					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)asyncState, ref exc);
+					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)asyncState, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
@@ -144,7 +144,7 @@ namespace Il2CppRewired.Data.Mapping{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr* asyncState = null;
 						IntPtr exc = default;
-						IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)asyncState, ref exc);
+						IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)asyncState, out exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 						IntPtr ptr2 = ptr;
 						return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr2);
@@ -157,7 +157,7 @@ namespace Il2CppRewired.Data.Mapping{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr* asyncState = null;
 					IntPtr exc = default;
-					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)asyncState, ref exc);
+					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)asyncState, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					IntPtr ptr2 = ptr;
 					return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Platform_Custom.Button>>(ptr2);
@@ -169,7 +169,7 @@ namespace Il2CppRewired.Data.Mapping{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr* asyncState = null;
 					IntPtr exc = default;
-					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)asyncState, ref exc);
+					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)asyncState, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					IntPtr ptr2 = ptr;
 					return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr2);

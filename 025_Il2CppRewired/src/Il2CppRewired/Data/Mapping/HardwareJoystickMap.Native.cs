@@ -57,7 +57,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
             // Every invoke starts with a zero exception slot; the runtime fills it only when the
             // native call throws.
             IntPtr exception = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // Turns a native exception reported through the out pointer into a managed one, so
             // failures in the native dispose surface here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -68,7 +68,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
         public unsafe bool MoveNext()
         {
             IntPtr exception = default;
-            var nativePointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            var nativePointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime hands back a boxed bool; unboxing reads the value in place. False means
             // the walk has passed the last identifier.
@@ -81,7 +81,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
             get
             {
                 IntPtr exception = default;
-                var nativePointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Guid__get_Current_Private_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                var nativePointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Guid__get_Current_Private_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Guid is a value type, so the boxed result is copied out through the unbox
                 // pointer and the caller gets its own copy.
@@ -97,7 +97,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
         public unsafe void System_Collections_IEnumerator_Reset()
         {
             IntPtr exception = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -112,7 +112,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
             get
             {
                 IntPtr exception = default;
-                var nativePointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                var nativePointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer maps to null; otherwise the object pool returns the wrapper for
                 // that native object.
@@ -125,7 +125,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
         public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Il2CppSystem.Guid> System_Collections_Generic_IEnumerable_System_Guid__GetEnumerator()
         {
             IntPtr exception = default;
-            var nativePointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Guid__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            var nativePointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Guid__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 
             // The returned enumerator may be this same native object; the pool hands back the
@@ -138,7 +138,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
         public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
         {
             IntPtr exception = default;
-            var nativePointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            var nativePointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 
             return nativePointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(nativePointer);

@@ -173,7 +173,7 @@ namespace Il2CppRewired.Data.Mapping
                         // None of these methods takes arguments, so a null argument array is
                         // passed to the invoke.
                         void* ptr = (void*)null;
-                        IntPtr ptr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_OSX_Base.Elements.tgdnUQSGUqtCjxCWBfVKFcejFTpbb.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ptr2);
+                        IntPtr ptr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_OSX_Base.Elements.tgdnUQSGUqtCjxCWBfVKFcejFTpbb.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ptr2);
                         // This check must come right after the invoke. If the native Dispose
                         // threw, ptr2 holds the exception, and it is raised here as a managed
                         // exception; without the check the failure would pass silently.
@@ -191,7 +191,7 @@ namespace Il2CppRewired.Data.Mapping
                     {
                         IntPtr ptr2 = default(IntPtr);
                         void* ptr = (void*)null;
-                        IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_OSX_Base.Elements.tgdnUQSGUqtCjxCWBfVKFcejFTpbb.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ptr2);
+                        IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_OSX_Base.Elements.tgdnUQSGUqtCjxCWBfVKFcejFTpbb.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ptr2);
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr2);
                         // The native invoke returns even a bool result as a boxed object, so it
                         // must be unboxed before reading. Reading intPtr directly as a bool would
@@ -211,7 +211,7 @@ namespace Il2CppRewired.Data.Mapping
                         get {
                             IntPtr ptr2 = default(IntPtr);
                             void* ptr = (void*)null;
-                            IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_OSX_Base.Elements.tgdnUQSGUqtCjxCWBfVKFcejFTpbb.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_OSX_Base_Button__get_Current_Private_Virtual_Final_New_get_Button_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ptr2);
+                            IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_OSX_Base.Elements.tgdnUQSGUqtCjxCWBfVKFcejFTpbb.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_OSX_Base_Button__get_Current_Private_Virtual_Final_New_get_Button_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ptr2);
                             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr2);
                             IntPtr value = intPtr;
                             // A null native result maps to null rather than to an empty wrapper.
@@ -230,7 +230,7 @@ namespace Il2CppRewired.Data.Mapping
                     {
                         IntPtr ptr2 = default(IntPtr);
                         void* ptr = (void*)null;
-                        IntPtr ptr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_OSX_Base.Elements.tgdnUQSGUqtCjxCWBfVKFcejFTpbb.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ptr2);
+                        IntPtr ptr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_OSX_Base.Elements.tgdnUQSGUqtCjxCWBfVKFcejFTpbb.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ptr2);
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr2);
                     }
                     
@@ -245,7 +245,7 @@ namespace Il2CppRewired.Data.Mapping
                         get {
                             IntPtr ptr2 = default(IntPtr);
                             void* ptr = (void*)null;
-                            IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_OSX_Base.Elements.tgdnUQSGUqtCjxCWBfVKFcejFTpbb.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ptr2);
+                            IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_OSX_Base.Elements.tgdnUQSGUqtCjxCWBfVKFcejFTpbb.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ptr2);
                             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr2);
                             IntPtr value = intPtr;
                             return value == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Object>(value);
@@ -263,7 +263,7 @@ namespace Il2CppRewired.Data.Mapping
                     {
                         IntPtr ptr2 = default(IntPtr);
                         void* ptr = (void*)null;
-                        IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_OSX_Base.Elements.tgdnUQSGUqtCjxCWBfVKFcejFTpbb.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_OSX_Base_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ptr2);
+                        IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_OSX_Base.Elements.tgdnUQSGUqtCjxCWBfVKFcejFTpbb.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_OSX_Base_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ptr2);
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr2);
                         IntPtr value = intPtr;
                         return value == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<HardwareJoystickMap.Platform_OSX_Base.Button>>(value);
@@ -279,7 +279,7 @@ namespace Il2CppRewired.Data.Mapping
                     {
                         IntPtr ptr2 = default(IntPtr);
                         void* ptr = (void*)null;
-                        IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_OSX_Base.Elements.tgdnUQSGUqtCjxCWBfVKFcejFTpbb.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ptr2);
+                        IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_OSX_Base.Elements.tgdnUQSGUqtCjxCWBfVKFcejFTpbb.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ptr2);
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr2);
                         IntPtr value = intPtr;
                         return value == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(value);

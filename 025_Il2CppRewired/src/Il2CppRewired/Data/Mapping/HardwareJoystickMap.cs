@@ -5,7 +5,6 @@ using System;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -100,7 +99,7 @@ namespace Il2CppRewired.Data.Mapping {
                     // thrown.
                     var intPtr3 = IL2CPP.il2cpp_runtime_invoke(
                         NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     // Native exceptions are rethrown on the managed side here. Without this check
                     // a failing native Dispose would go unnoticed.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -116,7 +115,7 @@ namespace Il2CppRewired.Data.Mapping {
                     // The native method returns its bool boxed as an object, so the result must be
                     // unboxed below to read the value.
                     var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     // The exception check must come before the unbox, because when the call fails
                     // the returned pointer is not a valid boxed bool.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -136,7 +135,7 @@ namespace Il2CppRewired.Data.Mapping {
                         void* intPtr2 = null;
                         var intPtr3 = IL2CPP.il2cpp_runtime_invoke(
                             NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_RawOrDirectInput_Axis_Base__get_Current_Private_Virtual_Final_New_get_Axis_Base_0,
-                            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         var intPtr4 = intPtr3;
                         Axis_Base result;
@@ -166,7 +165,7 @@ namespace Il2CppRewired.Data.Mapping {
                     void* intPtr2 = null;
                     var intPtr3 = IL2CPP.il2cpp_runtime_invoke(
                         NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     // Reset goes straight to the native implementation, so whatever it does,
                     // including throwing, surfaces here as a managed exception.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -182,7 +181,7 @@ namespace Il2CppRewired.Data.Mapping {
                         void* intPtr2 = null;
                         var intPtr3 = IL2CPP.il2cpp_runtime_invoke(
                             NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0,
-                            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         var intPtr4 = intPtr3;
                         Il2CppSystem.Object result;
@@ -209,7 +208,7 @@ namespace Il2CppRewired.Data.Mapping {
                     void* intPtr2 = null;
                     var intPtr3 = IL2CPP.il2cpp_runtime_invoke(
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_RawOrDirectInput_Axis_Base__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_Base_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     var intPtr4 = intPtr3;
                     Il2CppSystem.Collections.Generic.IEnumerator<Axis_Base> result;
@@ -236,7 +235,7 @@ namespace Il2CppRewired.Data.Mapping {
                     void* intPtr2 = null;
                     var intPtr3 = IL2CPP.il2cpp_runtime_invoke(
                         NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     var intPtr4 = intPtr3;
                     Il2CppSystem.Collections.IEnumerator result;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -155,7 +154,7 @@ namespace Il2CppRewired.Data.Mapping {
                         // exception into a managed one before using the result.
                         System.IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         System.IntPtr ex = default(System.IntPtr);
-                        IL2CPP.il2cpp_runtime_invoke(AxisEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ptr, null, ref ex);
+                        IL2CPP.il2cpp_runtime_invoke(AxisEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ptr, null, out ex);
                         // Without this check a native exception would be dropped silently and the
                         // caller would go on as if Dispose had succeeded.
                         Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -167,7 +166,7 @@ namespace Il2CppRewired.Data.Mapping {
                     {
                         System.IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         System.IntPtr ex = default(System.IntPtr);
-                        System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AxisEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ptr, null, ref ex);
+                        System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AxisEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ptr, null, out ex);
                         // The exception check must come before the unbox, since on failure the
                         // returned pointer is not a valid boxed value.
                         Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -188,7 +187,7 @@ namespace Il2CppRewired.Data.Mapping {
                         {
                             System.IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             System.IntPtr ex = default(System.IntPtr);
-                            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AxisEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_WindowsUWP_Base_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0, ptr, null, ref ex);
+                            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AxisEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_WindowsUWP_Base_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0, ptr, null, out ex);
                             Il2CppException.RaiseExceptionIfNecessary(ex);
                             System.IntPtr j = intPtr;
                             return (j == System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppRewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Axis>(j);
@@ -201,7 +200,7 @@ namespace Il2CppRewired.Data.Mapping {
                     {
                         System.IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         System.IntPtr ex = default(System.IntPtr);
-                        IL2CPP.il2cpp_runtime_invoke(AxisEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ptr, null, ref ex);
+                        IL2CPP.il2cpp_runtime_invoke(AxisEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ptr, null, out ex);
                         Il2CppException.RaiseExceptionIfNecessary(ex);
                     }
 
@@ -217,7 +216,7 @@ namespace Il2CppRewired.Data.Mapping {
                         {
                             System.IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             System.IntPtr ex = default(System.IntPtr);
-                            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AxisEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ptr, null, ref ex);
+                            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AxisEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ptr, null, out ex);
                             Il2CppException.RaiseExceptionIfNecessary(ex);
                             System.IntPtr j = intPtr;
                             return (j == System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(j);
@@ -230,7 +229,7 @@ namespace Il2CppRewired.Data.Mapping {
                     {
                         System.IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         System.IntPtr ex = default(System.IntPtr);
-                        System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AxisEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_WindowsUWP_Base_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0, ptr, null, ref ex);
+                        System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AxisEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_WindowsUWP_Base_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0, ptr, null, out ex);
                         Il2CppException.RaiseExceptionIfNecessary(ex);
                         System.IntPtr j = intPtr;
                         return (j == System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Il2CppRewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Axis>>(j);
@@ -242,7 +241,7 @@ namespace Il2CppRewired.Data.Mapping {
                     {
                         System.IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         System.IntPtr ex = default(System.IntPtr);
-                        System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AxisEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, ptr, null, ref ex);
+                        System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AxisEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, ptr, null, out ex);
                         Il2CppException.RaiseExceptionIfNecessary(ex);
                         System.IntPtr j = intPtr;
                         return (j == System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(j);

@@ -5,7 +5,6 @@
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -32,7 +31,7 @@ public sealed class XboxOneInputSource : Il2CppRewired.Platforms.Custom.CustomIn
 			IntPtr __exception = default;
 			// The native getter returns its Boolean boxed, so the result is unboxed and read as a
 			// 1-byte bool.
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isReady_Public_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exception);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isReady_Public_Virtual_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exception);
 			// Turns a native exception into a managed throw, so the return below is only reached
 			// when the call succeeded.
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -46,7 +45,7 @@ public sealed class XboxOneInputSource : Il2CppRewired.Platforms.Custom.CustomIn
 	{
 		IntPtr __exception = default;
 		// The constructor takes no arguments, so the argument array pointer is null.
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exception);
+		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exception);
 		Il2CppException.RaiseExceptionIfNecessary(__exception);
 	}
 	
@@ -58,7 +57,7 @@ public sealed class XboxOneInputSource : Il2CppRewired.Platforms.Custom.CustomIn
 		// exception is rethrown before this method returns.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr __exception = default;
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exception);
+		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exception);
 		Il2CppException.RaiseExceptionIfNecessary(__exception);
 	}
 	
@@ -68,7 +67,7 @@ public sealed class XboxOneInputSource : Il2CppRewired.Platforms.Custom.CustomIn
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr __exception = default;
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exception);
+		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exception);
 		Il2CppException.RaiseExceptionIfNecessary(__exception);
 	}
 	
@@ -78,7 +77,7 @@ public sealed class XboxOneInputSource : Il2CppRewired.Platforms.Custom.CustomIn
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr __exception = default;
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearBuffers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exception);
+		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearBuffers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exception);
 		Il2CppException.RaiseExceptionIfNecessary(__exception);
 	}
 	
@@ -88,7 +87,7 @@ public sealed class XboxOneInputSource : Il2CppRewired.Platforms.Custom.CustomIn
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr __exception = default;
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exception);
+		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exception);
 		Il2CppException.RaiseExceptionIfNecessary(__exception);
 	}
 	
@@ -98,7 +97,7 @@ public sealed class XboxOneInputSource : Il2CppRewired.Platforms.Custom.CustomIn
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr __exception = default;
-		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exception);
+		var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exception);
 		Il2CppException.RaiseExceptionIfNecessary(__exception);
 	}
 	
@@ -551,7 +550,7 @@ public sealed class XboxOneInputSource : Il2CppRewired.Platforms.Custom.CustomIn
 			get {
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr __exception = default;
-				var __result = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Platforms.XboxOne.XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_get_DeviceId_Public_get_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exception);
+				var __result = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Platforms.XboxOne.XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_get_DeviceId_Public_get_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exception);
 				Il2CppException.RaiseExceptionIfNecessary(__exception);
 				// The native getter returns the id boxed, so it is unboxed as a 64-bit value.
 				return *(UInt64*) IL2CPP.il2cpp_object_unbox(__result);
@@ -571,7 +570,7 @@ public sealed class XboxOneInputSource : Il2CppRewired.Platforms.Custom.CustomIn
 			// The method is first looked up on the object's runtime class, so an override in a
 			// native subclass runs. Update, Dispose and the other calls in this file invoke their
 			// stored method pointer directly, with no such lookup.
-			var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Refresh_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exception);
+			var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Refresh_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exception);
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 		}
 
@@ -585,7 +584,7 @@ public sealed class XboxOneInputSource : Il2CppRewired.Platforms.Custom.CustomIn
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exception = default;
-			var __result = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Platforms.XboxOne.XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_ReleaseResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exception);
+			var __result = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Platforms.XboxOne.XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_ReleaseResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exception);
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 		}
 
@@ -599,7 +598,7 @@ public sealed class XboxOneInputSource : Il2CppRewired.Platforms.Custom.CustomIn
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exception = default;
-			var __result = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Platforms.XboxOne.XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_ProcessQueuedEvents_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exception);
+			var __result = IL2CPP.il2cpp_runtime_invoke(Il2CppRewired.Platforms.XboxOne.XboxOneInputSource.XboxOneJoystick.NativeMethodInfoPtr_ProcessQueuedEvents_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exception);
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 		}
 		

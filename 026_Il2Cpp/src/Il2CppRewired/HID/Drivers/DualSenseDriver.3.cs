@@ -1,6 +1,5 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -24,7 +23,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 			// after each invoke turns a non-zero value into a managed exception.
 			nint exc = default;
 			// A getter takes no arguments, so the argument array is null.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_productId_Private_Virtual_Final_New_get_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_productId_Private_Virtual_Final_New_get_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns a UInt16 value boxed. Unboxing gives the address of the two
 			// bytes inside the box, and they are read out here. The read width must match the
@@ -40,7 +39,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_productName_Private_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_productName_Private_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -53,7 +52,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_manufacturer_Private_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_manufacturer_Private_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -66,7 +65,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_usagePage_Private_Virtual_Final_New_get_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_usagePage_Private_Virtual_Final_New_get_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(ushort*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -79,7 +78,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_usage_Private_Virtual_Final_New_get_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_usage_Private_Virtual_Final_New_get_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(ushort*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -98,7 +97,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 		// as their object pointers, and a null argument becomes a zero pointer.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(initArgs);
-		IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr__ctor_Public_Void_InitArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr__ctor_Public_Void_InitArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -110,7 +109,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 		nint exc = default;
 		// The method is looked up on the object's actual runtime class. That way an override in a
 		// native subclass runs, whereas the other methods here invoke their fixed method directly.
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DualSenseDriver.NativeMethodInfoPtr_CreateControllerExtension_Public_Virtual_Extension_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DualSenseDriver.NativeMethodInfoPtr_CreateControllerExtension_Public_Virtual_Extension_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		// A zero result maps to null. Otherwise the pool hands back a wrapper for that native
@@ -124,7 +123,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
-		IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_ZBJEJAYxRulRGFXGSxCMDGgjhQof_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_ZBJEJAYxRulRGFXGSxCMDGgjhQof_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -134,7 +133,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
-		IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_PqwIrmYqwxVNJUpDhbxQGSEvfaaI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_PqwIrmYqwxVNJUpDhbxQGSEvfaaI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -146,7 +145,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 		nint exc = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(buffer);
-		IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_UgjiHnIFrHejXfgWaXWErtEZnqZj_Private_Void_NativeBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_UgjiHnIFrHejXfgWaXWErtEZnqZj_Private_Void_NativeBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -156,7 +155,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
-		IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_KjuDwiyqUyCZExcoJQZJqGNcGgtc_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_KjuDwiyqUyCZExcoJQZJqGNcGgtc_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -167,7 +166,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 		nint exc = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(values);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_SLltjzWhZWoepKllpddwXckhQWJs_Private_Vector3_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_SLltjzWhZWoepKllpddwXckhQWJs_Private_Vector3_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A Vector3 comes back boxed and is copied out of the box. Changing the returned struct
 		// does not affect any native state.
@@ -182,7 +181,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 		nint exc = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(samples);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_WOhZpWJcVUoVbhHLQDgbURChoPXp_Private_Vector3_RingBuffer_1_ZpGktqhEdAbDeXOgoSIilQNSwtRf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_WOhZpWJcVUoVbhHLQDgbURChoPXp_Private_Vector3_RingBuffer_1_ZpGktqhEdAbDeXOgoSIilQNSwtRf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(Vector3*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -198,7 +197,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(data);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(values);
-		IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_cOKBjJbrLgBCclXACQuGlzzzLmVC_Private_Void_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_cOKBjJbrLgBCclXACQuGlzzzLmVC_Private_Void_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -211,7 +210,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(data);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(values);
-		IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_rRDFOJQAZUwOxxBgkVTLwhWBAicB_Private_Void_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_rRDFOJQAZUwOxxBgkVTLwhWBAicB_Private_Void_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -220,7 +219,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_wQtGiEMTZVhLEiOPeGuefyeNqfCc_Private_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_wQtGiEMTZVhLEiOPeGuefyeNqfCc_Private_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The float is read from the boxed return value in the same way as the UInt16 getters.
 		return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -235,7 +234,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(buffer);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(touches);
-		IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_vUAGLkAByIhFezzbBcAWyHsAeAmO_Private_Void_NativeBuffer_Il2CppStructArray_1_TouchData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_vUAGLkAByIhFezzbBcAWyHsAeAmO_Private_Void_NativeBuffer_Il2CppStructArray_1_TouchData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -244,7 +243,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
-		IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_PfUVZaRIadOTyCZuqxCYvoBnNSJA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_PfUVZaRIadOTyCZuqxCYvoBnNSJA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -253,7 +252,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
-		IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_NWWSemLrlLXKMlSAGtfcThGkdSAv_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_NWWSemLrlLXKMlSAGtfcThGkdSAv_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -262,7 +261,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
-		IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_xQZCKZhnunVosSsljUGRKKTwLBIyA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_xQZCKZhnunVosSsljUGRKKTwLBIyA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -271,7 +270,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
-		IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_uTznrUzLDJSUJFMyXNgdrorgBVoAA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.NativeMethodInfoPtr_uTznrUzLDJSUJFMyXNgdrorgBVoAA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -282,7 +281,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		// Dispatch is virtual, so a subclass finalizer on the native side is the one that runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DualSenseDriver.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DualSenseDriver.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

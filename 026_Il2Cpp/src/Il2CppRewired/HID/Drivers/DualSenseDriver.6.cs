@@ -180,7 +180,7 @@ namespace Il2CppRewired.HID.Drivers
                         // The native constructor takes no arguments, so a null argument array is
                         // passed.
                         nint* arguments = null;
-                        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.DeviceReportBase.ReportChecks.PredicateCache.constructorMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+                        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DualSenseDriver.DeviceReportBase.ReportChecks.PredicateCache.constructorMethodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
                         // Turns a native exception into a managed one; without this a failed
                         // constructor would go unnoticed.
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -1,12 +1,9 @@
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecificImplementations;
 using System;
 using UnityEngine;
 
@@ -637,7 +634,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 			IntPtr exception = default;
 			// A null parameter pointer is passed because the native method takes no arguments.
 			IntPtr* parameters = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isVibrating_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isVibrating_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 			// Any exception raised in native code comes back through the out pointer and is
 			// rethrown here as a managed exception, so later lines never see a failed result.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -658,7 +655,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
 			IntPtr* parameters = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BatteryLevel_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BatteryLevel_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -673,7 +670,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
 			IntPtr* parameters = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LeftMotor_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LeftMotor_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -688,7 +685,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
 			IntPtr* parameters = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RightMotor_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RightMotor_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -703,7 +700,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
 			IntPtr* parameters = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightColorR_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightColorR_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -718,7 +715,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
 			IntPtr* parameters = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightColorG_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightColorG_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -733,7 +730,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
 			IntPtr* parameters = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightColorB_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightColorB_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -747,7 +744,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
 			IntPtr* parameters = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightFlashOnDuration_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightFlashOnDuration_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -761,7 +758,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
 			IntPtr* parameters = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightFlashOffDuration_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LightFlashOffDuration_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -775,7 +772,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
 			IntPtr* parameters = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccelerometerValue_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccelerometerValue_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -789,7 +786,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
 			IntPtr* parameters = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccelerometerValueRaw_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccelerometerValueRaw_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -804,7 +801,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
 			IntPtr* parameters = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GyroscopeValue_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GyroscopeValue_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -819,7 +816,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
 			IntPtr* parameters = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GyroscopeValueRaw_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GyroscopeValueRaw_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -833,7 +830,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
 			IntPtr* parameters = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastGyroscopeValue_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastGyroscopeValue_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -847,7 +844,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
 			IntPtr* parameters = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastGyroscopeValueRaw_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastGyroscopeValueRaw_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -861,7 +858,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
 			IntPtr* parameters = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Orientation_Public_Virtual_Final_New_get_Quaternion_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Orientation_Public_Virtual_Final_New_get_Quaternion_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(UnityEngine.Quaternion*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -878,7 +875,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default;
 		IntPtr* parameters = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetOrientation_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetOrientation_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	
@@ -890,7 +887,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
 			IntPtr* parameters = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxTouches_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxTouches_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -902,7 +899,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default;
 		IntPtr* parameters = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTouchCount_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTouchCount_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -913,7 +910,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default;
 		IntPtr* parameters = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopLightFlash_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopLightFlash_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	
@@ -924,7 +921,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default;
 		IntPtr* parameters = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	
@@ -936,7 +933,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
 			IntPtr* parameters = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_vendorId_Private_Virtual_Final_New_get_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_vendorId_Private_Virtual_Final_New_get_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(ushort*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -950,7 +947,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
 			IntPtr* parameters = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_productId_Private_Virtual_Final_New_get_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_productId_Private_Virtual_Final_New_get_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(ushort*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -967,7 +964,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
 			IntPtr* parameters = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_productName_Private_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_productName_Private_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -981,7 +978,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
 			IntPtr* parameters = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_manufacturer_Private_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_manufacturer_Private_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -995,7 +992,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
 			IntPtr* parameters = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_usagePage_Private_Virtual_Final_New_get_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_usagePage_Private_Virtual_Final_New_get_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(ushort*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -1009,7 +1006,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
 			IntPtr* parameters = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_usage_Private_Virtual_Final_New_get_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_usage_Private_Virtual_Final_New_get_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(ushort*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -1029,7 +1026,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 		// pointer.
 		IntPtr* parameters = stackalloc IntPtr[1];
 		parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(initArgs);
-		IL2CPP.il2cpp_runtime_invoke(DualShock4Driver.NativeMethodInfoPtr__ctor_Public_Void_InitArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(DualShock4Driver.NativeMethodInfoPtr__ctor_Public_Void_InitArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	
@@ -1044,7 +1041,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default;
 		IntPtr* parameters = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DualShock4Driver.NativeMethodInfoPtr_CreateControllerExtension_Public_Virtual_Extension_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DualShock4Driver.NativeMethodInfoPtr_CreateControllerExtension_Public_Virtual_Extension_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A zero result maps to null.
 		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Controller.Extension>(result);
@@ -1056,7 +1053,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default;
 		IntPtr* parameters = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFrameTime_Private_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFrameTime_Private_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(float*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -1072,7 +1069,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default;
 		IntPtr* parameters = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendOutputReport_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendOutputReport_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	
@@ -1083,7 +1080,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default;
 		IntPtr* parameters = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetTouchState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetTouchState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	
@@ -1095,7 +1092,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 		IntPtr exception = default;
 		IntPtr* parameters = stackalloc IntPtr[1];
 		parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(buffer);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadInputBuffer_Private_Void_NativeBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadInputBuffer_Private_Void_NativeBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	
@@ -1106,7 +1103,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default;
 		IntPtr* parameters = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTouchTracking_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTouchTracking_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	
@@ -1121,7 +1118,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 		IntPtr exception = default;
 		IntPtr* parameters = stackalloc IntPtr[1];
 		parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(values);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToVector3_Private_Vector3_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToVector3_Private_Vector3_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -1134,7 +1131,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 		IntPtr exception = default;
 		IntPtr* parameters = stackalloc IntPtr[1];
 		parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(samples);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AverageSamples_Private_Vector3_RingBuffer_1_InputSample_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AverageSamples_Private_Vector3_RingBuffer_1_InputSample_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -1151,7 +1148,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 		IntPtr* parameters = stackalloc IntPtr[2];
 		parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
 		parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(destination);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertSamples_Private_Void_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertSamples_Private_Void_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	
@@ -1164,7 +1161,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 		IntPtr* parameters = stackalloc IntPtr[2];
 		parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
 		parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(destination);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadSensorSamples_Private_Void_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadSensorSamples_Private_Void_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	
@@ -1177,7 +1174,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 		IntPtr* parameters = stackalloc IntPtr[2];
 		parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(buffer);
 		parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(touches);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParseTouches_Private_Void_NativeBuffer_Il2CppStructArray_1_TouchData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParseTouches_Private_Void_NativeBuffer_Il2CppStructArray_1_TouchData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	
@@ -1187,7 +1184,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default;
 		IntPtr* parameters = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalibrateSensors_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalibrateSensors_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	
@@ -1197,7 +1194,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default;
 		IntPtr* parameters = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	
@@ -1207,7 +1204,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default;
 		IntPtr* parameters = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyLightColor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyLightColor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	
@@ -1217,7 +1214,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default;
 		IntPtr* parameters = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearInputState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearInputState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	
@@ -1232,7 +1229,7 @@ public unsafe class DualShock4Driver : HIDDeviceDriver
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default;
 		IntPtr* parameters = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DualShock4Driver.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DualShock4Driver.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	

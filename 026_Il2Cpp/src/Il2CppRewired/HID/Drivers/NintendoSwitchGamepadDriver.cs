@@ -94,7 +94,7 @@ namespace Il2CppRewired.HID.Drivers
 					// A parameterless instance call passes a null argument array. The instance
 					// pointer must be non-null, otherwise the call throws before reaching native
 					// code.
-					var returnValue = IL2CPP.il2cpp_runtime_invoke(HapticEffect.NativeMethodInfoPtr_get_CurrentValues_Public_get_Vector4Data_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+					var returnValue = IL2CPP.il2cpp_runtime_invoke(HapticEffect.NativeMethodInfoPtr_get_CurrentValues_Public_get_Vector4Data_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 					// A native exception raised during the call is rethrown here as a managed
 					// exception, so the unbox below never runs on a failed call.
 					Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -187,7 +187,7 @@ namespace Il2CppRewired.HID.Drivers
 				// A null axisState is passed as a zero pointer. Whether the native constructor
 				// accepts that is decided on the native side.
 				args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(axisState);
-				IL2CPP.il2cpp_runtime_invoke(HapticEffect.NativeMethodInfoPtr__ctor_Public_Void_InputAxisState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(HapticEffect.NativeMethodInfoPtr__ctor_Public_Void_InputAxisState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 				// If the native constructor throws, the exception surfaces here, after the native
 				// object has already been allocated.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -202,7 +202,7 @@ namespace Il2CppRewired.HID.Drivers
 			public unsafe void Stop()
 			{
 				System.IntPtr* args = null; System.IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(HapticEffect.NativeMethodInfoPtr_Stop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(HapticEffect.NativeMethodInfoPtr_Stop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 			
@@ -211,7 +211,7 @@ namespace Il2CppRewired.HID.Drivers
 			public unsafe void Reset()
 			{
 				System.IntPtr* args = null; System.IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(HapticEffect.NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(HapticEffect.NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -271,7 +271,7 @@ namespace Il2CppRewired.HID.Drivers
 			public static unsafe NintendoSwitchGamepadDriver.Vector4Data GetZero()
 			{
 				System.IntPtr* args = null; System.IntPtr exception = IntPtr.Zero;
-				var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetZero_Public_Static_Vector4Data_0, IntPtr.Zero, (void**) args, ref exception);
+				var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetZero_Public_Static_Vector4Data_0, IntPtr.Zero, (void**) args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(NintendoSwitchGamepadDriver.Vector4Data*)(IL2CPP.il2cpp_object_unbox(returnValue));
 			}
@@ -462,7 +462,7 @@ namespace Il2CppRewired.HID.Drivers
 			public override unsafe string ToString()
 			{
 				System.IntPtr* args = null; System.IntPtr exception = IntPtr.Zero;
-				var returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), StickCalibration.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+				var returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), StickCalibration.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Converts the returned native string to a managed one. A zero result pointer
 				// gives null.
@@ -474,7 +474,7 @@ namespace Il2CppRewired.HID.Drivers
 			public unsafe StickCalibration() : this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<NintendoSwitchGamepadDriver.StickCalibration>.NativeClassPtr))
 			{
 				System.IntPtr* args = null; System.IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.StickCalibration.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.StickCalibration.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 			
@@ -576,7 +576,7 @@ namespace Il2CppRewired.HID.Drivers
 			get
 			{
 				System.IntPtr* args = null; System.IntPtr exception = IntPtr.Zero;
-				var returnValue = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_get_vibrationMotorCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+				var returnValue = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_get_vibrationMotorCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The unboxed int is copied out, so the result does not track later changes to the
 				// native state.
@@ -589,7 +589,7 @@ namespace Il2CppRewired.HID.Drivers
 		public virtual unsafe void StopVibration()
 		{
 			System.IntPtr* args = null; System.IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
@@ -601,7 +601,7 @@ namespace Il2CppRewired.HID.Drivers
 				System.IntPtr* args = null; System.IntPtr exception = IntPtr.Zero;
 				// Explicit interface implementation, called straight through its method handle, so
 				// interface dispatch is skipped.
-				var returnValue = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_vendorId_Private_Virtual_Final_New_get_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+				var returnValue = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_vendorId_Private_Virtual_Final_New_get_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(ushort*)(IL2CPP.il2cpp_object_unbox(returnValue));
 			}
@@ -613,7 +613,7 @@ namespace Il2CppRewired.HID.Drivers
 			get
 			{
 				System.IntPtr* args = null; System.IntPtr exception = IntPtr.Zero;
-				var returnValue = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_productId_Private_Virtual_Final_New_get_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+				var returnValue = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_productId_Private_Virtual_Final_New_get_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(ushort*)(IL2CPP.il2cpp_object_unbox(returnValue));
 			}
@@ -626,7 +626,7 @@ namespace Il2CppRewired.HID.Drivers
 			get
 			{
 				System.IntPtr* args = null; System.IntPtr exception = IntPtr.Zero;
-				var returnValue = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_productName_Private_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+				var returnValue = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_productName_Private_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A null native string comes back as a null managed string, so callers must handle
 				// null.
@@ -640,7 +640,7 @@ namespace Il2CppRewired.HID.Drivers
 			get
 			{
 				System.IntPtr* args = null; System.IntPtr exception = IntPtr.Zero;
-				var returnValue = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_manufacturer_Private_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+				var returnValue = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_manufacturer_Private_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return IL2CPP.Il2CppStringToManaged(returnValue);
 			}
@@ -652,7 +652,7 @@ namespace Il2CppRewired.HID.Drivers
 			get
 			{
 				System.IntPtr* args = null; System.IntPtr exception = IntPtr.Zero;
-				var returnValue = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_usagePage_Private_Virtual_Final_New_get_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+				var returnValue = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_usagePage_Private_Virtual_Final_New_get_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(ushort*)(IL2CPP.il2cpp_object_unbox(returnValue));
 			}
@@ -664,7 +664,7 @@ namespace Il2CppRewired.HID.Drivers
 			get
 			{
 				System.IntPtr* args = null; System.IntPtr exception = IntPtr.Zero;
-				var returnValue = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_usage_Private_Virtual_Final_New_get_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+				var returnValue = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_Rewired_ControllerExtensions_IHIDControllerExtension_get_usage_Private_Virtual_Final_New_get_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(ushort*)(IL2CPP.il2cpp_object_unbox(returnValue));
 			}
@@ -675,7 +675,7 @@ namespace Il2CppRewired.HID.Drivers
 		public unsafe void Initialize()
 		{
 			System.IntPtr* args = null; System.IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_Initialize_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_Initialize_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
@@ -689,7 +689,7 @@ namespace Il2CppRewired.HID.Drivers
 			args[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(packet));
 			// The data array may be null, in which case a zero pointer is passed.
 			args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
-			var returnValue = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_SendVibrationPacket_Private_Boolean_VibrationPacket_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+			var returnValue = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_SendVibrationPacket_Private_Boolean_VibrationPacket_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(IL2CPP.il2cpp_object_unbox(returnValue));
 		}
@@ -700,7 +700,7 @@ namespace Il2CppRewired.HID.Drivers
 		{
 			System.IntPtr* args = stackalloc System.IntPtr[1]; System.IntPtr exception = IntPtr.Zero;
 			args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(buffer);
-			IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_SubmitBuffer_Private_Void_NativeBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_SubmitBuffer_Private_Void_NativeBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
@@ -709,7 +709,7 @@ namespace Il2CppRewired.HID.Drivers
 		public unsafe bool HasRumbleSupport()
 		{
 			System.IntPtr* args = null; System.IntPtr exception = IntPtr.Zero;
-			var returnValue = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_HasRumbleSupport_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+			var returnValue = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_HasRumbleSupport_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(IL2CPP.il2cpp_object_unbox(returnValue));
 		}
@@ -718,7 +718,7 @@ namespace Il2CppRewired.HID.Drivers
 		public unsafe byte GetLedPattern()
 		{
 			System.IntPtr* args = null; System.IntPtr exception = IntPtr.Zero;
-			var returnValue = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_GetLedPattern_Private_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+			var returnValue = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_GetLedPattern_Private_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Raw byte from native code. The wrapper gives its bits no meaning.
 			return *(byte*)(IL2CPP.il2cpp_object_unbox(returnValue));
@@ -729,7 +729,7 @@ namespace Il2CppRewired.HID.Drivers
 		public unsafe bool HasValidCalibration()
 		{
 			System.IntPtr* args = null; System.IntPtr exception = IntPtr.Zero;
-			var returnValue = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_HasValidCalibration_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+			var returnValue = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_HasValidCalibration_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(IL2CPP.il2cpp_object_unbox(returnValue));
 		}
@@ -743,7 +743,7 @@ namespace Il2CppRewired.HID.Drivers
 			args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
 			args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(calibrationX);
 			args[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(calibrationY);
-			IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_EncodeCalibration_Private_Static_Void_Il2CppStructArray_1_Byte_StickCalibration_StickCalibration_0, IntPtr.Zero, (void**) args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_EncodeCalibration_Private_Static_Void_Il2CppStructArray_1_Byte_StickCalibration_StickCalibration_0, IntPtr.Zero, (void**) args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
@@ -752,7 +752,7 @@ namespace Il2CppRewired.HID.Drivers
 		public unsafe void Finalize()
 		{
 			System.IntPtr* args = null; System.IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NintendoSwitchGamepadDriver.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NintendoSwitchGamepadDriver.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		

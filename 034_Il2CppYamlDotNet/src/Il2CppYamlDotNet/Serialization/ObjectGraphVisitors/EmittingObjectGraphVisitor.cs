@@ -77,7 +77,7 @@ namespace Il2CppYamlDotNet.Serialization.ObjectGraphVisitors
             // The object is first allocated by the chained constructor and then initialized
             // through the native constructor, so both steps are needed before the instance can be
             // used.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IEventEmitter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IEventEmitter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // A native exception comes back through the out pointer instead of unwinding, and it
             // is rethrown here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -94,7 +94,7 @@ namespace Il2CppYamlDotNet.Serialization.ObjectGraphVisitors
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(context);
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YamlDotNet_Serialization_IObjectGraphVisitor_YamlDotNet_Core_IEmitter__Enter_Private_Virtual_Final_New_Boolean_IObjectDescriptor_IEmitter_0, self, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YamlDotNet_Serialization_IObjectGraphVisitor_YamlDotNet_Core_IEmitter__Enter_Private_Virtual_Final_New_Boolean_IObjectDescriptor_IEmitter_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native bool comes back boxed, so it is unboxed and read in place. If an
             // exception was raised, the line above throws first, so a failed call never reaches
@@ -112,7 +112,7 @@ namespace Il2CppYamlDotNet.Serialization.ObjectGraphVisitors
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(context);
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YamlDotNet_Serialization_IObjectGraphVisitor_YamlDotNet_Core_IEmitter__EnterMapping_Private_Virtual_Final_New_Boolean_IObjectDescriptor_IObjectDescriptor_IEmitter_0, self, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YamlDotNet_Serialization_IObjectGraphVisitor_YamlDotNet_Core_IEmitter__EnterMapping_Private_Virtual_Final_New_Boolean_IObjectDescriptor_IObjectDescriptor_IEmitter_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -127,7 +127,7 @@ namespace Il2CppYamlDotNet.Serialization.ObjectGraphVisitors
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(context);
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YamlDotNet_Serialization_IObjectGraphVisitor_YamlDotNet_Core_IEmitter__EnterMapping_Private_Virtual_Final_New_Boolean_IPropertyDescriptor_IObjectDescriptor_IEmitter_0, self, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YamlDotNet_Serialization_IObjectGraphVisitor_YamlDotNet_Core_IEmitter__EnterMapping_Private_Virtual_Final_New_Boolean_IPropertyDescriptor_IObjectDescriptor_IEmitter_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -141,7 +141,7 @@ namespace Il2CppYamlDotNet.Serialization.ObjectGraphVisitors
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(scalar);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(context);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YamlDotNet_Serialization_IObjectGraphVisitor_YamlDotNet_Core_IEmitter__VisitScalar_Private_Virtual_Final_New_Void_IObjectDescriptor_IEmitter_0, self, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YamlDotNet_Serialization_IObjectGraphVisitor_YamlDotNet_Core_IEmitter__VisitScalar_Private_Virtual_Final_New_Void_IObjectDescriptor_IEmitter_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -156,7 +156,7 @@ namespace Il2CppYamlDotNet.Serialization.ObjectGraphVisitors
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(valueType);
             args[3] = IL2CPP.Il2CppObjectBaseToPtr(context);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YamlDotNet_Serialization_IObjectGraphVisitor_YamlDotNet_Core_IEmitter__VisitMappingStart_Private_Virtual_Final_New_Void_IObjectDescriptor_Type_Type_IEmitter_0, self, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YamlDotNet_Serialization_IObjectGraphVisitor_YamlDotNet_Core_IEmitter__VisitMappingStart_Private_Virtual_Final_New_Void_IObjectDescriptor_Type_Type_IEmitter_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -169,7 +169,7 @@ namespace Il2CppYamlDotNet.Serialization.ObjectGraphVisitors
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(mapping);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(context);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YamlDotNet_Serialization_IObjectGraphVisitor_YamlDotNet_Core_IEmitter__VisitMappingEnd_Private_Virtual_Final_New_Void_IObjectDescriptor_IEmitter_0, self, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YamlDotNet_Serialization_IObjectGraphVisitor_YamlDotNet_Core_IEmitter__VisitMappingEnd_Private_Virtual_Final_New_Void_IObjectDescriptor_IEmitter_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -183,7 +183,7 @@ namespace Il2CppYamlDotNet.Serialization.ObjectGraphVisitors
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(elementType);
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(context);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YamlDotNet_Serialization_IObjectGraphVisitor_YamlDotNet_Core_IEmitter__VisitSequenceStart_Private_Virtual_Final_New_Void_IObjectDescriptor_Type_IEmitter_0, self, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YamlDotNet_Serialization_IObjectGraphVisitor_YamlDotNet_Core_IEmitter__VisitSequenceStart_Private_Virtual_Final_New_Void_IObjectDescriptor_Type_IEmitter_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -196,7 +196,7 @@ namespace Il2CppYamlDotNet.Serialization.ObjectGraphVisitors
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(sequence);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(context);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YamlDotNet_Serialization_IObjectGraphVisitor_YamlDotNet_Core_IEmitter__VisitSequenceEnd_Private_Virtual_Final_New_Void_IObjectDescriptor_IEmitter_0, self, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YamlDotNet_Serialization_IObjectGraphVisitor_YamlDotNet_Core_IEmitter__VisitSequenceEnd_Private_Virtual_Final_New_Void_IObjectDescriptor_IEmitter_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

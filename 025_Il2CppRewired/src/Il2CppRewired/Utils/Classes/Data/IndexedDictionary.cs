@@ -146,7 +146,7 @@ namespace Il2CppRewired.Utils.Classes.Data
                 // Int32. The native call is given a null argument list since the getter takes no
                 // parameters. Any exception the call throws arrives through intPtr instead of
                 // unwinding into managed code.
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IndexedDictionary<TKey, TValue>.NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 // This check has to run before the unbox. If the native getter threw, value is not
                 // a valid boxed integer, so reading it first would dereference garbage instead of
                 // surfacing the exception.

@@ -1,6 +1,5 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 
@@ -55,7 +54,7 @@ namespace Il2CppRewired.Utils.Classes.Data
                         // A native exception is not thrown here; it comes back through the last
                         // argument and is raised on the next line. The result is boxed and must
                         // not be unboxed before that check.
-                        nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jGnYmhygYhuqZMeFjdBKgekqHoeX_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref empty);
+                        nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jGnYmhygYhuqZMeFjdBKgekqHoeX_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out empty);
                         Il2CppException.RaiseExceptionIfNecessary(empty);
                         // Unboxes the returned Int32. This is valid only because the invoked
                         // getter returns an int; a token pointing elsewhere would read garbage.
@@ -71,7 +70,7 @@ namespace Il2CppRewired.Utils.Classes.Data
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
                         nint empty = nint.Zero;
-                        nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rHmdlyeGyNJtDVnZFKDdDaWshGEib_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref empty);
+                        nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rHmdlyeGyNJtDVnZFKDdDaWshGEib_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out empty);
                         Il2CppException.RaiseExceptionIfNecessary(empty);
                         return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
                     }
@@ -92,7 +91,7 @@ namespace Il2CppRewired.Utils.Classes.Data
                     // Runs the native constructor on the object just allocated by the chained
                     // constructor. Allocation and initialization are two separate steps, so the
                     // object is uninitialized until this returns.
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_giZSISJccbKsiDhPmPSMOntoIQqW_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref empty);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_giZSISJccbKsiDhPmPSMOntoIQqW_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out empty);
                     Il2CppException.RaiseExceptionIfNecessary(empty);
                 }
 
@@ -104,7 +103,7 @@ namespace Il2CppRewired.Utils.Classes.Data
                     nint empty = nint.Zero;
                     nint* ptr = stackalloc nint[1];
                     *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)entry);
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fweuPycIQZROBmreMcjnOAHrfPYS_Public_Void_giZSISJccbKsiDhPmPSMOntoIQqW_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref empty);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fweuPycIQZROBmreMcjnOAHrfPYS_Public_Void_giZSISJccbKsiDhPmPSMOntoIQqW_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out empty);
                     Il2CppException.RaiseExceptionIfNecessary(empty);
                 }
 
@@ -118,7 +117,7 @@ namespace Il2CppRewired.Utils.Classes.Data
                     nint* ptr = stackalloc nint[2];
                     *ptr = IL2CPP.ManagedStringToIl2Cpp(key);
                     *(nint*)((byte*)ptr + 1 * (nuint)sizeof(nint)) = IL2CPP.ManagedStringToIl2Cpp(value);
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rKBZMjSxYJgjaOzrRrGmTJZsFhMB_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref empty);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rKBZMjSxYJgjaOzrRrGmTJZsFhMB_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out empty);
                     Il2CppException.RaiseExceptionIfNecessary(empty);
                 }
 
@@ -130,7 +129,7 @@ namespace Il2CppRewired.Utils.Classes.Data
                     nint empty = nint.Zero;
                     nint* ptr = stackalloc nint[1];
                     *ptr = IL2CPP.ManagedStringToIl2Cpp(key);
-                    nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AidCzHLJSBqCFcqjolADuelafmjDA_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref empty);
+                    nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AidCzHLJSBqCFcqjolADuelafmjDA_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out empty);
                     Il2CppException.RaiseExceptionIfNecessary(empty);
                     // The native result is a boxed Boolean, read back as a one-byte bool.
                     return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
@@ -144,7 +143,7 @@ namespace Il2CppRewired.Utils.Classes.Data
                     nint empty = nint.Zero;
                     nint* ptr = stackalloc nint[1];
                     *ptr = IL2CPP.ManagedStringToIl2Cpp(key);
-                    nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qxSYSJRcpgisYAjDnMZLSEeokWsbb_Public_giZSISJccbKsiDhPmPSMOntoIQqW_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref empty);
+                    nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qxSYSJRcpgisYAjDnMZLSEeokWsbb_Public_giZSISJccbKsiDhPmPSMOntoIQqW_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out empty);
                     Il2CppException.RaiseExceptionIfNecessary(empty);
                     // A zero result means no child with that key, so callers get null rather than
                     // an exception. Contains answers the same question without wrapping an object.
@@ -157,7 +156,7 @@ namespace Il2CppRewired.Utils.Classes.Data
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
                     nint empty = nint.Zero;
-                    nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QdBdClXEeyMnppMvxclugZmhEwWTA_Public_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref empty);
+                    nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QdBdClXEeyMnppMvxclugZmhEwWTA_Public_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out empty);
                     Il2CppException.RaiseExceptionIfNecessary(empty);
                     // Returns the value as a general object wrapper; callers must cast to the
                     // concrete native type themselves. Zero maps to null.
@@ -174,7 +173,7 @@ namespace Il2CppRewired.Utils.Classes.Data
                     // text form is used rather than always the base slot. The pointer is read
                     // twice, once for lookup and once as the receiver; both calls must refer to
                     // the same object.
-                    nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), NativeMethodInfoPtr_tDGBqiHunoueExCfIezbMxqIczKpA_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref empty);
+                    nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), NativeMethodInfoPtr_tDGBqiHunoueExCfIezbMxqIczKpA_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out empty);
                     Il2CppException.RaiseExceptionIfNecessary(empty);
                     return IL2CPP.Il2CppStringToManaged(value);
                 }

@@ -21,7 +21,7 @@ namespace Il2CppRewired.Utils.Classes.Data
                     // Calls the native property getter. Unlike AttributeList, this runs whatever
                     // logic the getter has rather than reading the field slot. A zero return
                     // becomes null, and a native exception is rethrown as a managed one.
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(XmlInfo.NativeMethodInfoPtr_get_attributes_Public_get_List_1_aILnKzgdBtAFDBPAFuOsjQupObodb_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(XmlInfo.NativeMethodInfoPtr_get_attributes_Public_get_List_1_aILnKzgdBtAFDBPAFuOsjQupObodb_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Il2CppObjectPool may return an already-created wrapper for the same native
                     // pointer, so a caller should not expect a fresh instance on every call.
@@ -33,7 +33,7 @@ namespace Il2CppRewired.Utils.Classes.Data
             public unsafe XmlInfo() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XmlInfo>.NativeClassPtr))
             {
                 IntPtr exc = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(XmlInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(XmlInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -43,7 +43,7 @@ namespace Il2CppRewired.Utils.Classes.Data
                 IntPtr exc = IntPtr.Zero;
                 // The method pointer is resolved through the object's virtual table first, so a
                 // native subclass override of ToString runs instead of the base implementation.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XmlInfo.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XmlInfo.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(result);
             }
@@ -95,7 +95,7 @@ namespace Il2CppRewired.Utils.Classes.Data
                 public unsafe XmlAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XmlInfo.XmlAttribute>.NativeClassPtr))
                 {
                     IntPtr exc = IntPtr.Zero;
-                    IL2CPP.il2cpp_runtime_invoke(XmlInfo.XmlAttribute.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(XmlInfo.XmlAttribute.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -130,7 +130,7 @@ namespace Il2CppRewired.Utils.Classes.Data
                     IntPtr exc = IntPtr.Zero;
                     // ToString3 is dispatched virtually in the same way, so a native override in a
                     // derived attribute type takes effect.
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XmlInfo.XmlNamespacedAttribute.NativeMethodInfoPtr_ToString3_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XmlInfo.XmlNamespacedAttribute.NativeMethodInfoPtr_ToString3_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return IL2CPP.Il2CppStringToManaged(result);
                 }
@@ -139,7 +139,7 @@ namespace Il2CppRewired.Utils.Classes.Data
                 public unsafe XmlNamespacedAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XmlInfo.XmlNamespacedAttribute>.NativeClassPtr))
                 {
                     IntPtr exc = IntPtr.Zero;
-                    IL2CPP.il2cpp_runtime_invoke(XmlInfo.XmlNamespacedAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(XmlInfo.XmlNamespacedAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -252,7 +252,7 @@ namespace Il2CppRewired.Utils.Classes.Data
                 // native constructor is the unboxed payload, not the boxed object header. The
                 // argument array holds the address of the local pointer, and a null A_1 is passed
                 // through as a zero pointer.
-                IL2CPP.il2cpp_runtime_invoke(SerializedObject.Enumerator.NativeMethodInfoPtr__ctor_Internal_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(&intPtr), ref exc);
+                IL2CPP.il2cpp_runtime_invoke(SerializedObject.Enumerator.NativeMethodInfoPtr__ctor_Internal_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(&intPtr), out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -262,7 +262,7 @@ namespace Il2CppRewired.Utils.Classes.Data
                 IntPtr exc = IntPtr.Zero;
                 // MoveNext runs on the unboxed payload, so the native method advances the state
                 // held inside this boxed copy. Copies made elsewhere keep their own position.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SerializedObject.Enumerator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SerializedObject.Enumerator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native call returns the bool boxed, so the result is unboxed and read as a
                 // bool. The call itself never returns a null result.

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -30,7 +29,7 @@ public sealed class XInputControllerExtension : Extension
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(A_1);
 		// A native exception is returned through intPtr2 rather than thrown. The result pointer is
 		// not read here, because constructors return nothing useful.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XInputControllerExtension.NativeMethodInfoPtr__ctor_Internal_Void_ControllerBridge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XInputControllerExtension.NativeMethodInfoPtr__ctor_Internal_Void_ControllerBridge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
 		// This must follow the invoke directly, so a native failure surfaces as a managed
 		// exception before the caller receives the wrapper.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -43,7 +42,7 @@ public sealed class XInputControllerExtension : Extension
 		IntPtr intPtr2 = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(A_1);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XInputControllerExtension.NativeMethodInfoPtr__ctor_Private_Void_XInputControllerExtension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XInputControllerExtension.NativeMethodInfoPtr__ctor_Private_Void_XInputControllerExtension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -57,7 +56,7 @@ public sealed class XInputControllerExtension : Extension
 		IntPtr intPtr2 = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(source);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XInputControllerExtension.NativeMethodInfoPtr_SourceUpdated_Internal_Virtual_Void_IControllerExtensionSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XInputControllerExtension.NativeMethodInfoPtr_SourceUpdated_Internal_Virtual_Void_IControllerExtensionSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -68,7 +67,7 @@ public sealed class XInputControllerExtension : Extension
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr4 = IntPtr.Zero;
 		// The method takes no arguments, so a null argument array is passed.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(XInputControllerExtension.NativeMethodInfoPtr_Clone_Internal_Virtual_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr4);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(XInputControllerExtension.NativeMethodInfoPtr_Clone_Internal_Virtual_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr4);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr4);
 		IntPtr intPtr5 = value;
 		Extension extension;
@@ -188,7 +187,7 @@ public sealed class XInputControllerExtension : Extension
 			IntPtr intPtr2 = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(A_1);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XInputControllerExtension.ExtensionState.NativeMethodInfoPtr__ctor_Public_Void_ControllerBridge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XInputControllerExtension.ExtensionState.NativeMethodInfoPtr__ctor_Public_Void_ControllerBridge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		}
 

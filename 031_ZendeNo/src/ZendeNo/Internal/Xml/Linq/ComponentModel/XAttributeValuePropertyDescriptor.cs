@@ -26,7 +26,7 @@ namespace ZendeNo.Internal.Xml.Linq.ComponentModel
 			IntPtr intPtr = IntPtr.Zero;
 			// The native constructor runs on the pointer just allocated by the chained
 			// constructor.
-			IL2CPP.il2cpp_runtime_invoke(XAttributeValuePropertyDescriptor.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(XAttributeValuePropertyDescriptor.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out intPtr);
 			// Any native exception is handed back in intPtr and raised here as a managed one.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -60,7 +60,7 @@ namespace ZendeNo.Internal.Xml.Linq.ComponentModel
 				IntPtr intPtr = IntPtr.Zero;
 				// Looked up as virtual on the live object so a native override of IsReadOnly is
 				// honoured.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, XAttributeValuePropertyDescriptor.NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_get_Boolean_0), this.Pointer, null, ref intPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, XAttributeValuePropertyDescriptor.NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_get_Boolean_0), this.Pointer, null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The boxed result is unboxed to read the bool; the exception check above has
 				// already ruled out a failed call.
@@ -77,7 +77,7 @@ namespace ZendeNo.Internal.Xml.Linq.ComponentModel
 			IntPtr intPtr = IntPtr.Zero;
 			// The component goes over as a raw pointer, with null as zero; the native method
 			// handles that case.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, XAttributeValuePropertyDescriptor.NativeMethodInfoPtr_GetValue_Public_Virtual_Object_Object_0), this.Pointer, (void**)args, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, XAttributeValuePropertyDescriptor.NativeMethodInfoPtr_GetValue_Public_Virtual_Object_Object_0), this.Pointer, (void**)args, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(intPtr2);
 		}
@@ -91,7 +91,7 @@ namespace ZendeNo.Internal.Xml.Linq.ComponentModel
 			// Argument order follows the native signature: component, then the new value.
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, XAttributeValuePropertyDescriptor.NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Object_Object_0), this.Pointer, (void**)args, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, XAttributeValuePropertyDescriptor.NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Object_Object_0), this.Pointer, (void**)args, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

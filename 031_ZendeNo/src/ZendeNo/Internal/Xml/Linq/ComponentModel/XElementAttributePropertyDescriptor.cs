@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -42,7 +41,7 @@ namespace ZendeNo.Internal.Xml.Linq.ComponentModel {
             IntPtr exc_ = default;
             // A null argument array is passed because the native constructor takes no parameters.
             IntPtr* __ = null;
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__, ref exc_);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__, out exc_);
             Il2CppException.RaiseExceptionIfNecessary(exc_);
         }
 
@@ -60,7 +59,7 @@ namespace ZendeNo.Internal.Xml.Linq.ComponentModel {
             __[0] = __nativeStringPtr_0_;
             // The slot is resolved against the runtime type of this object, so a native override
             // of GetValue is the one that runs.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetValue_Public_Virtual_Object_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__, ref exc_);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetValue_Public_Virtual_Object_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__, out exc_);
             Il2CppException.RaiseExceptionIfNecessary(exc_);
             var __result1 = __result;
             Il2CppSystem.Object __result2;
@@ -132,7 +131,7 @@ namespace ZendeNo.Internal.Xml.Linq.ComponentModel {
             public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr)) {
                 IntPtr exc_ = default;
                 IntPtr* __ = null;
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__, ref exc_);
+                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__, out exc_);
                 Il2CppException.RaiseExceptionIfNecessary(exc_);
             }
 
@@ -148,7 +147,7 @@ namespace ZendeNo.Internal.Xml.Linq.ComponentModel {
                 __[1] = __nativeStringPtr_1_;
                 // Invoked directly rather than through a virtual lookup, because this method is
                 // not virtual.
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetValue_b__3_0_Internal_XAttribute_XElement_XName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__, ref exc_);
+                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetValue_b__3_0_Internal_XAttribute_XElement_XName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__, out exc_);
                 Il2CppException.RaiseExceptionIfNecessary(exc_);
                 var __result1 = __result;
                 Il2CppSystem.Xml.Linq.XAttribute __result2;

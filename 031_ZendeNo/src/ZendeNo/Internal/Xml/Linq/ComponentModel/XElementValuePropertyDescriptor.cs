@@ -26,7 +26,7 @@ namespace ZendeNo.Internal.Xml.Linq.ComponentModel
 			IntPtr intPtr = IntPtr.Zero;
 			// The native constructor runs only after the wrapper holds the freshly allocated
 			// pointer, because it is invoked on this.Pointer.
-			IL2CPP.il2cpp_runtime_invoke(XElementValuePropertyDescriptor.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(XElementValuePropertyDescriptor.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out intPtr);
 			// A native exception comes back through intPtr rather than being thrown, so this line
 			// is what turns a failed constructor into a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -63,7 +63,7 @@ namespace ZendeNo.Internal.Xml.Linq.ComponentModel
 				IntPtr intPtr = IntPtr.Zero;
 				// The method is looked up as virtual on the live object, so an override in a
 				// native subclass is the one that runs.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, XElementValuePropertyDescriptor.NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_get_Boolean_0), this.Pointer, null, ref intPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, XElementValuePropertyDescriptor.NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_get_Boolean_0), this.Pointer, null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The result comes back boxed, so it is unboxed and read as a bool; this assumes
 				// the call did not fail, which the line before checks.
@@ -80,7 +80,7 @@ namespace ZendeNo.Internal.Xml.Linq.ComponentModel
 			IntPtr intPtr = IntPtr.Zero;
 			// The component is passed as a raw native pointer; a null component becomes a zero
 			// pointer and the native method decides what that means.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, XElementValuePropertyDescriptor.NativeMethodInfoPtr_GetValue_Public_Virtual_Object_Object_0), this.Pointer, (void**)args, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, XElementValuePropertyDescriptor.NativeMethodInfoPtr_GetValue_Public_Virtual_Object_Object_0), this.Pointer, (void**)args, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(intPtr2);
 		}
@@ -95,7 +95,7 @@ namespace ZendeNo.Internal.Xml.Linq.ComponentModel
 			IntPtr intPtr = IntPtr.Zero;
 			// Both arguments go in the order the native signature expects: component first, then
 			// the new value.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, XElementValuePropertyDescriptor.NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Object_Object_0), this.Pointer, (void**)args, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, XElementValuePropertyDescriptor.NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Object_Object_0), this.Pointer, (void**)args, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -26,7 +26,7 @@ namespace ZendeNo.Internal.Xml.Linq.ComponentModel
 			IntPtr intPtr = IntPtr.Zero;
 			// Runs the native constructor on the newly allocated object; without it the native
 			// fields stay at their default values.
-			IL2CPP.il2cpp_runtime_invoke(XElementXmlPropertyDescriptor.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(XElementXmlPropertyDescriptor.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out intPtr);
 			// Native failures are reported through intPtr and become managed exceptions here.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -39,7 +39,7 @@ namespace ZendeNo.Internal.Xml.Linq.ComponentModel
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(component);
 			IntPtr intPtr = IntPtr.Zero;
 			// Dispatch is virtual on the live object, so a native override is the one that runs.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, XElementXmlPropertyDescriptor.NativeMethodInfoPtr_GetValue_Public_Virtual_Object_Object_0), this.Pointer, (void**)args, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, XElementXmlPropertyDescriptor.NativeMethodInfoPtr_GetValue_Public_Virtual_Object_Object_0), this.Pointer, (void**)args, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A zero result maps to null; any other pointer is wrapped through the object pool.
 			return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(intPtr2);

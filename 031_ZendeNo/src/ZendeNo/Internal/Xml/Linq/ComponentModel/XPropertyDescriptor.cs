@@ -1,15 +1,8 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.PropertyInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
-using Il2CppInterop.Runtime.Startup;
 using Il2CppSystem;
 using Il2CppSystem.ComponentModel;
 
@@ -47,7 +40,7 @@ public class XPropertyDescriptor<T, TProperty> : PropertyDescriptor where T : gl
 			System.IntPtr exc = default;
 			// The virtual slot is resolved on the actual native object, so a native override of
 			// ComponentType is the one invoked rather than this class's own definition.
-			System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ComponentType_Public_Virtual_get_Type_0), intPtr, null, ref exc);
+			System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ComponentType_Public_Virtual_get_Type_0), intPtr, null, out exc);
 			// A native exception is rethrown here before the return pointer is read, so the result
 			// is never used after a failed call.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -75,7 +68,7 @@ public class XPropertyDescriptor<T, TProperty> : PropertyDescriptor where T : gl
 		{
 			System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default;
-			System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_get_Boolean_0), intPtr, null, ref exc);
+			System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_get_Boolean_0), intPtr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed bool; unboxing and reading it assumes a non-null
 			// return, which holds for a value-type result of a successful call.
@@ -91,7 +84,7 @@ public class XPropertyDescriptor<T, TProperty> : PropertyDescriptor where T : gl
 		{
 			System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = default;
-			System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_PropertyType_Public_Virtual_get_Type_0), intPtr, null, ref exc);
+			System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_PropertyType_Public_Virtual_get_Type_0), intPtr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			System.IntPtr intPtr3 = intPtr2;
 			global::Il2CppSystem.Type result;
@@ -147,7 +140,7 @@ public class XPropertyDescriptor<T, TProperty> : PropertyDescriptor where T : gl
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
 		// The constructor is invoked directly, not through a virtual lookup, since constructors
 		// are not dispatched virtually.
-		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -161,7 +154,7 @@ public class XPropertyDescriptor<T, TProperty> : PropertyDescriptor where T : gl
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(component);
 		// Dispatch goes through the object's virtual table so a native subclass override is
 		// honoured.
-		System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanResetValue_Public_Virtual_Boolean_Object_0), intPtr, (void**)ptr, ref exc);
+		System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanResetValue_Public_Virtual_Boolean_Object_0), intPtr, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -176,7 +169,7 @@ public class XPropertyDescriptor<T, TProperty> : PropertyDescriptor where T : gl
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(component);
 		// The return value is ignored because the native method returns nothing; only the
 		// exception slot is checked.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ResetValue_Public_Virtual_Void_Object_0), intPtr, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ResetValue_Public_Virtual_Void_Object_0), intPtr, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -193,7 +186,7 @@ public class XPropertyDescriptor<T, TProperty> : PropertyDescriptor where T : gl
 		// A null value is passed as a zero pointer, leaving any rejection of null to the native
 		// setter.
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Object_Object_0), intPtr, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Object_Object_0), intPtr, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -205,7 +198,7 @@ public class XPropertyDescriptor<T, TProperty> : PropertyDescriptor where T : gl
 		System.IntPtr exc = default;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(component);
-		System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ShouldSerializeValue_Public_Virtual_Boolean_Object_0), intPtr, (void**)ptr, ref exc);
+		System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ShouldSerializeValue_Public_Virtual_Boolean_Object_0), intPtr, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}

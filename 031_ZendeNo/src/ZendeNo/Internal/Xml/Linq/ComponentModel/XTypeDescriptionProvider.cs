@@ -45,7 +45,7 @@ namespace ZendeNo.Internal.Xml.Linq.ComponentModel
             // only the exception slot is used.
             var __exception_arg = new System.IntPtr();
             var __exception_0 = (System.IntPtr*)0;
-            System.IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__exception_0, ref __exception_arg);
+            System.IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__exception_0, out __exception_arg);
             // A native exception comes back as a pointer and is rethrown here as a managed
             // exception; without this check a failed constructor would go unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(__exception_arg);
@@ -65,7 +65,7 @@ namespace ZendeNo.Internal.Xml.Linq.ComponentModel
             *(__exception_0+1) = IL2CPP.Il2CppObjectBaseToPtr(instance);
             // Looks up the override on the object's runtime class, so a native subclass's
             // GetTypeDescriptor runs instead of this base slot.
-            System.IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetTypeDescriptor_Public_Virtual_ICustomTypeDescriptor_Type_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__exception_0, ref __exception_arg);
+            System.IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetTypeDescriptor_Public_Virtual_ICustomTypeDescriptor_Type_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__exception_0, out __exception_arg);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_arg);
             System.IntPtr __1 = __0;
             Il2CppSystem.ComponentModel.ICustomTypeDescriptor __result;

@@ -44,7 +44,7 @@ namespace ZendeNo.Internal.Xml.Linq.ComponentModel
             var __exception_arg = new System.IntPtr();
             var __exception_0 = stackalloc System.IntPtr[1];
             *__exception_0 = IL2CPP.Il2CppObjectBaseToPtr(parent);
-            System.IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ICustomTypeDescriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__exception_0, ref __exception_arg);
+            System.IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ICustomTypeDescriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__exception_0, out __exception_arg);
             // Rethrows any native constructor exception so a half-built wrapper is never returned
             // silently.
             Il2CppException.RaiseExceptionIfNecessary(__exception_arg);
@@ -61,7 +61,7 @@ namespace ZendeNo.Internal.Xml.Linq.ComponentModel
             var __exception_0 = (System.IntPtr*)0;
             // No arguments are sent, so the argument pointer stays null; virtual dispatch finds
             // the override on the actual native class.
-            System.IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_PropertyDescriptorCollection_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__exception_0, ref __exception_arg);
+            System.IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_PropertyDescriptorCollection_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__exception_0, out __exception_arg);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_arg);
             System.IntPtr __1 = __0;
             Il2CppSystem.ComponentModel.PropertyDescriptorCollection __result;
@@ -83,7 +83,7 @@ namespace ZendeNo.Internal.Xml.Linq.ComponentModel
             // the native method.
             var __exception_0 = stackalloc System.IntPtr[1];
             *__exception_0 = IL2CPP.Il2CppObjectBaseToPtr(attributes);
-            System.IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_PropertyDescriptorCollection_Il2CppReferenceArray_1_Attribute_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__exception_0, ref __exception_arg);
+            System.IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_PropertyDescriptorCollection_Il2CppReferenceArray_1_Attribute_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__exception_0, out __exception_arg);
             // Any native error is raised before the result pointer is read, so a failed call never
             // returns a wrapper.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_arg);

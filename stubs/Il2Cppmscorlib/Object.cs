@@ -1,0 +1,85 @@
+// Stand-in for mscorlib's System.Object, ValueType, Type, RuntimeTypeHandle and
+// Reflection.MethodInfo as the interop layer sees them (Il2CppSystem.*): the roots of every proxy, and
+// the native reflection that closes generic classes and methods through the stand-in runtime.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Il2CppSystem
+{
+    public class Object : Il2CppObjectBase
+    {
+        static Object()
+        {
+            Il2CppClassPointerStore<Object>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Object");
+        }
+
+        public Object(IntPtr pointer) : base(pointer) { }
+
+        public Object() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Object>.NativeClassPtr)) { }
+
+        /// <summary>Native reference equality.</summary>
+        public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
+
+        public override bool Equals(object obj) => obj is Object other ? Equals(other) : false;
+
+        public override int GetHashCode() => Pointer.GetHashCode();
+    }
+
+    public class ValueType : Object
+    {
+        static ValueType()
+        {
+            Il2CppClassPointerStore<ValueType>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "ValueType");
+        }
+
+        public ValueType(IntPtr pointer) : base(pointer) { }
+    }
+
+    public struct RuntimeTypeHandle
+    {
+        public IntPtr value;
+    }
+
+    public class Type : Object
+    {
+        static Type()
+        {
+            Il2CppClassPointerStore<Type>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Type");
+        }
+
+        public Type(IntPtr pointer) : base(pointer) { }
+
+        public static Type internal_from_handle(IntPtr handle) =>
+            handle == IntPtr.Zero ? null : new Type(NativeRuntime.TypeObject(handle));
+
+        public RuntimeTypeHandle TypeHandle => new() { value = NativeRuntime.HandleOfReflectionObject(Pointer) };
+
+        /// <summary>The closed generic type, one per definition and arguments.</summary>
+        public Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)
+        {
+            var arguments = new IntPtr[typeArguments.Length];
+            for (var i = 0; i < arguments.Length; i++) arguments[i] = IL2CPP.il2cpp_class_from_type(typeArguments[i].TypeHandle.value);
+            var closed = NativeRuntime.GenericClass(IL2CPP.il2cpp_class_from_type(TypeHandle.value), arguments);
+            return internal_from_handle(IL2CPP.il2cpp_class_get_type(closed));
+        }
+    }
+}
+
+namespace Il2CppSystem.Reflection
+{
+    public class MethodInfo : Object
+    {
+        public MethodInfo(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>The closed generic method, one per definition and arguments.</summary>
+        public MethodInfo MakeGenericMethod(Il2CppReferenceArray<Type> typeArguments)
+        {
+            var arguments = new IntPtr[typeArguments.Length];
+            for (var i = 0; i < arguments.Length; i++) arguments[i] = typeArguments[i].TypeHandle.value;
+            var closed = NativeRuntime.GenericMethod(IL2CPP.il2cpp_method_get_from_reflection(Pointer), arguments);
+            return new MethodInfo(IL2CPP.il2cpp_method_get_object(closed, IntPtr.Zero));
+        }
+    }
+}
