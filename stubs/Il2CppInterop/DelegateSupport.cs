@@ -36,7 +36,7 @@ public static unsafe class DelegateSupport
 
     private static T Read<T>(IntPtr address) => System.Runtime.CompilerServices.Unsafe.Read<T>((void*)address);
 
-    private static IntPtr ToNative(Type t, object value)
+    internal static IntPtr ToNative(Type t, object value)
     {
         if (t == typeof(void) || value == null) return IntPtr.Zero;
         if (value is string s) return IL2CPP.ManagedStringToIl2Cpp(s);

@@ -314,6 +314,8 @@ internal static unsafe class NativeRuntime
     internal static IntPtr MethodByName(IntPtr klass, string name, string signature) =>
         klass == IntPtr.Zero ? IntPtr.Zero : GetMethod(klass + ":" + name + "(" + signature + ")", ClassOf(klass)).Handle;
 
+    internal static bool HasBody(IntPtr method) => Method(method).Body != null;
+
     internal static IntPtr GenericMethod(IntPtr definition, IntPtr[] typeHandles)
     {
         var def = Method(definition);

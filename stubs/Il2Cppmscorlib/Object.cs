@@ -37,6 +37,70 @@ namespace Il2CppSystem
         public ValueType(IntPtr pointer) : base(pointer) { }
     }
 
+    public abstract class Attribute : Object
+    {
+        static Attribute()
+        {
+            Il2CppClassPointerStore<Attribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Attribute");
+        }
+
+        public Attribute(IntPtr pointer) : base(pointer) { }
+    }
+
+    public abstract class Delegate : Object
+    {
+        static Delegate()
+        {
+            Il2CppClassPointerStore<Delegate>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Delegate");
+        }
+
+        public Delegate(IntPtr pointer) : base(pointer) { }
+    }
+
+    public abstract class MulticastDelegate : Delegate
+    {
+        static MulticastDelegate()
+        {
+            Il2CppClassPointerStore<MulticastDelegate>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "MulticastDelegate");
+        }
+
+        public MulticastDelegate(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class Exception : Object
+    {
+        static Exception()
+        {
+            Il2CppClassPointerStore<Exception>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Exception");
+        }
+
+        public Exception(IntPtr pointer) : base(pointer) { }
+
+        public Exception() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Exception>.NativeClassPtr)) { }
+    }
+
+    public class EventArgs : Object
+    {
+        static EventArgs()
+        {
+            Il2CppClassPointerStore<EventArgs>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "EventArgs");
+        }
+
+        public EventArgs(IntPtr pointer) : base(pointer) { }
+
+        public EventArgs() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EventArgs>.NativeClassPtr)) { }
+    }
+
+    public abstract class Enum : ValueType
+    {
+        static Enum()
+        {
+            Il2CppClassPointerStore<Enum>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Enum");
+        }
+
+        public Enum(IntPtr pointer) : base(pointer) { }
+    }
+
     public struct RuntimeTypeHandle
     {
         public IntPtr value;
