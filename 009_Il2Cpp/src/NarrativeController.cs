@@ -14,7 +14,6 @@ using Rewired;
 using Rewired.Integration.UnityUI;
 using System;
 using System.Collections.Generic;
-using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.Events;

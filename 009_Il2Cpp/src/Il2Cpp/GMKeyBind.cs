@@ -5,7 +5,6 @@ using UnityEngine.UI;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine.Rendering;
-using TMPro;
 
 namespace Il2Cpp
 {

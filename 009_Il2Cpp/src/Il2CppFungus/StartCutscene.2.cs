@@ -12,7 +12,6 @@ using UnityEngine.Events;
 using UnityEngine.Rendering;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using TMPro;
 using Object = UnityEngine.Object;
 
 namespace Il2CppFungus;

@@ -1,7 +1,6 @@
 using Fungus;
 using UnityEngine;
 using Scene = Fungus.Scene;
-using TMPro;
 using DG.Tweening;
 using Addition.QFramework;
 

@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common.Attributes;
 using Il2Cpp;
 using UnityEngine.UI;
-using TMPro;
 using System.Reflection;
 
 namespace Il2CppValnonex.Database;
