@@ -1,0 +1,78 @@
+// Stand-in for mscorlib's non-generic collections as the interop layer sees them
+// (Il2CppSystem.Collections): native interfaces are proxy classes (as the interop layer makes them);
+// every member calls its native method by name through the stand-in runtime.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem.Collections
+{
+    public class IEnumerator : Object
+    {
+        static IEnumerator()
+        {
+            Il2CppClassPointerStore<IEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections", "IEnumerator");
+        }
+
+        public IEnumerator(IntPtr pointer) : base(pointer) { }
+
+        public Object Current => StandIn.Call<Object>(this, "get_Current");
+
+        public bool MoveNext() => StandIn.Call<bool>(this, "MoveNext");
+
+        public void Reset() => StandIn.Call(this, "Reset");
+    }
+
+    public class IEnumerable : Object
+    {
+        static IEnumerable()
+        {
+            Il2CppClassPointerStore<IEnumerable>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections", "IEnumerable");
+        }
+
+        public IEnumerable(IntPtr pointer) : base(pointer) { }
+
+        public IEnumerator GetEnumerator() => StandIn.Call<IEnumerator>(this, "GetEnumerator");
+    }
+
+    public class IList : Object
+    {
+        static IList()
+        {
+            Il2CppClassPointerStore<IList>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections", "IList");
+        }
+
+        public IList(IntPtr pointer) : base(pointer) { }
+
+        public Object this[int index]
+        {
+            get => StandIn.Call<Object>(this, "get_Item", index);
+            set => StandIn.Call(this, "set_Item", index, value);
+        }
+
+        public int Count => StandIn.Call<int>(this, "get_Count");
+
+        public int Add(Object value) => StandIn.Call<int>(this, "Add", value);
+
+        public IEnumerator GetEnumerator() => StandIn.Call<IEnumerator>(this, "GetEnumerator");
+    }
+
+    public class ArrayList : Object
+    {
+        static ArrayList()
+        {
+            Il2CppClassPointerStore<ArrayList>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections", "ArrayList");
+        }
+
+        public ArrayList(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class Hashtable : Object
+    {
+        static Hashtable()
+        {
+            Il2CppClassPointerStore<Hashtable>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections", "Hashtable");
+        }
+
+        public Hashtable(IntPtr pointer) : base(pointer) { }
+    }
+}
