@@ -18,8 +18,6 @@ namespace Il2CppSystem.Collections
         public Object Current => StandIn.Call<Object>(this, "get_Current");
 
         public bool MoveNext() => StandIn.Call<bool>(this, "MoveNext");
-
-        public void Reset() => StandIn.Call(this, "Reset");
     }
 
     public class IEnumerable : Object
@@ -50,8 +48,6 @@ namespace Il2CppSystem.Collections
         }
 
         public int Count => StandIn.Call<int>(this, "get_Count");
-
-        public int Add(Object value) => StandIn.Call<int>(this, "Add", value);
 
         public IEnumerator GetEnumerator() => StandIn.Call<IEnumerator>(this, "GetEnumerator");
     }

@@ -32,10 +32,6 @@ namespace Il2CppSystem.Collections.Generic
         public T Current => StandIn.Call<T>(this, "get_Current");
 
         public bool MoveNext() => StandIn.Call<bool>(this, "MoveNext");
-
-        public void Reset() => StandIn.Call(this, "Reset");
-
-        public void Dispose() => StandIn.Call(this, "Dispose");
     }
 
     public class IEnumerable<T> : Object
@@ -58,18 +54,6 @@ namespace Il2CppSystem.Collections.Generic
         }
 
         public ICollection(IntPtr pointer) : base(pointer) { }
-
-        public int Count => StandIn.Call<int>(this, "get_Count");
-
-        public void Add(T item) => StandIn.Call(this, "Add", item);
-
-        public void Clear() => StandIn.Call(this, "Clear");
-
-        public bool Contains(T item) => StandIn.Call<bool>(this, "Contains", item);
-
-        public bool Remove(T item) => StandIn.Call<bool>(this, "Remove", item);
-
-        public IEnumerator<T> GetEnumerator() => StandIn.Call<IEnumerator<T>>(this, "GetEnumerator");
     }
 
     public class IList<T> : Object
@@ -89,18 +73,6 @@ namespace Il2CppSystem.Collections.Generic
 
         public int Count => StandIn.Call<int>(this, "get_Count");
 
-        public void Add(T item) => StandIn.Call(this, "Add", item);
-
-        public void Clear() => StandIn.Call(this, "Clear");
-
-        public bool Contains(T item) => StandIn.Call<bool>(this, "Contains", item);
-
-        public int IndexOf(T item) => StandIn.Call<int>(this, "IndexOf", item);
-
-        public bool Remove(T item) => StandIn.Call<bool>(this, "Remove", item);
-
-        public void RemoveAt(int index) => StandIn.Call(this, "RemoveAt", index);
-
         public IEnumerator<T> GetEnumerator() => StandIn.Call<IEnumerator<T>>(this, "GetEnumerator");
     }
 
@@ -112,6 +84,26 @@ namespace Il2CppSystem.Collections.Generic
         }
 
         public IEqualityComparer(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class IComparer<T> : Object
+    {
+        static IComparer()
+        {
+            Il2CppClassPointerStore<IComparer<T>>.NativeClassPtr = NativeRuntime.ClosedClass("mscorlib.dll", "System.Collections.Generic", "IComparer`1", typeof(T));
+        }
+
+        public IComparer(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class IReadOnlyDictionary<TKey, TValue> : Object
+    {
+        static IReadOnlyDictionary()
+        {
+            Il2CppClassPointerStore<IReadOnlyDictionary<TKey, TValue>>.NativeClassPtr = NativeRuntime.ClosedClass("mscorlib.dll", "System.Collections.Generic", "IReadOnlyDictionary`2", typeof(TKey), typeof(TValue));
+        }
+
+        public IReadOnlyDictionary(IntPtr pointer) : base(pointer) { }
     }
 
     public abstract class EqualityComparer<T> : Object
@@ -161,15 +153,7 @@ namespace Il2CppSystem.Collections.Generic
 
         public void Clear() => StandIn.Call(this, "Clear");
 
-        public bool Contains(T item) => StandIn.Call<bool>(this, "Contains", item);
-
-        public int IndexOf(T item) => StandIn.Call<int>(this, "IndexOf", item);
-
-        public void Insert(int index, T item) => StandIn.Call(this, "Insert", index, item);
-
         public bool Remove(T item) => StandIn.Call<bool>(this, "Remove", item);
-
-        public void RemoveAt(int index) => StandIn.Call(this, "RemoveAt", index);
 
         public Enumerator GetEnumerator() => StandIn.Call<Enumerator>(this, "GetEnumerator");
 
@@ -218,8 +202,6 @@ namespace Il2CppSystem.Collections.Generic
         public void Clear() => StandIn.Call(this, "Clear");
 
         public bool ContainsKey(TKey key) => StandIn.Call<bool>(this, "ContainsKey", key);
-
-        public bool ContainsValue(TValue value) => StandIn.Call<bool>(this, "ContainsValue", value);
 
         public bool Remove(TKey key) => StandIn.Call<bool>(this, "Remove", key);
 

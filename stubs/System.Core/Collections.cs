@@ -21,9 +21,5 @@ namespace Il2CppSystem.Collections.Generic
         public bool Add(T item) => StandIn.Call<bool>(this, "Add", item);
 
         public bool Contains(T item) => StandIn.Call<bool>(this, "Contains", item);
-
-        public bool Remove(T item) => StandIn.Call<bool>(this, "Remove", item);
-
-        public void Clear() => StandIn.Call(this, "Clear");
     }
 }

@@ -18,12 +18,6 @@ namespace Il2CppSystem.Collections.Generic
 
         public int Count => StandIn.Call<int>(this, "get_Count");
 
-        public void Enqueue(T item) => StandIn.Call(this, "Enqueue", item);
-
-        public T Dequeue() => StandIn.Call<T>(this, "Dequeue");
-
-        public T Peek() => StandIn.Call<T>(this, "Peek");
-
         public void Clear() => StandIn.Call(this, "Clear");
     }
 
@@ -37,12 +31,6 @@ namespace Il2CppSystem.Collections.Generic
         public Stack(IntPtr pointer) : base(pointer) { }
 
         public int Count => StandIn.Call<int>(this, "get_Count");
-
-        public void Push(T item) => StandIn.Call(this, "Push", item);
-
-        public T Pop() => StandIn.Call<T>(this, "Pop");
-
-        public T Peek() => StandIn.Call<T>(this, "Peek");
 
         public void Clear() => StandIn.Call(this, "Clear");
     }
