@@ -1,10 +1,9 @@
-global using System;
-global using System.Runtime.InteropServices;
-global using System.Collections.Generic;
-global using Il2CppInterop.Runtime.Attributes;
-global using Il2CppInterop.Runtime;
-global using Il2CppInterop.Runtime.InteropTypes.Arrays;
-global using Il2CppInterop.Runtime.Runtime;
+using System;
+using System.Runtime.InteropServices;
+using System.Collections.Generic;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2Cpp
 {
