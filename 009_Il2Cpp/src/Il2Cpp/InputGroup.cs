@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine.EventSystems;
 using Object = Il2CppSystem.Object;
 using Il2Cpp;
-using Il2CppDemiLib;
 using Il2CppRewired;
 using Il2CppTMPro;
 using Il2CppQFSW.QC;

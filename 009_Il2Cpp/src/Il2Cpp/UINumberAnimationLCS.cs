@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2Cppnet.Eusoft.TextMeshProNumberAnimation;
 using Il2CppValnonex.Localization;
 
 namespace Il2Cpp;

@@ -7,12 +7,10 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppValnonex.Database;
-using Il2CppSerial;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppTMPro;
-using Il2CppUniRx;
 using UnityEngine;
 
 namespace Il2CppFungus.Addition

@@ -1,7 +1,6 @@
 using System;
 using Il2Cpp;
 using Il2CppCinemachine;
-using Il2CppDemiLib;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
