@@ -1,5 +1,4 @@
 using System.Linq;
-using Febucci.UI;
 using Il2Cpp;
 using UnityEngine;
 namespace Fungus

@@ -1,7 +1,5 @@
 using Animancer;
 using BehaviorDesigner.Runtime;
-using HutongGames.PlayMaker;
-using Il2CppSource.VIntegral;
 using UnityEngine;
 
 namespace Fungus.Addition
