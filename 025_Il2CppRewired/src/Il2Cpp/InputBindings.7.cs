@@ -12,7 +12,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 {
 	public partial class InputConfig : Il2CppSystem.Object
 	{
-		public unsafe InputSettings Settings
+		public unsafe InputSettings Owner
 		{
 			get
 			{
@@ -20,7 +20,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 				// reports for this field, so it follows the native layout rather than any managed
 				// one. Il2CppObjectBaseToPtrNotNull means this wrapper must still hold a live
 				// native object.
-				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ojJDTVVnWjJOACRdIpWhzOCTcmFP));
+				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
 				InputSettings result;
 				// A zero pointer means the native field is unset; it is mapped to null instead of
 				// being handed to the pool, so no wrapper is built around address zero.
@@ -42,7 +42,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 				// The write goes through the IL2CPP GC write barrier rather than a plain pointer
 				// store, so the native collector learns of the new reference; a raw store could
 				// let it free or move the settings object while this field still points at it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ojJDTVVnWjJOACRdIpWhzOCTcmFP)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -294,49 +294,6 @@ public sealed partial class Player : Il2CppSystem.Object
                     }
                 }
             }
-
-            public sealed partial class ControllerPollingIterator : Il2CppSystem.Object
-            {
-                /// <summary>
-                /// Each static readonly handle here is a runtime field-info or method-info pointer.
-                /// It is fixed once the type is initialized and is passed to the il2cpp_* calls to
-                /// locate a field offset or to invoke a method.
-                /// </summary>
-                private static readonly IntPtr NativeFieldInfoPtr_nsMwpviuFGuouhaUkIOrruQDPRaK;
-
-                private static readonly IntPtr NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh;
-
-                private static readonly IntPtr NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA;
-
-                private static readonly IntPtr NativeFieldInfoPtr_SYbtudXyUghEgvBkWdLQdnwRCHHcA;
-
-                private static readonly IntPtr NativeFieldInfoPtr_QXKYkRmhLRRPAnuSwwsBZfsaZPd;
-
-                private static readonly IntPtr NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc;
-
-                private static readonly IntPtr NativeFieldInfoPtr_ByoHNqCnBIlryvJKgibhRQproOEH;
-
-                /// <summary>
-                /// Handle for the constructor that takes one Int32.
-                /// </summary>
-                private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
-
-                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-            }
         }
     }
 }

@@ -129,7 +129,7 @@ namespace Il2CppRewired
                     }
                 }
 
-                public sealed partial class ConflictEnumerator<@_> : Il2CppSystem.Object where @_ : ControllerMap
+                public sealed partial class ConflictEnumerator<TMap> : Il2CppSystem.Object where TMap : ControllerMap
                 {
                     /// <summary>
                     /// Static readonly fields in a generic class exist once per closed type. Each

@@ -11,7 +11,7 @@ namespace Il2CppRewired
         {
             public sealed partial class ConflictCheckingHelper : CodeHelper
             {
-                public sealed partial class ConflictEnumerator<_> : Il2CppSystem.Object where _ : ControllerMap
+                public sealed partial class ConflictEnumerator<TMap> : Il2CppSystem.Object where TMap : ControllerMap
                 {
                     /// <summary>
                     /// Every accessor adds the field's offset to the native object's address. For
@@ -47,7 +47,7 @@ namespace Il2CppRewired
                         }
                     }
 
-                    public unsafe Il2Cpp.ControllerMapCollection<_> FirstConflictMap
+                    public unsafe Il2Cpp.ControllerMapCollection<TMap> FirstConflictMap
                     {
                         get
                         {
@@ -55,7 +55,7 @@ namespace Il2CppRewired
                             // A zero pointer in the native field becomes null here, so callers
                             // must handle a missing collection. Il2CppObjectPool.Get is only
                             // reached for a non-zero pointer.
-                            return ptr != IntPtr.Zero ? Il2CppObjectPool.Get<Il2Cpp.ControllerMapCollection<_>>(ptr) : null;
+                            return ptr != IntPtr.Zero ? Il2CppObjectPool.Get<Il2Cpp.ControllerMapCollection<TMap>>(ptr) : null;
                         }
                         set
                         {
@@ -72,12 +72,12 @@ namespace Il2CppRewired
                         }
                     }
 
-                    public unsafe Il2Cpp.ControllerMapCollection<_> SecondConflictMap
+                    public unsafe Il2Cpp.ControllerMapCollection<TMap> SecondConflictMap
                     {
                         get
                         {
                             IntPtr ptr = *(IntPtr*)(IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QkXDpcSgREdOFeyzTNsxWxfuETiEA));
-                            return ptr != IntPtr.Zero ? Il2CppObjectPool.Get<Il2Cpp.ControllerMapCollection<_>>(ptr) : null;
+                            return ptr != IntPtr.Zero ? Il2CppObjectPool.Get<Il2Cpp.ControllerMapCollection<TMap>>(ptr) : null;
                         }
                         set
                         {
@@ -86,19 +86,19 @@ namespace Il2CppRewired
                         }
                     }
 
-                    public unsafe _ PrimaryMap
+                    public unsafe TMap PrimaryMap
                     {
                         get
                         {
-                            // Because _ can be any ControllerMap subtype, there is no fixed
+                            // Because TMap can be any ControllerMap subtype, there is no fixed
                             // pointer type to dereference, so the field is read through the
                             // generic helper. This property has no setter, so the field can't be
                             // written from managed code through it.
-                            return IL2CPP.PointerToValueGeneric<_>((IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_byfiXcYlGTmlkDpoUjorHpNENPjt)), true, false);
+                            return IL2CPP.PointerToValueGeneric<TMap>((IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_byfiXcYlGTmlkDpoUjorHpNENPjt)), true, false);
                         }
                     }
 
-                    public unsafe _ SecondaryMap
+                    public unsafe TMap SecondaryMap
                     {
                         get
                         {
@@ -106,7 +106,7 @@ namespace Il2CppRewired
                             // other handle here, so it holds a native field handle, not a byte
                             // offset. Adding it straight to the object pointer would skip the
                             // lookup and read the wrong address.
-                            return IL2CPP.PointerToValueGeneric<_>((IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SecondaryMapOffset)), true, false);
+                            return IL2CPP.PointerToValueGeneric<TMap>((IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SecondaryMapOffset)), true, false);
                         }
                     }
 

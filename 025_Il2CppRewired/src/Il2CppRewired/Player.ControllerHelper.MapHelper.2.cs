@@ -11,7 +11,7 @@ namespace Il2CppRewired
 		{
 			public sealed partial class MapHelper : Il2CppRewired.Utils.Classes.CodeHelper
 			{
-				public sealed partial class ControllerMapFields<@_> : Il2CppSystem.Object where @_ : ControllerMap
+				public sealed partial class ControllerMapFields<T> : Il2CppSystem.Object where T : ControllerMap
 				{
 					/// <summary>
 					/// Reference to the owning controller data; returns null when the native field
@@ -24,7 +24,7 @@ namespace Il2CppRewired
 							// The field offset is looked up from the native field info on every
 							// access rather than cached, so the read always matches the loaded
 							// class layout.
-							IntPtr intPtr = *(IntPtr*)((byte*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<@_>.NativeFieldInfoPtr_TrhDamUxueqCSkEpvtNSCLIegOuIA));
+							IntPtr intPtr = *(IntPtr*)((byte*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<T>.NativeFieldInfoPtr_TrhDamUxueqCSkEpvtNSCLIegOuIA));
 							// A zero pointer means the native field holds null; anything else is
 							// mapped to a managed wrapper through the object pool, so repeated
 							// reads of the same native object share one wrapper.
@@ -39,7 +39,7 @@ namespace Il2CppRewired
 							// than a raw pointer store, so the native collector sees the new
 							// reference; a plain store could let it free or miss the assigned
 							// object.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(intPtr) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<@_>.NativeFieldInfoPtr_TrhDamUxueqCSkEpvtNSCLIegOuIA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(intPtr) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<T>.NativeFieldInfoPtr_TrhDamUxueqCSkEpvtNSCLIegOuIA)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -51,11 +51,11 @@ namespace Il2CppRewired
 					{
 						get
 						{
-							return *(int*)((byte*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<@_>.NativeFieldInfoPtr_BIFuNVqsRulRbqBDMUppZyBPkjnf));
+							return *(int*)((byte*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<T>.NativeFieldInfoPtr_BIFuNVqsRulRbqBDMUppZyBPkjnf));
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<@_>.NativeFieldInfoPtr_BIFuNVqsRulRbqBDMUppZyBPkjnf)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<T>.NativeFieldInfoPtr_BIFuNVqsRulRbqBDMUppZyBPkjnf)) = value;
 						}
 					}
 
@@ -67,11 +67,11 @@ namespace Il2CppRewired
 					{
 						get
 						{
-							return *(int*)((byte*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<@_>.NativeFieldInfoPtr_NOreIpDelhFBGiLUUpcvvZoNUzCpA));
+							return *(int*)((byte*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<T>.NativeFieldInfoPtr_NOreIpDelhFBGiLUUpcvvZoNUzCpA));
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<@_>.NativeFieldInfoPtr_NOreIpDelhFBGiLUUpcvvZoNUzCpA)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<T>.NativeFieldInfoPtr_NOreIpDelhFBGiLUUpcvvZoNUzCpA)) = value;
 						}
 					}
 
@@ -82,7 +82,7 @@ namespace Il2CppRewired
 					{
 						get
 						{
-							IntPtr intPtr = *(IntPtr*)((byte*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<@_>.NativeFieldInfoPtr_PdUIbGNEPfuGTInEpdmodejlbjJcA));
+							IntPtr intPtr = *(IntPtr*)((byte*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<T>.NativeFieldInfoPtr_PdUIbGNEPfuGTInEpdmodejlbjJcA));
 							// Zero maps to null; otherwise the pooled wrapper for that native
 							// object is returned.
 							return ((intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2Cpp.ActionRange>(intPtr));
@@ -93,7 +93,7 @@ namespace Il2CppRewired
 							// Same write-barrier rule as the Helper setter: assigning a managed
 							// reference into native memory must go through
 							// il2cpp_gc_wbarrier_set_field.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(intPtr) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<@_>.NativeFieldInfoPtr_PdUIbGNEPfuGTInEpdmodejlbjJcA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(intPtr) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<T>.NativeFieldInfoPtr_PdUIbGNEPfuGTInEpdmodejlbjJcA)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -105,11 +105,11 @@ namespace Il2CppRewired
 					{
 						get
 						{
-							return *(int*)((byte*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<@_>.NativeFieldInfoPtr_wYxTVhvWbmyHcxvLNPMbBSWAFevH));
+							return *(int*)((byte*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<T>.NativeFieldInfoPtr_wYxTVhvWbmyHcxvLNPMbBSWAFevH));
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<@_>.NativeFieldInfoPtr_wYxTVhvWbmyHcxvLNPMbBSWAFevH)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<T>.NativeFieldInfoPtr_wYxTVhvWbmyHcxvLNPMbBSWAFevH)) = value;
 						}
 					}
 
@@ -120,11 +120,11 @@ namespace Il2CppRewired
 					{
 						get
 						{
-							return *(int*)((byte*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<@_>.NativeFieldInfoPtr_cqdTSHyTzWLJqgtyRxoUIOQYVkzi));
+							return *(int*)((byte*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<T>.NativeFieldInfoPtr_cqdTSHyTzWLJqgtyRxoUIOQYVkzi));
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<@_>.NativeFieldInfoPtr_cqdTSHyTzWLJqgtyRxoUIOQYVkzi)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<T>.NativeFieldInfoPtr_cqdTSHyTzWLJqgtyRxoUIOQYVkzi)) = value;
 						}
 					}
 
@@ -135,11 +135,11 @@ namespace Il2CppRewired
 					{
 						get
 						{
-							return *(int*)((byte*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<@_>.NativeFieldInfoPtr_coVOkATxnAKYYwLMThqKylVfaeGN));
+							return *(int*)((byte*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<T>.NativeFieldInfoPtr_coVOkATxnAKYYwLMThqKylVfaeGN));
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<@_>.NativeFieldInfoPtr_coVOkATxnAKYYwLMThqKylVfaeGN)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<T>.NativeFieldInfoPtr_coVOkATxnAKYYwLMThqKylVfaeGN)) = value;
 						}
 					}
 
@@ -150,11 +150,11 @@ namespace Il2CppRewired
 					{
 						get
 						{
-							return *(int*)((byte*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<@_>.NativeFieldInfoPtr_uDUIffKNCAMTyuNUqMgncFZIAAwgB));
+							return *(int*)((byte*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<T>.NativeFieldInfoPtr_uDUIffKNCAMTyuNUqMgncFZIAAwgB));
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<@_>.NativeFieldInfoPtr_uDUIffKNCAMTyuNUqMgncFZIAAwgB)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ControllerMapFields<T>.NativeFieldInfoPtr_uDUIffKNCAMTyuNUqMgncFZIAAwgB)) = value;
 						}
 					}
 				}

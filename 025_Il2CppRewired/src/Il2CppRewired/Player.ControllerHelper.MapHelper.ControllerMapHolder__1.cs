@@ -12,7 +12,7 @@ namespace Il2CppRewired
         {
             public sealed partial class MapHelper
             {
-                public sealed partial class ControllerMapHolder<_> : Il2CppSystem.Object where _ : Il2CppRewired.ControllerMap
+                public sealed partial class ControllerMapHolder<T> : Il2CppSystem.Object where T : Il2CppRewired.ControllerMap
                 {
                     /// <summary>
                     /// Native field handles. Because they are readonly statics of a generic class,

@@ -15,16 +15,16 @@ public sealed partial class Player : Il2CppSystem.Object
 	{
 		public sealed partial class MapHelper : Il2CppRewired.Utils.Classes.CodeHelper
 		{
-			public sealed partial class MapEnumerator<T> : Il2CppSystem.Object where T : ControllerMap
+			public sealed partial class MapEnumerator<TMap> : Il2CppSystem.Object where TMap : ControllerMap
 			{
 				/// <summary>
-				/// Calls this object's native explicit IEnumerable&lt;T&gt;.GetEnumerator and wraps
+				/// Calls this object's native explicit IEnumerable&lt;TMap&gt;.GetEnumerator and wraps
 				/// what it returns. Iteration then runs in the native runtime, and a null native
 				/// result comes back as null.
 				/// </summary>
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 712092, XrefRangeEnd = 712094, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 				[CallerCount(0)]
-				public unsafe Il2CppSystem.Collections.Generic.IEnumerator<T>? System_Collections_Generic_IEnumerable_T__GetEnumerator()
+				public unsafe Il2CppSystem.Collections.Generic.IEnumerator<TMap>? System_Collections_Generic_IEnumerable_T__GetEnumerator()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default;
@@ -36,7 +36,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					// nothing when the native call threw.
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					IntPtr value = intPtr;
-					Il2CppSystem.Collections.Generic.IEnumerator<T>? result;
+					Il2CppSystem.Collections.Generic.IEnumerator<TMap>? result;
 					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
@@ -46,7 +46,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						// Only a wrapper around the native enumerator is obtained here. No managed
 						// enumerator is built, so MoveNext, Current and Dispose all execute
 						// natively.
-						result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<T>>(value);
+						result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<TMap>>(value);
 					}
 					return result;
 				}
@@ -103,14 +103,14 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 				}
 
-				public unsafe T MapValue
+				public unsafe TMap MapValue
 				{
 					get
 					{
 						// The field's address, not its contents, is passed on with isFieldPointer
-						// set, so the helper performs the dereference for whatever T is.
+						// set, so the helper performs the dereference for whatever TMap is.
 						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh));
-						return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: true, valueTypeWrapperType: false);
+						return IL2CPP.PointerToValueGeneric<TMap>(intPtr, isFieldPointer: true, valueTypeWrapperType: false);
 					}
 				}
 

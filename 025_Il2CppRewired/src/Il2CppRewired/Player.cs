@@ -12,7 +12,7 @@ namespace Il2CppRewired;
 /// this class's static initialisation, so every Player instance shares the same field and method
 /// handles.
 /// </summary>
-public sealed class Player : Il2CppSystem.Object
+public sealed partial class Player : Il2CppSystem.Object
 {
     /// <summary>
     /// A field handle only locates a native instance field. Reading or writing the field needs both

@@ -170,7 +170,7 @@ namespace Il2CppRewired
 
                     private static readonly IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
 
-                    public unsafe ControllerPollingInfo CurrentInfo
+                    public unsafe ControllerPollingInfo Current
                     {
                         [CallerCount(0)]
                         get

@@ -17,27 +17,7 @@ namespace Il2CppRewired
 					/// Handles to the native fields, resolved once per type. Each accessor asks for
 					/// the field's offset on every call rather than storing it.
 					/// </summary>
-					private static readonly IntPtr NativeFieldInfoPtr_PrimaryConflictCheck;
-
 					private static readonly IntPtr NativeFieldInfoPtr_SecondaryConflictCheck;
-
-					private static readonly IntPtr NativeFieldInfoPtr_AllowDuplicateBindings;
-
-					private static readonly IntPtr NativeFieldInfoPtr_IgnoreSameElement;
-
-					private static readonly IntPtr NativeFieldInfoPtr_AllowEmptyAssignments;
-
-					private static readonly IntPtr NativeFieldInfoPtr_ReportAllConflicts;
-
-					private static readonly IntPtr NativeFieldInfoPtr_SkipPlayerCheck;
-
-					private static readonly IntPtr NativeFieldInfoPtr_ClearOnReset;
-
-					private static readonly IntPtr NativeFieldInfoPtr_ConflictingPlayers;
-
-					private static readonly IntPtr NativeFieldInfoPtr_ConflictCount;
-
-					private static readonly IntPtr NativeFieldInfoPtr_ConflictInfos;
 
 					public unsafe ElementAssignmentConflictCheck PrimaryConflictCheck
 					{
@@ -252,7 +232,6 @@ namespace Il2CppRewired
 
 					private static readonly IntPtr NativeFieldInfoPtr_IsIgnored;
 
-					private static readonly IntPtr NativeFieldInfoPtr_ConflictingPlayers;
 
 					private static readonly IntPtr NativeFieldInfoPtr_ConflictCount2;
 

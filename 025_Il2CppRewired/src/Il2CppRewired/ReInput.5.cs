@@ -6,7 +6,7 @@ using Il2CppSystem.Collections.Generic;
 using Il2CppRewired;
 using Il2CppRewired.Data;
 using Il2CppRewired.Platforms;
-using Il2CppRewired.Utils.UnityTools;
+using static Il2CppRewired.Utils.UnityTools;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common;
 
