@@ -1,0 +1,13 @@
+using Il2CppInterop.Common.Attributes;
+
+namespace Il2CppRewired
+{
+    /// <summary>
+    /// Native flags enum ModifierKeyFlags. The parts read and write it as a whole value.
+    /// </summary>
+    [System.Flags]
+    [OriginalName("Rewired_Core.dll", "Rewired", "ModifierKeyFlags")]
+    public enum ModifierKeyFlags : int
+    {
+    }
+}
