@@ -121,14 +121,14 @@ namespace Il2CppRewired
             }
         }
 
-        public static unsafe gNOPgvJpOTedLevOrblfChIAJcyg Backend
+        public static unsafe ValueWatcherGroup Backend
         {
             get
             {
                 nint intPtr;
                 IL2CPP.il2cpp_field_static_get_value(ReInput.NativeFieldInfoPtr_myjayLGGSfuWsOeQbvjYmLyKEVHf, (void*)(&intPtr));
                 nint intPtr2 = intPtr;
-                ReInput.gNOPgvJpOTedLevOrblfChIAJcyg result;
+                ReInput.ValueWatcherGroup result;
                 if (intPtr2 == 0)
                 {
                     result = null;
@@ -138,7 +138,7 @@ namespace Il2CppRewired
                     // The nested type is named here in qualified form, while the property's
                     // declared type uses the short name. Both refer to the same type inside
                     // ReInput.
-                    result = Il2CppObjectPool.Get<ReInput.gNOPgvJpOTedLevOrblfChIAJcyg>(intPtr2);
+                    result = Il2CppObjectPool.Get<ReInput.ValueWatcherGroup>(intPtr2);
                 }
                 return result;
             }

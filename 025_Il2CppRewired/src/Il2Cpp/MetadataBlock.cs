@@ -1,7 +1,7 @@
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 
-namespace Il2CppRewired
+namespace Il2Cpp
 {
     /// <summary>
     /// Native value type MetadataBlock, read and written by pointer in native fields. Only whole values are copied; no member of it is named by the parts.
@@ -11,7 +11,7 @@ namespace Il2CppRewired
     {
         static MetadataBlock()
         {
-            Il2CppClassPointerStore<MetadataBlock>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "MetadataBlock");
+            Il2CppClassPointerStore<MetadataBlock>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "MetadataBlock");
         }
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-namespace Il2CppRewired
+namespace Il2Cpp
 {
     /// <summary>
     /// Proxy of the native class ByteBuffer. Only the class pointer is resolved here; the parts wrap it and pass it on.
@@ -10,7 +10,7 @@ namespace Il2CppRewired
     {
         static ByteBuffer()
         {
-            Il2CppClassPointerStore<ByteBuffer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "ByteBuffer");
+            Il2CppClassPointerStore<ByteBuffer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "ByteBuffer");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ByteBuffer>.NativeClassPtr);
         }
 
