@@ -36,8 +36,6 @@ namespace UnityEngine
 
         public int GetInstanceID() => StandIn.Call<int>(this, "GetInstanceID");
 
-        public override string ToString() => StandIn.Call<string>(this, "ToString");
-
         public static void Destroy(Object obj) => StandIn.CallStatic(Class, "Destroy", obj);
 
         public static void Destroy(Object obj, float t) => StandIn.CallStatic(Class, "Destroy", obj, t);

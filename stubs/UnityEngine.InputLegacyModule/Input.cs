@@ -1,6 +1,6 @@
 // Stand-in for the engine's UnityEngine.InputLegacyModule (the engine is not rebuilt): the legacy
 // Input class, whose members call their native methods by name through the stand-in runtime, and the
-// Touch / AccelerationEvent structs with their native layout, and the KeyCode and TouchPhase enums.
+// Touch / AccelerationEvent structs with their native layout, and the TouchPhase enum.
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -95,41 +95,5 @@ namespace UnityEngine
         Stationary = 2,
         Ended = 3,
         Canceled = 4
-    }
-
-    [OriginalName("UnityEngine.CoreModule.dll", "UnityEngine", "KeyCode")]
-    public enum KeyCode
-    {
-        None = 0,
-        Backspace = 8,
-        Tab = 9,
-        Clear = 12,
-        Return = 13,
-        Pause = 19,
-        Escape = 27,
-        Space = 32,
-        Alpha0 = 48, Alpha1, Alpha2, Alpha3, Alpha4, Alpha5, Alpha6, Alpha7, Alpha8, Alpha9,
-        A = 97, B, C, D, E, F, G, H, I, J, K, L, M, N, O, P, Q, R, S, T, U, V, W, X, Y, Z,
-        Delete = 127,
-        Keypad0 = 256, Keypad1, Keypad2, Keypad3, Keypad4, Keypad5, Keypad6, Keypad7, Keypad8, Keypad9,
-        KeypadEnter = 271,
-        UpArrow = 273,
-        DownArrow = 274,
-        RightArrow = 275,
-        LeftArrow = 276,
-        Insert = 277,
-        Home = 278,
-        End = 279,
-        PageUp = 280,
-        PageDown = 281,
-        F1 = 282, F2, F3, F4, F5, F6, F7, F8, F9, F10, F11, F12,
-        RightShift = 303,
-        LeftShift = 304,
-        RightControl = 305,
-        LeftControl = 306,
-        RightAlt = 307,
-        LeftAlt = 308,
-        Mouse0 = 323, Mouse1, Mouse2, Mouse3, Mouse4, Mouse5, Mouse6,
-        JoystickButton0 = 330
     }
 }
