@@ -26,7 +26,6 @@ using static MetroidvaniaSystem.ActionLog;
 using static Valnonex.ArrayUtils;
 using DarkTonic.MasterAudio;
 using static Valnonex.Audio.AudioEvents;
-using UnityEngine.PlayerLoop;
 using Valnonex.Utilities.Extensions;
 using static UnityEngine.UI.GridLayoutGroup;
 public partial class NarrativeController

@@ -26,6 +26,8 @@ namespace UnityEngine.Timeline
         }
 
         public TimelineAsset(IntPtr pointer) : base(pointer) { }
+
+        public MarkerTrack markerTrack => StandIn.Call<MarkerTrack>(this, "get_markerTrack");
     }
 
     public class MarkerTrack : TrackAsset
@@ -66,6 +68,8 @@ namespace UnityEngine.Timeline
         }
 
         public Marker(IntPtr pointer) : base(pointer) { }
+
+        public double time => StandIn.Call<double>(this, "get_time");
     }
 
     [OriginalName("Unity.Timeline.dll", "UnityEngine.Timeline", "ITimelineClipAsset")]
@@ -77,23 +81,13 @@ namespace UnityEngine.Timeline
     [OriginalName("Unity.Timeline.dll", "UnityEngine.Timeline", "ClipCaps")]
     public enum ClipCaps
     {
-        None = 0,
-        Looping = 1,
-        Extrapolation = 2,
-        ClipIn = 4,
-        SpeedMultiplier = 8,
-        Blending = 16,
-        AutoScale = 32,
-        All = -1
+        None = 0
     }
 
     [Flags]
     [OriginalName("Unity.Timeline.dll", "UnityEngine.Timeline", "NotificationFlags")]
     public enum NotificationFlags : short
     {
-        TriggerInEditMode = 1,
-        Retroactive = 2,
-        TriggerOnce = 4
     }
 
     /// <summary>Marks a track with the color that the timeline editor draws it in.</summary>

@@ -43,6 +43,14 @@ namespace UnityEngine
         }
 
         public Animator(IntPtr pointer) : base(pointer) { }
+
+        public static int StringToHash(string name) => StandIn.CallStatic<int>(Il2CppClassPointerStore<Animator>.NativeClassPtr, "StringToHash", name);
+
+        public void SetTrigger(int id) => StandIn.Call(this, "SetTrigger", id);
+
+        public void SetFloat(string name, float value) => StandIn.Call(this, "SetFloat", name, value);
+
+        public int GetInteger(string name) => StandIn.Call<int>(this, "GetInteger", name);
     }
 
     public abstract class StateMachineBehaviour : ScriptableObject

@@ -1,12 +1,19 @@
 // Stand-in for the engine's UnityEngine.Playables (in UnityEngine.CoreModule; the engine is not
-// rebuilt): the playable handles that the parts pass by value, and the playable asset and
-// behaviour bases of the parts' timeline clips. Members call their native methods by name.
+// rebuilt): the playable handles that the parts pass by value, and the playable asset and behaviour
+// bases of the parts' timeline clips. Members call their native methods by name; a struct's member
+// calls a static native method of its class with the struct as first argument.
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 
 namespace UnityEngine
 {
+    /// <summary>What resolves exposed references (the playable director).</summary>
+    [OriginalName("UnityEngine.CoreModule.dll", "UnityEngine", "IExposedPropertyTable")]
+    public interface IExposedPropertyTable
+    {
+    }
+
     /// <summary>A reference to a scene object that a playable asset resolves when it plays: a boxed native struct.</summary>
     public sealed class ExposedReference<T> : Il2CppSystem.ValueType
     {
@@ -40,6 +47,10 @@ namespace UnityEngine.Playables
         {
             Il2CppClassPointerStore<Playable>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine.Playables", "Playable");
         }
+
+        public PlayableGraph GetGraph() => StandIn.CallStatic<PlayableGraph>(Il2CppClassPointerStore<Playable>.NativeClassPtr, "GetGraph", this);
+
+        public double GetTime() => StandIn.CallStatic<double>(Il2CppClassPointerStore<Playable>.NativeClassPtr, "GetTime", this);
     }
 
     public struct PlayableGraph
@@ -51,6 +62,10 @@ namespace UnityEngine.Playables
         {
             Il2CppClassPointerStore<PlayableGraph>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine.Playables", "PlayableGraph");
         }
+
+        public Playable GetRootPlayable(int index) => StandIn.CallStatic<Playable>(Il2CppClassPointerStore<PlayableGraph>.NativeClassPtr, "GetRootPlayable", this, index);
+
+        public IExposedPropertyTable GetResolver() => StandIn.CallStatic<IExposedPropertyTable>(Il2CppClassPointerStore<PlayableGraph>.NativeClassPtr, "GetResolver", this);
     }
 
     public struct PlayableOutputHandle
@@ -95,7 +110,6 @@ namespace UnityEngine.Playables
     [OriginalName("UnityEngine.CoreModule.dll", "UnityEngine.Playables", "PlayState")]
     public enum PlayState
     {
-        Paused = 0,
         Playing = 1
     }
 
@@ -117,5 +131,9 @@ namespace UnityEngine.Playables
         }
 
         public PlayableBehaviour(IntPtr pointer) : base(pointer) { }
+
+        public virtual void PrepareFrame(Playable playable, FrameData info) => StandIn.Call(this, "PrepareFrame", playable, info);
+
+        public virtual void OnPlayableDestroy(Playable playable) => StandIn.Call(this, "OnPlayableDestroy", playable);
     }
 }

@@ -51,11 +51,5 @@ namespace Unity.Profiling
     [OriginalName("UnityEngine.CoreModule.dll", "Unity.Profiling", "ProfilerMarkerDataUnit")]
     public enum ProfilerMarkerDataUnit : byte
     {
-        Undefined = 0,
-        TimeNanoseconds = 1,
-        Bytes = 2,
-        Count = 3,
-        Percent = 4,
-        FrequencyHz = 5
     }
 }

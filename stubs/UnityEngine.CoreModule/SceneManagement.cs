@@ -20,8 +20,6 @@ namespace UnityEngine.SceneManagement
     [OriginalName("UnityEngine.CoreModule.dll", "UnityEngine.SceneManagement", "LoadSceneMode")]
     public enum LoadSceneMode
     {
-        Single = 0,
-        Additive = 1
     }
 
     public class SceneManager : Il2CppSystem.Object

@@ -8,7 +8,6 @@ using Il2CppValnonex.Localization;
 using Il2CppRewired;
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.Video;
 namespace Il2Cpp
 {
     public class ArchivesKeywordItem : UIComponent

@@ -17,7 +17,6 @@ using UnityEngine.Rendering;
 using UnityEngine.Rendering.Universal;
 using UnityEngine.U2D;
 using UnityEngine.UI;
-using UnityEngine.Video;
 
 namespace Il2Cpp;
 

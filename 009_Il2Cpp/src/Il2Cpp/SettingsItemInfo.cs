@@ -3,13 +3,11 @@ using System.CodeDom.Compiler;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
-using UnityEngine.Audio;
 using UnityEngine.Playables;
 using UnityEngine.EventSystems;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.Universal;
 using UnityEngine.SceneManagement;
-using UnityEngine.Profiling;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 

@@ -27,7 +27,6 @@ using RapidGUI;
 using Rewired.UI.ControlMapper.UnityUI;
 using UnityEngine;
 using UnityEngine.AI;
-using UnityEngine.Profiling;
 using UnityEngine.Rendering;
 
 namespace Fungus.Addition

@@ -3,8 +3,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Unity.Profiling;
-using Unity.Profiling.LowLevel;
-using Unity.Profiling.LowLevel.Unsafe;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common;
 namespace Il2CppValnonex.Profiling;

@@ -4,7 +4,6 @@ using Cysharp.Threading.Tasks;
 using DarkTonic.MasterAudio;
 using DG.Tweening;
 using UnityEngine;
-using UnityEngine.Audio;
 
 namespace Valnonex.Service;
 
