@@ -43,6 +43,9 @@ namespace UnityEngine.Events
 
         public void AddListener(UnityAction call) => StandIn.Call(this, "AddListener", call);
 
+        /// <summary>A lambda converts to a managed delegate, not to the listener proxy: it is converted here.</summary>
+        public void AddListener(System.Action call) => AddListener((UnityAction)call);
+
         public void RemoveListener(UnityAction call) => StandIn.Call(this, "RemoveListener", call);
 
         public void Invoke() => StandIn.Call(this, "Invoke");
