@@ -1,6 +1,7 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
+using Il2CppRewired;
 
 namespace Il2Cpp
 {
