@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.Runtime;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnityEngine.Rendering;
-using UnityEngine.Serialization;
 using UnityEngine.U2D;
 using Object = UnityEngine.Object;
 using static MiviDor.Serialization.SerializationUtility;

@@ -45,3 +45,29 @@ namespace UnityEngine
     {
     }
 }
+
+namespace UnityEngine
+{
+    public sealed class ParticleSystemRenderer : Renderer
+    {
+        static ParticleSystemRenderer()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<ParticleSystemRenderer>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("UnityEngine.ParticleSystemModule.dll", "UnityEngine", "ParticleSystemRenderer");
+        }
+
+        public ParticleSystemRenderer(System.IntPtr pointer) : base(pointer) { }
+    }
+
+    public struct ParticleCollisionEvent
+    {
+        public Vector3 m_Intersection;
+        public Vector3 m_Normal;
+        public Vector3 m_Velocity;
+        public int m_ColliderInstanceID;
+
+        static ParticleCollisionEvent()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<ParticleCollisionEvent>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("UnityEngine.ParticleSystemModule.dll", "UnityEngine", "ParticleCollisionEvent");
+        }
+    }
+}

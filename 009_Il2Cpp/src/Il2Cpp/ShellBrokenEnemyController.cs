@@ -9,7 +9,6 @@ using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.Scripting;
 
 namespace Il2Cpp;
 
