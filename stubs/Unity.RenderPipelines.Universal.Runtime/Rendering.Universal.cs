@@ -17,6 +17,8 @@ namespace UnityEngine.Rendering.Universal
 
         public ScriptableRenderPass(IntPtr pointer) : base(pointer) { }
 
+        protected ScriptableRenderPass() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ScriptableRenderPass>.NativeClassPtr)) { }
+
         public virtual void OnCameraCleanup(CommandBuffer cmd) => StandIn.Call(this, "OnCameraCleanup", cmd);
     }
 

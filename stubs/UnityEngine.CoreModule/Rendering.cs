@@ -187,6 +187,15 @@ namespace UnityEngine
         }
 
         public ComputeShader(IntPtr pointer) : base(pointer) { }
+
+        public void SetBool(string name, bool val) => StandIn.Call(this, "SetBool", name, val);
+
+        public void SetInt(string name, int val) => StandIn.Call(this, "SetInt", name, val);
+
+        public void SetBuffer(int kernelIndex, string name, ComputeBuffer buffer) => StandIn.Call(this, "SetBuffer", kernelIndex, name, buffer);
+
+        public void Dispatch(int kernelIndex, int threadGroupsX, int threadGroupsY, int threadGroupsZ) =>
+            StandIn.Call(this, "Dispatch", kernelIndex, threadGroupsX, threadGroupsY, threadGroupsZ);
     }
 
     public sealed class ComputeBuffer : Il2CppSystem.Object
@@ -197,5 +206,8 @@ namespace UnityEngine
         }
 
         public ComputeBuffer(IntPtr pointer) : base(pointer) { }
+
+        public ComputeBuffer(int count, int stride) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ComputeBuffer>.NativeClassPtr)) =>
+            StandIn.Call(this, ".ctor", count, stride);
     }
 }
