@@ -128,7 +128,7 @@ namespace UnityEngine.Rendering
         public MinFloatParameter(IntPtr pointer) : base(pointer) { }
     }
 
-    public class FloatRangeParameter : VolumeParameter
+    public class FloatRangeParameter : VolumeParameter<UnityEngine.Vector2>
     {
         static FloatRangeParameter()
         {
@@ -138,7 +138,7 @@ namespace UnityEngine.Rendering
         public FloatRangeParameter(IntPtr pointer) : base(pointer) { }
     }
 
-    public class Vector2Parameter : VolumeParameter
+    public class Vector2Parameter : VolumeParameter<UnityEngine.Vector2>
     {
         static Vector2Parameter()
         {
@@ -148,7 +148,7 @@ namespace UnityEngine.Rendering
         public Vector2Parameter(IntPtr pointer) : base(pointer) { }
     }
 
-    public class ColorParameter : VolumeParameter
+    public class ColorParameter : VolumeParameter<UnityEngine.Color>
     {
         static ColorParameter()
         {
@@ -158,7 +158,7 @@ namespace UnityEngine.Rendering
         public ColorParameter(IntPtr pointer) : base(pointer) { }
     }
 
-    public class TextureParameter : VolumeParameter
+    public class TextureParameter : VolumeParameter<UnityEngine.Texture>
     {
         static TextureParameter()
         {

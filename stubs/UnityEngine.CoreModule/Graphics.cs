@@ -113,6 +113,7 @@ namespace UnityEngine
 
         public Vector3 ViewportToWorldPoint(Vector3 position) => StandIn.Call<Vector3>(this, "ViewportToWorldPoint", position);
     }
+
     public sealed class Shader : Object
     {
         static Shader()
@@ -130,6 +131,7 @@ namespace UnityEngine
 
         public static void SetGlobalTexture(string name, Texture value) => StandIn.CallStatic(Il2CppClassPointerStore<Shader>.NativeClassPtr, "SetGlobalTexture", name, value);
     }
+
     public class Material : Object
     {
         static Material()
@@ -211,6 +213,7 @@ namespace UnityEngine
 
         public bool IsKeywordEnabled(string keyword) => StandIn.Call<bool>(this, "IsKeywordEnabled", keyword);
     }
+
     public sealed class MaterialPropertyBlock : Il2CppSystem.Object
     {
         static MaterialPropertyBlock()
@@ -240,6 +243,7 @@ namespace UnityEngine
 
         public void SetTexture(int nameID, Texture value) => StandIn.Call(this, "SetTexture", nameID, value);
     }
+
     public sealed class ComputeShader : Object
     {
         static ComputeShader()
@@ -265,6 +269,7 @@ namespace UnityEngine
 
         public void Dispatch(int kernelIndex, int threadGroupsX, int threadGroupsY, int threadGroupsZ) => StandIn.Call(this, "Dispatch", kernelIndex, threadGroupsX, threadGroupsY, threadGroupsZ);
     }
+
     public sealed class ComputeBuffer : Il2CppSystem.Object
     {
         static ComputeBuffer()
@@ -282,13 +287,13 @@ namespace UnityEngine
         public int stride => StandIn.Call<int>(this, "get_stride");
 
         /// <summary>Hands the elements' bytes to the native buffer as one native array of their size.</summary>
-
         public unsafe void SetData<T>(T[] data) where T : unmanaged { var native = new Il2CppStructArray<T>(data); StandIn.Call(this, "SetData", native); }
 
         public void Release() => StandIn.Call(this, "Release");
 
         public void Dispose() => StandIn.Call(this, "Dispose");
     }
+
     public class Texture : Object
     {
         static Texture()
@@ -322,6 +327,7 @@ namespace UnityEngine
             set => StandIn.Call(this, "set_wrapMode", value);
         }
     }
+
     public sealed class Texture2D : Texture
     {
         static Texture2D()
@@ -350,6 +356,7 @@ namespace UnityEngine
 
         public void ReadPixels(Rect source, int destX, int destY) => StandIn.Call(this, "ReadPixels", source, destX, destY);
     }
+
     public class RenderTexture : Texture
     {
         static RenderTexture()
@@ -395,6 +402,7 @@ namespace UnityEngine
 
         public static void ReleaseTemporary(RenderTexture temp) => StandIn.CallStatic(Il2CppClassPointerStore<RenderTexture>.NativeClassPtr, "ReleaseTemporary", temp);
     }
+
     public sealed class Sprite : Object
     {
         static Sprite()
@@ -416,6 +424,7 @@ namespace UnityEngine
 
         public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot) => StandIn.CallStatic<Sprite>(Il2CppClassPointerStore<Sprite>.NativeClassPtr, "Create", texture, rect, pivot);
     }
+
     public class Renderer : Component
     {
         static Renderer()
@@ -481,6 +490,7 @@ namespace UnityEngine
 
         public void GetPropertyBlock(MaterialPropertyBlock dest) => StandIn.Call(this, "GetPropertyBlock", dest);
     }
+
     public sealed class MeshRenderer : Renderer
     {
         static MeshRenderer()
@@ -490,6 +500,7 @@ namespace UnityEngine
 
         public MeshRenderer(IntPtr pointer) : base(pointer) { }
     }
+
     public sealed class MeshFilter : Component
     {
         static MeshFilter()
@@ -511,6 +522,7 @@ namespace UnityEngine
             set => StandIn.Call(this, "set_sharedMesh", value);
         }
     }
+
     public class SkinnedMeshRenderer : Renderer
     {
         static SkinnedMeshRenderer()
@@ -530,6 +542,7 @@ namespace UnityEngine
 
         public void SetBlendShapeWeight(int index, float value) => StandIn.Call(this, "SetBlendShapeWeight", index, value);
     }
+
     public sealed class SpriteRenderer : Renderer
     {
         static SpriteRenderer()
@@ -563,6 +576,7 @@ namespace UnityEngine
             set => StandIn.Call(this, "set_flipY", value);
         }
     }
+
     public class LineRenderer : Renderer
     {
         static LineRenderer()
@@ -606,6 +620,7 @@ namespace UnityEngine
 
         public Vector3 GetPosition(int index) => StandIn.Call<Vector3>(this, "GetPosition", index);
     }
+
     public sealed class TrailRenderer : Renderer
     {
         static TrailRenderer()
@@ -629,6 +644,7 @@ namespace UnityEngine
 
         public void Clear() => StandIn.Call(this, "Clear");
     }
+
     public sealed class Light : Behaviour
     {
         static Light()
