@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppSystem;
-using Il2CppSystem.Security;
 using System;
 using System.Runtime.CompilerServices;
 namespace UnityEngine;

@@ -25,6 +25,10 @@ namespace Il2CppSystem
         public override bool Equals(object obj) => obj is Object other ? Equals(other) : false;
 
         public override int GetHashCode() => Pointer.GetHashCode();
+
+#pragma warning disable CS0465 // the native Object.Finalize, which proxies override
+        public virtual void Finalize() => StandIn.Call(this, "Finalize");
+#pragma warning restore CS0465
     }
 
     public class ValueType : Object
@@ -55,6 +59,15 @@ namespace Il2CppSystem
         }
 
         public Delegate(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>The delegate that runs a, then b; with either one null, the other.</summary>
+        public static Delegate Combine(Delegate a, Delegate b) =>
+            a == null ? b : b == null ? a : StandIn.CallStatic<Delegate>(Il2CppClassPointerStore<Delegate>.NativeClassPtr, "Combine", a, b);
+
+        /// <summary>source without value's invocation list; null when nothing is left.</summary>
+        public static Delegate Remove(Delegate source, Delegate value) =>
+            source == null || value == null ? source : source.Pointer == value.Pointer ? null
+                : StandIn.CallStatic<Delegate>(Il2CppClassPointerStore<Delegate>.NativeClassPtr, "Remove", source, value);
     }
 
     public abstract class MulticastDelegate : Delegate
@@ -133,9 +146,15 @@ namespace Il2CppSystem
 
 namespace Il2CppSystem.Reflection
 {
-    public class MethodInfo : Object
+    public class MethodInfo : MethodBase
     {
         public MethodInfo(IntPtr pointer) : base(pointer) { }
+
+        public virtual Type ReturnType => StandIn.Call<Type>(this, "get_ReturnType");
+
+        public virtual ICustomAttributeProvider ReturnTypeCustomAttributes => StandIn.Call<ICustomAttributeProvider>(this, "get_ReturnTypeCustomAttributes");
+
+        public virtual MethodInfo GetBaseDefinition() => StandIn.Call<MethodInfo>(this, "GetBaseDefinition");
 
         /// <summary>The closed generic method, one per definition and arguments.</summary>
         public MethodInfo MakeGenericMethod(Il2CppReferenceArray<Type> typeArguments)

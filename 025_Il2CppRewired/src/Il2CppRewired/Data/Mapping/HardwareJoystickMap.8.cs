@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Xml;
-using Il2CppSystem.Xml.Schema;
 using UnityEngine;
 using UnityEngine.UI;
 using Il2CppRewired.Interfaces;
