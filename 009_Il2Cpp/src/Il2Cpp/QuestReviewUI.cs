@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Net;
 using Il2CppSystem.Reflection;
 using Il2CppSystem.Runtime.InteropServices;
 using Il2CppSystem.Text;
