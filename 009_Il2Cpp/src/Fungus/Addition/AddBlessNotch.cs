@@ -6,7 +6,6 @@ using QFSW.QC;
 using Rewired.UI.ControlMapper.UnityUI;
 using UnityEngine;
 using UnityEngine.AI;
-using UnityEngine.Profiling;
 using UnityEngine.Rendering;
 
 namespace Fungus.Addition
