@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Cinemachine;
-using DG.Tweening;
+using Il2CppCinemachine;
+using Il2CppDG.Tweening;
 using UnityEngine;
 
 public class BattleClearShot : BaseBehaviour

@@ -3,7 +3,7 @@ using Animancer;
 using Cysharp.Threading.Tasks;
 using Valnonex;
 using Valnonex.Localization;
-using TMPro;
+using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.AddressableAssets.ResourceLocators;

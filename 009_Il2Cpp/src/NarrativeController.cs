@@ -1,6 +1,6 @@
-using Cinemachine;
+using Il2CppCinemachine;
 using Cysharp.Threading.Tasks;
-using DG.Tweening;
+using Il2CppDG.Tweening;
 using MetroidvaniaSystem;
 using FentevioUnityShared.Audio;
 using Valnonex;
@@ -23,7 +23,7 @@ using UnityEngine.U2D;
 using static RewiredController;
 using static MetroidvaniaSystem.ActionLog;
 using static Valnonex.ArrayUtils;
-using DarkTonic.MasterAudio;
+using Il2CppDarkTonic.MasterAudio;
 using static Valnonex.Audio.AudioEvents;
 using Valnonex.Utilities.Extensions;
 using static UnityEngine.UI.GridLayoutGroup;

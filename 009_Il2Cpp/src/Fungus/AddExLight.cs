@@ -1,8 +1,5 @@
-using GameLogic;
-using UnityEngine;
-using UnityEngine.Rendering.Universal;
 
-namespace Fungus
+namespace Il2CppFungus
 {
     public class AddExLight : Command
     {

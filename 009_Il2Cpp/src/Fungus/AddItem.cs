@@ -1,7 +1,5 @@
-using GameLogic;
-using UnityEngine;
 
-namespace Fungus
+namespace Il2CppFungus
 {
     public class AddItem : Command
     {

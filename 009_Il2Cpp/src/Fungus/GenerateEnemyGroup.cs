@@ -6,7 +6,7 @@ using Cysharp.Threading.Tasks;
 using Valnonex.Database;
 using UnityEngine;
 
-namespace Fungus
+namespace Il2CppFungus
 {
     [CommandInfo(
         categoryName: "Flow",

@@ -1,7 +1,7 @@
 using System.Linq;
 using Il2Cpp;
 using UnityEngine;
-namespace Fungus
+namespace Il2CppFungus
 {
 	public class LeftEnemyGoBlock : Command
 	{

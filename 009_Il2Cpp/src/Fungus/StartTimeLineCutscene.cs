@@ -1,7 +1,7 @@
 using BehaviorDesigner.Runtime;
-using Cinemachine;
+using Il2CppCinemachine;
 using Cysharp.Threading.Tasks;
-using DG.Tweening;
+using Il2CppDG.Tweening;
 using Valnonex.Database;
 using QFSW.QC;
 using System.Collections;
@@ -11,7 +11,7 @@ using UnityEngine;
 using UnityEngine.Playables;
 using UnityEngine.Timeline;
 
-namespace Fungus
+namespace Il2CppFungus
 {
     /// <summary>
     /// Fungus command that plays a timeline cutscene, freezing player input and world actors while

@@ -2,7 +2,7 @@ using Animancer;
 using BehaviorDesigner.Runtime;
 using UnityEngine;
 
-namespace Fungus.Addition
+namespace Il2CppFungus.Addition
 {
 	public class AchievementsUnlock : AVGCommand
 	{

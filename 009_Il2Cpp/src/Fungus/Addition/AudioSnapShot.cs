@@ -8,7 +8,7 @@ using UnityEngine;
 using UnityEngine.AI;
 using UnityEngine.Rendering;
 
-namespace Fungus.Addition
+namespace Il2CppFungus.Addition
 {
 	public class AudioSnapshot : AVGCommand
 	{

@@ -1,5 +1,5 @@
-using Cinemachine;
-using DG.Tweening;
+using Il2CppCinemachine;
+using Il2CppDG.Tweening;
 using Valnonex;
 using Valnonex.Rendering;
 using UnityEngine;
@@ -8,7 +8,7 @@ using UnityEngine.Rendering.Universal;
 using Object = UnityEngine.Object;
 
 
-namespace Fungus.Addition
+namespace Il2CppFungus.Addition
 {
     public partial class CameraEffect : AVGCommand
     {

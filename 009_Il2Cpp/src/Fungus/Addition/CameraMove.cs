@@ -1,7 +1,7 @@
 using UnityEngine;
-using DG.Tweening;
+using Il2CppDG.Tweening;
 
-namespace Fungus.Addition
+namespace Il2CppFungus.Addition
 {
     public class CameraMove : AVGCommand
     {

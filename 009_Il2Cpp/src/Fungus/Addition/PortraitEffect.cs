@@ -4,7 +4,7 @@ using Il2CppAnimancer;
 using Il2CppValnonex.Database;
 using UnityEngine;
 
-namespace Fungus.Addition;
+namespace Il2CppFungus.Addition;
 
 public class PortraitEffect : AVGCommand
 {

@@ -1,9 +1,5 @@
-using Fungus;
-using UnityEngine;
-using Scene = Fungus.Scene;
-using Addition.QFramework;
-using QFSW.QC;
-namespace Fungus.Addition
+using Il2CppFungus;
+namespace Il2CppFungus.Addition
 {
     /// <summary>
     /// Key and value are both plain strings, so any non-text value has to be written in text form

@@ -1,10 +1,7 @@
-using Fungus;
+using Il2CppFungus;
 using System;
-using UnityEngine;
-using Scene = Fungus.Scene;
-using UnityEngine.UI;
 
-namespace Fungus.Addition
+namespace Il2CppFungus.Addition
 {
     /// <summary>
     /// Has no fields of its own, so every instance is configured the same way.

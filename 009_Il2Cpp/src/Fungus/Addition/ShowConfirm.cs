@@ -1,10 +1,6 @@
-using Fungus;
-using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.UI;
-using Scene = Fungus.Scene;
+using Il2CppFungus;
 
-namespace Fungus.Addition
+namespace Il2CppFungus.Addition
 {
     /// <summary>
     /// Derives from Command directly, unlike the sibling commands, which derive from AVGCommand.

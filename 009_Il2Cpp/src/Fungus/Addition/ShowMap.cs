@@ -1,10 +1,6 @@
-using Fungus;
-using UnityEngine;
-using Scene = Fungus.Scene;
-using DG.Tweening;
-using Addition.QFramework;
+using Il2CppFungus;
 
-namespace Fungus.Addition
+namespace Il2CppFungus.Addition
 {
     public class ShowMap : AVGCommand
     {

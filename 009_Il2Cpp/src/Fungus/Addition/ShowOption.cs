@@ -5,7 +5,7 @@ using Cysharp.Threading.Tasks;
 using Valnonex.Database;
 using UnityEngine;
 
-namespace Fungus.Addition
+namespace Il2CppFungus.Addition
 {
     [Serializable]
     public class ShowOption : AVGCommand
