@@ -11,6 +11,7 @@ public abstract partial class EmitUtilities : Il2CppSystem.Object
 {
   public sealed partial class __c__DisplayClass12_0 : Il2CppSystem.Object
   {
+    private static readonly nint NativeFieldInfoPtr_propertyInfo;
     public unsafe Il2CppSystem.Reflection.PropertyInfo propertyInfo
     {
       get

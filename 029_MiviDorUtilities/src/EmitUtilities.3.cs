@@ -8,6 +8,23 @@ namespace MiviDor.Utilities
 {
     public abstract partial class EmitUtilities : Il2CppSystem.Object
     {
+        private static readonly nint NativeMethodInfoPtr_CreateInstanceFieldGetter_Public_Static_ValueGetter_2_InstanceType_FieldType_FieldInfo_0;
+        private static readonly nint NativeMethodInfoPtr_CreateInstanceFieldSetter_Public_Static_ValueSetter_2_InstanceType_FieldType_FieldInfo_0;
+        private static readonly nint NativeMethodInfoPtr_CreateInstanceMethodCaller_Public_Static_Action_1_InstanceType_MethodInfo_0;
+        private static readonly nint NativeMethodInfoPtr_CreateInstanceMethodCaller_Public_Static_Action_2_InstanceType_Arg1_MethodInfo_0;
+        private static readonly nint NativeMethodInfoPtr_CreateInstancePropertyGetter_Public_Static_ValueGetter_2_InstanceType_PropType_PropertyInfo_0;
+        private static readonly nint NativeMethodInfoPtr_CreateInstancePropertySetter_Public_Static_ValueSetter_2_InstanceType_PropType_PropertyInfo_0;
+        private static readonly nint NativeMethodInfoPtr_CreateMethodReturner_Public_Static_Func_2_InstanceType_ReturnType_MethodInfo_0;
+        private static readonly nint NativeMethodInfoPtr_CreateStaticFieldGetter_Public_Static_Func_1_FieldType_FieldInfo_0;
+        private static readonly nint NativeMethodInfoPtr_CreateStaticFieldSetter_Public_Static_Action_1_FieldType_FieldInfo_0;
+        private static readonly nint NativeMethodInfoPtr_CreateStaticPropertyGetter_Public_Static_Func_1_PropType_PropertyInfo_0;
+        private static readonly nint NativeMethodInfoPtr_CreateStaticPropertySetter_Public_Static_Action_1_PropType_PropertyInfo_0;
+        private static readonly nint NativeMethodInfoPtr_CreateWeakInstanceFieldGetter_Public_Static_WeakValueGetter_1_FieldType_Type_FieldInfo_0;
+        private static readonly nint NativeMethodInfoPtr_CreateWeakInstanceFieldSetter_Public_Static_WeakValueSetter_1_FieldType_Type_FieldInfo_0;
+        private static readonly nint NativeMethodInfoPtr_CreateWeakInstanceMethodCallerFunc_Public_Static_Func_2_Object_TResult_MethodInfo_0;
+        private static readonly nint NativeMethodInfoPtr_CreateWeakInstanceMethodCallerFunc_Public_Static_Func_3_Object_TArg_TResult_MethodInfo_0;
+        private static readonly nint NativeMethodInfoPtr_CreateWeakInstanceMethodCaller_Public_Static_Action_2_Object_TArg1_MethodInfo_0;
+        private static readonly nint NativeMethodInfoPtr_CreateWeakInstanceMethodCaller_Public_Static_Func_3_Object_TArg1_TResult_MethodInfo_0;
         /// <summary>
         /// This class caches the native handle of one closed variant of the generic static field
         /// getter helper. Each FieldType gets its own copy of Pointer, because static fields of a

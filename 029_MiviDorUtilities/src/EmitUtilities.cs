@@ -14,6 +14,9 @@ public abstract partial class EmitUtilities : Il2CppSystem.Object
 {
 	public sealed partial class __c__DisplayClass2_1<FieldType> : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr_fieldInfo;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr__CreateStaticFieldGetter_b__1_Internal_FieldType_0;
 		public unsafe FieldInfo fieldInfo
 		{
 			get

@@ -53,7 +53,7 @@ public sealed class ImmutableList<TList, TElement> : Il2CppSystem.Object
 			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_innerList));
 			// isFieldPointer tells the converter that fieldPtr points at the slot holding the
 			// value, not at the value itself.
-			return IL2CPP.PointerToValueGeneric<TList>(fieldPtr, isFieldPointer: true, includeImplicitConversionOperators: false);
+			return IL2CPP.PointerToValueGeneric<TList>(fieldPtr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 		}
 	}
 	static ImmutableList()

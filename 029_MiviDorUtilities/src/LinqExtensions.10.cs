@@ -9,6 +9,9 @@ public static partial class LinqExtensions
 {
 	public sealed partial class _AppendIf_d__25<T> : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr_append;
+		private static readonly nint NativeFieldInfoPtr___3__append;
+		private static readonly nint NativeFieldInfoPtr___7__wrap1;
 		public unsafe Il2CppSystem.Func<T> append
 		{
 			get

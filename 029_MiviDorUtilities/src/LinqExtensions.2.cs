@@ -307,8 +307,8 @@ namespace MiviDor.Utilities
                     // The address passed on is the field's own location inside the object, not a
                     // pointer read out of it, so value-type and reference T can both be read from
                     // it.
-                    nint field = (nint)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-                    return IL2CPP.PointerToValueGeneric<T>(field, true, false);
+                    nint @field = (nint)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                    return IL2CPP.PointerToValueGeneric<T>(@field, true, false);
                 }
             }
 

@@ -91,6 +91,16 @@ public static class MathUtilities
 
 	private static readonly nint NativeMethodInfoPtr_GetNumberOfDecimalsForMinimumDifference_Private_Static_Int32_Double_0;
 
+	static MathUtilities()
+	{
+		// A static class cannot be a type argument, so its class pointer stays local. The method
+		// token is not known, so the method is looked up by name and signature.
+		nint klass = IL2CPP.GetIl2CppClass("Sirenix.Utilities.dll", "Sirenix.Utilities", "MathUtilities");
+		IL2CPP.il2cpp_runtime_class_init(klass);
+		NativeFieldInfoPtr_ZERO_TOLERANCE = IL2CPP.GetIl2CppField(klass, "ZERO_TOLERANCE");
+		NativeMethodInfoPtr_ComputeByteArrayHash_Public_Static_Int32_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethod(klass, false, "ComputeByteArrayHash", "System.Int32", "System.Byte[]");
+	}
+
 	/// <summary>
 	/// Forwards the byte array to the native hash routine and returns its Int32 result.
 	/// </summary>

@@ -154,17 +154,17 @@ namespace MiviDor.Utilities
                     // A field address is the object address plus the field's byte offset. For
                     // example, an object at 0x1000 with the field at offset 0x18 gives 0x1018. The
                     // offset is looked up again on every access.
-                    nint field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                    nint @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
                     // This is a plain int read with no native call, so it sees whatever value the
                     // native iterator last stored.
-                    return *(int*)field;
+                    return *(int*)@field;
                 }
                 set
                 {
                     // The new value is stored directly with no check. Because the native MoveNext
                     // reads this field, changing it changes how iteration proceeds.
-                    nint field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                    *(int*)field = value;
+                    nint @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                    *(int*)@field = value;
                 }
             }
 
@@ -172,11 +172,11 @@ namespace MiviDor.Utilities
             {
                 get
                 {
-                    nint field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+                    nint @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
                     // Passing the field address with the field flag reads T where it sits, with no
                     // unboxing. There is no setter, so this value can only be changed from the
                     // native side.
-                    return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(field, true, false);
+                    return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(@field, true, false);
                 }
             }
 
@@ -186,13 +186,13 @@ namespace MiviDor.Utilities
                 {
                     // This is a raw int copy of the native field. Nothing on the managed side
                     // keeps it in step with the current thread.
-                    nint field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
-                    return *(int*)field;
+                    nint @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
+                    return *(int*)@field;
                 }
                 set
                 {
-                    nint field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
-                    *(int*)field = value;
+                    nint @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
+                    *(int*)@field = value;
                 }
             }
 
@@ -200,10 +200,10 @@ namespace MiviDor.Utilities
             {
                 get
                 {
-                    nint field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_source);
+                    nint @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_source);
                     // The field holds a reference, meaning a native object address. Zero means
                     // null.
-                    nint stored = *(nint*)field;
+                    nint stored = *(nint*)@field;
                     return stored == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<T>>(stored);
                 }
                 set
@@ -224,8 +224,8 @@ namespace MiviDor.Utilities
             {
                 get
                 {
-                    nint field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__source);
-                    nint stored = *(nint*)field;
+                    nint @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__source);
+                    nint stored = *(nint*)@field;
                     return stored == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<T>>(stored);
                 }
                 set
@@ -241,10 +241,10 @@ namespace MiviDor.Utilities
             {
                 get
                 {
-                    nint field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_append);
+                    nint @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_append);
                     // This is read in place like __2__current. No setter is exposed, so the
                     // appended value can only be read here.
-                    return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(field, true, false);
+                    return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(@field, true, false);
                 }
             }
 
@@ -252,10 +252,10 @@ namespace MiviDor.Utilities
             {
                 get
                 {
-                    nint field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__append);
+                    nint @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__append);
                     // This is a separate field from append. It is read the same way and is not
                     // kept in step with append by this wrapper.
-                    return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(field, true, false);
+                    return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(@field, true, false);
                 }
             }
 
@@ -263,10 +263,10 @@ namespace MiviDor.Utilities
             {
                 get
                 {
-                    nint field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1);
+                    nint @field = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1);
                     // The enumerator held while the source is being walked. Zero, shown as null
                     // here, means none is stored.
-                    nint stored = *(nint*)field;
+                    nint stored = *(nint*)@field;
                     return stored == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<T>>(stored);
                 }
                 set

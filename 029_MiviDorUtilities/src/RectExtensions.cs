@@ -15,7 +15,6 @@ using Byte = System.Byte;
 using Char = System.Char;
 using Double = System.Double;
 using IComparable = System.IComparable;
-using IEquatable = System.IEquatable;
 using IntPtr = System.IntPtr;
 using MethodInfo = System.Reflection.MethodInfo;
 using Nullable = System.Nullable;

@@ -12,6 +12,13 @@ namespace MiviDor.Utilities
     {
         public sealed partial class _GetBaseClasses_d__53 : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr___2__current;
+            private static readonly nint NativeFieldInfoPtr___l__initialThreadId;
+            private static readonly nint NativeFieldInfoPtr_type;
+            private static readonly nint NativeFieldInfoPtr___3__type;
+            private static readonly nint NativeFieldInfoPtr_includeSelf;
+            private static readonly nint NativeFieldInfoPtr___3__includeSelf;
+            private static readonly nint NativeFieldInfoPtr__current_5__1;
             /// <summary>
             /// Mirror of the native iterator's current base type; reads and writes go straight to
             /// the field at its runtime offset, so the value is shared with the native enumerator

@@ -456,6 +456,7 @@ namespace MiviDor.Utilities
 
         public sealed partial class __c__DisplayClass29_0 : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr_method;
             public unsafe Il2CppSystem.Reflection.MethodInfo method
             {
                 get

@@ -26,7 +26,7 @@ public static partial class LinqExtensions
 		{
 			get
 			{
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 				// The NotNull form makes a wrapper with no native object fail here, instead of
 				// giving base address zero and an offset read from it.
 				nint le = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -35,7 +35,7 @@ public static partial class LinqExtensions
 			}
 			set
 			{
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 				nint le = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint num2 = le + (int)num;
 				*(int*)num2 = value;
@@ -51,7 +51,7 @@ public static partial class LinqExtensions
 		{
 			get
 			{
-				nint fieldPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+				nint fieldPtr = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
 				nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				return IL2CPP.PointerToValueGeneric<T>(thisPtr + (int)fieldPtr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 			}
@@ -61,14 +61,14 @@ public static partial class LinqExtensions
 		{
 			get
 			{
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
 				nint le = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint num2 = le + (int)num;
 				return *(int*)(void*)num2;
 			}
 			set
 			{
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
 				nint le = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint num2 = le + (int)num;
 				*(int*)num2 = value;
@@ -79,7 +79,7 @@ public static partial class LinqExtensions
 		{
 			get
 			{
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prepend);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prepend);
 				nint le = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint intPtr = *(nint*)(void*)(le + (int)num);
 				Il2CppSystem.Func<T> result;
@@ -99,7 +99,7 @@ public static partial class LinqExtensions
 			set
 			{
 				nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prepend);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prepend);
 				// Uses the plain conversion rather than the NotNull one, so assigning null stores
 				// zero into the field.
 				nint objectBase = IL2CPP.Il2CppObjectBaseToPtr(value);
@@ -113,7 +113,7 @@ public static partial class LinqExtensions
 		{
 			get
 			{
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__prepend);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__prepend);
 				nint le = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint intPtr = *(nint*)(void*)(le + (int)num);
 				Il2CppSystem.Func<T> result;
@@ -131,7 +131,7 @@ public static partial class LinqExtensions
 			set
 			{
 				nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__prepend);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__prepend);
 				nint objectBase = IL2CPP.Il2CppObjectBaseToPtr(value);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(val, val + (int)num, objectBase);
 			}
@@ -145,7 +145,7 @@ public static partial class LinqExtensions
 		{
 			get
 			{
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_source);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_source);
 				nint le = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint intPtr = *(nint*)(void*)(le + (int)num);
 				Il2CppSystem.Collections.Generic.IEnumerable<T> result;
@@ -163,7 +163,7 @@ public static partial class LinqExtensions
 			set
 			{
 				nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_source);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_source);
 				nint objectBase = IL2CPP.Il2CppObjectBaseToPtr(value);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(val, val + (int)num, objectBase);
 			}
@@ -173,7 +173,7 @@ public static partial class LinqExtensions
 		{
 			get
 			{
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__source);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__source);
 				nint le = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint intPtr = *(nint*)(void*)(le + (int)num);
 				Il2CppSystem.Collections.Generic.IEnumerable<T> result;
@@ -191,7 +191,7 @@ public static partial class LinqExtensions
 			set
 			{
 				nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__source);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__source);
 				nint objectBase = IL2CPP.Il2CppObjectBaseToPtr(value);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(val, val + (int)num, objectBase);
 			}
@@ -201,7 +201,7 @@ public static partial class LinqExtensions
 		{
 			get
 			{
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1);
 				nint le = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint intPtr = *(nint*)(void*)(le + (int)num);
 				Il2CppSystem.Collections.Generic.IEnumerator<T> result;
@@ -219,7 +219,7 @@ public static partial class LinqExtensions
 			set
 			{
 				nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1);
 				nint objectBase = IL2CPP.Il2CppObjectBaseToPtr(value);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(val, val + (int)num, objectBase);
 			}

@@ -64,7 +64,7 @@ public static partial class LinqExtensions
 		{
 			get
 			{
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 				// NotNull fails on a wrapper without a native object instead of reading from
 				// address zero plus the offset.
 				nint le = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -73,7 +73,7 @@ public static partial class LinqExtensions
 			}
 			set
 			{
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 				nint le = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint num2 = le + (int)num;
 				*(int*)num2 = value;
@@ -88,7 +88,7 @@ public static partial class LinqExtensions
 		{
 			get
 			{
-				nint fieldPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+				nint fieldPtr = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
 				nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				return IL2CPP.PointerToValueGeneric<T>(thisPtr + (int)fieldPtr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 			}
@@ -98,14 +98,14 @@ public static partial class LinqExtensions
 		{
 			get
 			{
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
 				nint le = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint num2 = le + (int)num;
 				return *(int*)(void*)num2;
 			}
 			set
 			{
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
 				nint le = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint num2 = le + (int)num;
 				*(int*)num2 = value;
@@ -120,7 +120,7 @@ public static partial class LinqExtensions
 		{
 			get
 			{
-				nint fieldPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prepend);
+				nint fieldPtr = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prepend);
 				nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				return IL2CPP.PointerToValueGeneric<T>(thisPtr + (int)fieldPtr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 			}
@@ -130,7 +130,7 @@ public static partial class LinqExtensions
 		{
 			get
 			{
-				nint fieldPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__prepend);
+				nint fieldPtr = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__prepend);
 				nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				return IL2CPP.PointerToValueGeneric<T>(thisPtr + (int)fieldPtr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 			}
@@ -140,7 +140,7 @@ public static partial class LinqExtensions
 		{
 			get
 			{
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_source);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_source);
 				nint le = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint intPtr = *(nint*)(void*)(le + (int)num);
 				Il2CppSystem.Collections.Generic.IEnumerable<T> result;
@@ -159,7 +159,7 @@ public static partial class LinqExtensions
 			set
 			{
 				nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_source);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_source);
 				// Plain conversion, so a null value stores zero instead of throwing.
 				nint objectBase = IL2CPP.Il2CppObjectBaseToPtr(value);
 				// The reference is stored through the GC write barrier so the native collector
@@ -172,7 +172,7 @@ public static partial class LinqExtensions
 		{
 			get
 			{
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__source);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__source);
 				nint le = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint intPtr = *(nint*)(void*)(le + (int)num);
 				Il2CppSystem.Collections.Generic.IEnumerable<T> result;
@@ -190,7 +190,7 @@ public static partial class LinqExtensions
 			set
 			{
 				nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__source);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__source);
 				nint objectBase = IL2CPP.Il2CppObjectBaseToPtr(value);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(val, val + (int)num, objectBase);
 			}
@@ -200,7 +200,7 @@ public static partial class LinqExtensions
 		{
 			get
 			{
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1);
 				nint le = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint intPtr = *(nint*)(void*)(le + (int)num);
 				Il2CppSystem.Collections.Generic.IEnumerator<T> result;
@@ -218,7 +218,7 @@ public static partial class LinqExtensions
 			set
 			{
 				nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1);
+				nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1);
 				nint objectBase = IL2CPP.Il2CppObjectBaseToPtr(value);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(val, val + (int)num, objectBase);
 			}
