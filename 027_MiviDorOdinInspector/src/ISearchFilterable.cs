@@ -29,7 +29,7 @@ public class ISearchFilterable : Il2CppObjectBase
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ISearchFilterable>.NativeClassPtr);
         IntPtr exc = default(IntPtr);
         void** param = stackalloc void*[1];
-        *param = IL2CPP.ManagedStringToIl2Cpp(searchString);
+        *param = (void*)IL2CPP.ManagedStringToIl2Cpp(searchString);
         // Looks up the override on the object's runtime class, since the interface method itself
         // is abstract.
         IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), NativeMethodInfoPtr_IsMatch_Public_Abstract_Virtual_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, out exc);

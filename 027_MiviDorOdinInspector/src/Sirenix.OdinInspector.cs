@@ -110,8 +110,8 @@ namespace MiviDor.OdinInspector
                 // The field address is the box pointer plus the offset the runtime reports. That
                 // offset already includes the object header, so it is added to the box pointer and
                 // not to the unboxed pointer.
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Text);
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Text);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
             }
             set
             {
@@ -126,8 +126,8 @@ namespace MiviDor.OdinInspector
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value);
-                IntPtr ptr = *(IntPtr*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value);
+                IntPtr ptr = *(IntPtr*)@field;
                 if(ptr == IntPtr.Zero){ return null; }
                 return Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
             }
@@ -205,8 +205,8 @@ namespace MiviDor.OdinInspector
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Text);
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Text);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
             }
             set
             {
@@ -222,8 +222,8 @@ namespace MiviDor.OdinInspector
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value);
-                return IL2CPP.PointerToValueGeneric<T>(field, true, false);
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value);
+                return IL2CPP.PointerToValueGeneric<T>(@field, true, false);
             }
         }
     }
