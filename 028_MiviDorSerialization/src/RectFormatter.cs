@@ -3,11 +3,8 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using MiviDor.Serialization.Config;
 using CallerCount = Il2CppInterop.Common.Attributes.CallerCountAttribute;
 using CachedScanResults = Il2CppInterop.Common.Attributes.CachedScanResultsAttribute;
-using DoNotSaveAttribute = Il2CppInterop.Common.Attributes.DoNotSaveAttribute;
-using HideFromIl2CppAttribute = Il2CppInterop.Common.Attributes.HideFromIl2CppAttribute;
 using ObfuscatedNameAttribute = Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute;
 
 #pragma warning disable CS0108
