@@ -6,7 +6,7 @@ using Il2CppInterop.Common.Attributes;
 
 namespace Il2Cpp;
 
-public partial class DeviceInfo : Il2CppSystem.Object
+public partial class DeviceInfo
 {
     /// <summary>
     /// Field handles are assigned once in the static constructor. Each instance accessor turns one
@@ -291,6 +291,7 @@ public partial class DeviceInfo : Il2CppSystem.Object
         DeviceInfo.NativeMethodInfoPtr_get_DeviceType_Public_DeviceType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceInfo>.NativeClassPtr, 100664953);
         // method DeviceInfo.ReadCapabilities_Internal_Void_byref_Capabilities_0
         DeviceInfo.NativeMethodInfoPtr_ReadCapabilities_Internal_Void_byref_Capabilities_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceInfo>.NativeClassPtr, 100664954);
+        ResolveMethods();
     }
 
     /// <summary>

@@ -4,7 +4,7 @@ namespace Il2Cpp
     /// Managed wrapper over a native class in Rewired_Windows.dll; every member forwards to the
     /// native runtime, so instances are only meaningful while their native object pointer is live.
     /// </summary>
-    public class DeviceInfo : NativeObjectBase3
+    public partial class DeviceInfo : NativeObjectBase3
     {
         /// <summary>
         /// Calls the native static Wrap with the source object's pointer and returns the pooled
@@ -165,41 +165,28 @@ namespace Il2Cpp
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
             }
         }
-        /// <summary>
-        /// Used by the object pool to wrap an existing native pointer; it does not create a native
-        /// object.
-        /// </summary>
-        public DeviceInfo(System.IntPtr pointer) : base(pointer)
-		{
-		}
-        private static readonly System.IntPtr NativeMethodInfoPtr_Wrap;
+        private static System.IntPtr NativeMethodInfoPtr_Wrap;
         /// <summary>
         /// Resolved for completeness; no member shown invokes the constructor or the pid/vid lookup
         /// through these pointers.
         /// </summary>
-        private static readonly System.IntPtr NativeMethodInfoPtr_Ctor;
-        private static readonly System.IntPtr NativeMethodInfoPtr_get_IsEnabled;
-        private static readonly System.IntPtr NativeMethodInfoPtr_get_Index;
-        private static readonly System.IntPtr NativeMethodInfoPtr_get_Length;
-        private static readonly System.IntPtr NativeMethodInfoPtr_get_SlotId;
-        private static readonly System.IntPtr NativeMethodInfoPtr_get_Channel;
-        private static readonly System.IntPtr NativeMethodInfoPtr_get_Depth;
-        private static readonly System.IntPtr NativeMethodInfoPtr_get_Label;
-        private static readonly System.IntPtr NativeMethodInfoPtr_get_Description;
-        private static readonly System.IntPtr NativeMethodInfoPtr_TryGetPidVid;
+        private static System.IntPtr NativeMethodInfoPtr_Ctor;
+        private static System.IntPtr NativeMethodInfoPtr_get_IsEnabled;
+        private static System.IntPtr NativeMethodInfoPtr_get_Index;
+        private static System.IntPtr NativeMethodInfoPtr_get_Length;
+        private static System.IntPtr NativeMethodInfoPtr_get_SlotId;
+        private static System.IntPtr NativeMethodInfoPtr_get_Channel;
+        private static System.IntPtr NativeMethodInfoPtr_get_Depth;
+        private static System.IntPtr NativeMethodInfoPtr_get_Label;
+        private static System.IntPtr NativeMethodInfoPtr_get_Description;
+        private static System.IntPtr NativeMethodInfoPtr_TryGetPidVid;
         /// <summary>
-        /// Runs once before first use: binds the native class, initializes it, then resolves each
-        /// method by token. The tokens must match the loaded native assembly, or the pointers
+        /// Runs once from the static constructor (DeviceInfo.2.cs), after the native class is bound
+        /// and initialized: resolves each method by token. The tokens must match the loaded native assembly, or the pointers
         /// resolve to the wrong method or none.
         /// </summary>
-        static DeviceInfo()
+        private static void ResolveMethods()
         {
-            // The class name is looked up exactly as stored in the native assembly, with an empty
-            // namespace; renaming it here breaks binding.
-            Il2CppInterop.Runtime.Il2CppClassPointerStore<DeviceInfo>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "EBiYbVHkmbzhBuQPrpbisZKtJhmR");
-            // Class init must come before any method lookup or invoke so the native static state
-            // exists when a getter first runs.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<DeviceInfo>.NativeClassPtr);
             Il2Cpp.DeviceInfo.NativeMethodInfoPtr_Wrap = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.DeviceInfo>.NativeClassPtr, 100663632);
             Il2Cpp.DeviceInfo.NativeMethodInfoPtr_Ctor = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.DeviceInfo>.NativeClassPtr, 100663633);
             Il2Cpp.DeviceInfo.NativeMethodInfoPtr_get_IsEnabled = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.DeviceInfo>.NativeClassPtr, 100663634);

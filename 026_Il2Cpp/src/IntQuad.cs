@@ -60,17 +60,24 @@ namespace Il2Cpp
         }
 
         /// <summary>
-        /// These getters have no body here, so they return the struct's own backing value, which
-        /// stays at its default of zero.
+        /// These getters call their native methods on this value's bytes.
         /// </summary>
-        public int Capacity { [CallerCount(128), CachedScanResults(RefRangeStart = 272403, RefRangeEnd = 272531, XrefRangeStart = 272403, XrefRangeEnd = 272531, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get; }
+        public int Capacity { [CallerCount(128), CachedScanResults(RefRangeStart = 272403, RefRangeEnd = 272531, XrefRangeStart = 272403, XrefRangeEnd = 272531, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get => Get<int>(NativeMethodInfoPtr_get_Capacity); }
 
-        public int Priority { [CallerCount(0)] get; }
+        public int Priority { [CallerCount(0)] get => Get<int>(NativeMethodInfoPtr_get_Priority); }
 
-        public int Index { [CallerCount(0)] get; }
+        public int Index { [CallerCount(0)] get => Get<int>(NativeMethodInfoPtr_get_Index); }
 
-        public int Offset { [CallerCount(0)] get; }
+        public int Offset { [CallerCount(0)] get => Get<int>(NativeMethodInfoPtr_get_Offset); }
 
-        public ControllerKind Controller { [CallerCount(128), CachedScanResults(RefRangeStart = 272403, RefRangeEnd = 272531, XrefRangeStart = 272403, XrefRangeEnd = 272531, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get; }
+        public ControllerKind Controller { [CallerCount(128), CachedScanResults(RefRangeStart = 272403, RefRangeEnd = 272531, XrefRangeStart = 272403, XrefRangeEnd = 272531, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get => Get<ControllerKind>(NativeMethodInfoPtr_get_Controller); }
+
+        private unsafe T Get<T>(nint method) where T : unmanaged
+        {
+            nint exc = default;
+            nint result = IL2CPP.il2cpp_runtime_invoke(method, (nint)Unsafe.AsPointer(ref this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(T*)IL2CPP.il2cpp_object_unbox(result);
+        }
     }
 }

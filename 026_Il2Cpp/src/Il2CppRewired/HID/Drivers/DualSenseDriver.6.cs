@@ -24,8 +24,8 @@ namespace Il2CppRewired.HID.Drivers
                 // Methods are resolved by metadata token rather than by name, so these numbers
                 // must match the loaded assembly exactly or the handle will not point at the
                 // intended getter.
-                DualSenseDriver.ControllerStatus.NativeMethodInfoPtr_KBauexPQzCMeeDaCpsDtJlhrRfYf_Public_get_Byte_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver.ControllerStatus>.NativeClassPtr, 100665763);
-                DualSenseDriver.ControllerStatus.NativeMethodInfoPtr_cczIlJkHwYZTjghDCaArxaekYZfg_Public_get_Byte_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver.ControllerStatus>.NativeClassPtr, 100665764);
+                DualSenseDriver.ControllerStatus.NativeMethodInfoPtr_FirstByteGetter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver.ControllerStatus>.NativeClassPtr, 100665763);
+                DualSenseDriver.ControllerStatus.NativeMethodInfoPtr_SecondByteGetter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver.ControllerStatus>.NativeClassPtr, 100665764);
                 DualSenseDriver.ControllerStatus.NativeMethodInfoPtr__ctor_Public_Void_Byte_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver.ControllerStatus>.NativeClassPtr, 100665765);
             }
 
@@ -36,7 +36,7 @@ namespace Il2CppRewired.HID.Drivers
             {
                 [CallerCount(2)]
                 [CachedScanResults(RefRangeStart = 809720, RefRangeEnd = 809722, XrefRangeStart = 809720, XrefRangeEnd = 809720, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-                get;
+                get => GetByte(NativeMethodInfoPtr_FirstByteGetter);
             }
 
             /// <summary>
@@ -46,7 +46,16 @@ namespace Il2CppRewired.HID.Drivers
             {
                 [CallerCount(3)]
                 [CachedScanResults(RefRangeStart = 809722, RefRangeEnd = 809725, XrefRangeStart = 809722, XrefRangeEnd = 809722, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-                get;
+                get => GetByte(NativeMethodInfoPtr_SecondByteGetter);
+            }
+
+            /// <summary>Calls a byte getter of the native struct on this value's bytes.</summary>
+            private unsafe byte GetByte(IntPtr method)
+            {
+                IntPtr exc = default(IntPtr);
+                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(byte*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             }
 
         }
