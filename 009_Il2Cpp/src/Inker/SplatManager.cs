@@ -7,7 +7,7 @@ using UnityEngine.Rendering;
 using Object = UnityEngine.Object;
 using Random = System.Random;
 
-namespace Inker;
+namespace Il2CppInker;
 
 public class SplatManager : MonoBehaviour
 {

@@ -3,11 +3,11 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using TMPro;
+using Il2CppTMPro;
 using UnityEngine;
-using Predicate = System.Predicate<Valnonex.Profiling.ProfilerRecorderWrapper>;
+using Predicate = System.Predicate<Il2CppValnonex.Profiling.ProfilerRecorderWrapper>;
 
-namespace Valnonex.Profiling
+namespace Il2CppValnonex.Profiling
 {
     public class ProfilerController : UIComponent
     {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace Valnonex.Quest
+namespace Il2CppValnonex.Quest
 {
     /// <summary>
     /// <para>任务基类</para>

@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.Universal;
-namespace Valnonex.Rendering;
+namespace Il2CppValnonex.Rendering;
 
 public class ValnonexAvgDofPass : ScriptableRenderPass
 {

@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
-using Cysharp.Threading.Tasks;
-using DarkTonic.MasterAudio;
-using DG.Tweening;
+using Il2CppCysharp.Threading.Tasks;
+using Il2CppDarkTonic.MasterAudio;
+using Il2CppDG.Tweening;
 using UnityEngine;
 
-namespace Valnonex.Service;
+namespace Il2CppValnonex.Service;
 
 public abstract class AudioService
 {

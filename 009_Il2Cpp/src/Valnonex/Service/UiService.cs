@@ -1,7 +1,7 @@
 using System;
-using Cysharp.Threading.Tasks;
+using Il2CppCysharp.Threading.Tasks;
 
-namespace Valnonex.Service;
+namespace Il2CppValnonex.Service;
 
 /// <summary>
 /// Entry point for opening a confirmation dialog by config id, usable before the dialog exists.

@@ -1,13 +1,11 @@
-using BehaviorDesigner.Runtime;
-using BehaviorDesigner.Runtime.Tasks;
+using Il2CppBehaviorDesigner.Runtime;
+using Il2CppBehaviorDesigner.Runtime.Tasks;
 
 using System;
 
 using static System.Math;
 using UnityEngine;
 
-using M_Unity = Il2CppLorriTo.AI.BDCustomization.Misc.Unity;
-using LorriTo.World;
 
 namespace Il2CppLorriTo.AI.BDCustomization
 {

@@ -1,5 +1,5 @@
-using BehaviorDesigner.Runtime;
-using BehaviorDesigner.Runtime.Tasks;
+using Il2CppBehaviorDesigner.Runtime;
+using Il2CppBehaviorDesigner.Runtime.Tasks;
 
 using System;
 using System.Threading.Tasks;
@@ -7,8 +7,6 @@ using System.Threading.Tasks;
 using static System.Math;
 using UnityEngine;
 
-using M_Unity = Il2CppLorriTo.AI.BDCustomization.Misc.Unity;
-using LorriTo.World;
 
 namespace Il2CppLorriTo.AI.BDCustomization
 {

@@ -2,10 +2,8 @@ using System;
 using System.Threading.Tasks;
 using UnityEngine;
 
-using LorriTo.Actor.Components;
-using BehaviorDesigner.Runtime.Tasks;
-using M_Unity = Il2CppLorriTo.AI.BDCustomization.Misc.Unity;
-using BehaviorDesigner.Runtime;
+using Il2CppBehaviorDesigner.Runtime.Tasks;
+using Il2CppBehaviorDesigner.Runtime;
 
 namespace Il2CppLorriTo.AI.BDCustomization
 {
@@ -13,7 +11,7 @@ namespace Il2CppLorriTo.AI.BDCustomization
     /// Behavior Designer action for using an item or skill; the task only defers to the base
     /// Action, so it carries its settings without acting on them yet.
     /// </summary>
-    public class UseItem : BehaviorDesigner.Runtime.Tasks.Action
+    public class UseItem : Il2CppBehaviorDesigner.Runtime.Tasks.Action
     {
         public override void OnAwake()
         {

@@ -1,12 +1,12 @@
-using BehaviorDesigner.Runtime;
+using Il2CppBehaviorDesigner.Runtime;
 
-namespace LorriTo.AI.BDCustomization;
+namespace Il2CppLorriTo.AI.BDCustomization;
 
 /// <summary>
 /// Behavior Designer action; the destination is read from a shared variable so other tasks can set
 /// it.
 /// </summary>
-public class TeleportToTargetTransform :  BehaviorDesigner.Runtime.Tasks.Action
+public class TeleportToTargetTransform :  Il2CppBehaviorDesigner.Runtime.Tasks.Action
 {
 	public SharedVector3 dest;
 	public EntityController controller;

@@ -1,6 +1,6 @@
-namespace LorriTo.AI.BDCustomization;
+namespace Il2CppLorriTo.AI.BDCustomization;
 
 //try enter crazy mode
-public class TryCrazyMode :  BehaviorDesigner.Runtime.Tasks.Action
+public class TryCrazyMode :  Il2CppBehaviorDesigner.Runtime.Tasks.Action
 {
 }

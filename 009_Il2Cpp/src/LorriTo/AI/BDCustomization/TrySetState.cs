@@ -1,9 +1,9 @@
 using System;
-using BehaviorDesigner.Runtime;
+using Il2CppBehaviorDesigner.Runtime;
 
-namespace LorriTo.AI.BDCustomization;
+namespace Il2CppLorriTo.AI.BDCustomization;
 
-public class TrySetState :  BehaviorDesigner.Runtime.Tasks.Action
+public class TrySetState :  Il2CppBehaviorDesigner.Runtime.Tasks.Action
 {
 	public MyCharacterController controller;
 

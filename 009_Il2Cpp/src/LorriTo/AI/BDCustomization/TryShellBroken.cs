@@ -1,10 +1,10 @@
 using System;
-using BehaviorDesigner.Runtime;
+using Il2CppBehaviorDesigner.Runtime;
 
-namespace LorriTo.AI.BDCustomization;
+namespace Il2CppLorriTo.AI.BDCustomization;
 
 //shell broken
-public class TryShellBroken :  BehaviorDesigner.Runtime.Tasks.Action
+public class TryShellBroken :  Il2CppBehaviorDesigner.Runtime.Tasks.Action
 {
 	/// <summary>
 	/// Shared flag choosing whether the shell broken is this character's own or another's.
