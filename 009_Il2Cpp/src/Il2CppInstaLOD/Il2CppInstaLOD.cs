@@ -119,4 +119,45 @@ namespace Il2CppInstaLOD
         ConvexHull = 2,
         UV = 3,
     }
+
+    // The settings records name these enums as field types only; no member of them is named.
+    [global::Il2CppInterop.Common.Attributes.OriginalNameAttribute("Assembly-CSharp.dll", "InstaLOD", "SuperSampling")]
+    public enum SuperSampling : int
+    {
+    }
+
+    [global::Il2CppInterop.Common.Attributes.OriginalNameAttribute("Assembly-CSharp.dll", "InstaLOD", "UVPackShellRotation")]
+    public enum UVPackShellRotation : int
+    {
+    }
+
+    [global::Il2CppInterop.Common.Attributes.OriginalNameAttribute("Assembly-CSharp.dll", "InstaLOD", "UVUnwrapStrategy")]
+    public enum UVUnwrapStrategy : int
+    {
+    }
+
+    /// <summary>
+    /// One-byte native boolean of the settings records: each one takes a single byte at its offset.
+    /// </summary>
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Size = 1)]
+    public struct NativeBool
+    {
+        public byte Value;
+
+        static NativeBool()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeBool>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "InstaLOD", "NativeBool");
+        }
+    }
+
+    /// <summary>
+    /// Nested record of InstaLODOptimizeSettings; no member of it is read or written through the proxies.
+    /// </summary>
+    public struct InstaLODSkeletonOptimizeSettings
+    {
+        static InstaLODSkeletonOptimizeSettings()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<InstaLODSkeletonOptimizeSettings>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "InstaLOD", "InstaLODSkeletonOptimizeSettings");
+        }
+    }
 }

@@ -155,4 +155,15 @@ namespace Il2CppValnonex.Rendering
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	}
+
+	// The volume components name these enums as property and parameter types only; no member of them is named.
+	[OriginalName("Assembly-CSharp.dll", "Valnonex.Rendering", "AdditionPostProcessInjectionPoint")]
+	public enum AdditionPostProcessInjectionPoint : int
+	{
+	}
+
+	[OriginalName("Assembly-CSharp.dll", "Valnonex.Rendering", "AvgDepthOfFieldMode")]
+	public enum AvgDepthOfFieldMode : int
+	{
+	}
 }
