@@ -14,6 +14,57 @@ public sealed partial class ParticleSystem : Component
 {
 	public sealed partial class TextureSheetAnimationModule : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_get_frameOverTime_Public_get_MinMaxCurve_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_frameOverTime_Public_set_Void_MinMaxCurve_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_frameOverTimeMultiplier_Public_get_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_startFrame_Public_get_MinMaxCurve_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_startFrame_Public_set_Void_MinMaxCurve_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_startFrameMultiplier_Public_get_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_cycleCount_Public_get_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_rowIndex_Public_get_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_uvChannelMask_Public_get_UVChannelFlags_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_TextureSheetAnimationModule_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_numTilesX_Injected_Private_Static_Int32_byref_TextureSheetAnimationModule_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_numTilesY_Injected_Private_Static_Int32_byref_TextureSheetAnimationModule_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_animation_Injected_Private_Static_ParticleSystemAnimationType_byref_TextureSheetAnimationModule_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_rowMode_Injected_Private_Static_ParticleSystemAnimationRowMode_byref_TextureSheetAnimationModule_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_frameOverTime_Injected_Private_Static_Void_byref_TextureSheetAnimationModule_byref_MinMaxCurve_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_frameOverTimeMultiplier_Injected_Private_Static_Single_byref_TextureSheetAnimationModule_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_startFrame_Injected_Private_Static_Void_byref_TextureSheetAnimationModule_byref_MinMaxCurve_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_startFrameMultiplier_Injected_Private_Static_Single_byref_TextureSheetAnimationModule_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_cycleCount_Injected_Private_Static_Int32_byref_TextureSheetAnimationModule_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_rowIndex_Injected_Private_Static_Int32_byref_TextureSheetAnimationModule_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_uvChannelMask_Injected_Private_Static_UVChannelFlags_byref_TextureSheetAnimationModule_0;
+
+		static TextureSheetAnimationModule()
+		{
+			Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, "TextureSheetAnimationModule");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr);
+			// The metadata tokens of these methods are not known here, so each is looked up by its
+			// name and signature.
+			NativeMethodInfoPtr_get_frameOverTime_Public_get_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr, false, "get_frameOverTime", "UnityEngine.ParticleSystem/MinMaxCurve");
+			NativeMethodInfoPtr_set_frameOverTime_Public_set_Void_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr, false, "set_frameOverTime", "System.Void", "UnityEngine.ParticleSystem/MinMaxCurve");
+			NativeMethodInfoPtr_get_frameOverTimeMultiplier_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr, false, "get_frameOverTimeMultiplier", "System.Single");
+			NativeMethodInfoPtr_get_startFrame_Public_get_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr, false, "get_startFrame", "UnityEngine.ParticleSystem/MinMaxCurve");
+			NativeMethodInfoPtr_set_startFrame_Public_set_Void_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr, false, "set_startFrame", "System.Void", "UnityEngine.ParticleSystem/MinMaxCurve");
+			NativeMethodInfoPtr_get_startFrameMultiplier_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr, false, "get_startFrameMultiplier", "System.Single");
+			NativeMethodInfoPtr_get_cycleCount_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr, false, "get_cycleCount", "System.Int32");
+			NativeMethodInfoPtr_get_rowIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr, false, "get_rowIndex", "System.Int32");
+			NativeMethodInfoPtr_get_uvChannelMask_Public_get_UVChannelFlags_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr, false, "get_uvChannelMask", "UnityEngine.Rendering.UVChannelFlags");
+			NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_TextureSheetAnimationModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr, false, "get_enabled_Injected", "System.Boolean", "UnityEngine.ParticleSystem/TextureSheetAnimationModule&");
+			NativeMethodInfoPtr_get_numTilesX_Injected_Private_Static_Int32_byref_TextureSheetAnimationModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr, false, "get_numTilesX_Injected", "System.Int32", "UnityEngine.ParticleSystem/TextureSheetAnimationModule&");
+			NativeMethodInfoPtr_get_numTilesY_Injected_Private_Static_Int32_byref_TextureSheetAnimationModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr, false, "get_numTilesY_Injected", "System.Int32", "UnityEngine.ParticleSystem/TextureSheetAnimationModule&");
+			NativeMethodInfoPtr_get_animation_Injected_Private_Static_ParticleSystemAnimationType_byref_TextureSheetAnimationModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr, false, "get_animation_Injected", "UnityEngine.ParticleSystemAnimationType", "UnityEngine.ParticleSystem/TextureSheetAnimationModule&");
+			NativeMethodInfoPtr_get_rowMode_Injected_Private_Static_ParticleSystemAnimationRowMode_byref_TextureSheetAnimationModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr, false, "get_rowMode_Injected", "UnityEngine.ParticleSystemAnimationRowMode", "UnityEngine.ParticleSystem/TextureSheetAnimationModule&");
+			NativeMethodInfoPtr_set_frameOverTime_Injected_Private_Static_Void_byref_TextureSheetAnimationModule_byref_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr, false, "set_frameOverTime_Injected", "System.Void", "UnityEngine.ParticleSystem/TextureSheetAnimationModule&", "UnityEngine.ParticleSystem/MinMaxCurve&");
+			NativeMethodInfoPtr_get_frameOverTimeMultiplier_Injected_Private_Static_Single_byref_TextureSheetAnimationModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr, false, "get_frameOverTimeMultiplier_Injected", "System.Single", "UnityEngine.ParticleSystem/TextureSheetAnimationModule&");
+			NativeMethodInfoPtr_set_startFrame_Injected_Private_Static_Void_byref_TextureSheetAnimationModule_byref_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr, false, "set_startFrame_Injected", "System.Void", "UnityEngine.ParticleSystem/TextureSheetAnimationModule&", "UnityEngine.ParticleSystem/MinMaxCurve&");
+			NativeMethodInfoPtr_get_startFrameMultiplier_Injected_Private_Static_Single_byref_TextureSheetAnimationModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr, false, "get_startFrameMultiplier_Injected", "System.Single", "UnityEngine.ParticleSystem/TextureSheetAnimationModule&");
+			NativeMethodInfoPtr_get_cycleCount_Injected_Private_Static_Int32_byref_TextureSheetAnimationModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr, false, "get_cycleCount_Injected", "System.Int32", "UnityEngine.ParticleSystem/TextureSheetAnimationModule&");
+			NativeMethodInfoPtr_get_rowIndex_Injected_Private_Static_Int32_byref_TextureSheetAnimationModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr, false, "get_rowIndex_Injected", "System.Int32", "UnityEngine.ParticleSystem/TextureSheetAnimationModule&");
+			NativeMethodInfoPtr_get_uvChannelMask_Injected_Private_Static_UVChannelFlags_byref_TextureSheetAnimationModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TextureSheetAnimationModule>.NativeClassPtr, false, "get_uvChannelMask_Injected", "UnityEngine.Rendering.UVChannelFlags", "UnityEngine.ParticleSystem/TextureSheetAnimationModule&");
+		}
+
 		public unsafe MinMaxCurve frameOverTime
 		{
 			[CallerCount(1)]

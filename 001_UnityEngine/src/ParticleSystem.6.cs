@@ -11,6 +11,14 @@ namespace UnityEngine
         public sealed partial class NoiseModule : Il2CppSystem.ValueType
         {
             /// <summary>
+            /// Wraps an existing native pointer; the wrapper does not own or copy the native memory.
+            /// </summary>
+            public NoiseModule(IntPtr pointer)
+                : base(pointer)
+            {
+            }
+
+            /// <summary>
             /// This runs once, on first use of NoiseModule from managed code. It fills every native
             /// pointer that the wrappers for this struct depend on. If a lookup here throws, the
             /// type cannot be initialised and every later use of NoiseModule fails too. None of

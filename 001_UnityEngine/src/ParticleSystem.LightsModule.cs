@@ -9,6 +9,67 @@ public sealed partial class ParticleSystem : UnityEngine.Component
 	public sealed partial class LightsModule : Il2CppSystem.ValueType
 	{
 		/// <summary>
+		/// Wraps an existing native pointer; the wrapper does not own or copy the native memory.
+		/// </summary>
+		public LightsModule(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_light_Public_get_Light_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_light_Public_set_Void_Light_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_useParticleColor_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_sizeAffectsRange_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_alphaAffectsIntensity_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_range_Public_get_MinMaxCurve_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_range_Public_set_Void_MinMaxCurve_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_rangeMultiplier_Public_get_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_intensity_Public_get_MinMaxCurve_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_intensity_Public_set_Void_MinMaxCurve_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_intensityMultiplier_Public_get_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_maxLights_Public_get_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_LightsModule_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_ratio_Injected_Private_Static_Single_byref_LightsModule_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_useRandomDistribution_Injected_Private_Static_Boolean_byref_LightsModule_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_light_Injected_Private_Static_Light_byref_LightsModule_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_light_Injected_Private_Static_Void_byref_LightsModule_Light_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_useParticleColor_Injected_Private_Static_Boolean_byref_LightsModule_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_sizeAffectsRange_Injected_Private_Static_Boolean_byref_LightsModule_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_alphaAffectsIntensity_Injected_Private_Static_Boolean_byref_LightsModule_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_range_Injected_Private_Static_Void_byref_LightsModule_byref_MinMaxCurve_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_rangeMultiplier_Injected_Private_Static_Single_byref_LightsModule_0;
+
+		static LightsModule()
+		{
+			Il2CppClassPointerStore<LightsModule>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, "LightsModule");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LightsModule>.NativeClassPtr);
+			// The metadata tokens of these methods are not known here, so each is looked up by its
+			// name and signature.
+			NativeMethodInfoPtr_get_light_Public_get_Light_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LightsModule>.NativeClassPtr, false, "get_light", "UnityEngine.Light");
+			NativeMethodInfoPtr_set_light_Public_set_Void_Light_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LightsModule>.NativeClassPtr, false, "set_light", "System.Void", "UnityEngine.Light");
+			NativeMethodInfoPtr_get_useParticleColor_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LightsModule>.NativeClassPtr, false, "get_useParticleColor", "System.Boolean");
+			NativeMethodInfoPtr_get_sizeAffectsRange_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LightsModule>.NativeClassPtr, false, "get_sizeAffectsRange", "System.Boolean");
+			NativeMethodInfoPtr_get_alphaAffectsIntensity_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LightsModule>.NativeClassPtr, false, "get_alphaAffectsIntensity", "System.Boolean");
+			NativeMethodInfoPtr_get_range_Public_get_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LightsModule>.NativeClassPtr, false, "get_range", "UnityEngine.ParticleSystem/MinMaxCurve");
+			NativeMethodInfoPtr_set_range_Public_set_Void_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LightsModule>.NativeClassPtr, false, "set_range", "System.Void", "UnityEngine.ParticleSystem/MinMaxCurve");
+			NativeMethodInfoPtr_get_rangeMultiplier_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LightsModule>.NativeClassPtr, false, "get_rangeMultiplier", "System.Single");
+			NativeMethodInfoPtr_get_intensity_Public_get_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LightsModule>.NativeClassPtr, false, "get_intensity", "UnityEngine.ParticleSystem/MinMaxCurve");
+			NativeMethodInfoPtr_set_intensity_Public_set_Void_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LightsModule>.NativeClassPtr, false, "set_intensity", "System.Void", "UnityEngine.ParticleSystem/MinMaxCurve");
+			NativeMethodInfoPtr_get_intensityMultiplier_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LightsModule>.NativeClassPtr, false, "get_intensityMultiplier", "System.Single");
+			NativeMethodInfoPtr_get_maxLights_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LightsModule>.NativeClassPtr, false, "get_maxLights", "System.Int32");
+			NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_LightsModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LightsModule>.NativeClassPtr, false, "get_enabled_Injected", "System.Boolean", "UnityEngine.ParticleSystem/LightsModule&");
+			NativeMethodInfoPtr_get_ratio_Injected_Private_Static_Single_byref_LightsModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LightsModule>.NativeClassPtr, false, "get_ratio_Injected", "System.Single", "UnityEngine.ParticleSystem/LightsModule&");
+			NativeMethodInfoPtr_get_useRandomDistribution_Injected_Private_Static_Boolean_byref_LightsModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LightsModule>.NativeClassPtr, false, "get_useRandomDistribution_Injected", "System.Boolean", "UnityEngine.ParticleSystem/LightsModule&");
+			NativeMethodInfoPtr_get_light_Injected_Private_Static_Light_byref_LightsModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LightsModule>.NativeClassPtr, false, "get_light_Injected", "UnityEngine.Light", "UnityEngine.ParticleSystem/LightsModule&");
+			NativeMethodInfoPtr_set_light_Injected_Private_Static_Void_byref_LightsModule_Light_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LightsModule>.NativeClassPtr, false, "set_light_Injected", "System.Void", "UnityEngine.ParticleSystem/LightsModule&", "UnityEngine.Light");
+			NativeMethodInfoPtr_get_useParticleColor_Injected_Private_Static_Boolean_byref_LightsModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LightsModule>.NativeClassPtr, false, "get_useParticleColor_Injected", "System.Boolean", "UnityEngine.ParticleSystem/LightsModule&");
+			NativeMethodInfoPtr_get_sizeAffectsRange_Injected_Private_Static_Boolean_byref_LightsModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LightsModule>.NativeClassPtr, false, "get_sizeAffectsRange_Injected", "System.Boolean", "UnityEngine.ParticleSystem/LightsModule&");
+			NativeMethodInfoPtr_get_alphaAffectsIntensity_Injected_Private_Static_Boolean_byref_LightsModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LightsModule>.NativeClassPtr, false, "get_alphaAffectsIntensity_Injected", "System.Boolean", "UnityEngine.ParticleSystem/LightsModule&");
+			NativeMethodInfoPtr_set_range_Injected_Private_Static_Void_byref_LightsModule_byref_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LightsModule>.NativeClassPtr, false, "set_range_Injected", "System.Void", "UnityEngine.ParticleSystem/LightsModule&", "UnityEngine.ParticleSystem/MinMaxCurve&");
+			NativeMethodInfoPtr_get_rangeMultiplier_Injected_Private_Static_Single_byref_LightsModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LightsModule>.NativeClassPtr, false, "get_rangeMultiplier_Injected", "System.Single", "UnityEngine.ParticleSystem/LightsModule&");
+		}
+
+		/// <summary>
 		/// Light used as the template for particle lights; may be null.
 		/// </summary>
 		public unsafe UnityEngine.Light light

@@ -12,6 +12,41 @@ public sealed partial class ParticleSystem : Component
 {
     public sealed partial class RotationOverLifetimeModule : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_RotationOverLifetimeModule_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_x_Injected_Private_Static_Void_byref_RotationOverLifetimeModule_byref_MinMaxCurve_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_xMultiplier_Injected_Private_Static_Single_byref_RotationOverLifetimeModule_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_y_Injected_Private_Static_Void_byref_RotationOverLifetimeModule_byref_MinMaxCurve_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_yMultiplier_Injected_Private_Static_Single_byref_RotationOverLifetimeModule_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_z_Injected_Private_Static_Void_byref_RotationOverLifetimeModule_byref_MinMaxCurve_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_zMultiplier_Injected_Private_Static_Single_byref_RotationOverLifetimeModule_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_separateAxes_Injected_Private_Static_Boolean_byref_RotationOverLifetimeModule_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_z_Public_get_MinMaxCurve_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_z_Public_set_Void_MinMaxCurve_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_zMultiplier_Public_get_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_separateAxes_Public_get_Boolean_0;
+        private static readonly IntPtr NativeFieldInfoPtr_m_ParticleSystem;
+
+        static RotationOverLifetimeModule()
+        {
+            Il2CppClassPointerStore<RotationOverLifetimeModule>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, "RotationOverLifetimeModule");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RotationOverLifetimeModule>.NativeClassPtr);
+            NativeFieldInfoPtr_m_ParticleSystem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RotationOverLifetimeModule>.NativeClassPtr, "m_ParticleSystem");
+            // The metadata tokens of these methods are not known here, so each is looked up by its
+            // name and signature.
+            NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_RotationOverLifetimeModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RotationOverLifetimeModule>.NativeClassPtr, false, "get_enabled_Injected", "System.Boolean", "UnityEngine.ParticleSystem/RotationOverLifetimeModule&");
+            NativeMethodInfoPtr_set_x_Injected_Private_Static_Void_byref_RotationOverLifetimeModule_byref_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RotationOverLifetimeModule>.NativeClassPtr, false, "set_x_Injected", "System.Void", "UnityEngine.ParticleSystem/RotationOverLifetimeModule&", "UnityEngine.ParticleSystem/MinMaxCurve&");
+            NativeMethodInfoPtr_get_xMultiplier_Injected_Private_Static_Single_byref_RotationOverLifetimeModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RotationOverLifetimeModule>.NativeClassPtr, false, "get_xMultiplier_Injected", "System.Single", "UnityEngine.ParticleSystem/RotationOverLifetimeModule&");
+            NativeMethodInfoPtr_set_y_Injected_Private_Static_Void_byref_RotationOverLifetimeModule_byref_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RotationOverLifetimeModule>.NativeClassPtr, false, "set_y_Injected", "System.Void", "UnityEngine.ParticleSystem/RotationOverLifetimeModule&", "UnityEngine.ParticleSystem/MinMaxCurve&");
+            NativeMethodInfoPtr_get_yMultiplier_Injected_Private_Static_Single_byref_RotationOverLifetimeModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RotationOverLifetimeModule>.NativeClassPtr, false, "get_yMultiplier_Injected", "System.Single", "UnityEngine.ParticleSystem/RotationOverLifetimeModule&");
+            NativeMethodInfoPtr_set_z_Injected_Private_Static_Void_byref_RotationOverLifetimeModule_byref_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RotationOverLifetimeModule>.NativeClassPtr, false, "set_z_Injected", "System.Void", "UnityEngine.ParticleSystem/RotationOverLifetimeModule&", "UnityEngine.ParticleSystem/MinMaxCurve&");
+            NativeMethodInfoPtr_get_zMultiplier_Injected_Private_Static_Single_byref_RotationOverLifetimeModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RotationOverLifetimeModule>.NativeClassPtr, false, "get_zMultiplier_Injected", "System.Single", "UnityEngine.ParticleSystem/RotationOverLifetimeModule&");
+            NativeMethodInfoPtr_get_separateAxes_Injected_Private_Static_Boolean_byref_RotationOverLifetimeModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RotationOverLifetimeModule>.NativeClassPtr, false, "get_separateAxes_Injected", "System.Boolean", "UnityEngine.ParticleSystem/RotationOverLifetimeModule&");
+            NativeMethodInfoPtr_get_z_Public_get_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RotationOverLifetimeModule>.NativeClassPtr, false, "get_z", "UnityEngine.ParticleSystem/MinMaxCurve");
+            NativeMethodInfoPtr_set_z_Public_set_Void_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RotationOverLifetimeModule>.NativeClassPtr, false, "set_z", "System.Void", "UnityEngine.ParticleSystem/MinMaxCurve");
+            NativeMethodInfoPtr_get_zMultiplier_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RotationOverLifetimeModule>.NativeClassPtr, false, "get_zMultiplier", "System.Single");
+            NativeMethodInfoPtr_get_separateAxes_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RotationOverLifetimeModule>.NativeClassPtr, false, "get_separateAxes", "System.Boolean");
+        }
+
         /// <summary>
         /// Static native accessor for the enabled flag; the module is passed by reference as the
         /// only argument, so the argument block holds one pointer and the instance pointer is zero.

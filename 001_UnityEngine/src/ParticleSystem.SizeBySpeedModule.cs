@@ -11,6 +11,57 @@ public sealed partial class ParticleSystem : Component
 {
 	public sealed partial class SizeBySpeedModule : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_get_x_Public_get_MinMaxCurve_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_x_Public_set_Void_MinMaxCurve_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_xMultiplier_Public_get_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_y_Public_get_MinMaxCurve_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_y_Public_set_Void_MinMaxCurve_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_yMultiplier_Public_get_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_z_Public_get_MinMaxCurve_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_z_Public_set_Void_MinMaxCurve_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_zMultiplier_Public_get_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_separateAxes_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_range_Public_get_Vector2_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_SizeBySpeedModule_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_size_Injected_Private_Static_Void_byref_SizeBySpeedModule_byref_MinMaxCurve_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_sizeMultiplier_Injected_Private_Static_Single_byref_SizeBySpeedModule_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_x_Injected_Private_Static_Void_byref_SizeBySpeedModule_byref_MinMaxCurve_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_xMultiplier_Injected_Private_Static_Single_byref_SizeBySpeedModule_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_y_Injected_Private_Static_Void_byref_SizeBySpeedModule_byref_MinMaxCurve_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_yMultiplier_Injected_Private_Static_Single_byref_SizeBySpeedModule_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_z_Injected_Private_Static_Void_byref_SizeBySpeedModule_byref_MinMaxCurve_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_zMultiplier_Injected_Private_Static_Single_byref_SizeBySpeedModule_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_separateAxes_Injected_Private_Static_Boolean_byref_SizeBySpeedModule_0;
+
+		static SizeBySpeedModule()
+		{
+			Il2CppClassPointerStore<SizeBySpeedModule>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, "SizeBySpeedModule");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SizeBySpeedModule>.NativeClassPtr);
+			// The metadata tokens of these methods are not known here, so each is looked up by its
+			// name and signature.
+			NativeMethodInfoPtr_get_x_Public_get_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeBySpeedModule>.NativeClassPtr, false, "get_x", "UnityEngine.ParticleSystem/MinMaxCurve");
+			NativeMethodInfoPtr_set_x_Public_set_Void_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeBySpeedModule>.NativeClassPtr, false, "set_x", "System.Void", "UnityEngine.ParticleSystem/MinMaxCurve");
+			NativeMethodInfoPtr_get_xMultiplier_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeBySpeedModule>.NativeClassPtr, false, "get_xMultiplier", "System.Single");
+			NativeMethodInfoPtr_get_y_Public_get_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeBySpeedModule>.NativeClassPtr, false, "get_y", "UnityEngine.ParticleSystem/MinMaxCurve");
+			NativeMethodInfoPtr_set_y_Public_set_Void_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeBySpeedModule>.NativeClassPtr, false, "set_y", "System.Void", "UnityEngine.ParticleSystem/MinMaxCurve");
+			NativeMethodInfoPtr_get_yMultiplier_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeBySpeedModule>.NativeClassPtr, false, "get_yMultiplier", "System.Single");
+			NativeMethodInfoPtr_get_z_Public_get_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeBySpeedModule>.NativeClassPtr, false, "get_z", "UnityEngine.ParticleSystem/MinMaxCurve");
+			NativeMethodInfoPtr_set_z_Public_set_Void_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeBySpeedModule>.NativeClassPtr, false, "set_z", "System.Void", "UnityEngine.ParticleSystem/MinMaxCurve");
+			NativeMethodInfoPtr_get_zMultiplier_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeBySpeedModule>.NativeClassPtr, false, "get_zMultiplier", "System.Single");
+			NativeMethodInfoPtr_get_separateAxes_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeBySpeedModule>.NativeClassPtr, false, "get_separateAxes", "System.Boolean");
+			NativeMethodInfoPtr_get_range_Public_get_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeBySpeedModule>.NativeClassPtr, false, "get_range", "UnityEngine.Vector2");
+			NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_SizeBySpeedModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeBySpeedModule>.NativeClassPtr, false, "get_enabled_Injected", "System.Boolean", "UnityEngine.ParticleSystem/SizeBySpeedModule&");
+			NativeMethodInfoPtr_set_size_Injected_Private_Static_Void_byref_SizeBySpeedModule_byref_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeBySpeedModule>.NativeClassPtr, false, "set_size_Injected", "System.Void", "UnityEngine.ParticleSystem/SizeBySpeedModule&", "UnityEngine.ParticleSystem/MinMaxCurve&");
+			NativeMethodInfoPtr_get_sizeMultiplier_Injected_Private_Static_Single_byref_SizeBySpeedModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeBySpeedModule>.NativeClassPtr, false, "get_sizeMultiplier_Injected", "System.Single", "UnityEngine.ParticleSystem/SizeBySpeedModule&");
+			NativeMethodInfoPtr_set_x_Injected_Private_Static_Void_byref_SizeBySpeedModule_byref_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeBySpeedModule>.NativeClassPtr, false, "set_x_Injected", "System.Void", "UnityEngine.ParticleSystem/SizeBySpeedModule&", "UnityEngine.ParticleSystem/MinMaxCurve&");
+			NativeMethodInfoPtr_get_xMultiplier_Injected_Private_Static_Single_byref_SizeBySpeedModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeBySpeedModule>.NativeClassPtr, false, "get_xMultiplier_Injected", "System.Single", "UnityEngine.ParticleSystem/SizeBySpeedModule&");
+			NativeMethodInfoPtr_set_y_Injected_Private_Static_Void_byref_SizeBySpeedModule_byref_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeBySpeedModule>.NativeClassPtr, false, "set_y_Injected", "System.Void", "UnityEngine.ParticleSystem/SizeBySpeedModule&", "UnityEngine.ParticleSystem/MinMaxCurve&");
+			NativeMethodInfoPtr_get_yMultiplier_Injected_Private_Static_Single_byref_SizeBySpeedModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeBySpeedModule>.NativeClassPtr, false, "get_yMultiplier_Injected", "System.Single", "UnityEngine.ParticleSystem/SizeBySpeedModule&");
+			NativeMethodInfoPtr_set_z_Injected_Private_Static_Void_byref_SizeBySpeedModule_byref_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeBySpeedModule>.NativeClassPtr, false, "set_z_Injected", "System.Void", "UnityEngine.ParticleSystem/SizeBySpeedModule&", "UnityEngine.ParticleSystem/MinMaxCurve&");
+			NativeMethodInfoPtr_get_zMultiplier_Injected_Private_Static_Single_byref_SizeBySpeedModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeBySpeedModule>.NativeClassPtr, false, "get_zMultiplier_Injected", "System.Single", "UnityEngine.ParticleSystem/SizeBySpeedModule&");
+			NativeMethodInfoPtr_get_separateAxes_Injected_Private_Static_Boolean_byref_SizeBySpeedModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeBySpeedModule>.NativeClassPtr, false, "get_separateAxes_Injected", "System.Boolean", "UnityEngine.ParticleSystem/SizeBySpeedModule&");
+		}
+
 		/// <summary>
 		/// Curve that sets the size along the x axis against particle speed. Each get or set makes
 		/// one call into the native runtime.

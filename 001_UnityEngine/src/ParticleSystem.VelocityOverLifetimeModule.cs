@@ -9,6 +9,49 @@ namespace UnityEngine
     {
         public sealed partial class VelocityOverLifetimeModule : Il2CppSystem.ValueType
         {
+            private static readonly IntPtr NativeMethodInfoPtr_get_y_Public_get_MinMaxCurve_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_y_Public_set_Void_MinMaxCurve_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_z_Public_get_MinMaxCurve_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_z_Public_set_Void_MinMaxCurve_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_xMultiplier_Public_get_Single_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_yMultiplier_Public_get_Single_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_zMultiplier_Public_get_Single_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_space_Public_get_ParticleSystemSimulationSpace_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_VelocityOverLifetimeModule_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_x_Injected_Private_Static_Void_byref_VelocityOverLifetimeModule_byref_MinMaxCurve_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_y_Injected_Private_Static_Void_byref_VelocityOverLifetimeModule_byref_MinMaxCurve_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_z_Injected_Private_Static_Void_byref_VelocityOverLifetimeModule_byref_MinMaxCurve_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_xMultiplier_Injected_Private_Static_Single_byref_VelocityOverLifetimeModule_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_yMultiplier_Injected_Private_Static_Single_byref_VelocityOverLifetimeModule_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_zMultiplier_Injected_Private_Static_Single_byref_VelocityOverLifetimeModule_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_space_Injected_Private_Static_ParticleSystemSimulationSpace_byref_VelocityOverLifetimeModule_0;
+            private static readonly IntPtr NativeFieldInfoPtr_m_ParticleSystem;
+
+            static VelocityOverLifetimeModule()
+            {
+                Il2CppClassPointerStore<VelocityOverLifetimeModule>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, "VelocityOverLifetimeModule");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VelocityOverLifetimeModule>.NativeClassPtr);
+                NativeFieldInfoPtr_m_ParticleSystem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VelocityOverLifetimeModule>.NativeClassPtr, "m_ParticleSystem");
+                // The metadata tokens of these methods are not known here, so each is looked up by its
+                // name and signature.
+                NativeMethodInfoPtr_get_y_Public_get_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VelocityOverLifetimeModule>.NativeClassPtr, false, "get_y", "UnityEngine.ParticleSystem/MinMaxCurve");
+                NativeMethodInfoPtr_set_y_Public_set_Void_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VelocityOverLifetimeModule>.NativeClassPtr, false, "set_y", "System.Void", "UnityEngine.ParticleSystem/MinMaxCurve");
+                NativeMethodInfoPtr_get_z_Public_get_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VelocityOverLifetimeModule>.NativeClassPtr, false, "get_z", "UnityEngine.ParticleSystem/MinMaxCurve");
+                NativeMethodInfoPtr_set_z_Public_set_Void_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VelocityOverLifetimeModule>.NativeClassPtr, false, "set_z", "System.Void", "UnityEngine.ParticleSystem/MinMaxCurve");
+                NativeMethodInfoPtr_get_xMultiplier_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VelocityOverLifetimeModule>.NativeClassPtr, false, "get_xMultiplier", "System.Single");
+                NativeMethodInfoPtr_get_yMultiplier_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VelocityOverLifetimeModule>.NativeClassPtr, false, "get_yMultiplier", "System.Single");
+                NativeMethodInfoPtr_get_zMultiplier_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VelocityOverLifetimeModule>.NativeClassPtr, false, "get_zMultiplier", "System.Single");
+                NativeMethodInfoPtr_get_space_Public_get_ParticleSystemSimulationSpace_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VelocityOverLifetimeModule>.NativeClassPtr, false, "get_space", "UnityEngine.ParticleSystemSimulationSpace");
+                NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_VelocityOverLifetimeModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VelocityOverLifetimeModule>.NativeClassPtr, false, "get_enabled_Injected", "System.Boolean", "UnityEngine.ParticleSystem/VelocityOverLifetimeModule&");
+                NativeMethodInfoPtr_set_x_Injected_Private_Static_Void_byref_VelocityOverLifetimeModule_byref_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VelocityOverLifetimeModule>.NativeClassPtr, false, "set_x_Injected", "System.Void", "UnityEngine.ParticleSystem/VelocityOverLifetimeModule&", "UnityEngine.ParticleSystem/MinMaxCurve&");
+                NativeMethodInfoPtr_set_y_Injected_Private_Static_Void_byref_VelocityOverLifetimeModule_byref_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VelocityOverLifetimeModule>.NativeClassPtr, false, "set_y_Injected", "System.Void", "UnityEngine.ParticleSystem/VelocityOverLifetimeModule&", "UnityEngine.ParticleSystem/MinMaxCurve&");
+                NativeMethodInfoPtr_set_z_Injected_Private_Static_Void_byref_VelocityOverLifetimeModule_byref_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VelocityOverLifetimeModule>.NativeClassPtr, false, "set_z_Injected", "System.Void", "UnityEngine.ParticleSystem/VelocityOverLifetimeModule&", "UnityEngine.ParticleSystem/MinMaxCurve&");
+                NativeMethodInfoPtr_get_xMultiplier_Injected_Private_Static_Single_byref_VelocityOverLifetimeModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VelocityOverLifetimeModule>.NativeClassPtr, false, "get_xMultiplier_Injected", "System.Single", "UnityEngine.ParticleSystem/VelocityOverLifetimeModule&");
+                NativeMethodInfoPtr_get_yMultiplier_Injected_Private_Static_Single_byref_VelocityOverLifetimeModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VelocityOverLifetimeModule>.NativeClassPtr, false, "get_yMultiplier_Injected", "System.Single", "UnityEngine.ParticleSystem/VelocityOverLifetimeModule&");
+                NativeMethodInfoPtr_get_zMultiplier_Injected_Private_Static_Single_byref_VelocityOverLifetimeModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VelocityOverLifetimeModule>.NativeClassPtr, false, "get_zMultiplier_Injected", "System.Single", "UnityEngine.ParticleSystem/VelocityOverLifetimeModule&");
+                NativeMethodInfoPtr_get_space_Injected_Private_Static_ParticleSystemSimulationSpace_byref_VelocityOverLifetimeModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VelocityOverLifetimeModule>.NativeClassPtr, false, "get_space_Injected", "UnityEngine.ParticleSystemSimulationSpace", "UnityEngine.ParticleSystem/VelocityOverLifetimeModule&");
+            }
+
             public unsafe ParticleSystem.MinMaxCurve y
             {
                 [CallerCount(1)]

@@ -14,6 +14,14 @@ public sealed partial class ParticleSystem : Component
 	public sealed partial class ForceOverLifetimeModule : Il2CppSystem.ValueType
 	{
 		/// <summary>
+		/// Wraps an existing native pointer; the wrapper does not own or copy the native memory.
+		/// </summary>
+		public ForceOverLifetimeModule(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		/// <summary>
 		/// Native field and method handles, filled once by the static constructor and used for
 		/// every call after that.
 		/// </summary>

@@ -9,6 +9,14 @@ public sealed partial class ParticleSystem : Component
 {
 	public sealed partial class RotationBySpeedModule : Il2CppSystem.ValueType
 	{
+		/// <summary>
+		/// Wraps an existing native pointer; the wrapper does not own or copy the native memory.
+		/// </summary>
+		public RotationBySpeedModule(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_m_ParticleSystem;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_ParticleSystem_0;

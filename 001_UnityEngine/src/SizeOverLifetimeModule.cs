@@ -10,6 +10,51 @@ public sealed partial class ParticleSystem : Component
 {
     public sealed partial class SizeOverLifetimeModule : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_y_Public_get_MinMaxCurve_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_y_Public_set_Void_MinMaxCurve_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_yMultiplier_Public_get_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_z_Public_get_MinMaxCurve_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_z_Public_set_Void_MinMaxCurve_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_zMultiplier_Public_get_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_separateAxes_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_SizeOverLifetimeModule_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_size_Injected_Private_Static_Void_byref_SizeOverLifetimeModule_byref_MinMaxCurve_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_sizeMultiplier_Injected_Private_Static_Single_byref_SizeOverLifetimeModule_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_x_Injected_Private_Static_Void_byref_SizeOverLifetimeModule_byref_MinMaxCurve_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_xMultiplier_Injected_Private_Static_Single_byref_SizeOverLifetimeModule_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_y_Injected_Private_Static_Void_byref_SizeOverLifetimeModule_byref_MinMaxCurve_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_yMultiplier_Injected_Private_Static_Single_byref_SizeOverLifetimeModule_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_z_Injected_Private_Static_Void_byref_SizeOverLifetimeModule_byref_MinMaxCurve_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_zMultiplier_Injected_Private_Static_Single_byref_SizeOverLifetimeModule_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_separateAxes_Injected_Private_Static_Boolean_byref_SizeOverLifetimeModule_0;
+        private static readonly IntPtr NativeFieldInfoPtr_m_ParticleSystem;
+
+        static SizeOverLifetimeModule()
+        {
+            Il2CppClassPointerStore<SizeOverLifetimeModule>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, "SizeOverLifetimeModule");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SizeOverLifetimeModule>.NativeClassPtr);
+            NativeFieldInfoPtr_m_ParticleSystem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SizeOverLifetimeModule>.NativeClassPtr, "m_ParticleSystem");
+            // The metadata tokens of these methods are not known here, so each is looked up by its
+            // name and signature.
+            NativeMethodInfoPtr_get_y_Public_get_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeOverLifetimeModule>.NativeClassPtr, false, "get_y", "UnityEngine.ParticleSystem/MinMaxCurve");
+            NativeMethodInfoPtr_set_y_Public_set_Void_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeOverLifetimeModule>.NativeClassPtr, false, "set_y", "System.Void", "UnityEngine.ParticleSystem/MinMaxCurve");
+            NativeMethodInfoPtr_get_yMultiplier_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeOverLifetimeModule>.NativeClassPtr, false, "get_yMultiplier", "System.Single");
+            NativeMethodInfoPtr_get_z_Public_get_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeOverLifetimeModule>.NativeClassPtr, false, "get_z", "UnityEngine.ParticleSystem/MinMaxCurve");
+            NativeMethodInfoPtr_set_z_Public_set_Void_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeOverLifetimeModule>.NativeClassPtr, false, "set_z", "System.Void", "UnityEngine.ParticleSystem/MinMaxCurve");
+            NativeMethodInfoPtr_get_zMultiplier_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeOverLifetimeModule>.NativeClassPtr, false, "get_zMultiplier", "System.Single");
+            NativeMethodInfoPtr_get_separateAxes_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeOverLifetimeModule>.NativeClassPtr, false, "get_separateAxes", "System.Boolean");
+            NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_SizeOverLifetimeModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeOverLifetimeModule>.NativeClassPtr, false, "get_enabled_Injected", "System.Boolean", "UnityEngine.ParticleSystem/SizeOverLifetimeModule&");
+            NativeMethodInfoPtr_set_size_Injected_Private_Static_Void_byref_SizeOverLifetimeModule_byref_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeOverLifetimeModule>.NativeClassPtr, false, "set_size_Injected", "System.Void", "UnityEngine.ParticleSystem/SizeOverLifetimeModule&", "UnityEngine.ParticleSystem/MinMaxCurve&");
+            NativeMethodInfoPtr_get_sizeMultiplier_Injected_Private_Static_Single_byref_SizeOverLifetimeModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeOverLifetimeModule>.NativeClassPtr, false, "get_sizeMultiplier_Injected", "System.Single", "UnityEngine.ParticleSystem/SizeOverLifetimeModule&");
+            NativeMethodInfoPtr_set_x_Injected_Private_Static_Void_byref_SizeOverLifetimeModule_byref_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeOverLifetimeModule>.NativeClassPtr, false, "set_x_Injected", "System.Void", "UnityEngine.ParticleSystem/SizeOverLifetimeModule&", "UnityEngine.ParticleSystem/MinMaxCurve&");
+            NativeMethodInfoPtr_get_xMultiplier_Injected_Private_Static_Single_byref_SizeOverLifetimeModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeOverLifetimeModule>.NativeClassPtr, false, "get_xMultiplier_Injected", "System.Single", "UnityEngine.ParticleSystem/SizeOverLifetimeModule&");
+            NativeMethodInfoPtr_set_y_Injected_Private_Static_Void_byref_SizeOverLifetimeModule_byref_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeOverLifetimeModule>.NativeClassPtr, false, "set_y_Injected", "System.Void", "UnityEngine.ParticleSystem/SizeOverLifetimeModule&", "UnityEngine.ParticleSystem/MinMaxCurve&");
+            NativeMethodInfoPtr_get_yMultiplier_Injected_Private_Static_Single_byref_SizeOverLifetimeModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeOverLifetimeModule>.NativeClassPtr, false, "get_yMultiplier_Injected", "System.Single", "UnityEngine.ParticleSystem/SizeOverLifetimeModule&");
+            NativeMethodInfoPtr_set_z_Injected_Private_Static_Void_byref_SizeOverLifetimeModule_byref_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeOverLifetimeModule>.NativeClassPtr, false, "set_z_Injected", "System.Void", "UnityEngine.ParticleSystem/SizeOverLifetimeModule&", "UnityEngine.ParticleSystem/MinMaxCurve&");
+            NativeMethodInfoPtr_get_zMultiplier_Injected_Private_Static_Single_byref_SizeOverLifetimeModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeOverLifetimeModule>.NativeClassPtr, false, "get_zMultiplier_Injected", "System.Single", "UnityEngine.ParticleSystem/SizeOverLifetimeModule&");
+            NativeMethodInfoPtr_get_separateAxes_Injected_Private_Static_Boolean_byref_SizeOverLifetimeModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SizeOverLifetimeModule>.NativeClassPtr, false, "get_separateAxes_Injected", "System.Boolean", "UnityEngine.ParticleSystem/SizeOverLifetimeModule&");
+        }
+
         /// <summary>
         /// Exposed as a class deriving from Il2CppSystem.ValueType, so every access goes through a
         /// native object pointer; the struct's fields live in the boxed native object, not in this

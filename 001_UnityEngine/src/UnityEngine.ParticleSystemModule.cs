@@ -242,42 +242,5 @@ namespace UnityEngine {
         return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr2);
       }
     }
-
-    public sealed partial class TriggerModule : Il2CppSystem.ValueType {
-      /// <summary>
-      /// Native handles for the trigger settings; these are only declared here, and every call
-      /// through them needs them filled before use.
-      /// </summary>
-      private static readonly IntPtr NativeFieldInfoPtr_m_ParticleSystem;
-      private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_ParticleSystem_0;
-      private static readonly IntPtr NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0;
-      private static readonly IntPtr NativeMethodInfoPtr_set_enabled_Public_set_Void_Boolean_0;
-      private static readonly IntPtr NativeMethodInfoPtr_get_inside_Public_get_ParticleSystemOverlapAction_0;
-      private static readonly IntPtr NativeMethodInfoPtr_set_inside_Public_set_Void_ParticleSystemOverlapAction_0;
-      private static readonly IntPtr NativeMethodInfoPtr_get_outside_Public_get_ParticleSystemOverlapAction_0;
-      private static readonly IntPtr NativeMethodInfoPtr_set_outside_Public_set_Void_ParticleSystemOverlapAction_0;
-      private static readonly IntPtr NativeMethodInfoPtr_get_enter_Public_get_ParticleSystemOverlapAction_0;
-      private static readonly IntPtr NativeMethodInfoPtr_set_enter_Public_set_Void_ParticleSystemOverlapAction_0;
-      private static readonly IntPtr NativeMethodInfoPtr_get_exit_Public_get_ParticleSystemOverlapAction_0;
-      private static readonly IntPtr NativeMethodInfoPtr_set_exit_Public_set_Void_ParticleSystemOverlapAction_0;
-      private static readonly IntPtr NativeMethodInfoPtr_get_radiusScale_Public_get_Single_0;
-      private static readonly IntPtr NativeMethodInfoPtr_set_radiusScale_Public_set_Void_Single_0;
-      /// <summary>
-      /// The Injected handles are the static native entry points that take the module by reference,
-      /// as the collision bindings above do.
-      /// </summary>
-      private static readonly IntPtr NativeMethodInfoPtr_get_enabled_Injected_Private_Static_Boolean_byref_TriggerModule_0;
-      private static readonly IntPtr NativeMethodInfoPtr_set_enabled_Injected_Private_Static_Void_byref_TriggerModule_Boolean_0;
-      private static readonly IntPtr NativeMethodInfoPtr_get_inside_Injected_Private_Static_ParticleSystemOverlapAction_byref_TriggerModule_0;
-      private static readonly IntPtr NativeMethodInfoPtr_set_inside_Injected_Private_Static_Void_byref_TriggerModule_ParticleSystemOverlapAction_0;
-      private static readonly IntPtr NativeMethodInfoPtr_get_outside_Injected_Private_Static_ParticleSystemOverlapAction_byref_TriggerModule_0;
-      private static readonly IntPtr NativeMethodInfoPtr_set_outside_Injected_Private_Static_Void_byref_TriggerModule_ParticleSystemOverlapAction_0;
-      private static readonly IntPtr NativeMethodInfoPtr_get_enter_Injected_Private_Static_ParticleSystemOverlapAction_byref_TriggerModule_0;
-      private static readonly IntPtr NativeMethodInfoPtr_set_enter_Injected_Private_Static_Void_byref_TriggerModule_ParticleSystemOverlapAction_0;
-      private static readonly IntPtr NativeMethodInfoPtr_get_exit_Injected_Private_Static_ParticleSystemOverlapAction_byref_TriggerModule_0;
-      private static readonly IntPtr NativeMethodInfoPtr_set_exit_Injected_Private_Static_Void_byref_TriggerModule_ParticleSystemOverlapAction_0;
-      private static readonly IntPtr NativeMethodInfoPtr_get_radiusScale_Injected_Private_Static_Single_byref_TriggerModule_0;
-      private static readonly IntPtr NativeMethodInfoPtr_set_radiusScale_Injected_Private_Static_Void_byref_TriggerModule_Single_0;
-    }
   }
 }

@@ -11,6 +11,20 @@ using MSCorLib = Il2CppSystem;
 namespace UnityEngine.ProBuilder;
 public sealed partial class ProBuilderMesh : MonoBehaviour
 {
+	private static readonly nint NativeFieldInfoPtr_m_SelectedSharedVertices;
+
+	private static readonly nint NativeFieldInfoPtr_m_SelectedCoincidentVertices;
+
+	static ProBuilderMesh()
+	{
+		// The nested helper classes resolve themselves under this class pointer, so it is set
+		// before anything else.
+		Il2CppClassPointerStore<ProBuilderMesh>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.ProBuilder.dll", "UnityEngine.ProBuilder", "ProBuilderMesh");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ProBuilderMesh>.NativeClassPtr);
+		NativeFieldInfoPtr_m_SelectedSharedVertices = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProBuilderMesh>.NativeClassPtr, "m_SelectedSharedVertices");
+		NativeFieldInfoPtr_m_SelectedCoincidentVertices = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProBuilderMesh>.NativeClassPtr, "m_SelectedCoincidentVertices");
+	}
+
 	/// <summary>
 	/// Flags held in one byte; both bits may be set at once, and zero means neither cache is valid.
 	/// </summary>
@@ -409,5 +423,13 @@ public sealed partial class ProBuilderMesh : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), nint.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_SelectedCoincidentVertices)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
+	}
+
+	/// <summary>
+	/// Wraps an existing native mesh component without creating one.
+	/// </summary>
+	public ProBuilderMesh(nint pointer)
+		: base(pointer)
+	{
 	}
 }
