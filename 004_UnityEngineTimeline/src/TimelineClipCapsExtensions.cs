@@ -10,6 +10,18 @@ public static class TimelineClipCapsExtensions
     private static readonly IntPtr NativeMethodInfoPtr_SupportsExtrapolation_Public_Static_Boolean_TimelineClip_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_HasAny_Public_Static_Boolean_ClipCaps_ClipCaps_0;
+
+    static TimelineClipCapsExtensions()
+    {
+        // A static class cannot be a type argument of Il2CppClassPointerStore, so the class pointer
+        // is kept in a local; the metadata tokens are not known here, so the methods are looked up
+        // by name and signature.
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("Unity.Timeline.dll", "UnityEngine.Timeline", "TimelineClipCapsExtensions");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_SupportsExtrapolation_Public_Static_Boolean_TimelineClip_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SupportsExtrapolation", "System.Boolean", "UnityEngine.Timeline.TimelineClip");
+        NativeMethodInfoPtr_HasAny_Public_Static_Boolean_ClipCaps_ClipCaps_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "HasAny", "System.Boolean", "UnityEngine.Timeline.ClipCaps", "UnityEngine.Timeline.ClipCaps");
+    }
+
     [CallerCount(0)]
     public static unsafe bool SupportsExtrapolation(this TimelineClip clip)
     {
