@@ -1,27 +1,9 @@
 using System;
-using Ccf;
-using Core;
-using DG.Tweening;
-using Core.Drama;
-using Core.Life;
-using Core.Utilities;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using BehaviorDesigner.Runtime;
-using Dreamtime;
 using UnityEngine.EventSystems;
-using Core.System;
-using Core.SceneManager;
-using Core.UI;
-using Core.Datas;
-using Core.Sound;
-using Core.Drama.Timeline;
-using Core.Timeline;
 using System.Runtime.CompilerServices;
-using Core.Avatar;
-using Core.Mecanim;
 using Il2CppCinemachine;
-using Core.System.Cache;
 namespace Il2Cpp
 {
 	public partial class ActorController : BaseBehaviour

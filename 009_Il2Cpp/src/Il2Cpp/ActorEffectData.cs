@@ -8,21 +8,21 @@ using UnityEngine;
 
 namespace Il2Cpp;
 
-/// <summary>
-/// Stored in native memory as the enum's integer value, so the member order must match the native
-/// enum.
-/// </summary>
-[Serializable]
-public enum BindType
-{
-    ActorOnly,
-    FollowActorWithoutParenting,
-    ParentObjectAsActor,
-    ActorRootRelative
-}
-
 public class ActorEffectData : BaseObject
 {
+    /// <summary>
+    /// Stored in native memory as the enum's integer value, so the member order must match the native
+    /// enum.
+    /// </summary>
+    [Serializable]
+    public enum BindType
+    {
+        ActorOnly,
+        FollowActorWithoutParenting,
+        ParentObjectAsActor,
+        ActorRootRelative
+    }
+
     private static readonly IntPtr NativeFieldInfoPtr_bindType;
     private static readonly IntPtr NativeFieldInfoPtr_gameObject;
     private static readonly IntPtr NativeFieldInfoPtr_pool;

@@ -17,7 +17,7 @@ namespace Il2Cpp;
 /// Managed wrapper over the native battle panel; each method forwards to the native implementation
 /// and rethrows any native exception.
 /// </summary>
-public class BattleUI : UIPanel
+public partial class BattleUI : UIPanel
 {
 	/// <summary>
 	/// Method info pointers for each native method; every wrapper below passes one of these to

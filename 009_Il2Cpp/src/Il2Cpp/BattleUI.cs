@@ -122,15 +122,10 @@ public partial class BattleUI : UIPanel
 	/// </summary>
 	private static readonly nint NativeMethodInfoPtr_OnInit_Protected_Virtual_Void_0;
 
-	private static readonly nint NativeMethodInfoPtr_AddEvts_Protected_Virtual_Void_0;
 
-	private static readonly nint NativeMethodInfoPtr_RemoveEvts_Protected_Virtual_Void_0;
 
-	private static readonly nint NativeMethodInfoPtr_OnForbidBlock_Private_Void_String_0;
 
-	private static readonly nint NativeMethodInfoPtr_OnShutupDialogue_Private_Void_0;
 
-	private static readonly nint NativeMethodInfoPtr_OnEndDialogueEvent_Private_Void_0;
 
 	/// <summary>
 	/// The handle names three parameters, so a call through it must pass exactly a SayInBattleData,
@@ -142,21 +137,16 @@ public partial class BattleUI : UIPanel
 	/// This method returns UniTaskVoid, so a caller gets no task to await; the voice line plays on
 	/// after the call returns.
 	/// </summary>
-	private static readonly nint NativeMethodInfoPtr_PlayCv_Private_UniTaskVoid_SayInBattleData_CharacterEmoji_0;
 
 	private static readonly nint NativeMethodInfoPtr_OnInputChanged_Private_Void_InputChangeType_0;
 
-	private static readonly nint NativeMethodInfoPtr_OnForbidInputChange_Private_Void_0;
 
-	private static readonly nint NativeMethodInfoPtr_OnChangeLevelAchieveLabel_Private_Void_String_0;
 
 	/// <summary>
 	/// Methods returning IEnumerator, such as this one, PlayBossComing and IOnStopCountDownTime,
 	/// only yield their steps when run as coroutines; calling one alone runs none of its body.
 	/// </summary>
-	private static readonly nint NativeMethodInfoPtr_ChangeLevelTargetLabel_Private_IEnumerator_String_0;
 
-	private static readonly nint NativeMethodInfoPtr_ClearLevelTarget_Private_Void_0;
 
 	private static readonly nint NativeMethodInfoPtr_LevelTargetProgressChanged_Private_Void_Single_0;
 
@@ -168,17 +158,11 @@ public partial class BattleUI : UIPanel
 
 	private static readonly nint NativeMethodInfoPtr_UpdateSatistics_Public_Void_Int32_Int32_0;
 
-	private static readonly nint NativeMethodInfoPtr_ClearSatistics_Public_Void_0;
 
-	private static readonly nint NativeMethodInfoPtr_OnBossComing_Private_Void_GameObject_Action_0;
 
-	private static readonly nint NativeMethodInfoPtr_PlayBossComing_Private_IEnumerator_NamedAnimancerComponent_Action_0;
 
-	private static readonly nint NativeMethodInfoPtr_OnStarBattle_Private_Void_0;
 
-	private static readonly nint NativeMethodInfoPtr_OnOpen_Protected_Virtual_Void_0;
 
-	private static readonly nint NativeMethodInfoPtr_OnAddBattleDialog_Private_Void_List_1_BattleDialogConfig_0;
 
 	private static readonly nint NativeMethodInfoPtr_OnUIFade_Private_Void_Single_Single_AnimationCurve_0;
 
@@ -190,23 +174,16 @@ public partial class BattleUI : UIPanel
 
 	private static readonly nint NativeMethodInfoPtr_GetOffset_Private_Single_Single_Single_0;
 
-	private static readonly nint NativeMethodInfoPtr_Update_Private_Void_0;
 
 	private static readonly nint NativeMethodInfoPtr_OpenCloseInputHelp_Private_Void_Boolean_0;
 
 	private static readonly nint NativeMethodInfoPtr_OnUICountDownTime_Private_Void_Int32_String_0;
 
-	private static readonly nint NativeMethodInfoPtr_OnStopCountDownTime_Private_Void_0;
 
-	private static readonly nint NativeMethodInfoPtr_IOnStopCountDownTime_Private_IEnumerator_0;
 
-	private static readonly nint NativeMethodInfoPtr_GetSDCGRoot_Public_Transform_0;
 
-	private static readonly nint NativeMethodInfoPtr_PlayingTime_Public_Single_0;
 
-	private static readonly nint NativeMethodInfoPtr_IsPlayingVoiceOver_Public_Boolean_0;
 
-	private static readonly nint NativeMethodInfoPtr_Release_Public_Virtual_Void_0;
 
 	/// <summary>
 	/// This handle is the parameterless native constructor used to build the native object.

@@ -67,14 +67,6 @@ namespace Il2Cpp
             IL2CPP.il2cpp_gc_wbarrier_set_field(self, (nint)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(fieldInfo)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
-        /// <summary>
-        /// Read-only alias; it reads the same native field as globalConfig.
-        /// </summary>
-        public GlobalConfig GlobalConfig
-        {
-            get => globalConfig;
-        }
-
         public GlobalConfig globalConfig
         {
             get => GetObjectField<GlobalConfig>(NativeFieldInfoPtr_globalConfig);

@@ -104,33 +104,14 @@ namespace Il2Cpp
         /// globalConfig is a single object, not an array. It has no dictionary and no setter
         /// handle, only the getter declared further down.
         /// </summary>
-        private static readonly nint NativeFieldInfoPtr_globalConfig;
-        private static readonly nint NativeFieldInfoPtr_helpConfigs;
-        private static readonly nint NativeFieldInfoPtr__HelpConfigDic_k__BackingField;
-        private static readonly nint NativeFieldInfoPtr_helpGuideConfigs;
-        private static readonly nint NativeFieldInfoPtr__HelpGuideConfigDic_k__BackingField;
-        private static readonly nint NativeFieldInfoPtr_itemConfigs;
-        private static readonly nint NativeFieldInfoPtr__ItemConfigDic_k__BackingField;
-        private static readonly nint NativeFieldInfoPtr_itemEffectConfigs;
-        private static readonly nint NativeFieldInfoPtr__ItemEffectConfigDic_k__BackingField;
-        private static readonly nint NativeFieldInfoPtr_keywordConfigs;
-        private static readonly nint NativeFieldInfoPtr__KeywordConfigDic_k__BackingField;
-        private static readonly nint NativeFieldInfoPtr_levelConfigs;
-        private static readonly nint NativeFieldInfoPtr__LevelConfigDic_k__BackingField;
-        private static readonly nint NativeFieldInfoPtr_levelInfoConfigs;
-        private static readonly nint NativeFieldInfoPtr__LevelInfoConfigDic_k__BackingField;
         /// <summary>
         /// The LoseTalk dictionary is keyed by Int32, so it follows the same integer-key rule as
         /// AVGSkip, ComboBoost and CultivateTitle.
         /// </summary>
-        private static readonly nint NativeFieldInfoPtr_loseTalkConfigs;
-        private static readonly nint NativeFieldInfoPtr__LoseTalkConfigDic_k__BackingField;
         /// <summary>
         /// musicLoops breaks the usual pattern. Its dictionary backing field is MusicLoopDic rather
         /// than a name ending in ConfigDic, so match the handle by its exact name.
         /// </summary>
-        private static readonly nint NativeFieldInfoPtr_musicLoops;
-        private static readonly nint NativeFieldInfoPtr__MusicLoopDic_k__BackingField;
         private static readonly nint NativeFieldInfoPtr_passiveConfigs;
         private static readonly nint NativeFieldInfoPtr__PassiveConfigDic_k__BackingField;
         private static readonly nint NativeFieldInfoPtr_perkConfigs;
