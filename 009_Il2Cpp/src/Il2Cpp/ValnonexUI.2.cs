@@ -14,64 +14,8 @@ namespace Il2Cpp;
 /// whose info pointer is held in the matching static field below, so behaviour lives on the native
 /// side and these bodies only marshal arguments, results and exceptions.
 /// </summary>
-public unsafe class ValnonexUI : FxUIPanel
+public unsafe partial class ValnonexUI : FxUIPanel
 {
-	/// <summary>
-	/// One pointer per forwarded member. Each call reads only its own field, so renaming or
-	/// reordering these fields has no effect as long as each body keeps pointing at its own field.
-	/// </summary>
-	private static readonly nint NativeMethodInfoPtr_get_ChapterNormalColor_Private_Static_get_Color_0;
-
-	private static readonly nint NativeMethodInfoPtr_get_ChapterSelectColor_Private_Static_get_Color_0;
-
-	private static readonly nint NativeMethodInfoPtr_get_IsFlipping_Public_get_Boolean_0;
-
-	private static readonly nint NativeMethodInfoPtr_get_MaxPage_Private_get_Int32_0;
-
-	private static readonly nint NativeMethodInfoPtr_get_PrePageUnitCount_Private_get_Int32_0;
-
-	private static readonly nint NativeMethodInfoPtr_OnInit_Protected_Virtual_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_AddEvts_Protected_Virtual_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_RemoveEvts_Protected_Virtual_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_OnBack_Private_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_OnEnterAutoSaveTab_Private_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_OnEnterManualSaveTab_Private_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_ClickToAutoPage_Private_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_ClickToManualPage_Private_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_ToAutoPage_Private_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_ToManualPage_Private_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_InitBook_Private_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_OnBookFlipped_Private_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_CreatPaper_Private_Paper_GameObject_GameObject_0;
-
-	private static readonly nint NativeMethodInfoPtr_ClearSaveUnitSaveID_Private_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_OnOpen_Protected_Virtual_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_OnBackDesktop_Private_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_RefreshSaveUI_Private_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_SetUnitSelect_Private_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_UpdateAllUnit_Private_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_NoSelSavePoint_Public_Void_0;
-
-	private static readonly nint NativeMethodInfoPtr_SetSelSaveTips_Private_Void_ValnonexUnit_0;
-
 	public static Color ChapterNormalColor
 	{
 		// CallerCount and CachedScanResults are metadata for the interop library. None of the
