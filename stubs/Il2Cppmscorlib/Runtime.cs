@@ -82,15 +82,15 @@ namespace Il2CppSystem.Runtime.Serialization
         public SerializationInfo(IntPtr pointer) : base(pointer) { }
     }
 
-    public struct StreamingContext
+    // A struct holding a reference: its one caller (009 YanchuImportException) wraps it boxed, as a ValueType.
+    public class StreamingContext : ValueType
     {
         static StreamingContext()
         {
             Il2CppClassPointerStore<StreamingContext>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Runtime.Serialization", "StreamingContext");
         }
 
-        public IntPtr m_additionalContext;
-        public int m_state;
+        public StreamingContext(IntPtr pointer) : base(pointer) { }
     }
 }
 

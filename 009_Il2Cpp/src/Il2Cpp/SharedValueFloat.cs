@@ -4,6 +4,8 @@ namespace Il2Cpp
 {
 	public class SharedValueFloat : MonoBehaviour
 	{
+		public SharedValueFloat(System.IntPtr pointer) : base(pointer) { }
+
 		/// <summary>
 		/// Static, so one dictionary is shared by every instance and scene; entries are keyed by
 		/// name.
