@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppDG.DemiLib;
 using UnityEngine;
 using UnityEngine.EventSystems;
 
@@ -344,17 +343,17 @@ public class RingSlider : UIComponent
 	/// Range is read and written as a raw struct at the field's offset. The getter returns a copy,
 	/// so changing that copy does not change the slider; assign the whole value back instead.
 	/// </summary>
-	public unsafe global::Il2CppDG.DemiLib.Range AngleRange
+	public unsafe global::Il2CppDG.ZalreTro.Range AngleRange
 	{
 		get
 		{
 			nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AngleRange));
-			return *(global::Il2CppDG.DemiLib.Range*)ptr;
+			return *(global::Il2CppDG.ZalreTro.Range*)ptr;
 		}
 		// No write barrier is used here because the value is copied in place as plain bytes.
 		set
 		{
-			*(global::Il2CppDG.DemiLib.Range*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AngleRange)) = value;
+			*(global::Il2CppDG.ZalreTro.Range*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AngleRange)) = value;
 		}
 	}
 
