@@ -13,6 +13,19 @@ namespace Il2CppCysharp.Threading.Tasks
     {
         private static readonly nint NativeMethodInfoPtr_GetAwaiter_Public_Static_Awaiter_T_AsyncOperationHandle_1_T_0;
         private static readonly nint NativeMethodInfoPtr_ToUniTask_Public_Static_UniTask_1_T_AsyncOperationHandle_1_T_IProgress_1_Single_PlayerLoopTiming_CancellationToken_0;
+        private static readonly nint NativeClassPtr;
+
+        /// <summary>
+        /// A static class cannot be a type argument, so its class pointer is kept here for the
+        /// nested types. The metadata tokens of this build are not known, so the method is looked
+        /// up by name and signature.
+        /// </summary>
+        static AddressablesAsyncExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("UniTask.Addressables.dll", "Cysharp.Threading.Tasks", "AddressablesAsyncExtensions");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeMethodInfoPtr_GetAwaiter_Public_Static_Awaiter_T_AsyncOperationHandle_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "GetAwaiter", "Cysharp.Threading.Tasks.UniTask`1+Awaiter<T>", "UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle`1<T>");
+        }
 
         [CallerCount(33)]
         [CachedScanResults(RefRangeStart = 1041368, RefRangeEnd = 1041401, XrefRangeStart = 1041366, XrefRangeEnd = 1041368, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -61,6 +74,31 @@ namespace Il2CppCysharp.Threading.Tasks
             private static readonly nint NativeMethodInfoPtr_OnCompleted_Public_Virtual_Final_New_Void_Action_1_Object_Object_Int16_0;
             private static readonly nint NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0;
             private static readonly nint NativeMethodInfoPtr_TryReturn_Private_Boolean_0;
+
+            /// <summary>
+            /// Closes the nested native class over T, so each T binds to its own class and field
+            /// and method handles; methods are looked up by name, as their tokens are not known.
+            /// </summary>
+            static AsyncOperationHandleConfiguredSource()
+            {
+                nint nestedClass = IL2CPP.GetIl2CppNestedType(AddressablesAsyncExtensions.NativeClassPtr, "AsyncOperationHandleConfiguredSource`1");
+                Il2CppClassPointerStore<AsyncOperationHandleConfiguredSource<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(nestedClass)).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+                nint classPtr = Il2CppClassPointerStore<AsyncOperationHandleConfiguredSource<T>>.NativeClassPtr;
+                IL2CPP.il2cpp_runtime_class_init(classPtr);
+                NativeFieldInfoPtr_pool = IL2CPP.GetIl2CppField(classPtr, "pool");
+                NativeFieldInfoPtr_nextNode = IL2CPP.GetIl2CppField(classPtr, "nextNode");
+                NativeFieldInfoPtr_continuationAction = IL2CPP.GetIl2CppField(classPtr, "continuationAction");
+                NativeFieldInfoPtr_handle = IL2CPP.GetIl2CppField(classPtr, "handle");
+                NativeFieldInfoPtr_cancellationToken = IL2CPP.GetIl2CppField(classPtr, "cancellationToken");
+                NativeFieldInfoPtr_progress = IL2CPP.GetIl2CppField(classPtr, "progress");
+                NativeFieldInfoPtr_completed = IL2CPP.GetIl2CppField(classPtr, "completed");
+                NativeFieldInfoPtr_core = IL2CPP.GetIl2CppField(classPtr, "core");
+                NativeMethodInfoPtr__ctor_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr_Continuation_Private_Void_AsyncOperationHandle_1_T_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Continuation", "System.Void", "UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle`1<T>");
+                NativeMethodInfoPtr_UnsafeGetStatus_Public_Virtual_Final_New_UniTaskStatus_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "UnsafeGetStatus", "Cysharp.Threading.Tasks.UniTaskStatus");
+                NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "System.Boolean");
+                NativeMethodInfoPtr_TryReturn_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "TryReturn", "System.Boolean");
+            }
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1041293, XrefRangeEnd = 1041302, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -318,6 +356,14 @@ namespace Il2CppCysharp.Threading.Tasks
 
         private sealed class MethodInfoStoreGeneric_GetAwaiter_Public_Static_Awaiter_T_AsyncOperationHandle_1_T_0<T>
         {
+            /// <summary>
+            /// Closes the open native method over T, so each T calls its own native method.
+            /// </summary>
+            static MethodInfoStoreGeneric_GetAwaiter_Public_Static_Awaiter_T_AsyncOperationHandle_1_T_0()
+            {
+                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetAwaiter_Public_Static_Awaiter_T_AsyncOperationHandle_1_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            }
+
             internal static nint Pointer;
         }
 
