@@ -24,7 +24,7 @@ public class OverdrawFinalCheckPass : ScriptableRenderPass
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The offset is looked up on every access rather than cached. If it is 0x20, the field
 			// lives at the object's address plus 0x20.
-			nint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__sampler);
+			uint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__sampler);
 			// For object fields the slot holds a native object pointer, and zero means the native
 			// field is null. In that case the getter returns null instead of asking the pool for a
 			// wrapper.
@@ -43,7 +43,7 @@ public class OverdrawFinalCheckPass : ScriptableRenderPass
 		set
 		{
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__sampler);
+			uint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__sampler);
 			// Reference stores go through the runtime's GC write barrier so the native collector
 			// sees the new reference. A raw pointer store into the slot would bypass it.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)offset, IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -55,7 +55,7 @@ public class OverdrawFinalCheckPass : ScriptableRenderPass
 		get
 		{
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__src);
+			uint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__src);
 			// RenderTargetHandle is a value type stored inline in the native object, so the getter
 			// returns a copy. Its managed layout must match the native one exactly. Changing the
 			// returned copy leaves the native field as it was, so assign the property to write
@@ -67,7 +67,7 @@ public class OverdrawFinalCheckPass : ScriptableRenderPass
 			// Value fields are written in place without a write barrier, because they hold no
 			// object references.
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__src);
+			uint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__src);
 			*(RenderTargetHandle*)(thisPtr + (nint)offset) = value;
 		}
 	}
@@ -77,13 +77,13 @@ public class OverdrawFinalCheckPass : ScriptableRenderPass
 		get
 		{
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__dest);
+			uint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__dest);
 			return *(RenderTargetHandle*)(thisPtr + (nint)offset);
 		}
 		set
 		{
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__dest);
+			uint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__dest);
 			*(RenderTargetHandle*)(thisPtr + (nint)offset) = value;
 		}
 	}
@@ -93,13 +93,13 @@ public class OverdrawFinalCheckPass : ScriptableRenderPass
 		get
 		{
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__temp);
+			uint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__temp);
 			return *(RenderTargetHandle*)(thisPtr + (nint)offset);
 		}
 		set
 		{
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__temp);
+			uint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__temp);
 			*(RenderTargetHandle*)(thisPtr + (nint)offset) = value;
 		}
 	}
@@ -109,7 +109,7 @@ public class OverdrawFinalCheckPass : ScriptableRenderPass
 		get
 		{
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__finalCheckMaterial);
+			uint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__finalCheckMaterial);
 			nint valuePtr = *(nint*)(thisPtr + (int)offset);
 			Material result;
 			if (valuePtr != 0L)
@@ -125,7 +125,7 @@ public class OverdrawFinalCheckPass : ScriptableRenderPass
 		set
 		{
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__finalCheckMaterial);
+			uint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__finalCheckMaterial);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)offset, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -135,13 +135,13 @@ public class OverdrawFinalCheckPass : ScriptableRenderPass
 		get
 		{
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__checkOverNum);
+			uint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__checkOverNum);
 			return *(int*)(thisPtr + (nint)offset);
 		}
 		set
 		{
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__checkOverNum);
+			uint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__checkOverNum);
 			*(int*)(thisPtr + (nint)offset) = value;
 		}
 	}
@@ -185,7 +185,7 @@ public class OverdrawFinalCheckPass : ScriptableRenderPass
 		get
 		{
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__computeShader);
+			uint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__computeShader);
 			nint valuePtr = *(nint*)(thisPtr + (int)offset);
 			ComputeShader result;
 			if (valuePtr != 0L)
@@ -201,7 +201,7 @@ public class OverdrawFinalCheckPass : ScriptableRenderPass
 		set
 		{
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__computeShader);
+			uint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__computeShader);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)offset, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -211,7 +211,7 @@ public class OverdrawFinalCheckPass : ScriptableRenderPass
 		get
 		{
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__resultBuffer);
+			uint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__resultBuffer);
 			nint valuePtr = *(nint*)(thisPtr + (int)offset);
 			ComputeBuffer result;
 			if (valuePtr != 0L)
@@ -227,7 +227,7 @@ public class OverdrawFinalCheckPass : ScriptableRenderPass
 		set
 		{
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__resultBuffer);
+			uint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__resultBuffer);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)offset, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -241,7 +241,7 @@ public class OverdrawFinalCheckPass : ScriptableRenderPass
 		get
 		{
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__inputData);
+			uint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__inputData);
 			nint valuePtr = *(nint*)(thisPtr + (int)offset);
 			Il2CppStructArray<int> result;
 			if (valuePtr != 0L)
@@ -257,7 +257,7 @@ public class OverdrawFinalCheckPass : ScriptableRenderPass
 		set
 		{
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__inputData);
+			uint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__inputData);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)offset, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -267,7 +267,7 @@ public class OverdrawFinalCheckPass : ScriptableRenderPass
 		get
 		{
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__resultData);
+			uint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__resultData);
 			nint valuePtr = *(nint*)(thisPtr + (int)offset);
 			Il2CppStructArray<int> result;
 			if (valuePtr != 0L)
@@ -283,7 +283,7 @@ public class OverdrawFinalCheckPass : ScriptableRenderPass
 		set
 		{
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__resultData);
+			uint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__resultData);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)offset, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -323,13 +323,13 @@ public class OverdrawFinalCheckPass : ScriptableRenderPass
 		get
 		{
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr_overDrawWidth);
+			uint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr_overDrawWidth);
 			return *(int*)(thisPtr + (nint)offset);
 		}
 		set
 		{
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr_overDrawWidth);
+			uint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr_overDrawWidth);
 			*(int*)(thisPtr + (nint)offset) = value;
 		}
 	}
@@ -339,13 +339,13 @@ public class OverdrawFinalCheckPass : ScriptableRenderPass
 		get
 		{
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr_overDrawHeight);
+			uint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr_overDrawHeight);
 			return *(int*)(thisPtr + (nint)offset);
 		}
 		set
 		{
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr_overDrawHeight);
+			uint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr_overDrawHeight);
 			*(int*)(thisPtr + (nint)offset) = value;
 		}
 	}
@@ -355,7 +355,7 @@ public class OverdrawFinalCheckPass : ScriptableRenderPass
 		get
 		{
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__overdrawTexture);
+			uint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__overdrawTexture);
 			nint valuePtr = *(nint*)(thisPtr + (int)offset);
 			RenderTexture result;
 			if (valuePtr != 0L)
@@ -371,7 +371,7 @@ public class OverdrawFinalCheckPass : ScriptableRenderPass
 		set
 		{
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__overdrawTexture);
+			uint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__overdrawTexture);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)offset, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -384,13 +384,13 @@ public class OverdrawFinalCheckPass : ScriptableRenderPass
 		get
 		{
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__overdrawRatio);
+			uint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__overdrawRatio);
 			return *(float*)(thisPtr + (nint)offset);
 		}
 		set
 		{
 			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__overdrawRatio);
+			uint offset = IL2CPP.il2cpp_field_get_offset(OverdrawFinalCheckPass.NativeFieldInfoPtr__overdrawRatio);
 			*(float*)(thisPtr + (nint)offset) = value;
 		}
 	}
