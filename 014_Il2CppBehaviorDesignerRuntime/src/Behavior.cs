@@ -9,6 +9,48 @@ namespace Il2CppBehaviorDesigner.Runtime
 {
 	public partial class Behavior : MonoBehaviour
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_RegisterEvent_Public_Void_String_Action_2_T_U_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_RegisterEvent_Public_Void_String_Action_3_T_U_V_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SendEvent_Public_Void_String_T_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SendEvent_Public_Void_String_T_U_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SendEvent_Public_Void_String_T_U_V_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_UnregisterEvent_Public_Void_String_Action_1_T_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_UnregisterEvent_Public_Void_String_Action_2_T_U_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_UnregisterEvent_Public_Void_String_Action_3_T_U_V_0;
+
+		/// <summary>
+		/// The generic event methods are looked up by name and signature (their metadata tokens
+		/// are not known); each closed form is made from them on first use.
+		/// </summary>
+		static Behavior()
+		{
+			Il2CppClassPointerStore<Behavior>.NativeClassPtr = IL2CPP.GetIl2CppClass("BehaviorDesigner.Runtime.dll", "BehaviorDesigner.Runtime", "Behavior");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Behavior>.NativeClassPtr);
+			NativeMethodInfoPtr_RegisterEvent_Public_Void_String_Action_2_T_U_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Behavior>.NativeClassPtr, true, "RegisterEvent", "System.Void", "System.String", "System.Action`2<T,U>");
+			NativeMethodInfoPtr_RegisterEvent_Public_Void_String_Action_3_T_U_V_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Behavior>.NativeClassPtr, true, "RegisterEvent", "System.Void", "System.String", "System.Action`3<T,U,V>");
+			NativeMethodInfoPtr_SendEvent_Public_Void_String_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Behavior>.NativeClassPtr, true, "SendEvent", "System.Void", "System.String", "T");
+			NativeMethodInfoPtr_SendEvent_Public_Void_String_T_U_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Behavior>.NativeClassPtr, true, "SendEvent", "System.Void", "System.String", "T", "U");
+			NativeMethodInfoPtr_SendEvent_Public_Void_String_T_U_V_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Behavior>.NativeClassPtr, true, "SendEvent", "System.Void", "System.String", "T", "U", "V");
+			NativeMethodInfoPtr_UnregisterEvent_Public_Void_String_Action_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Behavior>.NativeClassPtr, true, "UnregisterEvent", "System.Void", "System.String", "System.Action`1<T>");
+			NativeMethodInfoPtr_UnregisterEvent_Public_Void_String_Action_2_T_U_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Behavior>.NativeClassPtr, true, "UnregisterEvent", "System.Void", "System.String", "System.Action`2<T,U>");
+			NativeMethodInfoPtr_UnregisterEvent_Public_Void_String_Action_3_T_U_V_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Behavior>.NativeClassPtr, true, "UnregisterEvent", "System.Void", "System.String", "System.Action`3<T,U,V>");
+		}
+
+		/// <summary>
+		/// Wraps an existing native behaviour; no native constructor runs.
+		/// </summary>
+		public Behavior(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// Each closed generic instantiation gets its own nested class, so the static Pointer is
 		/// resolved once per distinct set of type arguments, the first time that instantiation is

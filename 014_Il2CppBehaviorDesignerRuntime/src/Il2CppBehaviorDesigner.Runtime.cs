@@ -12,8 +12,47 @@ namespace Il2CppBehaviorDesigner.Runtime;
 
 public partial class BehaviorManager : MonoBehaviour
 {
+	static BehaviorManager()
+	{
+		Il2CppClassPointerStore<BehaviorManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("BehaviorDesigner.Runtime.dll", "BehaviorDesigner.Runtime", "BehaviorManager");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BehaviorManager>.NativeClassPtr);
+	}
+
+	public BehaviorManager(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
 	public sealed partial class _CoroutineUpdate_d__76 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		/// <summary>
+		/// The coroutine's class is nested in BehaviorManager's; its methods are looked up by
+		/// name (their metadata tokens are not known).
+		/// </summary>
+		static _CoroutineUpdate_d__76()
+		{
+			Il2CppClassPointerStore<_CoroutineUpdate_d__76>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BehaviorManager>.NativeClassPtr, "<CoroutineUpdate>d__76");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_CoroutineUpdate_d__76>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CoroutineUpdate_d__76>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CoroutineUpdate_d__76>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CoroutineUpdate_d__76>.NativeClassPtr, "<>4__this");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_CoroutineUpdate_d__76>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_CoroutineUpdate_d__76>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_CoroutineUpdate_d__76>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+		}
+
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
 		{
 			[CallerCount(13)]
