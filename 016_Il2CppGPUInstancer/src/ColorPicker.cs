@@ -21,7 +21,7 @@ public class ColorPicker : MonoBehaviour
 	{
 		[CallerCount(3080)]
 		[CachedScanResults(RefRangeStart = 102, RefRangeEnd = 3182, XrefRangeStart = 102, XrefRangeEnd = 3182, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public __c__DisplayClass13_0()
+		public unsafe __c__DisplayClass13_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ColorPicker.__c__DisplayClass13_0>.NativeClassPtr))
 		{
 			IntPtr intPtr;
