@@ -93,7 +93,7 @@ namespace Il2CppInspectorGadgets
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 413000, XrefRangeEnd = 413001, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void OnIncrement()
+        protected override unsafe void OnIncrement()
         {
             nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Virtual dispatch here lets a native override of OnIncrement run instead of this

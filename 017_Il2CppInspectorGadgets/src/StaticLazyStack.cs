@@ -8,7 +8,7 @@ namespace Il2CppInspectorGadgets;
 /// Each closed type T gets its own static Stack and StackHeight, so every node type keeps a
 /// separate stack shared by all callers.
 /// </summary>
-public class StaticLazyStack<T> where T : StaticLazyStack<T>, new()
+public class StaticLazyStack<T> : Il2CppSystem.Object where T : StaticLazyStack<T>, new()
 {
     static List<T>? Stack;
 
@@ -18,6 +18,15 @@ public class StaticLazyStack<T> where T : StaticLazyStack<T>, new()
     public static int MaxHeight { get; set; }
 
     protected StaticLazyStack()
+    {
+    }
+
+    /// <summary>
+    /// Wraps an existing native node (the proxies of the native stacks, such as
+    /// SimpleStaticLazyStack, are nodes of this stack).
+    /// </summary>
+    public StaticLazyStack(IntPtr pointer)
+        : base(pointer)
     {
     }
 
@@ -63,6 +72,11 @@ public class StaticLazyStack<T> where T : StaticLazyStack<T>, new()
 public class DisposableStaticLazyStack<T> : StaticLazyStack<T>, IDisposable where T : StaticLazyStack<T>, new()
 {
     protected DisposableStaticLazyStack()
+    {
+    }
+
+    public DisposableStaticLazyStack(IntPtr pointer)
+        : base(pointer)
     {
     }
 

@@ -31,6 +31,16 @@ public sealed partial class HasComponentAttribute : ValidatorAttribute
 	/// </summary>
 	public HasComponentAttribute(params Il2CppSystem.Type[] componentTypes) : this(new Il2CppReferenceArray<Il2CppSystem.Type>(componentTypes)) { }
 
+	public unsafe HasComponentAttribute(Il2CppReferenceArray<Il2CppSystem.Type> componentTypes)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HasComponentAttribute>.NativeClassPtr))
+	{
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(componentTypes);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	public HasComponentAttribute(IntPtr pointer) : base(pointer) { }
 
 	// ComponentTypes

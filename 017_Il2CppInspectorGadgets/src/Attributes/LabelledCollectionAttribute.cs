@@ -244,6 +244,16 @@ public sealed partial class LabelledCollectionAttribute : PropertyAttribute
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	public unsafe LabelledCollectionAttribute(Il2CppStringArray labels)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LabelledCollectionAttribute>.NativeClassPtr))
+	{
+		global::System.IntPtr intPtr = default(global::System.IntPtr);
+		void** ptr = stackalloc void*[1];
+		ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(labels);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
 	/// <summary>
 	/// Wraps the managed labels in a runtime string array so the attribute can be written with a
 	/// plain list of names.

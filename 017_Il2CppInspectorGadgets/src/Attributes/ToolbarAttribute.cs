@@ -87,6 +87,16 @@ namespace Il2CppInspectorGadgets.Attributes
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
+        public unsafe ToolbarAttribute(global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray labels) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppInspectorGadgets.Attributes.ToolbarAttribute>.NativeClassPtr))
+        {
+            global::System.IntPtr innerMethodInfo = ToolbarAttribute.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_0;
+            byte* ptr = stackalloc byte[8];
+            *(global::System.IntPtr*)ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(labels);
+            global::System.IntPtr exc = default;
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(innerMethodInfo, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         /// <summary>
         /// The managed labels are copied into a native string array and passed on to the
         /// constructor that takes that array type.
