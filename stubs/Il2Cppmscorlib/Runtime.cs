@@ -250,7 +250,7 @@ namespace Il2CppSystem.IO
 
 namespace Il2CppSystem.Globalization
 {
-    public class CultureInfo : Object
+    public partial class CultureInfo : Object
     {
         static CultureInfo()
         {
