@@ -12,6 +12,16 @@ public static class PropertyInfoExtensions
 {
 	// Pointer to the native method
 	private static readonly IntPtr NativeMethodInfoPtr_ReadValue_Public_Static_Object_PropertyInfo_Object_0;
+
+	static PropertyInfoExtensions()
+	{
+		// A static class cannot be a type argument of Il2CppClassPointerStore, so the class pointer
+		// is kept in a local; the metadata token is not known here, so the method is looked up by
+		// name and signature.
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("YamlDotNet.dll", "YamlDotNet", "PropertyInfoExtensions");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeMethodInfoPtr_ReadValue_Public_Static_Object_PropertyInfo_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ReadValue", "System.Object", "System.Reflection.PropertyInfo", "System.Object");
+	}
 	
 	[CachedScanResults(RefRangeStart=1252039, RefRangeEnd=1252040, XrefRangeStart=1252036, XrefRangeEnd=1252039, MetadataInitTokenRva=0, MetadataInitFlagRva=0)]
 	[CallerCount(1)]

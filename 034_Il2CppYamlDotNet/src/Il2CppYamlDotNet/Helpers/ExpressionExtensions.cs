@@ -13,6 +13,20 @@ public static class ExpressionExtensions
 	private static readonly nint NativeMethodInfoPtr_AsProperty_Public_Static_PropertyInfo_LambdaExpression_0;
 	
 	private static readonly nint NativeMethodInfoPtr_TryGetMemberExpression_Private_Static_TMemberInfo_LambdaExpression_0;
+
+	// A static class cannot be a type argument of Il2CppClassPointerStore, so the class pointer is
+	// kept here for the generic method store below.
+	private static readonly nint NativeClassPtr;
+
+	static ExpressionExtensions()
+	{
+		// The metadata tokens are not known here, so the methods are looked up by name and
+		// signature.
+		NativeClassPtr = IL2CPP.GetIl2CppClass("YamlDotNet.dll", "YamlDotNet.Helpers", "ExpressionExtensions");
+		IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+		NativeMethodInfoPtr_AsProperty_Public_Static_PropertyInfo_LambdaExpression_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AsProperty", "System.Reflection.PropertyInfo", "System.Linq.Expressions.LambdaExpression");
+		NativeMethodInfoPtr_TryGetMemberExpression_Private_Static_TMemberInfo_LambdaExpression_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "TryGetMemberExpression", "TMemberInfo", "System.Linq.Expressions.LambdaExpression");
+	}
 	
 	// Methods
 	[CallerCount(1)]
@@ -53,5 +67,12 @@ public static class ExpressionExtensions
 	{
 		// Fields
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_TryGetMemberExpression_Private_Static_TMemberInfo_LambdaExpression_0()
+		{
+			// Closes the open native method over TMemberInfo through reflection, so its native
+			// class pointer must already be registered before the first use for that type.
+			Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_TryGetMemberExpression_Private_Static_TMemberInfo_LambdaExpression_0, NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TMemberInfo>.NativeClassPtr)) }))));
+		}
 	}
 }

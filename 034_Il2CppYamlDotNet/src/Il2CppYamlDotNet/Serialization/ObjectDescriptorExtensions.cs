@@ -24,4 +24,14 @@ public static class ObjectDescriptorExtensions
 	}
 
 	private static readonly nint NativeMethodInfoPtr_NonNullValue_Public_Static_Object_IObjectDescriptor_0;
+
+	static ObjectDescriptorExtensions()
+	{
+		// A static class cannot be a type argument of Il2CppClassPointerStore, so the class pointer
+		// is kept in a local; the metadata token is not known here, so the method is looked up by
+		// name and signature.
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("YamlDotNet.dll", "YamlDotNet.Serialization", "ObjectDescriptorExtensions");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeMethodInfoPtr_NonNullValue_Public_Static_Object_IObjectDescriptor_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "NonNullValue", "System.Object", "YamlDotNet.Serialization.IObjectDescriptor");
+	}
 }
