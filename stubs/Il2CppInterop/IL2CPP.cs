@@ -15,7 +15,8 @@ public static unsafe class IL2CPP
     public static IntPtr GetIl2CppNestedType(IntPtr enclosingType, string nestedTypeName) =>
         enclosingType == IntPtr.Zero ? IntPtr.Zero : NativeRuntime.NestedClass(enclosingType, nestedTypeName);
 
-    public static IntPtr GetIl2CppField(IntPtr clazz, string fieldName) => NativeRuntime.GetField(clazz, fieldName);
+    public static IntPtr GetIl2CppField(IntPtr clazz, string fieldName) =>
+        NativeRuntime.GetField(clazz, fieldName, new System.Diagnostics.StackFrame(1).GetMethod()?.DeclaringType);
 
     public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, long token) => NativeRuntime.MethodByToken(clazz, (uint)token);
 

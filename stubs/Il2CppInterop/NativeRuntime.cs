@@ -177,6 +177,14 @@ internal static unsafe class NativeRuntime
 
     private static void Place(NativeClass k, NativeField f)
     {
+        // A field of a struct proxy stands where the struct's own field of that name does.
+        var own = k.Managed != null && k.Managed.IsValueType && !k.Managed.IsPrimitive && !k.Managed.IsEnum
+            ? k.Managed.GetField(f.Name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance) : null;
+        if (own != null)
+        {
+            f.Offset = HeaderSize + (int)Marshal.OffsetOf(k.Managed, own.Name);
+            return;
+        }
         f.Offset = (k.InstanceSize + 7) & ~7;
         k.InstanceSize = f.Offset + Math.Max(f.Size, 1);
     }
@@ -198,10 +206,14 @@ internal static unsafe class NativeRuntime
         }
     }
 
-    internal static IntPtr GetField(IntPtr klass, string name)
+    internal static IntPtr GetField(IntPtr klass, string name, Type caller = null)
     {
         var k = ClassOf(klass);
         if (k == null) return IntPtr.Zero;
+        // A static class can't be a type argument of Il2CppClassPointerStore: the proxy that looks up
+        // its field is taken as the class's managed type.
+        if (k.Managed == null && caller is { IsAbstract: true, IsSealed: true })
+            lock (Sync) k.Managed ??= caller;
         var fieldType = FieldType(k, name);
         lock (Sync)
         {
