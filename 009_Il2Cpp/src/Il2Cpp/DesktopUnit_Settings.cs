@@ -15,7 +15,6 @@ using Il2CppScene = UnityEngine.SceneManagement.Scene;
 using System.Runtime.CompilerServices;
 using UnityEngine.EventSystems;
 using UnityEngine.Playables;
-using static Il2CppInterop.Runtime.Il2CppType;
 
 namespace Il2Cpp;
 

@@ -385,34 +385,6 @@ public partial class MapSystem : UIComponent
     public partial class MapPoint : UniObject
     {
         /// <summary>
-        /// These static handles are filled in once per type and read by every field and method
-        /// access of MapPoint; each one must match the native field or method it names.
-        /// </summary>
-        private static readonly System.IntPtr NativeFieldInfoPtr__animator;
-
-        private static readonly System.IntPtr NativeFieldInfoPtr__nameObject;
-
-        private static readonly System.IntPtr NativeFieldInfoPtr__highLight;
-
-        private static readonly System.IntPtr NativeFieldInfoPtr__nowPosition;
-
-        private static readonly System.IntPtr NativeFieldInfoPtr__pin;
-
-        private static readonly System.IntPtr NativeFieldInfoPtr__pinMain;
-
-        private static readonly System.IntPtr NativeFieldInfoPtr__pinSubGroup;
-
-        private static readonly System.IntPtr NativeFieldInfoPtr__listPinSub;
-
-        private static readonly System.IntPtr NativeFieldInfoPtr__dicPinSub;
-
-        private static readonly System.IntPtr NativeFieldInfoPtr__isInDetail;
-
-        private static readonly System.IntPtr NativeFieldInfoPtr__currentPin;
-
-        private static readonly System.IntPtr NativeFieldInfoPtr__name;
-
-        /// <summary>
         /// The suffixes in these method handle names encode visibility, return type and parameter
         /// types, which keeps overloads apart, such as the two OnMarkDisappearTask handles that
         /// differ only by a string parameter.

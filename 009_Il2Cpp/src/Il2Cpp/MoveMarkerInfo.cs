@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
-using DG.Tweening;
+using Il2CppDG.Tweening;
 
 namespace Il2Cpp;
 

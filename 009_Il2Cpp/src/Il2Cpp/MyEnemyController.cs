@@ -4,8 +4,6 @@ namespace Il2Cpp
     using global::System.Collections;
     using global::Il2CppInterop.Common.Attributes;
     using global::Il2CppInterop.Runtime;
-    using global::Il2CppInterop.Runtime.Attributes;
-    using global::Il2CppInterop.Runtime.Injection;
     using global::Il2CppInterop.Runtime.InteropTypes;
     using global::Il2CppInterop.Runtime.InteropTypes.Arrays;
     using global::Il2CppInterop.Runtime.Runtime;
