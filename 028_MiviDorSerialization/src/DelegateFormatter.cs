@@ -178,9 +178,9 @@ public sealed class DelegateFormatter<T> : BaseFormatter<T> where T : class
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUninitializedObject_Protected_Virtual_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        // Converts the native result to T; keepTypeAlive keeps the type's class alive while the
-        // value is wrapped.
-        T result = IL2CPP.PointerToValueGeneric<T>(intPtr, returnNewGCHandle: false, keepTypeAlive: true);
+        // Converts the native result to T; a value-type result comes boxed and is read out of the
+        // box.
+        T result = IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
         return result;
     }
 

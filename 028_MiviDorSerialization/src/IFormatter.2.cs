@@ -33,7 +33,7 @@ public class IFormatter<T> : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
         var __result0 = ret;
         // The runtime hands results back boxed, so a value-type T is unboxed here and a reference
         // T is wrapped.
-        return IL2CPP.PointerToValueGeneric<T>(__result0, isFieldPointer: false, valueTypeWasBoxed: true);
+        return IL2CPP.PointerToValueGeneric<T>(__result0, isFieldPointer: false, valueTypeWouldBeBoxed: true);
     }
 
     public IFormatter(IntPtr pointer) : base(pointer)

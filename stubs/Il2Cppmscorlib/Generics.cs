@@ -174,7 +174,7 @@ namespace Il2CppSystem.Collections.Generic
         }
     }
 
-    public class Dictionary<TKey, TValue> : Object
+    public partial class Dictionary<TKey, TValue> : Object
     {
         static Dictionary()
         {
@@ -232,7 +232,7 @@ namespace Il2CppSystem.Collections.Generic
             public void Dispose() => StandIn.Call(this, "Dispose");
         }
 
-        public sealed class KeyCollection : Object
+        public sealed partial class KeyCollection : Object
         {
             static KeyCollection()
             {

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class HashSet<T> : Object
+    public partial class HashSet<T> : Object
     {
         static HashSet()
         {

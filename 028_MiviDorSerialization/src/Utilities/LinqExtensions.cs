@@ -243,8 +243,8 @@ namespace MiviDor.Serialization.Utilities
                 {
                     // The offset is looked up on every access, so these properties stay correct
                     // whatever layout the native class has at runtime.
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                    return *(int*)field;
+                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                    return *(int*)@field;
                 }
                 set
                 {
@@ -256,10 +256,10 @@ namespace MiviDor.Serialization.Utilities
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
                     // Reads the stored item in place at the field address, unlike Current, which
                     // goes through a native call.
-                    return IL2CPP.PointerToValueGeneric<T>(field, true, false);
+                    return IL2CPP.PointerToValueGeneric<T>(@field, true, false);
                 }
             }
 
@@ -270,8 +270,8 @@ namespace MiviDor.Serialization.Utilities
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
-                    return *(int*)field;
+                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
+                    return *(int*)@field;
                 }
                 set
                 {
@@ -283,8 +283,8 @@ namespace MiviDor.Serialization.Utilities
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_source);
-                    IntPtr value = *(IntPtr*)field;
+                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_source);
+                    IntPtr value = *(IntPtr*)@field;
                     return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<T>>(value);
                 }
                 set
@@ -305,8 +305,8 @@ namespace MiviDor.Serialization.Utilities
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__source);
-                    IntPtr value = *(IntPtr*)field;
+                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__source);
+                    IntPtr value = *(IntPtr*)@field;
                     return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<T>>(value);
                 }
                 set
@@ -320,8 +320,8 @@ namespace MiviDor.Serialization.Utilities
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_append);
-                    IntPtr value = *(IntPtr*)field;
+                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_append);
+                    IntPtr value = *(IntPtr*)@field;
                     return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<T>>(value);
                 }
                 set
@@ -338,8 +338,8 @@ namespace MiviDor.Serialization.Utilities
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__append);
-                    IntPtr value = *(IntPtr*)field;
+                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__append);
+                    IntPtr value = *(IntPtr*)@field;
                     return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<T>>(value);
                 }
                 set
@@ -357,8 +357,8 @@ namespace MiviDor.Serialization.Utilities
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1);
-                    IntPtr value = *(IntPtr*)field;
+                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1);
+                    IntPtr value = *(IntPtr*)@field;
                     return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<T>>(value);
                 }
                 set

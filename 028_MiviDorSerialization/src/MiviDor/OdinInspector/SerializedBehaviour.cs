@@ -6,7 +6,6 @@ using Il2CppInterop.Common.Attributes;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using UnityEngine;
-using ArrayType = Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppArrayBase;
 using SerializationData = MiviDor.Serialization.SerializationData;
 
 namespace MiviDor.OdinInspector
