@@ -12,6 +12,15 @@ namespace MiviDor.Serialization.Utilities
     {
 		private static readonly IntPtr NativeMethodInfoPtr_IsAliasField_Public_Static_Boolean_FieldInfo_0;
 		private static readonly IntPtr NativeMethodInfoPtr_DeAliasField_Public_Static_FieldInfo_FieldInfo_Boolean_0;
+
+		static FieldInfoExtensions()
+		{
+			// A static class cannot be a type argument, so its class pointer stays local. The method
+			// tokens are not known, so the methods are looked up by name and signature.
+			IntPtr klass = IL2CPP.GetIl2CppClass("Sirenix.Serialization.dll", "Sirenix.Serialization.Utilities", "FieldInfoExtensions");
+			IL2CPP.il2cpp_runtime_class_init(klass);
+			NativeMethodInfoPtr_IsAliasField_Public_Static_Boolean_FieldInfo_0 = IL2CPP.GetIl2CppMethod(klass, false, "IsAliasField", "System.Boolean", "System.Reflection.FieldInfo");
+		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 829753, XrefRangeEnd = 829755, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static bool IsAliasField(this global::Il2CppSystem.Reflection.FieldInfo fieldInfo)

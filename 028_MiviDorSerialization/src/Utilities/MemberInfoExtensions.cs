@@ -50,6 +50,18 @@ namespace MiviDor.Serialization.Utilities
 
 		[NonSerialized]
 		private static readonly IntPtr NativeMethodInfoPtr_DeAlias_Public_Static_MemberInfo_MemberInfo_Boolean_0;
+
+		static MemberInfoExtensions()
+		{
+			// A static class cannot be a type argument, so its class pointer stays local. The method
+			// tokens are not known, so the methods are looked up by name and signature.
+			IntPtr klass = IL2CPP.GetIl2CppClass("Sirenix.Serialization.dll", "Sirenix.Serialization.Utilities", "MemberInfoExtensions");
+			IL2CPP.il2cpp_runtime_class_init(klass);
+			NativeMethodInfoPtr_GetAttributes_Public_Static_Il2CppReferenceArray_1_Attribute_ICustomAttributeProvider_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetAttributes", "System.Attribute[]", "System.Reflection.ICustomAttributeProvider");
+			NativeMethodInfoPtr_GetNiceName_Public_Static_String_MemberInfo_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetNiceName", "System.String", "System.Reflection.MemberInfo");
+			NativeMethodInfoPtr_IsStatic_Public_Static_Boolean_MemberInfo_0 = IL2CPP.GetIl2CppMethod(klass, false, "IsStatic", "System.Boolean", "System.Reflection.MemberInfo");
+			NativeMethodInfoPtr_IsAlias_Public_Static_Boolean_MemberInfo_0 = IL2CPP.GetIl2CppMethod(klass, false, "IsAlias", "System.Boolean", "System.Reflection.MemberInfo");
+		}
 		/// <summary>
 		/// Generic wrappers read their handle from a nested class like this, because a static field
 		/// in a generic class is separate for each type argument, so every T keeps its own native

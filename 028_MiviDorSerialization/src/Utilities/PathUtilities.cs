@@ -8,6 +8,15 @@ namespace MiviDor.Serialization.Utilities
 	{
 		[NonSerialized]
 		private static readonly IntPtr NativeMethodInfoPtr_HasSubDirectory_Public_Static_Boolean_DirectoryInfo_DirectoryInfo_0;
+
+		static PathUtilities()
+		{
+			// A static class cannot be a type argument, so its class pointer stays local. The method
+			// tokens are not known, so the methods are looked up by name and signature.
+			IntPtr klass = IL2CPP.GetIl2CppClass("Sirenix.Serialization.dll", "Sirenix.Serialization.Utilities", "PathUtilities");
+			IL2CPP.il2cpp_runtime_class_init(klass);
+			NativeMethodInfoPtr_HasSubDirectory_Public_Static_Boolean_DirectoryInfo_DirectoryInfo_0 = IL2CPP.GetIl2CppMethod(klass, false, "HasSubDirectory", "System.Boolean", "System.IO.DirectoryInfo", "System.IO.DirectoryInfo");
+		}
 		
 		/// <summary>
 		/// Asks the native helper whether subDir lies inside parentDir.

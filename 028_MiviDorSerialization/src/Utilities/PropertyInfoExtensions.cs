@@ -19,6 +19,15 @@ namespace MiviDor.Serialization.Utilities
 		[NonSerialized]
 		private static readonly IntPtr NativeMethodInfoPtr_DeAliasProperty_Public_Static_PropertyInfo_PropertyInfo_Boolean_0;
 
+		static PropertyInfoExtensions()
+		{
+			// A static class cannot be a type argument, so its class pointer stays local. The method
+			// tokens are not known, so the methods are looked up by name and signature.
+			IntPtr klass = IL2CPP.GetIl2CppClass("Sirenix.Serialization.dll", "Sirenix.Serialization.Utilities", "PropertyInfoExtensions");
+			IL2CPP.il2cpp_runtime_class_init(klass);
+			NativeMethodInfoPtr_IsAliasProperty_Public_Static_Boolean_PropertyInfo_0 = IL2CPP.GetIl2CppMethod(klass, false, "IsAliasProperty", "System.Boolean", "System.Reflection.PropertyInfo");
+		}
+
 		/// <summary>
 		/// Asks the native helper whether propertyInfo is an alias property; the answer arrives
 		/// boxed and is unboxed after any native exception is rethrown.

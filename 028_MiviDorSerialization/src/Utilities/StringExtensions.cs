@@ -15,6 +15,16 @@ namespace MiviDor.Serialization.Utilities
 
 		[NonSerialized]
 		private static readonly IntPtr NativeMethodInfoPtr_IsNullOrWhitespace_Public_Static_Boolean_String_0;
+
+		static StringExtensions()
+		{
+			// A static class cannot be a type argument, so its class pointer stays local. The method
+			// tokens are not known, so the methods are looked up by name and signature.
+			IntPtr klass = IL2CPP.GetIl2CppClass("Sirenix.Serialization.dll", "Sirenix.Serialization.Utilities", "StringExtensions");
+			IL2CPP.il2cpp_runtime_class_init(klass);
+			NativeMethodInfoPtr_ToTitleCase_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "ToTitleCase", "System.String", "System.String");
+			NativeMethodInfoPtr_IsNullOrWhitespace_Public_Static_Boolean_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "IsNullOrWhitespace", "System.Boolean", "System.String");
+		}
 		
 		/// <summary>
 		/// Title-cases input in native code and copies the result back into a managed string.
