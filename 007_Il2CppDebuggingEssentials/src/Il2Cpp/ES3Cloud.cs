@@ -8,8 +8,28 @@ namespace Il2Cpp;
 
 public partial class ES3Cloud : Il2CppES3Internal.ES3WebClass
 {
+	static ES3Cloud()
+	{
+		Il2CppClassPointerStore<ES3Cloud>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "", "ES3Cloud");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ES3Cloud>.NativeClassPtr);
+	}
+
+	public ES3Cloud(nint pointer) : base(pointer) { }
+
 	public sealed partial class _DownloadTimestamp_d__70 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr__webRequest_5__2;
+
+		static _DownloadTimestamp_d__70()
+		{
+			// The iterator of DownloadTimestamp is nested in ES3Cloud; its field is looked up by its native name.
+			Il2CppClassPointerStore<_DownloadTimestamp_d__70>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ES3Cloud>.NativeClassPtr, "<DownloadTimestamp>d__70");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_DownloadTimestamp_d__70>.NativeClassPtr);
+			NativeFieldInfoPtr__webRequest_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DownloadTimestamp_d__70>.NativeClassPtr, "<webRequest>5__2");
+		}
+
+		public _DownloadTimestamp_d__70(nint pointer) : base(pointer) { }
+
 		public unsafe UnityEngine.Networking.UnityWebRequest _webRequest_5__2
 		{
 			get

@@ -1,3 +1,5 @@
+using System;
+
 namespace Il2CppDebuggingEssentials
 {
 	/// <summary>

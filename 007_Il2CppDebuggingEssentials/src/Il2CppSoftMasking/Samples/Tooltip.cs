@@ -10,8 +10,6 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.EventSystems;
 
-[assembly: System.Reflection.AssemblyVersion("0.0.0.0")]
-
 namespace Il2CppSoftMasking.Samples
 {
 	/// <summary>
