@@ -141,7 +141,7 @@ namespace Il2Cpp
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 802311, XrefRangeEnd = 802324, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
-        public unsafe void Register(InputController.PayloadItem item)
+        public unsafe void Register(InputController.WindowProcedure item)
         {
             // Guard conversion for the instance. The item itself may still be null.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -157,7 +157,7 @@ namespace Il2Cpp
 
         [Il2CppInterop.Common.Attributes.CallerCount(1)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 802332, RefRangeEnd = 802333, XrefRangeStart = 802324, XrefRangeEnd = 802332, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
-        public static unsafe InputController Create(InputController.PayloadItem payload)
+        public static unsafe InputController Create(InputController.WindowProcedure payload)
         {
             // The exception slot starts at zero; any nonzero value after the call means the native
             // side threw.

@@ -143,7 +143,7 @@ public class InputController : Il2CppSystem.Object
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 799550L, XrefRangeEnd = 799554L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void ReleaseNativeResources()
+	public virtual unsafe void ReleaseNativeResources()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default;

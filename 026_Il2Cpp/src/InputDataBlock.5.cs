@@ -187,7 +187,7 @@ public partial class InputDataBlock : Il2CppSystem.Object
             }
         }
 
-        public unsafe InputController.PayloadItem Profile
+        public unsafe InputController.WindowProcedure Profile
         {
             get
             {
@@ -195,7 +195,7 @@ public partial class InputDataBlock : Il2CppSystem.Object
                 IntPtr value = *(IntPtr*)(void*)num;
                 // A zero native pointer maps to null; any other value yields the pooled wrapper
                 // for that object.
-                return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<InputController.PayloadItem>(value);
+                return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<InputController.WindowProcedure>(value);
             }
             set
             {

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Runtime.CompilerServices;
-using GoCDyHjcdnyzvOBVGbfUticNUTiT;
+using BZgRhDhgXnkphCUDlRLoluWegvuJ = Il2Cpp.HidDeviceCatalog.DeviceEntry;
 namespace Il2Cpp;
 public partial class InputDataBlock : Il2CppSystem.Object
     {
