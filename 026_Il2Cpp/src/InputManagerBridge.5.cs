@@ -222,30 +222,6 @@ namespace Il2Cpp
             }
             
             /// <summary>
-            /// Same in-place bool access as IsEnabled. Each flag has its own field offset, and
-            /// setting one does not touch the others.
-            /// </summary>
-            public unsafe bool IsActive
-            {
-                get
-                {
-                    unsafe
-                    {
-                        nint akFieldGetValue = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputManagerBridge.BridgedControllerProxy.NativeFieldInfoPtr_neRrKGYcaGnuQyXMbiLpugAbNaOD));
-                        return *(bool*)akFieldGetValue;
-                    }
-                }
-                
-                set
-                {
-                    unsafe
-                    {
-                        *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(InputManagerBridge.BridgedControllerProxy.NativeFieldInfoPtr_neRrKGYcaGnuQyXMbiLpugAbNaOD)) = value;
-                    }
-                }
-            }
-            
-            /// <summary>
             /// Same in-place bool access as IsEnabled and IsActive.
             /// </summary>
             public unsafe bool IsReady

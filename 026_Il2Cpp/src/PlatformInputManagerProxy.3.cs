@@ -271,18 +271,6 @@ public partial class PlatformInputManagerProxy : Il2CppRewired.PlatformInputMana
 			}
 		}
 
-		public unsafe bool IsActive
-		{
-			get
-			{
-				return *(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EaTZwRzIapEbKFaCkLgEZwIwHBOh)) != 0;
-			}
-			set
-			{
-				*(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EaTZwRzIapEbKFaCkLgEZwIwHBOh)) = (byte)(value ? 1u : 0u);
-			}
-		}
-
 		public unsafe int Revision
 		{
 			get
