@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using TellaNex.Substance.Input.Description;
-using TellaNex.Substance.Instance;
 using TellaNex.Substance;
 
 namespace TellaNex.Substance.Input;
