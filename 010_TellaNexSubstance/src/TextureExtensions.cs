@@ -63,5 +63,18 @@ namespace TellaNex.Substance
 
         private static readonly IntPtr
             NativeMethodInfoPtr_FlipY_Internal_Static_Il2CppStructArray_1_Color32_Il2CppStructArray_1_Color32_Int32_Int32_0;
+
+        static TextureExtensions()
+        {
+            // A static class cannot be a type argument of Il2CppClassPointerStore, so the class
+            // pointer is kept in a local; the metadata tokens are not known here, so the methods
+            // that the members call are looked up by name and signature.
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("Adobe.Substance.dll", "Adobe.Substance", "TextureExtensions");
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_GetSubstanceHandler_Public_Static_TextureNativeData_Texture2D_0 =
+                IL2CPP.GetIl2CppMethod(classPtr, false, "GetSubstanceHandler", "Adobe.Substance.TextureNativeData", "UnityEngine.Texture2D");
+            NativeMethodInfoPtr_Color32ArrayToByteArray_Internal_Static_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Color32_0 =
+                IL2CPP.GetIl2CppMethod(classPtr, false, "Color32ArrayToByteArray", "System.Byte[]", "UnityEngine.Color32[]");
+        }
     }
 }
