@@ -30,6 +30,20 @@ public sealed partial class EventNamesAttribute : Il2CppSystem.Attribute
 		NativeMethodInfoPtr__ctor_Public_Void_Type_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EventNamesAttribute>.NativeClassPtr, 100664187);
 	}
 
+	/// <summary>
+	/// Runs the native string-array constructor on a newly allocated object; the params overload
+	/// below hands its names on to this one.
+	/// </summary>
+	public unsafe EventNamesAttribute(Il2CppStringArray names)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EventNamesAttribute>.NativeClassPtr))
+	{
+		IntPtr exc = default(IntPtr);
+		void** ptr = stackalloc void*[1];
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(names);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	[CachedScanResults(RefRangeStart = 25777, RefRangeEnd = 26289, XrefRangeStart = 25777, XrefRangeEnd = 26289, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(512)]
 	public unsafe EventNamesAttribute(Il2CppSystem.Type type)

@@ -102,7 +102,7 @@ public abstract partial class ObjectPool<T> where T : class, new()
 				var intPtr = (nint)(((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Item));
 				// isFieldPointer marks intPtr as the address of the field, not the object, so the
 				// stored reference is read through it.
-				return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: true, valueTypeWasBoxed: false);
+				return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 			}
 		}
 

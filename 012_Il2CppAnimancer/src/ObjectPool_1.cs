@@ -104,7 +104,7 @@ public abstract partial class ObjectPool<T> : Il2CppSystem.Object where T : clas
 		Il2CppException.RaiseExceptionIfNecessary(unknown);
 		// The boxed flag only matters when T is a value type; the class constraint on T means this
 		// is always a reference.
-		return IL2CPP.PointerToValueGeneric<T>(pointer, false, valueTypeWasBoxed: true);
+		return IL2CPP.PointerToValueGeneric<T>(pointer, false, valueTypeWouldBeBoxed: true);
 	}
 
 	[CallerCount(0)]
