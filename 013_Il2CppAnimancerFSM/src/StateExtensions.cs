@@ -29,6 +29,15 @@ namespace Il2CppAnimancer.FSM
         /// </summary>
         private static readonly IntPtr NativeFieldInfoPtr_APIDocumentationURL;
 
+        static StateExtensions()
+        {
+            // A static class cannot be a type argument of Il2CppClassPointerStore, so the class
+            // pointer is kept in a local; the field that the accessors above use is looked up by name.
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("Animancer.FSM.dll", "Animancer.FSM", "StateExtensions");
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeFieldInfoPtr_APIDocumentationURL = IL2CPP.GetIl2CppField(classPtr, "APIDocumentationURL");
+        }
+
         private static readonly IntPtr NativeMethodInfoPtr_GetPreviousState_Public_Static_TState_TState_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_GetNextState_Public_Static_TState_TState_0;
