@@ -157,6 +157,19 @@ public partial class EntityController : ActorController
         }
     }
 
+    public virtual unsafe float GPPer
+    {
+        [CallerCount(0)]
+        get
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* ptr = stackalloc IntPtr[0];
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_GPPer_Public_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+        }
+    }
+
     public virtual unsafe EntityType EntityType
     {
         [CallerCount(0)]

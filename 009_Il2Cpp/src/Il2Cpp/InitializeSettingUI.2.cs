@@ -9,6 +9,11 @@ public partial class InitializeSettingUI : CanvasUIPanel
 {
     public partial class Setting : PanelBase
     {
+        private static readonly IntPtr NativeFieldInfoPtr_VoicePath;
+        private static readonly IntPtr NativeFieldInfoPtr__settingSubmitButton;
+        private static readonly IntPtr NativeFieldInfoPtr__settingUnits;
+        private static readonly IntPtr NativeMethodInfoPtr_OnSettingSubmit_Private_Void_0;
+
         /// <summary>
         /// Runs once, before first use of Setting. Every handle used below is resolved here, so a
         /// failed lookup surfaces on first access to the type rather than inside a later call.

@@ -58,34 +58,31 @@ namespace Il2Cpp
         /// Per-frame update hook. Handlers are stored on the native side, so add and remove both go
         /// through native calls rather than a managed delegate field.
         /// </summary>
-        public unsafe event Il2CppSystem.Action UpdateEvent
+        [CallerCount(1)]
+        [CachedScanResults(RefRangeStart = 176020UL, RefRangeEnd = 176021UL, XrefRangeStart = 176016UL, XrefRangeEnd = 176020UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe void add_UpdateEvent(Il2CppSystem.Action value)
         {
-            [CallerCount(1)]
-            [CachedScanResults(RefRangeStart = 176020UL, RefRangeEnd = 176021UL, XrefRangeStart = 176016UL, XrefRangeEnd = 176020UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            add
-            {
-                // Throws before any native call if this wrapper has no native object behind it.
-                // The pointer is fetched again below for the invoke itself.
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
-                IntPtr* ptr = stackalloc IntPtr[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                var rawVal0 = LevelController.NativeMethodInfoPtr_add_UpdateEvent_Public_add_Void_Action_0;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(rawVal0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            }
-            [CallerCount(1)]
-            [CachedScanResults(RefRangeStart = 176025UL, RefRangeEnd = 176026UL, XrefRangeStart = 176021UL, XrefRangeEnd = 176025UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            remove
-            {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr;
-                IntPtr* ptr = stackalloc IntPtr[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                var rawVal0 = LevelController.NativeMethodInfoPtr_remove_UpdateEvent_Public_rem_Void_Action_0;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(rawVal0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            }
+            // Throws before any native call if this wrapper has no native object behind it.
+            // The pointer is fetched again below for the invoke itself.
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+            var rawVal0 = LevelController.NativeMethodInfoPtr_add_UpdateEvent_Public_add_Void_Action_0;
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(rawVal0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+        [CallerCount(1)]
+        [CachedScanResults(RefRangeStart = 176025UL, RefRangeEnd = 176026UL, XrefRangeStart = 176021UL, XrefRangeEnd = 176025UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe void remove_UpdateEvent(Il2CppSystem.Action value)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+            var rawVal0 = LevelController.NativeMethodInfoPtr_remove_UpdateEvent_Public_rem_Void_Action_0;
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(rawVal0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
         /// <summary>

@@ -8,6 +8,16 @@ namespace Il2Cpp;
 
 public partial class Reporter : MonoBehaviour
 {
+	static Reporter()
+	{
+		Il2CppClassPointerStore<Reporter>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Reporter");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Reporter>.NativeClassPtr);
+	}
+
+	public Reporter(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	/// <summary>
 	/// Each NativeFieldInfoPtr_ field holds the runtime handle of the matching field in the native
 	/// Reporter class; Il2CppInterop reads and writes that field's value through this handle, so
