@@ -146,8 +146,8 @@ namespace Il2Cpp
 			{
 				// The field offset is looked up on every access and added to the object's address,
 				// so the wrapper stays correct for each closed generic instance.
-				IntPtr field = (IntPtr)(((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FSM<TKey, TState>.NativeFieldInfoPtr_stateDict));
-				var __fieldValue = *(IntPtr*) field;
+				IntPtr @field = (IntPtr)(((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FSM<TKey, TState>.NativeFieldInfoPtr_stateDict));
+				var __fieldValue = *(IntPtr*) @field;
 
 				// A zero pointer maps to null; otherwise the object pool returns the managed
 				// wrapper for the native dictionary.
@@ -157,11 +157,11 @@ namespace Il2Cpp
 
 			set
 			{
-				IntPtr field = (IntPtr)(((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FSM<TKey, TState>.NativeFieldInfoPtr_stateDict));
+				IntPtr @field = (IntPtr)(((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FSM<TKey, TState>.NativeFieldInfoPtr_stateDict));
 				// Reference fields are written through the GC write barrier so the collector sees
 				// the new reference; a plain pointer store could leave the dictionary unreachable
 				// to the collector and freed.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)(((byte*)field)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)(((byte*)@field)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -169,11 +169,11 @@ namespace Il2Cpp
 		{
 			get
 			{
-				System.IntPtr field = (System.IntPtr) (((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FSM<TKey, TState>.NativeFieldInfoPtr__CurrentState_k__BackingField));
+				System.IntPtr @field = (System.IntPtr) (((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FSM<TKey, TState>.NativeFieldInfoPtr__CurrentState_k__BackingField));
 				// Unlike the getter above, this reads straight from the field's memory, so the
 				// flags treat the pointer as the storage location itself rather than a returned
 				// object.
-				return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<TState>(field, true, false);
+				return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<TState>(@field, true, false);
 			}
 		}
 
@@ -181,14 +181,14 @@ namespace Il2Cpp
 		{
 			get
 			{
-				System.IntPtr field = (System.IntPtr) (((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FSM<TKey, TState>.NativeFieldInfoPtr__SetCount_k__BackingField));
-				return *(int*) field;
+				System.IntPtr @field = (System.IntPtr) (((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FSM<TKey, TState>.NativeFieldInfoPtr__SetCount_k__BackingField));
+				return *(int*) @field;
 			}
 
 			set
 			{
-				System.IntPtr field = (System.IntPtr) (((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FSM<TKey, TState>.NativeFieldInfoPtr__SetCount_k__BackingField));
-				*(int*)field = value;
+				System.IntPtr @field = (System.IntPtr) (((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FSM<TKey, TState>.NativeFieldInfoPtr__SetCount_k__BackingField));
+				*(int*)@field = value;
 			}
 		}
 
@@ -258,17 +258,17 @@ namespace Il2Cpp
 		{
 			get
 			{
-				System.IntPtr field = (IntPtr)(((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FilePathAttribute.NativeFieldInfoPtr_path));
+				System.IntPtr @field = (IntPtr)(((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FilePathAttribute.NativeFieldInfoPtr_path));
 				// A null native string pointer gives a null managed string.
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
 			}
 
 			set
 			{
-				IntPtr field = (IntPtr)(((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FilePathAttribute.NativeFieldInfoPtr_path));
+				IntPtr @field = (IntPtr)(((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FilePathAttribute.NativeFieldInfoPtr_path));
 				// The value is converted to a new native string on each set, and stored through
 				// the write barrier because a string is a reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)(((byte*)field)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)(((byte*)@field)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -314,12 +314,12 @@ namespace Il2Cpp
 		{
 			get
 			{
-				IntPtr field;
+				IntPtr @field;
 				// Static fields have no instance address, so the value is copied out through the
 				// runtime into a local pointer.
-				IL2CPP.il2cpp_field_static_get_value(AttributeCache<T>.NativeFieldInfoPtr_cache, &field);
+				IL2CPP.il2cpp_field_static_get_value(AttributeCache<T>.NativeFieldInfoPtr_cache, &@field);
 
-				var ____result = field == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, T>>(field);
+				var ____result = @field == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, T>>(@field);
 				return ____result;
 			}
 

@@ -28,8 +28,8 @@ public class HideOnHurt : MonoBehaviour
 			{
 				// The address is the object base plus the field offset. The offset is fetched from
 				// the runtime on each access rather than kept here.
-				IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-				return *(int*)field;
+				IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)@field;
 			}
 			set
 			{
@@ -41,8 +41,8 @@ public class HideOnHurt : MonoBehaviour
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				IntPtr ptr = *(IntPtr*)field;
+				IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				IntPtr ptr = *(IntPtr*)@field;
 				// A zero pointer maps to null. Otherwise the pooled managed wrapper for that
 				// native object is returned.
 				return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Object>(ptr);
@@ -61,8 +61,8 @@ public class HideOnHurt : MonoBehaviour
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				IntPtr ptr = *(IntPtr*)field;
+				IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				IntPtr ptr = *(IntPtr*)@field;
 				return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<HideOnHurt>(ptr);
 			}
 			set
@@ -208,8 +208,8 @@ public class HideOnHurt : MonoBehaviour
 	{
 		get
 		{
-			IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hideTime));
-			return *(float*)field;
+			IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hideTime));
+			return *(float*)@field;
 		}
 		set
 		{
@@ -224,8 +224,8 @@ public class HideOnHurt : MonoBehaviour
 	{
 		get
 		{
-			IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_waitToShow));
-			IntPtr ptr = *(IntPtr*)field;
+			IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_waitToShow));
+			IntPtr ptr = *(IntPtr*)@field;
 			return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Coroutine>(ptr);
 		}
 		set
@@ -244,8 +244,8 @@ public class HideOnHurt : MonoBehaviour
 	{
 		get
 		{
-			IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controller));
-			IntPtr ptr = *(IntPtr*)field;
+			IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controller));
+			IntPtr ptr = *(IntPtr*)@field;
 			return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<EntityController>(ptr);
 		}
 		set

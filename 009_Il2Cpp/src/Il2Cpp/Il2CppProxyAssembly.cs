@@ -63,10 +63,10 @@ public class StopBlockOnDeadBuff : BuffConfig
         {
             // The field offset is read from the runtime on every access rather than cached, so it
             // always matches the loaded class layout.
-            nint field = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_blockName));
+            nint @field = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_blockName));
             // The slot holds a pointer to a native string, which is copied into a new managed
             // string on each read.
-            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*) field);
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*) @field);
         }
 
         set
@@ -256,10 +256,10 @@ public class ItemEffectInstance<T> : ItemEffectInstance where T : ItemEffectConf
     {
         get
         {
-            nint field = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_config));
+            nint @field = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_config));
             // The slot is read as a value of type T at that address, and the result depends on T's
             // proxy being registered.
-            return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(field, true, false);
+            return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(@field, true, false);
         }
     }
 }
@@ -322,8 +322,8 @@ public class AddBuffToTargetOnHitPassive : PassiveConfig
     {
         get
         {
-            nint field = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buffIds));
-            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*) field);
+            nint @field = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buffIds));
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*) @field);
         }
 
         set
@@ -337,8 +337,8 @@ public class AddBuffToTargetOnHitPassive : PassiveConfig
     {
         get
         {
-            nint field = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skillNames));
-            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*) field);
+            nint @field = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skillNames));
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*) @field);
         }
 
         set
@@ -356,8 +356,8 @@ public class AddBuffToTargetOnHitPassive : PassiveConfig
     {
         get
         {
-            nint field = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_probability));
-            return *(float*) field;
+            nint @field = (nint) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_probability));
+            return *(float*) @field;
         }
 
         // The value is stored unchanged, with no range check in this proxy.

@@ -81,6 +81,19 @@ public class SettingBehaviour<T> : SettingBehaviour
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
+    [CallerCount(0)]
+    public virtual unsafe void OnChange(T prev, T newValue)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr exception;
+        // A value-type T is passed by a pointer to its bytes, a string or object by its native pointer.
+        IntPtr* ptr = stackalloc IntPtr[2];
+        ptr[0] = typeof(T).IsValueType ? (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref prev) : typeof(T) == typeof(string) ? IL2CPP.ManagedStringToIl2Cpp((string)(object)prev) : IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)prev);
+        ptr[1] = typeof(T).IsValueType ? (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref newValue) : typeof(T) == typeof(string) ? IL2CPP.ManagedStringToIl2Cpp((string)(object)newValue) : IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)newValue);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnChange_Protected_Virtual_New_Void_T_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 201212, XrefRangeEnd = 201221, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
     public override unsafe void OnParameterChange()
