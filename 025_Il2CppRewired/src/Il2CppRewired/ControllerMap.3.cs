@@ -11,6 +11,10 @@ namespace Il2CppRewired
 	{
 		public sealed partial class AssignmentState : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_RLGuEtHhnpkNTschRMXjLvdzHeDJ;
+			private static readonly IntPtr NativeFieldInfoPtr_fhtuctjEgOsIWvEYadDuOzFSjyDq;
+			private static readonly IntPtr NativeFieldInfoPtr_ktIOzXLpGHhroWqdLsvaLJACCNeb;
+
 			public unsafe ElementAssignmentConflictCheck ConflictCheck
 			{
 				get
