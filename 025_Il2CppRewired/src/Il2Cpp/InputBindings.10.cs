@@ -18,6 +18,9 @@ public sealed unsafe partial class InputBindings : Il2CppSystem.Object
     {
         public partial class TransformState : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr_UvyoQRJJBMieRHSlQCOOtzNkbVNEA;
+            private static readonly nint NativeFieldInfoPtr_tivyYBselbwznJrpBxsINikwaIMY;
+
             /// <summary>
             /// Il2CppObjectBaseToPtrNotNull is used so a collected or unset wrapper fails before
             /// any pointer arithmetic.

@@ -9,6 +9,30 @@ namespace Il2Cpp;
 
 public sealed partial class InputBindings : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeMethodInfoPtr_ApplyConfigVars_Internal_Static_Void_ConfigVars_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ClearInternalState_Internal_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetCalibrationOffset_Public_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetCoordinateMode_Public_AxisCoordinateMode_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetCurrentCoordinateMode_Public_AxisCoordinateMode_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetDeadZoneRadius_Public_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetDeadZone_Public_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetDefaultCoordinateMode_Public_AxisCoordinateMode_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetInvertedScale_Public_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetMaxLimit_Public_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetMaxValue_Public_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetMinLimit_Public_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetMinValue_Public_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetRawCoordinateMode_Public_AxisCoordinateMode_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetSaturation_Public_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetScale_Public_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_IsActive_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_IsEnabled2_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_IsInitialized_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_IsInverted_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_RefreshNativeState_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ResetStatics_Internal_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SyncInternalState_Internal_Void_0;
+
     /// <summary>
     /// Pushes a ConfigVars object into the native game through a static call. No InputBindings
     /// instance is needed.

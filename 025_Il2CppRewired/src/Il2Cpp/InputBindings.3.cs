@@ -8,6 +8,30 @@ using System.Runtime.CompilerServices;
 namespace Il2Cpp;
 
 public sealed partial class InputBindings : Il2CppSystem.Object {
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag01_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag02_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag03_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag04_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag05_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag06_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag07_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag08_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag09_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag10_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag11_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag12_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag13_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag14_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag15_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag16_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag17_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag18_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag19_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReadFlag20_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReadMeasure01_Public_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReadMeasure02_Public_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReadPrivateFlag_Private_Boolean_0;
+
     /// <summary>
     /// Every reader in this class follows the same steps: guard the instance, invoke a
     /// parameterless native getter, raise any native exception as a managed one, then unbox the

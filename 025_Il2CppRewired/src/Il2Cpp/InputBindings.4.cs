@@ -7,6 +7,30 @@ namespace Il2Cpp;
 
 public sealed partial class InputBindings : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeMethodInfoPtr_ANrEgSNsKhrSPKPTOCIkDELMTgxC_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AdHTADnhEYQKOTkaRaiqqUvbjvJM_Private_Void_Controller_ControllerMap_ActionElementMap_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FsufujInSdEOGGxmdeuTJVquqMTWA_Internal_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FzAYVNbKLXZPYviJajuaXuendfcq_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_LhajjtjlxUoonMNGFyoUkIoevdbN_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OSKdwodLkkwfAGzcotxHuiQllhxRA_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_PBEWZbVpBfJZiefttXafMMudFOBE_Public_IList_1_InputActionSourceData_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UpxJogNokXnFVrxYdjgppRjKAIbl_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_XRHoNBDcPEdtFetsvsnmvaFaCajc_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_YeYaXLGrASljdwxkjhQuhOPyBWDbb_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_faNXNBsHkteUqfvhrsEqqcxShIXs_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_gHmqsAlpKFNSbDdUKJeAASAfZWls_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ghSEkpPhUjQJsTpeQITGExoLCBqG_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_gqkbObdNNPGcSNmWRdiqDRbtXjDeA_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_kHACDzSAnQjgWkNduquOEwfAyswiA_Private_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_oPsYcFATyfwyCFgZzDQgiVzIbFGe_Public_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_pYxaCYgqSgMNlgFiiRaXelvwjHVhA_Public_Boolean_Controller_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ppDpIMHwPVnUFecyiwfscMOmYLg_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_qDBHjGkFrlFtNchTevWGjcgeIegJc_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_slrNXERydKIFpKerOAyodJUHxhQY_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_wRpBFaeepJYuiHNYOHfEMbiohPRS_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_xWvbRdDNIUoPvBIZMuuGTlNuKBRGA_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_yOTaTYETOIohSmJlmzUBfhslIkPp_Public_Double_0;
+
 	/// <summary>
 	/// The bool queries below all follow one pattern. They call a native method with no arguments,
 	/// rethrow any native exception, then unbox the returned value.

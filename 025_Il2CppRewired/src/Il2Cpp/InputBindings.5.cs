@@ -7,6 +7,35 @@ namespace Il2Cpp;
 
 public sealed unsafe partial class InputBindings : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeFieldPointer01;
+    private static readonly IntPtr NativeFieldPointer02;
+    private static readonly IntPtr NativeFieldPointer03;
+    private static readonly IntPtr NativeFieldPointer04;
+    private static readonly IntPtr NativeFieldPointer05;
+    private static readonly IntPtr NativeFieldPointer06;
+    private static readonly IntPtr NativeFieldPointer07;
+    private static readonly IntPtr NativeFieldPointer08;
+    private static readonly IntPtr NativeFieldPointer09;
+    private static readonly IntPtr NativeFieldPointer10;
+    private static readonly IntPtr NativeFieldPointer11;
+    private static readonly IntPtr NativeFieldPointer12;
+    private static readonly IntPtr NativeFieldPointer13;
+    private static readonly IntPtr NativeFieldPointer14;
+    private static readonly IntPtr NativeFieldPointer15;
+    private static readonly IntPtr NativeFieldPointer16;
+    private static readonly IntPtr NativeFieldPointer17;
+    private static readonly IntPtr NativeFieldPointer18;
+    private static readonly IntPtr NativeFieldPointer19;
+    private static readonly IntPtr NativeFieldPointer20;
+    private static readonly IntPtr NativeFieldPointer21;
+    private static readonly IntPtr NativeFieldPointer22;
+    private static readonly IntPtr NativeFieldPointer23;
+    private static readonly IntPtr NativeFieldPointer24;
+    private static readonly IntPtr NativeFieldPointer25;
+    private static readonly IntPtr NativeFieldPointer26;
+    private static readonly IntPtr NativeFieldPointer27;
+    private static readonly IntPtr NativeFieldPointer28;
+
     public string LabelText
     {
         get

@@ -12,6 +12,8 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 {
 	public partial class InputConfig : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_Owner;
+
 		public unsafe InputSettings Owner
 		{
 			get

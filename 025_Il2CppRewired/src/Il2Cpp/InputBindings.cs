@@ -7,6 +7,44 @@ namespace Il2Cpp;
 
 public sealed unsafe partial class InputBindings : Il2CppSystem.Object
 {
+    private static readonly nint NativeFieldPointer01;
+    private static readonly nint NativeFieldPointer02;
+    private static readonly nint NativeFieldPointer03;
+    private static readonly nint NativeFieldPointer04;
+    private static readonly nint NativeFieldPointer05;
+    private static readonly nint NativeFieldPointer06;
+    private static readonly nint NativeFieldPointer07;
+    private static readonly nint NativeFieldPointer08;
+    private static readonly nint NativeFieldPointer09;
+    private static readonly nint NativeFieldPointer10;
+    private static readonly nint NativeFieldPointer11;
+    private static readonly nint NativeFieldPointer12;
+    private static readonly nint NativeFieldPointer13;
+    private static readonly nint NativeFieldPointer14;
+    private static readonly nint NativeFieldPointer15;
+    private static readonly nint NativeFieldPointer16;
+    private static readonly nint NativeFieldPointer17;
+    private static readonly nint NativeFieldPointer18;
+    private static readonly nint NativeFieldPointer19;
+    private static readonly nint NativeFieldPointer20;
+    private static readonly nint NativeFieldPointer21;
+    private static readonly nint NativeFieldPointer22;
+    private static readonly nint NativeFieldPointer23;
+    private static readonly nint NativeFieldPointer24;
+    private static readonly nint NativeFieldPointer25;
+    private static readonly nint NativeFieldPointer26;
+    private static readonly nint NativeFieldPointer27;
+    private static readonly nint NativeFieldPointer28;
+    private static readonly nint NativeFieldPointer29;
+    private static readonly nint NativeFieldPointer30;
+    private static readonly nint NativeFieldPointer31;
+    private static readonly nint NativeFieldPointer32;
+    private static readonly nint NativeFieldPointer33;
+    private static readonly nint NativeFieldPointer34;
+    private static readonly nint NativeFieldPointer35;
+    private static readonly nint NativeFieldPointer36;
+    private static readonly nint NativeMethodInfoPtr__ctor_Internal_Void_Int32_InputAction_InputBehavior_ConfigVars_0;
+
 	/// <summary>
 	/// Static constructor: the runtime runs it once, before the first use of any static member of
 	/// this type, so every pointer below is filled before a wrapper can reach it. If any lookup

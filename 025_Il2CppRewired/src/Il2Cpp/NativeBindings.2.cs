@@ -8,6 +8,14 @@ namespace Il2Cpp;
 
 public partial class NativeBindings : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeFieldInfoPtr_AFqELYYIkztkgjNQPErodbzITvIi;
+    private static readonly IntPtr NativeFieldInfoPtr_kfeJnuooCpPgniQYVrswONTPnCzF;
+    private static readonly IntPtr NativeMethodInfoPtr_GbhexxTnOYOfNOHDyKakRZKtMJQd_Public_Static_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_XKoqOcnrUYFWJOkxPUiGxvBBgcMV_Public_Static_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_dJVjwQINugMiBWHJCcCAWebraAoHA_Public_Static_Int32_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_mrkihThKhaBBEethBaFYEZRTtFFe_Public_Static_IntPtr_0;
+
     [CallerCount(2)]
     [CachedScanResults(RefRangeStart = 734436, RefRangeEnd = 734438, XrefRangeStart = 734427, XrefRangeEnd = 734436, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe static int ParseValue(String value)

@@ -7,6 +7,14 @@ namespace Il2Cpp
     {
         public unsafe partial struct CompactRecord2 // sizeof(0x1C)
         {
+            internal static readonly IntPtr NativeFieldInfoPtr_ATSCsdLdraoFvRnTVPeiNZPFiKRb;
+            internal static readonly IntPtr NativeFieldInfoPtr_SgUkbXkyciGxLuEgHqoAxomkexfj;
+            internal static readonly IntPtr NativeFieldInfoPtr_lpGKSStPZfyvIzOOGbofYFgFLYkf;
+            internal static readonly IntPtr NativeFieldInfoPtr_oZZUXLUctEGZkVNiyXWerhhUUDbv;
+            internal static readonly IntPtr NativeFieldInfoPtr_pNAqZOtEcSEdSZcLBHwGHhmLDWqF;
+            internal static readonly IntPtr NativeFieldInfoPtr_vJRgzznARtFzwIEDguZxebxCRWgG;
+            internal static readonly IntPtr NativeFieldInfoPtr_xgshcoMdKZywxzoNTEjaBJkXYCIx;
+
             static CompactRecord2()
             {
                 // The nested class is looked up by its native name under the outer class, so the

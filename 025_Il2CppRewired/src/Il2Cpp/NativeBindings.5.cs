@@ -19,6 +19,15 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
 {
     public partial struct ExtendedSnapshot
     {
+        private static readonly IntPtr NativeFieldInfoPtr_Alpha;
+        private static readonly IntPtr NativeFieldInfoPtr_Beta;
+        private static readonly IntPtr NativeFieldInfoPtr_Delta;
+        private static readonly IntPtr NativeFieldInfoPtr_Gamma;
+        private static readonly IntPtr NativeFieldInfoPtr_Layer;
+        private static readonly IntPtr NativeFieldInfoPtr_Reference;
+        private static readonly IntPtr NativeFieldInfoPtr_Sequence;
+        private static readonly IntPtr NativeFieldInfoPtr_Timestamp;
+
         static ExtendedSnapshot()
         {
             // The nested class is found through the outer class pointer, so NativeBindings must

@@ -7,6 +7,9 @@ public unsafe partial class PlatformInputBridge : Il2CppRewired.PlatformInputMan
 {
     public unsafe partial class IInputHandler : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_anQfbEzTiItFzFgqiDfeePLkOKGt;
+        private static readonly IntPtr NativeMethodInfoPtr_gRSsmEWxaqufFshpTCLCactKztjAA_Public_Void_BvlENjVxDNwQxgqGkaiRychwVIrk_0;
+
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(3)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 735080, RefRangeEnd = 735083, XrefRangeStart = 735068, XrefRangeEnd = 735080, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public void Refresh(ControllerData controllerData)

@@ -12,6 +12,14 @@ namespace Il2Cpp {
         public partial class IInputHandler : Il2CppSystem.Object {
             
             public sealed partial class JoystickRecordEnumerator : Il2CppSystem.Object {
+                private static readonly IntPtr NativeFieldInfoPtr_RLGuEtHhnpkNTschRMXjLvdzHeDJ;
+                private static readonly IntPtr NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA;
+                private static readonly IntPtr NativeFieldInfoPtr_WbajgVkaWrfweNeHxxTywzMrLGaX;
+                private static readonly IntPtr NativeFieldInfoPtr_admBVkMVeLKybohPcBHdGidVgVWv;
+                private static readonly IntPtr NativeFieldInfoPtr_eMlXIkAOyUWMSJUjrvNdwNGHObOu;
+                private static readonly IntPtr NativeFieldInfoPtr_fomFMyGUMVfrGwCRQdxwADwygGZM;
+                private static readonly IntPtr NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc;
+
                 /// <summary>
                 /// Each access looks up the field offset again and reads it at that offset. The
                 /// NotNull conversion needs a live native object behind this wrapper.

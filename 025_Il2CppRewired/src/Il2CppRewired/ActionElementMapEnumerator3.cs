@@ -17,6 +17,37 @@ public sealed partial class Player : Il2CppSystem.Object
         {
             public sealed partial class ActionElementMapEnumerator3 : Il2CppSystem.Object
             {
+                private static readonly IntPtr NativeFieldInfoPtr_DqiNxujXIVppYLSgTbGoADdKcqLdA;
+                private static readonly IntPtr NativeFieldInfoPtr_TrhDamUxueqCSkEpvtNSCLIegOuIA;
+                private static readonly IntPtr NativeFieldInfoPtr_VWJuhMarPHJoQpIRxBQMzorFlSvN;
+                private static readonly IntPtr NativeFieldInfoPtr_WFDgZfrbkFFDqPxyCDQmondgosuR;
+                private static readonly IntPtr NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA;
+                private static readonly IntPtr NativeFieldInfoPtr_XwNgCkzWsLnqEGtGiBzTtzNsBaCO;
+                private static readonly IntPtr NativeFieldInfoPtr_cZqYeytzSjKIsjGttwQJTWKGMCGg;
+                private static readonly IntPtr NativeFieldInfoPtr_ebxItZOVVStwjWqBCGNKRrVNMTfW;
+                private static readonly IntPtr NativeFieldInfoPtr_henBCoCBBEsYqbFecCgTnFXJjmVkA;
+                private static readonly IntPtr NativeFieldInfoPtr_lFcnhoIfNBbtZrqkYbPdaIkPgEhRA;
+                private static readonly IntPtr NativeFieldInfoPtr_nsMwpviuFGuouhaUkIOrruQDPRaK;
+                private static readonly IntPtr NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh;
+                private static readonly IntPtr NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc;
+                private static readonly IntPtr NativeFieldInfoPtr_rxzCxJgOzNeZYmZYuZZEDgysHjYo;
+                private static readonly IntPtr NativeFieldInfoPtr_ryiRFrKpxSqwLDzrCoYfEroyOnVx;
+                private static readonly IntPtr NativeFieldInfoPtr_tdoSUubqvrjVkyLGUgJpcGaeMnAA;
+                private static readonly IntPtr NativeFieldInfoPtr_uivfnjRWWrdUgLYvLPFqMFYqEKSX;
+                private static readonly IntPtr NativeFieldInfoPtr_ulWNJZyyEnulSVWHBNgbhCDfRPIO;
+                private static readonly IntPtr NativeFieldInfoPtr_wYxTVhvWbmyHcxvLNPMbBSWAFevH;
+                private static readonly IntPtr NativeFieldInfoPtr_ziIjgDBgyPPMleXRfMeXDatdFOuR;
+                internal static readonly IntPtr NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_VesDQDtjOiELXiMYMAqncZFyyeXWA_Private_Void_0;
+                private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
                 /// <summary>
                 /// Runs once, before any member of this wrapper is first used. Every native call
                 /// below relies on the pointers cached here, so this lookup order must stay as it

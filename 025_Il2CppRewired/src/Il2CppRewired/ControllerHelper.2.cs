@@ -13,6 +13,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
         {
             public sealed partial class PollingHelperFields : Il2CppSystem.Object
             {
+                private static readonly nint NativeFieldInfoPtr_ByoHNqCnBIlryvJKgibhRQproOEH;
+                private static readonly nint NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA;
+                private static readonly nint NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh;
+                private static readonly nint NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc;
+
                 public unsafe Il2CppRewired.ControllerPollingInfo PollingInfo
                 {
                     get

@@ -9,6 +9,27 @@ public sealed partial class Player : Il2CppSystem.Object
             public sealed partial class ConflictEnumerator<TMap> : Il2CppSystem.Object
             where TMap : ControllerMap
             {
+                private static readonly nint NativeFieldInfoPtr_DZWgHrKcdERMUIuZBulejmRAfgAzD;
+                private static readonly nint NativeFieldInfoPtr_FzIVTGhzUTGOFrTTjTkmrAASaOaE;
+                private static readonly nint NativeFieldInfoPtr_KYhfnMYnRDRatpvjQmThxrTYsdWq;
+                private static readonly nint NativeFieldInfoPtr_LDsvsUfzphTqhhCPxAqOuxCHffBjA;
+                private static readonly nint NativeFieldInfoPtr_NaGJVRjCOxbvAZKZTEClEqJPupwJ;
+                private static readonly nint NativeFieldInfoPtr_OdEmyunVlQEUEheNQETzFwAtIbVT;
+                private static readonly nint NativeFieldInfoPtr_QkXDpcSgREdOFeyzTNsxWxfuETiEA;
+                private static readonly nint NativeFieldInfoPtr_RLGuEtHhnpkNTschRMXjLvdzHeDJ;
+                private static readonly nint NativeFieldInfoPtr_TctgRIWhdzHpBwWokscHdkMdPKcf;
+                private static readonly nint NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA;
+                private static readonly nint NativeFieldInfoPtr_aOSWAyKIuigrWLVsCJQQlMJuRMqN;
+                private static readonly nint NativeFieldInfoPtr_byfiXcYlGTmlkDpoUjorHpNENPjt;
+                private static readonly nint NativeFieldInfoPtr_kQpsXGkeHFYYxmomzIjPkBjbOdSf;
+                private static readonly nint NativeFieldInfoPtr_lFcnhoIfNBbtZrqkYbPdaIkPgEhRA;
+                private static readonly nint NativeFieldInfoPtr_nsMwpviuFGuouhaUkIOrruQDPRaK;
+                private static readonly nint NativeFieldInfoPtr_oEfBHqFyzJqUzStlfyoTEqSMtDAU;
+                private static readonly nint NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh;
+                private static readonly nint NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc;
+                private static readonly nint NativeFieldInfoPtr_ulWNJZyyEnulSVWHBNgbhCDfRPIO;
+                private static readonly nint NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0;
+
                 static ConflictEnumerator()
                 {
                     // Resolves the native class for this closed generic: looks up the nested open

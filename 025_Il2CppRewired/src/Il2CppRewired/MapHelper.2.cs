@@ -14,6 +14,26 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			public sealed partial class ControllerMapEnumerator : Il2CppSystem.Object
 			{
+				private static readonly IntPtr NativeFieldInfoPtr_Controller;
+				private static readonly IntPtr NativeFieldInfoPtr_Count;
+				private static readonly IntPtr NativeFieldInfoPtr_CurrentMap;
+				private static readonly IntPtr NativeFieldInfoPtr_Flags;
+				private static readonly IntPtr NativeFieldInfoPtr_Index;
+				private static readonly IntPtr NativeFieldInfoPtr_Index2;
+				private static readonly IntPtr NativeFieldInfoPtr_ItemIndex;
+				private static readonly IntPtr NativeFieldInfoPtr_OwnerHelper;
+				private static readonly IntPtr NativeFieldInfoPtr_Position;
+				private static readonly IntPtr NativeFieldInfoPtr_Priority;
+				private static readonly IntPtr NativeFieldInfoPtr_Version;
+				private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0;
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0;
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+				private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+				private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
 				// Methods
 
 				[CallerCount(11540), CachedScanResults(RefRangeStart = 6891, RefRangeEnd = 18431, XrefRangeStart = 6891, XrefRangeEnd = 18431, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -4,6 +4,13 @@ namespace Il2CppRewired {
         public sealed partial class ControllerHelper : Il2CppSystem.Object {
             public sealed partial class ConflictCheckingHelper {
                 public sealed partial class ConflictInfoEnumerator : Il2CppSystem.Object {
+                    private static readonly nint NativeFieldInfoPtr_JhhdMSwnbvJoBarIuwsetzsReere;
+                    private static readonly nint NativeFieldInfoPtr_LDsvsUfzphTqhhCPxAqOuxCHffBjA;
+                    private static readonly nint NativeFieldInfoPtr_aOSWAyKIuigrWLVsCJQQlMJuRMqN;
+                    private static readonly nint NativeFieldInfoPtr_lFcnhoIfNBbtZrqkYbPdaIkPgEhRA;
+                    private static readonly nint NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc;
+                    private static readonly nint NativeFieldInfoPtr_ulWNJZyyEnulSVWHBNgbhCDfRPIO;
+
                     public unsafe ConflictCheckingHelper Helper { get {
                             // The field offset is looked up from the native field info on every
                             // access and added to the object's base address.

@@ -11,6 +11,29 @@ public sealed partial class Player : Il2CppSystem.Object
         {
             public sealed unsafe partial class ControllerMapFields<T> : Il2CppSystem.Object where T : ControllerMap
             {
+                private static readonly IntPtr NativeFieldInfoPtr_BIFuNVqsRulRbqBDMUppZyBPkjnf;
+                private static readonly IntPtr NativeFieldInfoPtr_LSYPyzQyMSAqVaugPDRbLHUgcfCJ;
+                private static readonly IntPtr NativeFieldInfoPtr_NOreIpDelhFBGiLUUpcvvZoNUzCpA;
+                private static readonly IntPtr NativeFieldInfoPtr_PdUIbGNEPfuGTInEpdmodejlbjJcA;
+                private static readonly IntPtr NativeFieldInfoPtr_TrhDamUxueqCSkEpvtNSCLIegOuIA;
+                private static readonly IntPtr NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA;
+                private static readonly IntPtr NativeFieldInfoPtr_coVOkATxnAKYYwLMThqKylVfaeGN;
+                private static readonly IntPtr NativeFieldInfoPtr_cqdTSHyTzWLJqgtyRxoUIOQYVkzi;
+                private static readonly IntPtr NativeFieldInfoPtr_nsMwpviuFGuouhaUkIOrruQDPRaK;
+                private static readonly IntPtr NativeFieldInfoPtr_oTBBELKnaxDqNEfbdIWuKBpLQGRzA;
+                private static readonly IntPtr NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh;
+                private static readonly IntPtr NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc;
+                private static readonly IntPtr NativeFieldInfoPtr_uDUIffKNCAMTyuNUqMgncFZIAAwgB;
+                private static readonly IntPtr NativeFieldInfoPtr_wYxTVhvWbmyHcxvLNPMbBSWAFevH;
+                private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1___0;
+                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get___0;
+                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+                private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+                private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
                 /// <summary>
                 /// This wraps an existing native object at the given address. It does not allocate
                 /// or construct a native instance.

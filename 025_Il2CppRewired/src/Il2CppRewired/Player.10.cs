@@ -12,6 +12,14 @@ namespace Il2CppRewired
             {
                 public sealed partial class ElementAssignmentConflictInfoEnumerator : Il2CppSystem.Object
                 {
+                    internal static readonly IntPtr NativeFieldInfoPtr_ConflictCount;
+                    internal static readonly IntPtr NativeFieldInfoPtr_JhhdMSwnbvJoBarIuwsetzsReere;
+                    internal static readonly IntPtr NativeFieldInfoPtr_LDsvsUfzphTqhhCPxAqOuxCHffBjA;
+                    internal static readonly IntPtr NativeFieldInfoPtr_aOSWAyKIuigrWLVsCJQQlMJuRMqN;
+                    internal static readonly IntPtr NativeFieldInfoPtr_lFcnhoIfNBbtZrqkYbPdaIkPgEhRA;
+                    internal static readonly IntPtr NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc;
+                    internal static readonly IntPtr NativeFieldInfoPtr_ulWNJZyyEnulSVWHBNgbhCDfRPIO;
+
                     public unsafe Player.ControllerHelper.ConflictCheckingHelper OwnerHelper
                     {
                         get

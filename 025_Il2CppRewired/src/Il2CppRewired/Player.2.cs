@@ -6,6 +6,15 @@ namespace Il2CppRewired
 {
     public sealed partial class Player : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr_Description;
+        private static readonly nint NativeFieldInfoPtr_Index;
+        private static readonly nint NativeFieldInfoPtr_IsActive;
+        private static readonly nint NativeFieldInfoPtr_IsReady;
+        private static readonly nint NativeFieldInfoPtr_Label;
+        private static readonly nint NativeMethodInfoPtr_Initialize_Internal_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Reset_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Internal_Void_Boolean_Int32_String_String_Data_Helper_Options_0;
+
         /// <summary>
         /// Runs once, the first time the type is touched, before any member is used. If any
         /// statement here throws, the runtime marks the type as failed and every later use of

@@ -8,6 +8,10 @@ namespace Il2CppRewired
             {
                 public sealed partial class ControllerMapHolder<T> : Il2CppSystem.Object where T : ControllerMap
                 {
+                    internal static readonly nint NativeFieldInfoPtr_Id;
+                    internal static readonly nint NativeFieldInfoPtr_Maps;
+                    internal static readonly nint NativeFieldInfoPtr_Version;
+
                     /// <summary>
                     /// Reads the native field at this object's base address plus the field offset
                     /// reported by the runtime. Il2CppObjectBaseToPtrNotNull throws if the wrapper

@@ -21,6 +21,8 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_AddEmptyMap_Public_Void_Int32_String_String_0<T>
                 {
+                    private static readonly IntPtr NativeMethodInfoPtr_AddEmptyMap_Public_Void_Int32_String_String_0;
+
                     /// <summary>
                     /// The initializer runs once for each closed type T, on first use of Pointer,
                     /// and the result stays cached in that per-T static field for the life of the
@@ -42,6 +44,8 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_RemoveMap_Public_Void_Int32_Int32_0<T>
                 {
+                    private static readonly IntPtr NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_Int32_0;
+
                     /// <summary>
                     /// The type argument array has exactly one element, matching the single generic
                     /// parameter. Supplying a different count makes MakeGenericMethod throw during
@@ -58,6 +62,8 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_RemoveMap_Public_Void_Int32_Int32_Int32_0<T>
                 {
+                    private static readonly IntPtr NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_Int32_Int32_0;
+
                     /// <summary>
                     /// Only the source handle differs from the two-int RemoveMap store. Keep the
                     /// field name and the handle paired, or calls will reach the wrong overload
@@ -74,6 +80,8 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_RemoveMap_Public_Void_Int32_String_String_0<T>
                 {
+                    private static readonly IntPtr NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_String_String_0;
+
                     /// <summary>
                     /// A handle for the wrong overload here would not fail at lookup. It would only
                     /// fail or misbehave when the native method is invoked with these arguments.
@@ -89,6 +97,8 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_ClearMaps_Public_Void_Boolean_0<T>
                 {
+                    private static readonly IntPtr NativeMethodInfoPtr_ClearMaps_Public_Void_Boolean_0;
+
                     /// <summary>
                     /// Il2CppObjectBaseToPtrNotNull throws on a null result from MakeGenericMethod
                     /// instead of passing a zero pointer on to il2cpp_method_get_from_reflection.
@@ -105,6 +115,8 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_ClearMapsInCategory_Public_Void_Int32_Boolean_0<T>
                 {
+                    private static readonly IntPtr NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Boolean_0;
+
                     /// <summary>
                     /// The owning class pointer passed to il2cpp_method_get_object is always
                     /// MapHelper's, never T's. T only enters through the type argument.
@@ -120,6 +132,8 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_ClearMapsInCategory_Public_Void_String_Boolean_0<T>
                 {
+                    private static readonly IntPtr NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_Boolean_0;
+
                     internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_Boolean_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[]
                     {
                         Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
@@ -131,6 +145,8 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_ClearMapsInCategory_Public_Void_Int32_Int32_Boolean_0<T>
                 {
+                    private static readonly IntPtr NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Int32_Boolean_0;
+
                     internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Int32_Boolean_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[]
                     {
                         Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
@@ -142,6 +158,8 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_ClearMapsInCategory_Public_Void_String_String_Boolean_0<T>
                 {
+                    private static readonly IntPtr NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_String_Boolean_0;
+
                     internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_String_Boolean_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[]
                     {
                         Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
@@ -153,6 +171,8 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_ClearMapsInLayout_Public_Void_Int32_Boolean_0<T>
                 {
+                    private static readonly IntPtr NativeMethodInfoPtr_ClearMapsInLayout_Public_Void_Int32_Boolean_0;
+
                     internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ClearMapsInLayout_Public_Void_Int32_Boolean_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[]
                     {
                         Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
@@ -164,6 +184,8 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_ClearMapsInLayout_Public_Void_String_Boolean_0<T>
                 {
+                    private static readonly IntPtr NativeMethodInfoPtr_ClearMapsInLayout_Public_Void_String_Boolean_0;
+
                     internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ClearMapsInLayout_Public_Void_String_Boolean_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[]
                     {
                         Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
@@ -175,6 +197,8 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_ClearMapsForController_Public_Void_Int32_Boolean_0<T>
                 {
+                    private static readonly IntPtr NativeMethodInfoPtr_ClearMapsForController_Public_Void_Int32_Boolean_0;
+
                     internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ClearMapsForController_Public_Void_Int32_Boolean_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[]
                     {
                         Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
@@ -186,6 +210,8 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_ClearMapsForController_Public_Void_Int32_Int32_Boolean_0<T>
                 {
+                    private static readonly IntPtr NativeMethodInfoPtr_ClearMapsForController_Public_Void_Int32_Int32_Boolean_0;
+
                     internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ClearMapsForController_Public_Void_Int32_Int32_Boolean_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[]
                     {
                         Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
@@ -197,6 +223,8 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_ClearMapsForController_Public_Void_Int32_String_Boolean_0<T>
                 {
+                    private static readonly IntPtr NativeMethodInfoPtr_ClearMapsForController_Public_Void_Int32_String_Boolean_0;
+
                     internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ClearMapsForController_Public_Void_Int32_String_Boolean_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[]
                     {
                         Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
@@ -208,6 +236,8 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_ClearMapsForControllerInLayout_Public_Void_Int32_Int32_Boolean_0<T>
                 {
+                    private static readonly IntPtr NativeMethodInfoPtr_ClearMapsForControllerInLayout_Public_Void_Int32_Int32_Boolean_0;
+
                     internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ClearMapsForControllerInLayout_Public_Void_Int32_Int32_Boolean_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[]
                     {
                         Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
@@ -219,6 +249,8 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_ClearMapsForControllerInLayout_Public_Void_Int32_String_Boolean_0<T>
                 {
+                    private static readonly IntPtr NativeMethodInfoPtr_ClearMapsForControllerInLayout_Public_Void_Int32_String_Boolean_0;
+
                     internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ClearMapsForControllerInLayout_Public_Void_Int32_String_Boolean_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[]
                     {
                         Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
@@ -231,6 +263,8 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_GetMapSaveData_Public_Il2CppArrayBase_1_T_Int32_Boolean_0<T>
                 {
+                    private static readonly IntPtr NativeMethodInfoPtr_GetMapSaveData_Public_Il2CppArrayBase_1_T_Int32_Boolean_0;
+
                     /// <summary>
                     /// The cached pointer is tied to T. Reusing it for another element type would
                     /// make the native side treat the array with the wrong element layout.
@@ -247,6 +281,8 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_GetAllMapSaveData_Public_Il2CppArrayBase_1_T_Boolean_0<T>
                 {
+                    private static readonly IntPtr NativeMethodInfoPtr_GetAllMapSaveData_Public_Il2CppArrayBase_1_T_Boolean_0;
+
                     internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetAllMapSaveData_Public_Il2CppArrayBase_1_T_Boolean_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[]
                     {
                         Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
@@ -261,6 +297,8 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class PrivateHelperMethodStore<T_1>
                 {
+                    private static readonly IntPtr NativeMethodInfoPtr_ekxyVHGIJzFMMwjCnzJxLfkIPQPC_Private_dihEUrQNipaQPCsNLTCSpSRxZCCBA_0;
+
                     /// <summary>
                     /// T_1 plays the same role as T in the public stores. Only the parameter name
                     /// differs, and each closed T_1 still gets its own cached pointer.
@@ -277,6 +315,8 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_dKwZqHDpvPyVxluFLCOpfuvhSYoC_Private_IList_1___Int32_0<T_1>
                 {
+                    private static readonly IntPtr NativeMethodInfoPtr_dKwZqHDpvPyVxluFLCOpfuvhSYoC_Private_IList_1___Int32_0;
+
                     internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_dKwZqHDpvPyVxluFLCOpfuvhSYoC_Private_IList_1___Int32_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[]
                     {
                         Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T_1>.NativeClassPtr))
@@ -289,6 +329,8 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_dKwZqHDpvPyVxluFLCOpfuvhSYoC_Private_IList_1___Controller_0<T_1>
                 {
+                    private static readonly IntPtr NativeMethodInfoPtr_dKwZqHDpvPyVxluFLCOpfuvhSYoC_Private_IList_1___Controller_0;
+
                     /// <summary>
                     /// Swapping this handle with the int overload's still passes lookup, because
                     /// both are generic with one parameter, so a mismatch would only show up at
@@ -306,6 +348,8 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_LrENarodUunLyJqWUoqbjBXZEZgV_Private_Il2CppArrayBase_1___Int32_Boolean_0<T_1>
                 {
+                    private static readonly IntPtr NativeMethodInfoPtr_LrENarodUunLyJqWUoqbjBXZEZgV_Private_Il2CppArrayBase_1___Int32_Boolean_0;
+
                     internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_LrENarodUunLyJqWUoqbjBXZEZgV_Private_Il2CppArrayBase_1___Int32_Boolean_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[]
                     {
                         Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T_1>.NativeClassPtr))
@@ -318,6 +362,8 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_PKIOqdpDSuhiDhZkevwmhConcYRFA_Private_Il2CppArrayBase_1___Boolean_0<T_1>
                 {
+                    private static readonly IntPtr NativeMethodInfoPtr_PKIOqdpDSuhiDhZkevwmhConcYRFA_Private_Il2CppArrayBase_1___Boolean_0;
+
                     internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_PKIOqdpDSuhiDhZkevwmhConcYRFA_Private_Il2CppArrayBase_1___Boolean_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[]
                     {
                         Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T_1>.NativeClassPtr))
@@ -330,6 +376,8 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_VrVFQbtxevGyXcZIQXrDzoJOWMOj_Private_IEnumerable_1___Int32_Int32_0<T_1>
                 {
+                    private static readonly IntPtr NativeMethodInfoPtr_VrVFQbtxevGyXcZIQXrDzoJOWMOj_Private_IEnumerable_1___Int32_Int32_0;
+
                     /// <summary>
                     /// As with every store here, the pointer is resolved once per T_1 on first
                     /// read. The first call for each new element type pays the cost of reflection

@@ -7,6 +7,9 @@ namespace Il2CppRewired
 {
 public sealed partial class Player : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeMethodInfoPtr_SzMDwBjONVYpIlVKYMdemgqrTsdE_Internal_set_Void_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_wxWYiGmosYAokpjbNCPfglbDmbmj_Internal_set_Void_String_0;
+
     // Properties
     public unsafe int id
     {

@@ -14,6 +14,16 @@ namespace Il2CppRewired
             {
                 public unsafe sealed partial class PollingEnumerator : Il2CppSystem.Object
                 {
+                    internal static readonly nint NativeFieldInfoPtr_ByoHNqCnBIlryvJKgibhRQproOEH;
+                    internal static readonly nint NativeFieldInfoPtr_FJNDQxjdrJIoOIdWnoBuGEBXhNlS;
+                    internal static readonly nint NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA;
+                    internal static readonly nint NativeFieldInfoPtr_ZzYFNPAvyWAxkEEkaTummHdYwOeuB;
+                    internal static readonly nint NativeFieldInfoPtr_nsMwpviuFGuouhaUkIOrruQDPRaK;
+                    internal static readonly nint NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh;
+                    internal static readonly nint NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc;
+                    internal static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
+                    internal static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
                     /// <summary>
                     /// This calls the native explicit implementation of the generic GetEnumerator
                     /// through its method info. It takes no arguments, so null is passed for the

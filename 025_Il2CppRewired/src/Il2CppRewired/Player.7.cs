@@ -17,6 +17,11 @@ public sealed partial class Player : Il2CppSystem.Object
 	{
 		public sealed partial class ConflictCheckingHelper : CodeHelper
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_RmJWEGjvDhjDPAaKbvYAOKLsNdUK;
+			private static readonly IntPtr NativeFieldInfoPtr_pAnlPHssPWhELmWfyCJGNCqrSUfI;
+			private static readonly IntPtr NativeMethodInfoPtr_BMimXQSqQsulxhSzFeHSMDkIGJyM_Private_Boolean_InputMapCategory_ControllerMap_0;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_0;
+
 			public unsafe Player PlayerOwner
 			{
 				get

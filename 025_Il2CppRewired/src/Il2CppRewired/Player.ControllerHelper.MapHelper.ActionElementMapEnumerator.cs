@@ -15,6 +15,12 @@ public sealed partial class Player : Il2CppSystem.Object
 	{
 		public sealed partial class MapHelper : Il2CppRewired.Utils.Classes.CodeHelper
 		{
+			internal static readonly IntPtr NativeFieldInfoPtr_LayoutId;
+			internal static readonly IntPtr NativeFieldInfoPtr_RmJWEGjvDhjDPAaKbvYAOKLsNdUK;
+			internal static readonly IntPtr NativeFieldInfoPtr_ZQrAwhiuqhAHEFGtFiiMyQUsxclkb;
+			internal static readonly IntPtr NativeFieldInfoPtr_pAnlPHssPWhELmWfyCJGNCqrSUfI;
+			internal static readonly IntPtr NativeFieldInfoPtr_pYmQyuRSFYLdqrMexTJjyqZHewmbA;
+
 			/// <summary>
 			/// The owning player reference held by the native helper; read and write both act on
 			/// the live native field, not a managed copy.

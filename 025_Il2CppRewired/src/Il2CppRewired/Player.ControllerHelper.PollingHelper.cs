@@ -23,6 +23,25 @@ namespace Il2CppRewired
         {
             public sealed partial class PollingHelper : CodeHelper
             {
+                internal static readonly IntPtr NativeFieldInfoPtr_RmJWEGjvDhjDPAaKbvYAOKLsNdUK;
+                internal static readonly IntPtr NativeFieldInfoPtr_pAnlPHssPWhELmWfyCJGNCqrSUfI;
+                internal static readonly IntPtr NativeFieldInfoPtr_qyzkTZQhpgblFfmcXOHnRYWaEPVt;
+                internal static readonly IntPtr NativeMethodInfoPtr_AqVPBRDmnlnweHyzmFUaoSxIOCAT_Private_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_FlytRvKUsorPOunXMKhENhPzQncb_Private_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_KlRdlMvjpzBNmrFlzvcBxFxOXAwl_Private_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_KnKdyFmOYaRFOeRHYSQUiCouOQFP_Private_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_MKVADndZKjmbHhiLEOBsDrbvLJKl_Private_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_NsvBBzkszJnHFbYdcAsZFQRkxIUR_Private_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_TWlCfDdVOQtYijcrWPvptMkWzLGCA_Private_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_UnVOfOlOJkeyHqUPdRtIlIUPofkB_Private_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_bNgndXnCfxDFeWgOWaXkgRWxAdGz_Private_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_bVxWigmMUQmDYOYmQogdxFiygpXn_Private_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_hniecCMeCLXFQGBFdCyDKctOEWIfA_Private_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_jslfblandsrRsQNlJVnJguDPXaSq_Private_IEnumerable_1_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_lDGzTPzAUnbgDLktklBleasXWpEC_Private_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_ueOfLpKmJnYImwDiidBXUjXkhcpBb_Private_ControllerPollingInfo_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_ytsBoVIccVAgVzFIAwgICIUvqpDY_Private_IEnumerable_1_ControllerPollingInfo_0;
+
                 public sealed partial class PollingEnumeratorHolder : Il2CppSystem.Object
                 {
                     /// <summary>

@@ -164,6 +164,13 @@ namespace Il2CppRewired
 
                 public sealed partial class PollingHelperFields : Il2CppSystem.Object
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_ByoHNqCnBIlryvJKgibhRQproOEH;
+                    private static readonly IntPtr NativeFieldInfoPtr_FJNDQxjdrJIoOIdWnoBuGEBXhNlS;
+                    private static readonly IntPtr NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA;
+                    private static readonly IntPtr NativeFieldInfoPtr_ZzYFNPAvyWAxkEEkaTummHdYwOeuB;
+                    private static readonly IntPtr NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh;
+                    private static readonly IntPtr NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc;
+
                     /// <summary>
                     /// This field holds an inner sequence of polling results stored on the native
                     /// object.

@@ -13,6 +13,8 @@ namespace Il2CppRewired
 			{
 				public sealed partial class PollingEnumeratorHolder : Il2CppSystem.Object
 				{
+					internal static readonly IntPtr NativeFieldInfoPtr_lWFXrVbpEPrVLNJzhbAmknKTRwscA;
+
 					/// <summary>
 					/// The getter maps a zero native pointer to null, otherwise it fetches a pooled
 					/// wrapper for that pointer. The setter goes through the GC write barrier

@@ -16,6 +16,11 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			public sealed partial class PollingHelperState : Il2CppSystem.Object
 			{
+				private static readonly IntPtr NativeFieldInfoPtr_ByoHNqCnBIlryvJKgibhRQproOEH;
+				private static readonly IntPtr NativeFieldInfoPtr_FJNDQxjdrJIoOIdWnoBuGEBXhNlS;
+				private static readonly IntPtr NativeFieldInfoPtr_ZzYFNPAvyWAxkEEkaTummHdYwOeuB;
+				private static readonly IntPtr NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc;
+
 				/// <summary>
 				/// Reads and writes the native int field directly at the object's base address plus
 				/// the field offset the runtime reports, so the value is always the live native

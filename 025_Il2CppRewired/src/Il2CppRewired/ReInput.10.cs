@@ -18,6 +18,12 @@ namespace Il2CppRewired
 		{
 			public sealed partial class PollingHelper : CodeHelper
 			{
+				internal static readonly IntPtr NativeMethodInfoPtr_KlRdlMvjpzBNmrFlzvcBxFxOXAwl_Private_IEnumerable_1_ControllerPollingInfo_0;
+				internal static readonly IntPtr NativeMethodInfoPtr_TWlCfDdVOQtYijcrWPvptMkWzLGCA_Private_IEnumerable_1_ControllerPollingInfo_0;
+				internal static readonly IntPtr NativeMethodInfoPtr_bVxWigmMUQmDYOYmQogdxFiygpXn_Private_IEnumerable_1_ControllerPollingInfo_0;
+				internal static readonly IntPtr NativeMethodInfoPtr_hniecCMeCLXFQGBFdCyDKctOEWIfA_Private_IEnumerable_1_ControllerPollingInfo_0;
+				internal static readonly IntPtr NativeMethodInfoPtr_ytsBoVIccVAgVzFIAwgICIUvqpDY_Private_IEnumerable_1_ControllerPollingInfo_0;
+
 				/// <summary>
 				/// Returns the native sequence of every pollable controller input. The four methods
 				/// after it differ only in the native method they invoke, so a change to the call

@@ -16,6 +16,26 @@ namespace Il2CppRewired
             {
                 public sealed partial class ConflictInfoEnumerator2 : Il2CppSystem.Object
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_FzIVTGhzUTGOFrTTjTkmrAASaOaE;
+                    private static readonly IntPtr NativeFieldInfoPtr_LDsvsUfzphTqhhCPxAqOuxCHffBjA;
+                    private static readonly IntPtr NativeFieldInfoPtr_RLGuEtHhnpkNTschRMXjLvdzHeDJ;
+                    private static readonly IntPtr NativeFieldInfoPtr_UanDDucKGLVGqCdlTOkVEAUKZkzVb;
+                    private static readonly IntPtr NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA;
+                    private static readonly IntPtr NativeFieldInfoPtr_aOSWAyKIuigrWLVsCJQQlMJuRMqN;
+                    private static readonly IntPtr NativeFieldInfoPtr_boBFAkdBAKlPrSFCQsZnGpxOIoCSA;
+                    private static readonly IntPtr NativeFieldInfoPtr_cUHnHuPPzJGrqrGnKazYcdkwAwUp;
+                    private static readonly IntPtr NativeFieldInfoPtr_cfIwoFLmlxZpRFfdZuwRICjvJDIv;
+                    private static readonly IntPtr NativeFieldInfoPtr_gSEFcCeHURfptAGNItJNFtHmcbusc;
+                    private static readonly IntPtr NativeFieldInfoPtr_hdMbhGEqhvEklqAGHkyXTyUedWxPA;
+                    private static readonly IntPtr NativeFieldInfoPtr_lFcnhoIfNBbtZrqkYbPdaIkPgEhRA;
+                    internal static readonly IntPtr NativeFieldInfoPtr_nsMwpviuFGuouhaUkIOrruQDPRaK;
+                    internal static readonly IntPtr NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh;
+                    private static readonly IntPtr NativeFieldInfoPtr_ukBoRQpPiWceKMneTzNsWBFPdazgA;
+                    private static readonly IntPtr NativeFieldInfoPtr_ulWNJZyyEnulSVWHBNgbhCDfRPIO;
+                    private static readonly IntPtr NativeFieldInfoPtr_xxGwKTLfuxfhPWQsrhNSzuPIBlob;
+                    private static readonly IntPtr NativeFieldInfoPtr_zVptjvEPWKcqUenQOBIZDSXGuiuKb;
+                    internal static readonly IntPtr NativeMethodInfoPtr_KTncytgXlhDeiAnrWOEcHrXUylBbA_Private_Void_0;
+
                     static ConflictInfoEnumerator2()
                     {
                         // The wrapped type is looked up as a nested type of ConflictCheckingHelper

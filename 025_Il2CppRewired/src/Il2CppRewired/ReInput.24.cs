@@ -13,6 +13,8 @@ namespace Il2CppRewired
         {
             public partial class ControllerTuning : Il2CppSystem.Object
             {
+                internal static readonly nint NativeFieldInfoPtr_kJMPzskpqtWvRtoXlnxwmmcRCOoy;
+
                 public unsafe float FirstFloat
                 {
                     get

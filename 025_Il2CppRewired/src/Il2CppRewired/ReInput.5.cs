@@ -12,6 +12,36 @@ using Il2CppInterop.Common;
 
 namespace Il2CppRewired {
     public abstract unsafe partial class ReInput : Il2CppSystem.Object {
+        private static readonly nint NativeMethodInfoPtr_ApplyPlatformSettings_Private_Static_Void_0;
+        private static readonly nint NativeMethodInfoPtr_CheckInitialized_Internal_Static_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_CheckRewiredVersionCompatibility_Internal_Static_Void_0;
+        private static readonly nint NativeMethodInfoPtr_ClearInputCallbacks_Internal_Static_Void_0;
+        private static readonly nint NativeMethodInfoPtr_ClearPlatformCaches_Private_Static_Void_0;
+        private static readonly nint NativeMethodInfoPtr_DisposePlatformHandles_Private_Static_Void_0;
+        private static readonly nint NativeMethodInfoPtr_EditorUpdate_Internal_Static_Void_0;
+        private static readonly nint NativeMethodInfoPtr_GetCurrentTime_Internal_Static_Single_0;
+        private static readonly nint NativeMethodInfoPtr_GetHardwareJoystickMap_InputManager_Internal_Static_HardwareJoystickMap_InputManager_BridgedControllerHWInfo_0;
+        private static readonly nint NativeMethodInfoPtr_GetNewJoystickId_Internal_Static_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_HandleCallbackException_Internal_Static_Void_String_Exception_0;
+        private static readonly nint NativeMethodInfoPtr_HandleExternException_Internal_Static_Void_String_Exception_0;
+        private static readonly nint NativeMethodInfoPtr_HandleExternalInterfaceException_Internal_Static_Void_String_Exception_0;
+        private static readonly nint NativeMethodInfoPtr_Initialize_Internal_Static_Void_InputManager_Base_Func_2_ConfigVars_Object_ConfigVars_ControllerDataFiles_UserData_PlatformSettings_Action_1_Platform_0;
+        private static readonly nint NativeMethodInfoPtr_OnControllerDisconnected_Private_Static_Void_ControllerDisconnectedEventArgs_0;
+        private static readonly nint NativeMethodInfoPtr_OnControllerStatusChangedHandled_Private_Static_Void_ControllerStatusChangedEventArgs_0;
+        private static readonly nint NativeMethodInfoPtr_OnControllerStatusChangedLate_Private_Static_Void_ControllerStatusChangedEventArgs_0;
+        private static readonly nint NativeMethodInfoPtr_OnControllerStatusChanged_Private_Static_Void_ControllerStatusChangedEventArgs_0;
+        private static readonly nint NativeMethodInfoPtr_ProcessPendingUpdates_Internal_Static_Void_0;
+        private static readonly nint NativeMethodInfoPtr_RefreshControllers_Internal_Static_Void_0;
+        private static readonly nint NativeMethodInfoPtr_ReleaseNativeResources_Internal_Static_Void_0;
+        private static readonly nint NativeMethodInfoPtr_ResetSessionPrivate_Private_Static_Void_0;
+        private static readonly nint NativeMethodInfoPtr_ResetStatePrivate_Private_Static_Void_0;
+        private static readonly nint NativeMethodInfoPtr_SetDebugLogPrefix_Private_Static_Void_String_0;
+        private static readonly nint NativeMethodInfoPtr_ShowDebugOverlay_Internal_Static_Void_0;
+        private static readonly nint NativeMethodInfoPtr_ShutdownInternal_Internal_Static_Void_0;
+        private static readonly nint NativeMethodInfoPtr_StartupPrivate_Private_Static_Void_0;
+        private static readonly nint NativeMethodInfoPtr_UnregisterBridgedController_Private_Static_Void_BridgedController_0;
+        private static readonly nint NativeMethodInfoPtr_get_timeScalePauseChangedCount_Internal_Static_get_Int32_0;
+
 
         #region Methods
 

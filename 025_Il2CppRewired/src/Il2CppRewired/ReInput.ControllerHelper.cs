@@ -15,6 +15,16 @@ namespace Il2CppRewired
             {
                 public unsafe sealed partial class ConflictCheckData : Il2CppSystem.Object
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_FzIVTGhzUTGOFrTTjTkmrAASaOaE;
+                    private static readonly IntPtr NativeFieldInfoPtr_LDsvsUfzphTqhhCPxAqOuxCHffBjA;
+                    private static readonly IntPtr NativeFieldInfoPtr_RLGuEtHhnpkNTschRMXjLvdzHeDJ;
+                    private static readonly IntPtr NativeFieldInfoPtr_aOSWAyKIuigrWLVsCJQQlMJuRMqN;
+                    private static readonly IntPtr NativeFieldInfoPtr_cUHnHuPPzJGrqrGnKazYcdkwAwUp;
+                    private static readonly IntPtr NativeFieldInfoPtr_hdMbhGEqhvEklqAGHkyXTyUedWxPA;
+                    private static readonly IntPtr NativeFieldInfoPtr_ktIOzXLpGHhroWqdLsvaLJACCNeb;
+                    private static readonly IntPtr NativeFieldInfoPtr_lFcnhoIfNBbtZrqkYbPdaIkPgEhRA;
+                    private static readonly IntPtr NativeFieldInfoPtr_ulWNJZyyEnulSVWHBNgbhCDfRPIO;
+
                     /// <summary>
                     /// The getter returns a copy of the native struct, so changing fields on the
                     /// returned value leaves the record untouched; read it, modify it, then assign
@@ -51,6 +61,8 @@ namespace Il2CppRewired
 
             private sealed unsafe class MethodInfoStoreGeneric_GetController_Public_T_Int32_0<T>
             {
+                private static readonly IntPtr NativeMethodInfoPtr_GetController_Public_T_Int32_0;
+
                 /// <summary>
                 /// C# creates one static field per closed generic type, so the generic method is
                 /// made for T only once, on first use of this class. Later calls reuse the cached
@@ -62,6 +74,8 @@ namespace Il2CppRewired
 
             private sealed unsafe class MethodInfoStoreGeneric_GetControllerTemplates_Public_IList_1_TInterface_0<TInterface>
             {
+                private static readonly IntPtr NativeMethodInfoPtr_GetControllerTemplates_Public_IList_1_TInterface_0;
+
                 /// <summary>
                 /// This resolves once per TInterface, as above, using the native class of the
                 /// requested interface.
@@ -71,6 +85,8 @@ namespace Il2CppRewired
 
             private sealed unsafe class MethodInfoStoreGeneric_GetLastActiveController_Public_T_0<T>
             {
+                private static readonly IntPtr NativeMethodInfoPtr_GetLastActiveController_Public_T_0;
+
                 /// <summary>
                 /// This resolves once per T, as above, for the overload that takes no player or
                 /// controller id.

@@ -6,6 +6,20 @@ public abstract unsafe partial class ReInput : Il2CppSystem.Object
 {
     public sealed partial class ErrorCallbackCache : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___9;
+        private static readonly IntPtr NativeFieldInfoPtr___9__228_0;
+        private static readonly IntPtr NativeMethodInfoPtr_DBUYRtOtzamFmTgrzcCtHtBcCplNA_Internal_Void_Exception_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UcUxjzkyIYmqlaolmBmhZZVfAlRg_Internal_Void_Exception_0;
+        private static readonly IntPtr NativeMethodInfoPtr_YquNSiPDMSpAIsJOkZnIfkiRAQUY_Internal_Void_Exception_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_dvCgKLMTuiKSDFzlpPpnuAOPUVJE_Internal_Void_Exception_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ekelVMAKaueYTmwhIWxiVlRUaxyi_Internal_Void_Exception_0;
+        private static readonly IntPtr NativeMethodInfoPtr_grbLqFGLabeSHeaWiLxYNzuSdcAF_Internal_Void_Exception_0;
+        private static readonly IntPtr NativeMethodInfoPtr_gycGUKUnJZsUPFpxHCXctnnrPToh_Internal_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_oEeQfglgxvJOnuGNUoxokzplVopr_Internal_Void_Exception_0;
+        private static readonly IntPtr NativeMethodInfoPtr_raLgQuvAlGGQnDJHJHHRicXBKBoFA_Internal_Void_Exception_0;
+        private static readonly IntPtr NativeMethodInfoPtr_tOgPIZblgCewszQtnCDuATmjLYHs_Internal_Void_Exception_0;
+
         static ErrorCallbackCache()
         {
             // The nested type is looked up by name inside ReInput's native class. ReInput's class

@@ -11,6 +11,24 @@ public abstract unsafe partial class ReInput
     {
         public partial class ControllerTuning : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr_EiVGZKAYWcuaDVthrugosDBleluvA;
+            private static readonly nint NativeFieldInfoPtr_ifduUJoPiIiMwgdlcWzbNALFOHho;
+            private static readonly nint NativeFieldInfoPtr_kJMPzskpqtWvRtoXlnxwmmcRCOoy;
+            private static readonly nint NativeFieldInfoPtr_nMPKTxaUxonredlGBPXSCLnWHRrS;
+            private static readonly nint NativeFieldInfoPtr_ncARroZJcnkuzQssyvPcuOKZyrVb;
+            private static readonly nint NativeFieldInfoPtr_pZSZYlwbJRkOYlxxiiixYMosGemGA;
+            private static readonly nint NativeFieldInfoPtr_rPOdxriBDXgYsIWljQcNndAyCLduA;
+            private static readonly nint NativeFieldInfoPtr_rYUadaELJpihkTrqViRIBtIzZMUU;
+            private static readonly nint NativeMethodInfoPtr_DlihmHfGfjhmSOQgniwbvuSwfIpJ_Public_Void_0;
+            private static readonly nint NativeMethodInfoPtr_JXXmEvfBiMLpMmKuPDkXTxRgtqGe_Public_get_Double_0;
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_UpdateLoopType_0;
+            private static readonly nint NativeMethodInfoPtr_bsFUiHUrSZIaHcqJNqNTbpeolakK_Public_get_UInt32_0;
+            private static readonly nint NativeMethodInfoPtr_misBbAORCGuWuPgeuMiAkRyHPNBv_Public_get_Single_0;
+            private static readonly nint NativeMethodInfoPtr_uBgvPhHigeWEXeKLkgDKnZOselLO_Public_get_Double_0;
+            private static readonly nint NativeMethodInfoPtr_vVSCdzVZFUcrmVfuUNZWdDoWMyPS_Public_get_UInt32_0;
+            private static readonly nint NativeMethodInfoPtr_wWymnBIDwjPpgWSiVHYUnwxplUXK_Public_get_Single_0;
+            private static readonly nint NativeMethodInfoPtr_zkqSkvIJAvQuOjTMznoBwNcxvHFD_Public_get_Double_0;
+
             /// <summary>
             /// Resolves the native class and every field and method handle once, before any member
             /// of this wrapper runs; each accessor below relies on these handles being set.

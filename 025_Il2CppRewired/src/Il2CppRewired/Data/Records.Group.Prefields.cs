@@ -10,6 +10,12 @@ public sealed partial class UserData : Il2CppSystem.Object {
 public abstract partial class Records : Il2CppSystem.Object {
 	
 	public partial class Group<T> : Il2CppSystem.Object {
+		private static readonly IntPtr NativeFieldInfoPtr_CMYmEDzZsEkteZNAvJfvGSNAQWqn;
+		private static readonly IntPtr NativeFieldInfoPtr_aUeCdPJwyaUqgCGEhKwIfAlCuXXF;
+		private static readonly IntPtr NativeFieldInfoPtr_eHthufBofItKtOXOMWJZCPwwkigM;
+		private static readonly IntPtr NativeFieldInfoPtr_zSohAtXFrilJKQIOQEZbgTPeSRGGA;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_____mVcDQbAmGSTpYoToSGqqNcqyaASm_IList_1___Boolean_0;
+
 		/// <summary>
 		/// Wraps an existing native object and allocates nothing. The pointer must refer to an
 		/// instance of the closed Group type for this T, or every field offset used below reads the

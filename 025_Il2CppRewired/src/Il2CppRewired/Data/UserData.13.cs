@@ -13,6 +13,8 @@ public sealed partial class UserData : Il2CppSystem.Object
 {
     public sealed partial class InputLayoutHolder : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_qDWpPInZkEnLesnbiCQMjycuehzq;
+
         public unsafe Il2CppSystem.Collections.Generic.List<InputLayout> InputLayouts
         {
             get

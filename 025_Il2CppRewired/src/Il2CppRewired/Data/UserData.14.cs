@@ -10,6 +10,12 @@ public sealed partial class UserData : Il2CppSystem.Object
 {
 	public sealed partial class InputCategoryCollection2 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_IUdKLZdyyxjQtdlseduwfNipCPtS;
+		private static readonly IntPtr NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA;
+		private static readonly IntPtr NativeFieldInfoPtr_nsMwpviuFGuouhaUkIOrruQDPRaK;
+		private static readonly IntPtr NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh;
+		private static readonly IntPtr NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc;
+
 		public unsafe string Name
 		{
 			get

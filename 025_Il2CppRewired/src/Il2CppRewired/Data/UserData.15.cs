@@ -14,6 +14,11 @@ namespace Il2CppRewired.Data
 	{
 		public sealed partial class InputSettings : Il2CppSystem.Object
 		{
+			internal static readonly IntPtr NativeFieldInfoPtr_JhhdMSwnbvJoBarIuwsetzsReere;
+			internal static readonly IntPtr NativeFieldInfoPtr_pGcXGLzIiDRSGbgddTMdaBBAIPAN;
+			internal static readonly IntPtr NativeFieldInfoPtr_rERfZoesrvdvUxozVUlLiGUrsLBbA;
+			internal static readonly IntPtr NativeFieldInfoPtr_ziIjgDBgyPPMleXRfMeXDatdFOuR;
+
 			public unsafe bool IsEnabled
 			{
 				get

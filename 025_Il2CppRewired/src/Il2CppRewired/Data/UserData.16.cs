@@ -9,6 +9,8 @@ namespace Il2CppRewired.Data
     {
         public sealed partial class Profile : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc;
+
             public unsafe string Name
             {
                 get

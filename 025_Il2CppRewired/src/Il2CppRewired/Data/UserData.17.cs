@@ -11,6 +11,10 @@ namespace Il2CppRewired.Data;
 public sealed partial class UserData : Il2CppSystem.Object {
     // Nested Types
     public sealed partial class StringEnumerator : Il2CppSystem.Object {
+        private static readonly IntPtr NativeFieldInfoPtr_ByoHNqCnBIlryvJKgibhRQproOEH;
+        private static readonly IntPtr NativeFieldInfoPtr_KEFvcvIDVOZzEvtyFpHAKqLyqlol;
+        private static readonly IntPtr NativeFieldInfoPtr_soZCfUSrRmusHPQICkkpAjrltRNG;
+
         // Properties
         public unsafe int Start {
             // The int is read in place from the native object. The getter and setter share one

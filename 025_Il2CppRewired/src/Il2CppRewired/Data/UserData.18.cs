@@ -16,6 +16,9 @@ namespace Il2CppRewired.Data
     {
         public sealed partial class IntSource : Il2CppSystem.Object
         {
+            internal static readonly IntPtr NativeFieldInfoPtr_ByoHNqCnBIlryvJKgibhRQproOEH;
+            internal static readonly IntPtr NativeFieldInfoPtr_KEFvcvIDVOZzEvtyFpHAKqLyqlol;
+
             public unsafe int Amount
             {
                 get

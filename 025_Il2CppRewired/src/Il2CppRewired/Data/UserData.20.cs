@@ -10,6 +10,11 @@ namespace Il2CppRewired.Data
 	{
 		public sealed partial class ActionRecord : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_Order;
+			private static readonly IntPtr NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA;
+			private static readonly IntPtr NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh;
+			private static readonly IntPtr NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc;
+
 			public unsafe InputAction Action
 			{
 				get

@@ -4,6 +4,18 @@ namespace Il2CppRewired.Data;
 
 public sealed partial class UserData : Il2CppSystem.Object
 {
+    internal static readonly nint NativeFieldInfoPtr_containsActionDelegate;
+    internal static readonly nint NativeFieldInfoPtr_controllerMapEnablerSetIdCounter;
+    internal static readonly nint NativeFieldInfoPtr_controllerMapLayoutManagerSetIdCounter;
+    internal static readonly nint NativeFieldInfoPtr_customControllerIdCounter;
+    internal static readonly nint NativeFieldInfoPtr_customControllerLayoutIdCounter;
+    internal static readonly nint NativeFieldInfoPtr_customControllerMapIdCounter;
+    internal static readonly nint NativeFieldInfoPtr_joystickMapIdCounter;
+    internal static readonly nint NativeFieldInfoPtr_keyboardLayoutIdCounter;
+    internal static readonly nint NativeFieldInfoPtr_keyboardMapIdCounter;
+    internal static readonly nint NativeFieldInfoPtr_mouseLayoutIdCounter;
+    internal static readonly nint NativeFieldInfoPtr_mouseMapIdCounter;
+
     /// <summary>
     /// The native runtime hands out ids from this counter. Setting it back below an id already in
     /// use can give a new layout the same id as an existing one.

@@ -11,6 +11,8 @@ namespace Il2CppRewired.InputManagers
         {
             public partial class Record : Il2CppSystem.Object
             {
+                private static readonly IntPtr NativeFieldInfoPtr_ECHYEvBPgSPzECRAUcaltwopYbNl;
+
                 public unsafe int Id
                 {
                     // Reads and writes the native int in place, so changes are visible to game

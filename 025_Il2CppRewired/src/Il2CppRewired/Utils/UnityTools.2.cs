@@ -13,6 +13,34 @@ namespace Il2CppRewired.Utils
 {
     public abstract partial class UnityTools : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_ATwDDvcapKmTBcmiKUpmkgtgdHDXb;
+        private static readonly IntPtr NativeFieldInfoPtr_DJkPjFOWHjIpNvFKJjoDXKKDVkfG;
+        private static readonly IntPtr NativeFieldInfoPtr_JTgOycwjxgTmemWlePrwdjtXtbln;
+        private static readonly IntPtr NativeFieldInfoPtr_MJyNXpPhdQqELQnVCPcUWGgtkFAK;
+        private static readonly IntPtr NativeFieldInfoPtr_NyBWjmLgiXbCcDwydnMoLCMfqYhLA;
+        private static readonly IntPtr NativeFieldInfoPtr_OKKdjNdObzpdPJEISWvRiFNGSQle;
+        private static readonly IntPtr NativeFieldInfoPtr_PafJyGqOKyOfPIkTCxYVGTQjIWxA;
+        private static readonly IntPtr NativeFieldInfoPtr_QDUCsjaQGxneYTzcEHRdoSplEEVcb;
+        private static readonly IntPtr NativeFieldInfoPtr_SeKtVoOtEbtomnvaYUMwAwrgvlVk;
+        private static readonly IntPtr NativeFieldInfoPtr_StIVzozzQjluuTVVFsijVKdWjkki;
+        private static readonly IntPtr NativeFieldInfoPtr_VRpsIUbszAsCcHjEVwnxEmVWpIAc;
+        private static readonly IntPtr NativeFieldInfoPtr_WcNhYElVsxdXYBUDrpCcmpWHSqMIA;
+        private static readonly IntPtr NativeFieldInfoPtr_YrPzxbIwSipGincdSAyXpbKMsGf;
+        private static readonly IntPtr NativeFieldInfoPtr_ZNqPHtzFpKEoejYSzrjaekdluYJSA;
+        private static readonly IntPtr NativeFieldInfoPtr_aVHdckRHnnpRJzmyoxRIkheihnbL;
+        private static readonly IntPtr NativeFieldInfoPtr_cHEsazkdJXHfUxLFYKoCfWQltnGj;
+        private static readonly IntPtr NativeFieldInfoPtr_eAbEVgSZccsyQShabrHFpYySXTbi;
+        private static readonly IntPtr NativeFieldInfoPtr_kUZOuFRuoNQUKYFzmTnPfetzEerG;
+        private static readonly IntPtr NativeFieldInfoPtr_nAmAJlJHSICaXuXOianPvKSIDXnlA;
+        private static readonly IntPtr NativeFieldInfoPtr_rGWdfDGDGTSBsKelsVirUGZzETrvA;
+        private static readonly IntPtr NativeFieldInfoPtr_sXJJJVvehsmrspNbpdKUUgqDGeqB;
+        private static readonly IntPtr NativeFieldInfoPtr_svAbBZDlEkfMRWNoYPAjLlKMPBpcA;
+        private static readonly IntPtr NativeFieldInfoPtr_yFJddjkQWMddsslGoIsHJeGlhLSZ;
+        private static readonly IntPtr NativeMethodInfoPtr_Copy_Public_Static_AnimationCurve_AnimationCurve_0;
+        private static readonly IntPtr NativeMethodInfoPtr_IsNullOrDestroyed_Public_Static_Boolean_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_IsValidUnityJoystickName_Public_Static_Boolean_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_kgOFBDzRHHNJaGfTkyzbLFkPEQYf_Internal_Static_ButtonStateFlags_String_0;
+
         /// <summary>
         /// Asks the native library whether a joystick name is valid. The call goes through the
         /// IL2CPP runtime, so the managed string is converted to a native string first and the

@@ -11,6 +11,22 @@ namespace Il2CppRewired.Utils.Classes.Data
 		{
 			public partial class ValueEntry : Il2CppSystem.Object
 			{
+				private static readonly IntPtr NativeFieldInfoPtr_DyNliurJzNhmqscZBBJSFhWkRnqOA;
+				private static readonly IntPtr NativeFieldInfoPtr_RmJWEGjvDhjDPAaKbvYAOKLsNdUK;
+				private static readonly IntPtr NativeFieldInfoPtr_UvguoGLXUbNODOmqtvWWkdgYbToM;
+				private static readonly IntPtr NativeFieldInfoPtr_eaoyGLKHqfaeXklzBARwkkjfoNYe;
+				private static readonly IntPtr NativeFieldInfoPtr_rEMFmmzepdNJbCXmOLNxpnHcbzkHA;
+				private static readonly IntPtr NativeMethodInfoPtr_AidCzHLJSBqCFcqjolADuelafmjDA_Public_Boolean_String_0;
+				private static readonly IntPtr NativeMethodInfoPtr_QdBdClXEeyMnppMvxclugZmhEwWTA_Public_Object_0;
+				private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_giZSISJccbKsiDhPmPSMOntoIQqW_0;
+				private static readonly IntPtr NativeMethodInfoPtr_fweuPycIQZROBmreMcjnOAHrfPYS_Public_Void_giZSISJccbKsiDhPmPSMOntoIQqW_0;
+				private static readonly IntPtr NativeMethodInfoPtr_jGnYmhygYhuqZMeFjdBKgekqHoeX_Public_get_Int32_0;
+				private static readonly IntPtr NativeMethodInfoPtr_qxSYSJRcpgisYAjDnMZLSEeokWsbb_Public_giZSISJccbKsiDhPmPSMOntoIQqW_String_0;
+				private static readonly IntPtr NativeMethodInfoPtr_rHmdlyeGyNJtDVnZFKDdDaWshGEib_Public_get_Int32_0;
+				private static readonly IntPtr NativeMethodInfoPtr_rKBZMjSxYJgjaOzrRrGmTJZsFhMB_Public_Void_String_String_0;
+				private static readonly IntPtr NativeMethodInfoPtr_tDGBqiHunoueExCfIezbMxqIczKpA_Private_String_String_Int32_0;
+				private static readonly IntPtr NativeMethodInfoPtr_tDGBqiHunoueExCfIezbMxqIczKpA_Public_Virtual_String_0;
+
                 static ValueEntry()
                 {
 					// The native class is looked up as a nested type of ValueGroup, so
