@@ -10,6 +10,15 @@ namespace Il2Cpp;
 
 public sealed partial class InputBindings : Il2CppSystem.Object
 {
+    internal static readonly IntPtr NativeFieldInfoPtr_GDHEpMsoaOnayrMAqVbtnDCRLqhc;
+    internal static readonly IntPtr NativeFieldInfoPtr_auAgHaVIjzqbCeVYkRHvPvxIlzDU;
+    internal static readonly IntPtr NativeFieldInfoPtr_nQDkYocySdmmcNxcKuIhwUWOWvIm;
+    internal static readonly IntPtr NativeFieldInfoPtr_rVEUoxakAREdznrmlsuEziiWyJML;
+    internal static readonly IntPtr NativeFieldPointer29;
+    internal static readonly IntPtr NativeFieldPointer30;
+    internal static readonly IntPtr NativeFieldPointer31;
+    internal static readonly IntPtr NativeFieldPointer33;
+
     public partial class InputConfig : Il2CppSystem.Object
     {
         private static readonly nint NativeMethodInfoPtr_set_LoopType_Internal;

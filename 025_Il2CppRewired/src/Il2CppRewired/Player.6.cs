@@ -152,12 +152,6 @@ namespace Il2CppRewired
             }
         }
 
-        /// <summary>
-        /// Wraps an existing native object at this address; no native object is created here.
-        /// </summary>
-        public Player(nint pointer) : base(pointer)
-        {
-        }
 
         /// <summary>
         /// Gets the previous coordinate mode for an Axis2D action pair.

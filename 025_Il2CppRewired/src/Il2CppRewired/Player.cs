@@ -511,4 +511,11 @@ public sealed partial class Player : Il2CppSystem.Object
     private static readonly IntPtr NativeMethodInfoPtr_InternalMethod_Internal_Void_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_PrivateMethod_Private_Void_0;
+
+    /// <summary>
+    /// Wraps an existing native object at this address; no native object is created here.
+    /// </summary>
+    public Player(IntPtr pointer) : base(pointer)
+    {
+    }
 }

@@ -1,0 +1,29 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppRewired;
+using Xunit;
+
+namespace Il2CppAssemblies.Tests;
+
+public unsafe class Part025PlayerTests
+{
+    [Fact]
+    public void PlayerAxisAndIdReachTheHost()
+    {
+        var player = new Player(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Player>.NativeClassPtr));
+        IntPtr axisSelf = IntPtr.Zero;
+        string axisName = null;
+        NativeHost.SetBody(NativeHost.Method<Player>("GetAxis_Public_Single_String_0"), (self, args) =>
+        {
+            axisSelf = self;
+            axisName = IL2CPP.Il2CppStringToManaged((IntPtr)args[0]);
+            return NativeHost.Box(0.75f);
+        });
+        Assert.Equal(0.75f, player.GetAxis("MoveHorizontal"));
+        Assert.Equal(player.Pointer, axisSelf);
+        Assert.Equal("MoveHorizontal", axisName);
+
+        NativeHost.SetBody(NativeHost.Method<Player>("get_id"), (self, args) => NativeHost.Box(self == player.Pointer ? 3 : -1));
+        Assert.Equal(3, player.id);
+    }
+}
