@@ -80,7 +80,7 @@ namespace Il2CppSystem
         public MulticastDelegate(IntPtr pointer) : base(pointer) { }
     }
 
-    public class Exception : Object
+    public partial class Exception : Object
     {
         static Exception()
         {
