@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using Cysharp.Threading.Tasks;
+using Il2CppCysharp.Threading.Tasks;
 using Rewired.Utils;
 using UnityEngine;
 using UnityEngine.Playables;

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
-using Animancer;
-using Cysharp.Threading.Tasks;
-using Valnonex;
-using Valnonex.Localization;
+using Il2CppAnimancer;
+using Il2CppCysharp.Threading.Tasks;
+using Il2CppValnonex;
+using Il2CppValnonex.Localization;
 using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.AddressableAssets;

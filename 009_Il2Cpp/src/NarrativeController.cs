@@ -1,12 +1,12 @@
 using Il2CppCinemachine;
-using Cysharp.Threading.Tasks;
+using Il2CppCysharp.Threading.Tasks;
 using Il2CppDG.Tweening;
 using MetroidvaniaSystem;
 using FentevioUnityShared.Audio;
-using Valnonex;
+using Il2CppValnonex;
 using Valnonex.Audio;
 using Valnonex.Audio.Data;
-using Valnonex.Database;
+using Il2CppValnonex.Database;
 using Valnonex.Math;
 using Valnonex.UI;
 using QFSW.QC;

@@ -2,8 +2,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Cysharp.Threading.Tasks;
-using Valnonex.Database;
+using Il2CppCysharp.Threading.Tasks;
+using Il2CppValnonex.Database;
 using UnityEngine;
 
 namespace Il2CppFungus

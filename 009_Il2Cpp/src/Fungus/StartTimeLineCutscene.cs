@@ -1,8 +1,8 @@
-using BehaviorDesigner.Runtime;
+using Il2CppBehaviorDesigner.Runtime;
 using Il2CppCinemachine;
-using Cysharp.Threading.Tasks;
+using Il2CppCysharp.Threading.Tasks;
 using Il2CppDG.Tweening;
-using Valnonex.Database;
+using Il2CppValnonex.Database;
 using QFSW.QC;
 using System.Collections;
 using System.Collections.Generic;

@@ -103,8 +103,8 @@ namespace Il2CppFungus
             get
             {
                 byte* self = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr* field = (IntPtr*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_actorKey));
-                return IL2CPP.Il2CppStringToManaged(*field);
+                IntPtr* @field = (IntPtr*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_actorKey));
+                return IL2CPP.Il2CppStringToManaged(*@field);
             }
             set
             {
@@ -112,8 +112,8 @@ namespace Il2CppFungus
                 // The native field holds a reference, so the store goes through the GC write
                 // barrier rather than a raw pointer write; a plain write could let the collector
                 // miss the new string.
-                IntPtr field = (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_actorKey));
-                IL2CPP.il2cpp_gc_wbarrier_set_field(self, field, IL2CPP.ManagedStringToIl2Cpp(value));
+                IntPtr @field = (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_actorKey));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, @field, IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -122,14 +122,14 @@ namespace Il2CppFungus
             get
             {
                 byte* self = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr* field = (IntPtr*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skill));
-                return IL2CPP.Il2CppStringToManaged(*field);
+                IntPtr* @field = (IntPtr*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skill));
+                return IL2CPP.Il2CppStringToManaged(*@field);
             }
             set
             {
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr field = (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skill));
-                IL2CPP.il2cpp_gc_wbarrier_set_field(self, field, IL2CPP.ManagedStringToIl2Cpp(value));
+                IntPtr @field = (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skill));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, @field, IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -146,9 +146,9 @@ namespace Il2CppFungus
             set
             {
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr field = (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skils));
+                IntPtr @field = (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skils));
                 // Assigning null stores a zero pointer, clearing the array field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(self, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -275,8 +275,8 @@ namespace Il2CppFungus
                 set
                 {
                     IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr field = (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_current));
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(self, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IntPtr @field = (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_current));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(self, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -295,8 +295,8 @@ namespace Il2CppFungus
                 set
                 {
                     IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr field = (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_this));
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(self, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IntPtr @field = (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_this));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(self, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -311,8 +311,8 @@ namespace Il2CppFungus
                 set
                 {
                     IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr field = (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_actor));
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(self, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IntPtr @field = (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_actor));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(self, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

@@ -1,5 +1,5 @@
-using Animancer;
-using BehaviorDesigner.Runtime;
+using Il2CppAnimancer;
+using Il2CppBehaviorDesigner.Runtime;
 using Framework;
 using Il2Cpp;
 using QFSW.QC;

@@ -1,7 +1,7 @@
 using Il2CppCinemachine;
 using Il2CppDG.Tweening;
-using Valnonex;
-using Valnonex.Rendering;
+using Il2CppValnonex;
+using Il2CppValnonex.Rendering;
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.Universal;

@@ -1,8 +1,8 @@
 using System;
 using System.Data;
 using System.Text.RegularExpressions;
-using Cysharp.Threading.Tasks;
-using Valnonex.Database;
+using Il2CppCysharp.Threading.Tasks;
+using Il2CppValnonex.Database;
 using UnityEngine;
 
 namespace Il2CppFungus.Addition

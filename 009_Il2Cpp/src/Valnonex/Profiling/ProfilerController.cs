@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using Il2CppTMPro;
+using Il2Cpp;
 using UnityEngine;
 using Predicate = System.Predicate<Il2CppValnonex.Profiling.ProfilerRecorderWrapper>;
 

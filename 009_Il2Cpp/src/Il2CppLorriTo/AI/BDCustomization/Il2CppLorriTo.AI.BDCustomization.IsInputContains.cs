@@ -33,8 +33,8 @@ public class IsInputContains : Il2CppBehaviorDesigner.Runtime.Tasks.Conditional
 		{
 			// The field offset is asked of the runtime on each access, so the native field layout
 			// never has to be repeated here.
-			nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputAction);
-			nint num = *(nint*)field;
+			nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputAction);
+			nint num = *(nint*)@field;
 			// A zero native reference means the field is unset, and null is returned rather than a
 			// wrapper around nothing.
 			if (num == 0)
@@ -48,10 +48,10 @@ public class IsInputContains : Il2CppBehaviorDesigner.Runtime.Tasks.Conditional
 		set
 		{
 			nint write = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint field = write + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputAction);
+			nint @field = write + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputAction);
 			// The write goes through the GC write barrier so the native collector sees the new
 			// reference; a plain store could let it free the target.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(write, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(write, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -59,8 +59,8 @@ public class IsInputContains : Il2CppBehaviorDesigner.Runtime.Tasks.Conditional
 	{
 		get
 		{
-			nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controller);
-			nint num = *(nint*)field;
+			nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controller);
+			nint num = *(nint*)@field;
 			if (num == 0)
 			{
 				return null;
@@ -70,8 +70,8 @@ public class IsInputContains : Il2CppBehaviorDesigner.Runtime.Tasks.Conditional
 		set
 		{
 			nint write = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint field = write + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controller);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(write, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint @field = write + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controller);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(write, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

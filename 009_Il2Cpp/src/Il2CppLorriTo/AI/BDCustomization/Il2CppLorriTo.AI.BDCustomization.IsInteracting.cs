@@ -29,9 +29,9 @@ public class IsInteracting : Il2CppBehaviorDesigner.Runtime.Tasks.Conditional
 	{
 		get
 		{
-			nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controller);
+			nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controller);
 			// Zero in the native slot means no controller is assigned, so null comes back.
-			nint num = *(nint*)field;
+			nint num = *(nint*)@field;
 			if (num == 0)
 			{
 				return null;
@@ -41,10 +41,10 @@ public class IsInteracting : Il2CppBehaviorDesigner.Runtime.Tasks.Conditional
 		set
 		{
 			nint write = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint field = write + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controller);
+			nint @field = write + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controller);
 			// The store uses the GC write barrier so the collector tracks the new controller
 			// reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(write, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(write, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

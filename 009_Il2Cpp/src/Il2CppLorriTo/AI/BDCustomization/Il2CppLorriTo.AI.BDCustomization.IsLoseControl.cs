@@ -29,9 +29,9 @@ public class IsLoseControl : Il2CppBehaviorDesigner.Runtime.Tasks.Conditional
 	{
 		get
 		{
-			nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controller);
+			nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controller);
 			// A zero native reference means no controller, and null is returned.
-			nint num = *(nint*)field;
+			nint num = *(nint*)@field;
 			if (num == 0)
 			{
 				return null;
@@ -41,9 +41,9 @@ public class IsLoseControl : Il2CppBehaviorDesigner.Runtime.Tasks.Conditional
 		set
 		{
 			nint write = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint field = write + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controller);
+			nint @field = write + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controller);
 			// The GC write barrier keeps the native collector aware of the stored reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(write, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(write, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -2,7 +2,6 @@ using Il2CppBehaviorDesigner.Runtime;
 using Il2CppBehaviorDesigner.Runtime.Tasks;
 
 using System;
-using System.Threading.Tasks;
 
 using static System.Math;
 using UnityEngine;

@@ -1,5 +1,4 @@
 using System;
-using System.Threading.Tasks;
 using UnityEngine;
 
 using Il2CppBehaviorDesigner.Runtime.Tasks;
