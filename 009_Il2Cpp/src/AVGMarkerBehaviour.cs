@@ -3,6 +3,7 @@ using System.Linq;
 using UnityEngine.Playables;
 using UnityEngine.Timeline;
 using System;
+using Il2Cpp;
 using UnityEngine;
 
 //时间线Marker工作类

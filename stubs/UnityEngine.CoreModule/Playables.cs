@@ -113,7 +113,7 @@ namespace UnityEngine.Playables
         Playing = 1
     }
 
-    public abstract class PlayableAsset : ScriptableObject
+    public abstract partial class PlayableAsset : ScriptableObject
     {
         static PlayableAsset()
         {

@@ -65,7 +65,7 @@ namespace Il2CppFungus
             Dic.Remove(u.Id);
         }
 
-        protected override void OnExecute()
+        public override void OnExecute()
         {
             runningSpawners = new();
             foreach (var i in spawners)

@@ -33,7 +33,7 @@ namespace Il2CppFungus
         /// Stop().
         /// </summary>
         public override bool IsWaitForFinish { get => true; }
-        protected override void OnInit()
+        public override void OnInit()
         {
             base.OnInit();
         }
@@ -82,7 +82,7 @@ namespace Il2CppFungus
             commandAction.onCommandComplete?.Invoke(this);
             Stop();
         }
-        protected override void OnExecute()
+        public override void OnExecute()
         {
             // Without loaded resources nothing plays; a CompletedLoad step is queued for
             // onFinishBlock, with no delay, instead.

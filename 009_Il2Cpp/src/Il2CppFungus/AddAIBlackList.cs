@@ -84,7 +84,7 @@ public class AddAIBlackList : Command
 
     [CallerCount(73)]
     [CachedScanResults(RefRangeStart = 293878, RefRangeEnd = 293951, XrefRangeStart = 293878, XrefRangeEnd = 293951)]
-    public AddAIBlackList()
+    public unsafe AddAIBlackList()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AddAIBlackList>.NativeClassPtr))
     {
         IntPtr exception;

@@ -47,7 +47,7 @@ public class AddBattleDialog : Command
 
     [CallerCount(73)]
     [CachedScanResults(RefRangeStart = 293878, RefRangeEnd = 293951, XrefRangeStart = 293878, XrefRangeEnd = 293951)]
-    public AddBattleDialog()
+    public unsafe AddBattleDialog()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AddBattleDialog>.NativeClassPtr))
     {
         IntPtr exception;

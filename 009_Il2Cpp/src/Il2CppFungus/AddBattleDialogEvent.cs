@@ -65,7 +65,7 @@ public class AddBattleDialogEvent : Command
 
     [CallerCount(73)]
     [CachedScanResults(RefRangeStart = 293878, RefRangeEnd = 293951, XrefRangeStart = 293878, XrefRangeEnd = 293951)]
-    public AddBattleDialogEvent()
+    public unsafe AddBattleDialogEvent()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AddBattleDialogEvent>.NativeClassPtr))
     {
         IntPtr exception;

@@ -81,7 +81,7 @@ public class AddBuff : Command
 
     [CallerCount(73)]
     [CachedScanResults(RefRangeStart = 293878, RefRangeEnd = 293951, XrefRangeStart = 293878, XrefRangeEnd = 293951)]
-    public AddBuff()
+    public unsafe AddBuff()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AddBuff>.NativeClassPtr))
     {
         IntPtr exception;

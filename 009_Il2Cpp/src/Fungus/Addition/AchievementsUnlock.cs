@@ -27,12 +27,12 @@ namespace Il2CppFungus.Addition
 			}
 		}
 
-		protected override void OnExecute()
+		public override void OnExecute()
 		{
 			this.UnlockApi();
 		}
 
-		protected override void OnFinish()
+		public override void OnFinish()
 		{
 			this.isDone = true;
 		}

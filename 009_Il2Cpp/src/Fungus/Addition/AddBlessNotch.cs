@@ -12,7 +12,7 @@ namespace Il2CppFungus.Addition
 {
 	public class AddBlessNotch : AVGCommand
 	{
-		protected override void OnExecute()
+		public override void OnExecute()
 		{
 			// num goes to SetBlessValue unchanged, and isDone is set straight after, so the
 			// sequence moves on without waiting.
@@ -24,7 +24,7 @@ namespace Il2CppFungus.Addition
 		/// Also marks done here, so finishing the command without executing it still lets the
 		/// sequence continue.
 		/// </summary>
-		protected override void OnFinish()
+		public override void OnFinish()
 		{
 			this.isDone = true;
 		}

@@ -12,7 +12,7 @@ namespace Il2CppFungus.Addition
 {
 	public class AudioSnapshot : AVGCommand
 	{
-		protected override void OnExecute()
+		public override void OnExecute()
 		{
 			// Fades to the snapshot named by caseID over 0.5 seconds; isDone follows at once, so
 			// dialogue carries on during the fade.
@@ -20,7 +20,7 @@ namespace Il2CppFungus.Addition
 			this.isDone = true;
 		}
 
-		protected override void OnFinish()
+		public override void OnFinish()
 		{
 			this.isDone = true;
 		}

@@ -60,11 +60,11 @@ namespace Il2CppFungus.Addition
         public float Duration { get => duration; set => duration = value; }
         public bool Enable { get => enable; set => enable = value; }
 
-        protected override void OnInit()
+        public override void OnInit()
         {
         }
 
-        protected override void OnExecute()
+        public override void OnExecute()
         {
             // Only ColorCurves and the shake types act on execute. The volume-based effects start
             // through EnableEffect and stop through DisableEffect.
@@ -102,11 +102,11 @@ namespace Il2CppFungus.Addition
             }
         }
 
-        protected override void OnFinish()
+        public override void OnFinish()
         {
         }
 
-        protected override void OnInterrupt()
+        public override void OnInterrupt()
         {
         }
 

@@ -57,7 +57,7 @@ namespace Il2CppFungus.Addition
             }
         }
 
-        protected override void OnInit()
+        public override void OnInit()
         {
             stringDisplayColor = ChatOption.StringColor;
             Parse();
