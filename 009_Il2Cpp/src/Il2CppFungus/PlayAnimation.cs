@@ -22,8 +22,8 @@ namespace Il2CppFungus
                 // The field offset is looked up from native metadata on every access rather than
                 // cached, so the wrapper keeps working whatever layout the native class has; the
                 // NotNull conversion throws if this wrapper no longer points at a native object.
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animancer));
-                nint r = *(nint*)field;
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animancer));
+                nint r = *(nint*)@field;
                 // A zero pointer in the native field means the reference is unset, so null is
                 // returned instead of asking the object pool to wrap address zero.
                 if (r == 0) return null;
@@ -43,8 +43,8 @@ namespace Il2CppFungus
         {
             get
             {
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animation));
-                nint r = *(nint*)field;
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animation));
+                nint r = *(nint*)@field;
                 if (r == 0) return null;
                 return Il2CppObjectPool.Get<UnityEngine.AnimationClip>(r);
             }
@@ -59,10 +59,10 @@ namespace Il2CppFungus
         {
             get
             {
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_waitForComplete));
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_waitForComplete));
                 // A value-type field is read straight from memory with no boxing or pool lookup,
                 // since it holds no object reference.
-                return *(bool*)field;
+                return *(bool*)@field;
             }
             set
             {
@@ -198,8 +198,8 @@ namespace Il2CppFungus
             {
                 get
                 {
-                    nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-                    return *(int*)field;
+                    nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    return *(int*)@field;
                 }
                 set
                 {
@@ -211,8 +211,8 @@ namespace Il2CppFungus
             {
                 get
                 {
-                    nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-                    nint r = *(nint*)field;
+                    nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                    nint r = *(nint*)@field;
                     if (r == 0) return null;
                     return Il2CppObjectPool.Get<Il2CppSystem.Object>(r);
                 }
@@ -227,8 +227,8 @@ namespace Il2CppFungus
             {
                 get
                 {
-                    nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state));
-                    nint r = *(nint*)field;
+                    nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state));
+                    nint r = *(nint*)@field;
                     if (r == 0) return null;
                     return Il2CppObjectPool.Get<Il2CppAnimancer.AnimancerState>(r);
                 }
@@ -246,8 +246,8 @@ namespace Il2CppFungus
             {
                 get
                 {
-                    nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                    nint r = *(nint*)field;
+                    nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                    nint r = *(nint*)@field;
                     if (r == 0) return null;
                     return Il2CppObjectPool.Get<PlayAnimation>(r);
                 }

@@ -3,8 +3,6 @@ using Il2CppDG.Tweening;
 using Il2CppI2.Loc;
 using Il2CppLeTai.Asset.TranslucentImage;
 using Il2CppValnonex.Database;
-using Il2CppValnonex.UI;
-using Il2CppValnonex.FMOD;
 using Il2CppQFSW.QC;
 using Il2CppRewired;
 using Il2CppSpine;

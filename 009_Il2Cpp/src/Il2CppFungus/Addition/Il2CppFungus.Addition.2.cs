@@ -11,7 +11,7 @@ namespace Il2CppFungus.Addition
     /// runtime or reads that object's memory.
     /// </summary>
     [Serializable]
-    public class SayDialogue : global::Il2CppFungus.Addition.SayBase
+    public class SayDialogue : global::Il2CppFungus.SayBase
     {
         /// <summary>
         /// Field handles are resolved once in the static constructor. The accessors read the byte
