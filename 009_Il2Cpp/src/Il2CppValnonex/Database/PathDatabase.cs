@@ -69,7 +69,7 @@ namespace Il2CppValnonex.Database
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 337700, XrefRangeEnd = 337758, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<global::Il2CppSystem.Collections.Generic.IList<T>> Load<T>(global::Il2CppSystem.Collections.Generic.IEnumerable<int> Keys, global::Il2CppSystem.Action<T> callback = null) where T : global::Il2Cpp.BaseDatabaseObject
+        public unsafe global::UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<global::Il2CppSystem.Collections.Generic.IList<T>> Load<T>(global::Il2CppSystem.Collections.Generic.IEnumerable<int> Keys, global::Il2CppSystem.Action<T> callback = null) where T : global::Il2CppValnonex.Database.BaseDatabaseObject
         {
             // The result is discarded. The call is made for its null check, so a wrapper with no
             // native object fails before any argument is converted.
@@ -97,7 +97,7 @@ namespace Il2CppValnonex.Database
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 337779, XrefRangeEnd = 337785, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe int GetKeyByDesc<T>(string description) where T : global::Il2Cpp.BaseDatabaseObject
+        public unsafe int GetKeyByDesc<T>(string description) where T : global::Il2CppValnonex.Database.BaseDatabaseObject
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[1];
@@ -244,7 +244,7 @@ namespace Il2CppValnonex.Database
         /// Its KeySelector method pointer is resolved but invoked nowhere in this class.
         /// </summary>
         [ObfuscatedName("Valnonex.Database.PathDatabase+<>c__DisplayClass3_0`1")]
-        public sealed class LoadClosure<T> : Il2CppSystem.Object where T : global::Il2Cpp.BaseDatabaseObject
+        public sealed class LoadClosure<T> : Il2CppSystem.Object where T : global::Il2CppValnonex.Database.BaseDatabaseObject
         {
             private static readonly IntPtr NativeFieldInfoPtr_Owner;
             private static readonly IntPtr NativeFieldInfoPtr_t;
@@ -317,7 +317,7 @@ namespace Il2CppValnonex.Database
 
         [Serializable]
         [ObfuscatedName("Valnonex.Database.PathDatabase+<>c__3`1")]
-        public sealed class LoadLambdas<T> : Il2CppSystem.Object where T : global::Il2Cpp.BaseDatabaseObject
+        public sealed class LoadLambdas<T> : Il2CppSystem.Object where T : global::Il2CppValnonex.Database.BaseDatabaseObject
         {
             private static readonly IntPtr NativeFieldInfoPtr_Instance;
             private static readonly IntPtr NativeFieldInfoPtr_CachedFilter;
