@@ -2,8 +2,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Cysharp.Threading.Tasks;
-using Valnonex.Database;
+using Il2CppCysharp.Threading.Tasks;
+using Il2CppValnonex.Database;
 using UnityEngine;
 
 namespace Il2CppFungus
@@ -65,7 +65,7 @@ namespace Il2CppFungus
             Dic.Remove(u.Id);
         }
 
-        protected override void OnExecute()
+        public override void OnExecute()
         {
             runningSpawners = new();
             foreach (var i in spawners)

@@ -1,8 +1,8 @@
-using BehaviorDesigner.Runtime;
+using Il2CppBehaviorDesigner.Runtime;
 using Il2CppCinemachine;
-using Cysharp.Threading.Tasks;
+using Il2CppCysharp.Threading.Tasks;
 using Il2CppDG.Tweening;
-using Valnonex.Database;
+using Il2CppValnonex.Database;
 using QFSW.QC;
 using System.Collections;
 using System.Collections.Generic;
@@ -33,7 +33,7 @@ namespace Il2CppFungus
         /// Stop().
         /// </summary>
         public override bool IsWaitForFinish { get => true; }
-        protected override void OnInit()
+        public override void OnInit()
         {
             base.OnInit();
         }
@@ -82,7 +82,7 @@ namespace Il2CppFungus
             commandAction.onCommandComplete?.Invoke(this);
             Stop();
         }
-        protected override void OnExecute()
+        public override void OnExecute()
         {
             // Without loaded resources nothing plays; a CompletedLoad step is queued for
             // onFinishBlock, with no delay, instead.

@@ -1,8 +1,8 @@
 using System;
 using System.Data;
 using System.Text.RegularExpressions;
-using Cysharp.Threading.Tasks;
-using Valnonex.Database;
+using Il2CppCysharp.Threading.Tasks;
+using Il2CppValnonex.Database;
 using UnityEngine;
 
 namespace Il2CppFungus.Addition
@@ -57,7 +57,7 @@ namespace Il2CppFungus.Addition
             }
         }
 
-        protected override void OnInit()
+        public override void OnInit()
         {
             stringDisplayColor = ChatOption.StringColor;
             Parse();
