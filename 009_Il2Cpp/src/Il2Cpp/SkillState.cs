@@ -312,7 +312,7 @@ public class SkillState : BaseObject
 	/// </summary>
 	[CachedScanResults(RefRangeStart = 175182, RefRangeEnd = 175186, XrefRangeStart = 175154, XrefRangeEnd = 175182, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(4)]
-	public unsafe SkillState SetData(ActorController controller, SkillData data)
+	public unsafe SkillState SetData(ActorController controller, ActorSkillData data)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
