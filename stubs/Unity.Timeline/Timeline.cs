@@ -8,7 +8,7 @@ using UnityEngine.Playables;
 
 namespace UnityEngine.Timeline
 {
-    public abstract class TrackAsset : PlayableAsset
+    public abstract partial class TrackAsset : PlayableAsset
     {
         static TrackAsset()
         {
