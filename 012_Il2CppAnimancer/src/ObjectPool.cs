@@ -33,6 +33,24 @@ namespace Il2CppAnimancer
         private static readonly nint NativeMethodInfoPtr_ReleaseToString_Public_Static_String_StringBuilder_0;
         private static readonly nint NativeMethodInfoPtr_GetCachedResult_Public_Static_T_Func_1_T_0;
 
+        static ObjectPool()
+        {
+            // A static class cannot be a type argument, so its class pointer stays local. The method
+            // tokens are not known, so the methods are looked up by name and signature.
+            IntPtr klass = IL2CPP.GetIl2CppClass("Animancer.dll", "Animancer", "ObjectPool");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeFieldInfoPtr_NotClearError = IL2CPP.GetIl2CppField(klass, "NotClearError");
+            NativeMethodInfoPtr_Acquire_Public_Static_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "Acquire", "T");
+            NativeMethodInfoPtr_AcquireList_Public_Static_List_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "AcquireList", "System.Collections.Generic.List<T>");
+            NativeMethodInfoPtr_Release_Public_Static_Void_List_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "Release", "System.Void", "System.Collections.Generic.List<T>");
+            NativeMethodInfoPtr_AcquireSet_Public_Static_HashSet_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "AcquireSet", "System.Collections.Generic.HashSet<T>");
+            NativeMethodInfoPtr_Release_Public_Static_Void_HashSet_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "Release", "System.Void", "System.Collections.Generic.HashSet<T>");
+            NativeMethodInfoPtr_AcquireStringBuilder_Public_Static_StringBuilder_0 = IL2CPP.GetIl2CppMethod(klass, false, "AcquireStringBuilder", "System.Text.StringBuilder");
+            NativeMethodInfoPtr_Release_Public_Static_Void_StringBuilder_0 = IL2CPP.GetIl2CppMethod(klass, false, "Release", "System.Void", "System.Text.StringBuilder");
+            NativeMethodInfoPtr_ReleaseToString_Public_Static_String_StringBuilder_0 = IL2CPP.GetIl2CppMethod(klass, false, "ReleaseToString", "System.String", "System.Text.StringBuilder");
+            NativeMethodInfoPtr_GetCachedResult_Public_Static_T_Func_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "GetCachedResult", "T", "System.Func<T>");
+        }
+
         #region Acquire and Release
 
         /// <summary>Gets an instance of the object type `T`.</summary>
@@ -129,6 +147,15 @@ namespace Il2CppAnimancer
         {
             private static readonly nint NativeFieldInfoPtr_Results;
 
+            static Cache()
+            {
+                // Nested in ObjectPool: the open nested class is closed over this class's type arguments.
+                // The tokens are not known, so the methods are looked up by name and signature.
+                Il2CppClassPointerStore<Cache<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Animancer.dll", "Animancer", "ObjectPool"), "Cache`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Cache<T>>.NativeClassPtr);
+                NativeFieldInfoPtr_Results = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Cache<T>>.NativeClassPtr, "Results");
+            }
+
             /// <summary>
             /// Wraps a native object that already exists at this pointer. The class is abstract, so
             /// instances come only from native pointers.
@@ -195,7 +222,8 @@ namespace Il2CppAnimancer
         /// The stored method handle is an open generic definition and cannot be invoked directly.
         /// It is turned into a reflection object, closed over the single type argument T, and
         /// converted back into a native method handle. T must have a native class pointer
-        /// registered in Il2CppClassPointerStore.
+        /// registered in Il2CppClassPointerStore. ObjectPool's own stores pass 0 as the declaring
+        /// class: a static class keeps no class pointer, and the method knows its own class.
         /// </summary>
         private static nint GetGenericMethodPointer<T>(nint method, nint declaringClass)
         {
@@ -243,7 +271,7 @@ namespace Il2CppAnimancer
 
         private sealed class MethodInfoStoreGeneric_Acquire_Public_Static_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = GetGenericMethodPointer<T>(NativeMethodInfoPtr_Acquire_Public_Static_T_0, 0);
         }
 
         private sealed class MethodInfoStoreGeneric_Acquire_Public_Static_Void_byref_T_0<T>
@@ -263,27 +291,27 @@ namespace Il2CppAnimancer
 
         private sealed class MethodInfoStoreGeneric_AcquireList_Public_Static_List_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = GetGenericMethodPointer<T>(NativeMethodInfoPtr_AcquireList_Public_Static_List_1_T_0, 0);
         }
 
         private sealed class MethodInfoStoreGeneric_Release_Public_Static_Void_List_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = GetGenericMethodPointer<T>(NativeMethodInfoPtr_Release_Public_Static_Void_List_1_T_0, 0);
         }
 
         private sealed class MethodInfoStoreGeneric_AcquireSet_Public_Static_HashSet_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = GetGenericMethodPointer<T>(NativeMethodInfoPtr_AcquireSet_Public_Static_HashSet_1_T_0, 0);
         }
 
         private sealed class MethodInfoStoreGeneric_Release_Public_Static_Void_HashSet_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = GetGenericMethodPointer<T>(NativeMethodInfoPtr_Release_Public_Static_Void_HashSet_1_T_0, 0);
         }
 
         private sealed class MethodInfoStoreGeneric_GetCachedResult_Public_Static_T_Func_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = GetGenericMethodPointer<T>(NativeMethodInfoPtr_GetCachedResult_Public_Static_T_Func_1_T_0, 0);
         }
     }
 }
