@@ -16,6 +16,16 @@ public static class AudioClipOptimizer
 {
     private static readonly IntPtr NativeFieldInfoPtr_AudioClipNameByInstanceId;
     private static readonly IntPtr NativeMethodInfoPtr_CachedName_Public_Static_String_AudioClip_0;
+
+    static AudioClipOptimizer()
+    {
+        // A static class cannot be a type argument, so its class pointer stays local. The method
+        // tokens are not known, so the methods are looked up by name and signature.
+        IntPtr klass = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "", "AudioClipOptimizer");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeFieldInfoPtr_AudioClipNameByInstanceId = IL2CPP.GetIl2CppField(klass, "AudioClipNameByInstanceId");
+        NativeMethodInfoPtr_CachedName_Public_Static_String_AudioClip_0 = IL2CPP.GetIl2CppMethod(klass, false, "CachedName", "System.String", "UnityEngine.AudioClip");
+    }
     
     [CallerCount(11)]
     [CachedScanResults(RefRangeStart = 39745, RefRangeEnd = 39756, XrefRangeStart = 39729, XrefRangeEnd = 39745, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -20,6 +20,17 @@ namespace Il2CppQuickEngine.Extensions
         private static readonly nint NativeMethodInfoPtr_ToDecibel_Public_Static_Single_Single_0;
         private static readonly nint NativeMethodInfoPtr_ToLinear_Public_Static_Single_Single_0;
 
+        static AudioExtensions()
+        {
+            // A static class cannot be a type argument, so its class pointer stays local. The method
+            // tokens are not known, so the methods are looked up by name and signature.
+            nint klass = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "QuickEngine.Extensions", "AudioExtensions");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_PlatformAudioType_Public_Static_AudioType_0 = IL2CPP.GetIl2CppMethod(klass, false, "PlatformAudioType", "UnityEngine.AudioType");
+            NativeMethodInfoPtr_PlatformAudioExtension_Public_Static_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "PlatformAudioExtension", "System.String");
+            NativeMethodInfoPtr_PlatformFileProtocol_Public_Static_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "PlatformFileProtocol", "System.String");
+        }
+
         [CallerCount(0)]
         public static unsafe AudioType PlatformAudioType()
         {
@@ -75,6 +86,23 @@ namespace Il2CppQuickEngine.Extensions
             private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
             private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
             private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+            static _PlayOneShotDelayed_d__0()
+            {
+                // Nested in AudioExtensions; the tokens are not known, so the methods are looked up by name and signature.
+                Il2CppClassPointerStore<_PlayOneShotDelayed_d__0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "QuickEngine.Extensions", "AudioExtensions"), "<PlayOneShotDelayed>d__0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PlayOneShotDelayed_d__0>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlayOneShotDelayed_d__0>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlayOneShotDelayed_d__0>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr_aDelay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlayOneShotDelayed_d__0>.NativeClassPtr, "aDelay");
+                NativeFieldInfoPtr_anAudioSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlayOneShotDelayed_d__0>.NativeClassPtr, "anAudioSource");
+                NativeFieldInfoPtr_anAudioClip = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PlayOneShotDelayed_d__0>.NativeClassPtr, "anAudioClip");
+                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PlayOneShotDelayed_d__0>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PlayOneShotDelayed_d__0>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PlayOneShotDelayed_d__0>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PlayOneShotDelayed_d__0>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PlayOneShotDelayed_d__0>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            }
 
             [CallerCount(11540)]
             [CachedScanResults(RefRangeStart = 6891, RefRangeEnd = 18431, XrefRangeStart = 6891, XrefRangeEnd = 18431, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -150,6 +150,29 @@ public static class TransformExtensions
 
 	private static readonly IntPtr NativeMethodInfoPtr_ResetLocal_Public_Static_Void_Transform_0;
 
+	static TransformExtensions()
+	{
+		// A static class cannot be a type argument, so its class pointer stays local. The method
+		// tokens are not known, so the methods are looked up by name and signature.
+		IntPtr klass = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "QuickEngine.Extensions", "TransformExtensions");
+		IL2CPP.il2cpp_runtime_class_init(klass);
+		NativeMethodInfoPtr_ResetPosition_Public_Static_Void_Transform_0 = IL2CPP.GetIl2CppMethod(klass, false, "ResetPosition", "System.Void", "UnityEngine.Transform");
+		NativeMethodInfoPtr_ResetLocalPosition_Public_Static_Void_Transform_0 = IL2CPP.GetIl2CppMethod(klass, false, "ResetLocalPosition", "System.Void", "UnityEngine.Transform");
+		NativeMethodInfoPtr_ResetRotation_Public_Static_Void_Transform_0 = IL2CPP.GetIl2CppMethod(klass, false, "ResetRotation", "System.Void", "UnityEngine.Transform");
+		NativeMethodInfoPtr_ResetLocalRotation_Public_Static_Void_Transform_0 = IL2CPP.GetIl2CppMethod(klass, false, "ResetLocalRotation", "System.Void", "UnityEngine.Transform");
+		NativeMethodInfoPtr_ResetScale_Public_Static_Void_Transform_0 = IL2CPP.GetIl2CppMethod(klass, false, "ResetScale", "System.Void", "UnityEngine.Transform");
+		NativeMethodInfoPtr_FlipX_Public_Static_Void_Transform_0 = IL2CPP.GetIl2CppMethod(klass, false, "FlipX", "System.Void", "UnityEngine.Transform");
+		NativeMethodInfoPtr_FlipY_Public_Static_Void_Transform_0 = IL2CPP.GetIl2CppMethod(klass, false, "FlipY", "System.Void", "UnityEngine.Transform");
+		NativeMethodInfoPtr_FlipZ_Public_Static_Void_Transform_0 = IL2CPP.GetIl2CppMethod(klass, false, "FlipZ", "System.Void", "UnityEngine.Transform");
+		NativeMethodInfoPtr_FlipXY_Public_Static_Void_Transform_0 = IL2CPP.GetIl2CppMethod(klass, false, "FlipXY", "System.Void", "UnityEngine.Transform");
+		NativeMethodInfoPtr_FlipXZ_Public_Static_Void_Transform_0 = IL2CPP.GetIl2CppMethod(klass, false, "FlipXZ", "System.Void", "UnityEngine.Transform");
+		NativeMethodInfoPtr_FlipYZ_Public_Static_Void_Transform_0 = IL2CPP.GetIl2CppMethod(klass, false, "FlipYZ", "System.Void", "UnityEngine.Transform");
+		NativeMethodInfoPtr_FlipXYZ_Public_Static_Void_Transform_0 = IL2CPP.GetIl2CppMethod(klass, false, "FlipXYZ", "System.Void", "UnityEngine.Transform");
+		NativeMethodInfoPtr_FlipPostive_Public_Static_Void_Transform_0 = IL2CPP.GetIl2CppMethod(klass, false, "FlipPostive", "System.Void", "UnityEngine.Transform");
+		NativeMethodInfoPtr_Reset_Public_Static_Void_Transform_0 = IL2CPP.GetIl2CppMethod(klass, false, "Reset", "System.Void", "UnityEngine.Transform");
+		NativeMethodInfoPtr_ResetLocal_Public_Static_Void_Transform_0 = IL2CPP.GetIl2CppMethod(klass, false, "ResetLocal", "System.Void", "UnityEngine.Transform");
+	}
+
 	/// <summary>
 	/// The attributes record the native cross-reference range and the caller count. The method body
 	/// never reads them.
