@@ -14,6 +14,15 @@ namespace Il2CppInspectorGadgets.Editor
         private static readonly nint NativeMethodInfoPtr_AddInspectorButton_Public_Static_Void_Object_String_Action_Single_0;
         private static readonly nint NativeMethodInfoPtr_RemoveInspectorExtra_Public_Static_Void_Object_String_0;
 
+        static DynamicInspector()
+        {
+            // A static class cannot be a type argument, so its class pointer stays local. The method
+            // tokens are not known, so the methods are looked up by name and signature.
+            nint klass = IL2CPP.GetIl2CppClass("InspectorGadgets.dll", "InspectorGadgets.Editor", "DynamicInspector");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_RemoveInspectorExtra_Public_Static_Void_Object_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "RemoveInspectorExtra", "System.Void", "UnityEngine.Object", "System.String");
+        }
+
         /// <summary>
         /// Remove the specified Extra from the Inspector
         /// </summary>
