@@ -1,6 +1,7 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Assembly = Il2CppSystem.Reflection.Assembly;
@@ -26,6 +27,29 @@ public static class DictionaryKeyUtility
 	private static readonly IntPtr NativeMethodInfoPtr_GetDictionaryKeyString_Public_Static_String_Object_0;
 	private static readonly IntPtr NativeMethodInfoPtr_GetDictionaryKeyValue_Public_Static_Object_String_Type_0;
 	private static readonly IntPtr NativeMethodInfoPtr_FromTo_Private_Static_String_String_Int32_Int32_0;
+
+	static DictionaryKeyUtility()
+	{
+		// A static class cannot be a type argument, so its class pointer stays local. The method
+		// tokens are not known, so the methods are looked up by name and signature.
+		IntPtr klass = IL2CPP.GetIl2CppClass("Sirenix.Serialization.dll", "Sirenix.Serialization", "DictionaryKeyUtility");
+		IL2CPP.il2cpp_runtime_class_init(klass);
+		NativeFieldInfoPtr_GetSupportedDictionaryKeyTypesResults = IL2CPP.GetIl2CppField(klass, "GetSupportedDictionaryKeyTypesResults");
+		NativeFieldInfoPtr_BaseSupportedDictionaryKeyTypes = IL2CPP.GetIl2CppField(klass, "BaseSupportedDictionaryKeyTypes");
+		NativeFieldInfoPtr_AllowedSpecialKeyStrChars = IL2CPP.GetIl2CppField(klass, "AllowedSpecialKeyStrChars");
+		NativeFieldInfoPtr_TypeToKeyPathProviders = IL2CPP.GetIl2CppField(klass, "TypeToKeyPathProviders");
+		NativeFieldInfoPtr_IDToKeyPathProviders = IL2CPP.GetIl2CppField(klass, "IDToKeyPathProviders");
+		NativeFieldInfoPtr_ProviderToID = IL2CPP.GetIl2CppField(klass, "ProviderToID");
+		NativeFieldInfoPtr_ObjectsToTempKeys = IL2CPP.GetIl2CppField(klass, "ObjectsToTempKeys");
+		NativeFieldInfoPtr_TempKeysToObjects = IL2CPP.GetIl2CppField(klass, "TempKeysToObjects");
+		NativeFieldInfoPtr_tempKeyCounter = IL2CPP.GetIl2CppField(klass, "tempKeyCounter");
+		NativeMethodInfoPtr_LogInvalidKeyPathProvider_Private_Static_Void_Type_Assembly_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "LogInvalidKeyPathProvider", "System.Void", "System.Type", "System.Reflection.Assembly", "System.String");
+		NativeMethodInfoPtr_GetPersistentPathKeyTypes_Public_Static_IEnumerable_1_Type_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetPersistentPathKeyTypes", "System.Collections.Generic.IEnumerable<System.Type>");
+		NativeMethodInfoPtr_KeyTypeSupportsPersistentPaths_Public_Static_Boolean_Type_0 = IL2CPP.GetIl2CppMethod(klass, false, "KeyTypeSupportsPersistentPaths", "System.Boolean", "System.Type");
+		NativeMethodInfoPtr_PrivateIsSupportedDictionaryKeyType_Private_Static_Boolean_Type_0 = IL2CPP.GetIl2CppMethod(klass, false, "PrivateIsSupportedDictionaryKeyType", "System.Boolean", "System.Type");
+		NativeMethodInfoPtr_GetDictionaryKeyString_Public_Static_String_Object_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetDictionaryKeyString", "System.String", "System.Object");
+		NativeMethodInfoPtr_GetDictionaryKeyValue_Public_Static_Object_String_Type_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetDictionaryKeyValue", "System.Object", "System.String", "System.Type");
+	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 826646, XrefRangeEnd = 826704, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -290,6 +314,15 @@ public static class DictionaryKeyUtility
 		private static readonly IntPtr NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_T_T_0;
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+		static UnityObjectKeyComparer()
+		{
+			// Nested in DictionaryKeyUtility: the open nested class is closed over this class's type arguments.
+			// The tokens are not known, so the methods are looked up by name and signature.
+			Il2CppClassPointerStore<UnityObjectKeyComparer<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sirenix.Serialization.dll", "Sirenix.Serialization", "DictionaryKeyUtility"), "UnityObjectKeyComparer`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityObjectKeyComparer<T>>.NativeClassPtr);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityObjectKeyComparer<T>>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
+
 		[CallerCount(133)]
 		[CachedScanResults(RefRangeStart = 22860, RefRangeEnd = 22993, XrefRangeStart = 22860, XrefRangeEnd = 22993, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe UnityObjectKeyComparer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DictionaryKeyUtility.UnityObjectKeyComparer<T>>.NativeClassPtr))
@@ -313,6 +346,15 @@ public static class DictionaryKeyUtility
 		private static readonly IntPtr NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_T_T_0;
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+		static FallbackKeyComparer()
+		{
+			// Nested in DictionaryKeyUtility: the open nested class is closed over this class's type arguments.
+			// The tokens are not known, so the methods are looked up by name and signature.
+			Il2CppClassPointerStore<FallbackKeyComparer<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sirenix.Serialization.dll", "Sirenix.Serialization", "DictionaryKeyUtility"), "FallbackKeyComparer`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FallbackKeyComparer<T>>.NativeClassPtr);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FallbackKeyComparer<T>>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
+
 		[CallerCount(133)]
 		[CachedScanResults(RefRangeStart = 22860, RefRangeEnd = 22993, XrefRangeStart = 22860, XrefRangeEnd = 22993, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe FallbackKeyComparer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DictionaryKeyUtility.FallbackKeyComparer<T>>.NativeClassPtr))
@@ -335,6 +377,17 @@ public static class DictionaryKeyUtility
 		private static readonly IntPtr NativeFieldInfoPtr_actualComparer;
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_T_T_0;
+
+		static KeyComparer()
+		{
+			// Nested in DictionaryKeyUtility: the open nested class is closed over this class's type arguments.
+			// The tokens are not known, so the methods are looked up by name and signature.
+			Il2CppClassPointerStore<KeyComparer<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sirenix.Serialization.dll", "Sirenix.Serialization", "DictionaryKeyUtility"), "KeyComparer`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<KeyComparer<T>>.NativeClassPtr);
+			NativeFieldInfoPtr_Default = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<KeyComparer<T>>.NativeClassPtr, "Default");
+			NativeFieldInfoPtr_actualComparer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<KeyComparer<T>>.NativeClassPtr, "actualComparer");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyComparer<T>>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
 
 		public unsafe static KeyComparer<T> Default
 		{
@@ -401,6 +454,16 @@ public static class DictionaryKeyUtility
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr___cctor_b__1_Internal___f__AnonymousType0_2_Assembly_RegisterDictionaryKeyPathProviderAttribute_Object_0;
 
+		static __c__DisplayClass12_0()
+		{
+			// Nested in DictionaryKeyUtility; the tokens are not known, so the methods are looked up by name and signature.
+			Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sirenix.Serialization.dll", "Sirenix.Serialization", "DictionaryKeyUtility"), "<>c__DisplayClass12_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr);
+			NativeFieldInfoPtr_ass = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr, "ass");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr___cctor_b__1_Internal___f__AnonymousType0_2_Assembly_RegisterDictionaryKeyPathProviderAttribute_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr, false, "<.cctor>b__1", "<>f__AnonymousType0<System.Reflection.Assembly,Sirenix.Serialization.RegisterDictionaryKeyPathProviderAttribute>", "System.Object");
+		}
+
 		public unsafe Assembly ass
 		{
 			get
@@ -465,6 +528,17 @@ public static class DictionaryKeyUtility
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr___cctor_b__12_0_Internal_IEnumerable_1___f__AnonymousType0_2_Assembly_RegisterDictionaryKeyPathProviderAttribute_Assembly_0;
 		private static readonly IntPtr NativeMethodInfoPtr___cctor_b__12_2_Internal_Boolean___f__AnonymousType0_2_Assembly_RegisterDictionaryKeyPathProviderAttribute_0;
+
+		static __c()
+		{
+			// Nested in DictionaryKeyUtility; the tokens are not known, so the methods are looked up by name and signature.
+			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sirenix.Serialization.dll", "Sirenix.Serialization", "DictionaryKeyUtility"), "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr___cctor_b__12_0_Internal_IEnumerable_1___f__AnonymousType0_2_Assembly_RegisterDictionaryKeyPathProviderAttribute_Assembly_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__12_0", "System.Collections.Generic.IEnumerable<<>f__AnonymousType0<System.Reflection.Assembly,Sirenix.Serialization.RegisterDictionaryKeyPathProviderAttribute>>", "System.Reflection.Assembly");
+			NativeMethodInfoPtr___cctor_b__12_2_Internal_Boolean___f__AnonymousType0_2_Assembly_RegisterDictionaryKeyPathProviderAttribute_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.cctor>b__12_2", "System.Boolean", "<>f__AnonymousType0<System.Reflection.Assembly,Sirenix.Serialization.RegisterDictionaryKeyPathProviderAttribute>");
+		}
 
 		public static unsafe DictionaryKeyUtility.__c __9
 		{
@@ -549,6 +623,27 @@ public static class DictionaryKeyUtility
 		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Type__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Type_0;
 		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+		static _GetPersistentPathKeyTypes_d__14()
+		{
+			// Nested in DictionaryKeyUtility; the tokens are not known, so the methods are looked up by name and signature.
+			Il2CppClassPointerStore<_GetPersistentPathKeyTypes_d__14>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sirenix.Serialization.dll", "Sirenix.Serialization", "DictionaryKeyUtility"), "<GetPersistentPathKeyTypes>d__14");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_GetPersistentPathKeyTypes_d__14>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetPersistentPathKeyTypes_d__14>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetPersistentPathKeyTypes_d__14>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetPersistentPathKeyTypes_d__14>.NativeClassPtr, "<>l__initialThreadId");
+			NativeFieldInfoPtr___7__wrap1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetPersistentPathKeyTypes_d__14>.NativeClassPtr, "<>7__wrap1");
+			NativeFieldInfoPtr___7__wrap2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetPersistentPathKeyTypes_d__14>.NativeClassPtr, "<>7__wrap2");
+			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetPersistentPathKeyTypes_d__14>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetPersistentPathKeyTypes_d__14>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+			NativeMethodInfoPtr___m__Finally1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetPersistentPathKeyTypes_d__14>.NativeClassPtr, false, "<>m__Finally1", "System.Void");
+			NativeMethodInfoPtr___m__Finally2_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetPersistentPathKeyTypes_d__14>.NativeClassPtr, false, "<>m__Finally2", "System.Void");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Type__get_Current_Private_Virtual_Final_New_get_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetPersistentPathKeyTypes_d__14>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Type>.get_Current", "System.Type");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetPersistentPathKeyTypes_d__14>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetPersistentPathKeyTypes_d__14>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Type__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetPersistentPathKeyTypes_d__14>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<System.Type>.GetEnumerator", "System.Collections.Generic.IEnumerator<System.Type>");
+			NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetPersistentPathKeyTypes_d__14>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+		}
 
 		public unsafe int __1__state
 		{

@@ -1,6 +1,7 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
 namespace MiviDor.Serialization.Utilities
@@ -15,6 +16,17 @@ namespace MiviDor.Serialization.Utilities
         private static readonly IntPtr NativeMethodInfoPtr_ForEach_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Action_1_T_0;
         private static readonly IntPtr NativeMethodInfoPtr_ForEach_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Action_2_T_Int32_0;
         private static readonly IntPtr NativeMethodInfoPtr_Append_Public_Static_IEnumerable_1_T_IEnumerable_1_T_IEnumerable_1_T_0;
+
+        static LinqExtensions()
+        {
+            // A static class cannot be a type argument, so its class pointer stays local. The method
+            // tokens are not known, so the methods are looked up by name and signature.
+            IntPtr klass = IL2CPP.GetIl2CppClass("Sirenix.Serialization.dll", "Sirenix.Serialization.Utilities", "LinqExtensions");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_ForEach_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Action_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "ForEach", "System.Collections.Generic.IEnumerable<T>", "System.Collections.Generic.IEnumerable<T>", "System.Action<T>");
+            NativeMethodInfoPtr_ForEach_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Action_2_T_Int32_0 = IL2CPP.GetIl2CppMethod(klass, true, "ForEach", "System.Collections.Generic.IEnumerable<T>", "System.Collections.Generic.IEnumerable<T>", "System.Action<T,System.Int32>");
+            NativeMethodInfoPtr_Append_Public_Static_IEnumerable_1_T_IEnumerable_1_T_IEnumerable_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "Append", "System.Collections.Generic.IEnumerable<T>", "System.Collections.Generic.IEnumerable<T>", "System.Collections.Generic.IEnumerable<T>");
+        }
 
         /// <summary>
         /// Executes a given action for each item in a sequence.
@@ -106,6 +118,31 @@ namespace MiviDor.Serialization.Utilities
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0;
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+            static _Append_d__2()
+            {
+                // Nested in LinqExtensions: the open nested class is closed over this class's type arguments.
+                // The tokens are not known, so the methods are looked up by name and signature.
+                Il2CppClassPointerStore<_Append_d__2<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sirenix.Serialization.dll", "Sirenix.Serialization.Utilities", "LinqExtensions"), "<Append>d__2`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_Append_d__2<T>>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Append_d__2<T>>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Append_d__2<T>>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Append_d__2<T>>.NativeClassPtr, "<>l__initialThreadId");
+                NativeFieldInfoPtr_source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Append_d__2<T>>.NativeClassPtr, "source");
+                NativeFieldInfoPtr___3__source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Append_d__2<T>>.NativeClassPtr, "<>3__source");
+                NativeFieldInfoPtr_append = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Append_d__2<T>>.NativeClassPtr, "append");
+                NativeFieldInfoPtr___3__append = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Append_d__2<T>>.NativeClassPtr, "<>3__append");
+                NativeFieldInfoPtr___7__wrap1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Append_d__2<T>>.NativeClassPtr, "<>7__wrap1");
+                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Append_d__2<T>>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Append_d__2<T>>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+                NativeMethodInfoPtr___m__Finally1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Append_d__2<T>>.NativeClassPtr, false, "<>m__Finally1", "System.Void");
+                NativeMethodInfoPtr___m__Finally2_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Append_d__2<T>>.NativeClassPtr, false, "<>m__Finally2", "System.Void");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Append_d__2<T>>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<T>.get_Current", "T");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Append_d__2<T>>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Append_d__2<T>>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Append_d__2<T>>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<T>.GetEnumerator", "System.Collections.Generic.IEnumerator<T>");
+                NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Append_d__2<T>>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+            }
 
             /// <summary>
             /// Wraps an existing native object; this constructor allocates nothing and only records
@@ -377,17 +414,17 @@ namespace MiviDor.Serialization.Utilities
         /// </summary>
         private sealed class MethodInfoStoreGeneric_ForEach_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Action_1_T_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ForEach_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Action_1_T_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_ForEach_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Action_2_T_Int32_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ForEach_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Action_2_T_Int32_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_Append_Public_Static_IEnumerable_1_T_IEnumerable_1_T_IEnumerable_1_T_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Append_Public_Static_IEnumerable_1_T_IEnumerable_1_T_IEnumerable_1_T_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
     }
 }

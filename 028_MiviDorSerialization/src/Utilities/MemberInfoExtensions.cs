@@ -61,6 +61,10 @@ namespace MiviDor.Serialization.Utilities
 			NativeMethodInfoPtr_GetNiceName_Public_Static_String_MemberInfo_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetNiceName", "System.String", "System.Reflection.MemberInfo");
 			NativeMethodInfoPtr_IsStatic_Public_Static_Boolean_MemberInfo_0 = IL2CPP.GetIl2CppMethod(klass, false, "IsStatic", "System.Boolean", "System.Reflection.MemberInfo");
 			NativeMethodInfoPtr_IsAlias_Public_Static_Boolean_MemberInfo_0 = IL2CPP.GetIl2CppMethod(klass, false, "IsAlias", "System.Boolean", "System.Reflection.MemberInfo");
+			// Generic method definitions, closed over T by the stores below.
+			NativeMethodInfoPtr_IsDefined_Public_Static_Boolean_ICustomAttributeProvider_0 = IL2CPP.GetIl2CppMethod(klass, true, "IsDefined", "System.Boolean", "System.Reflection.ICustomAttributeProvider");
+			NativeMethodInfoPtr_GetAttribute_Public_Static_T_ICustomAttributeProvider_0 = IL2CPP.GetIl2CppMethod(klass, true, "GetAttribute", "T", "System.Reflection.ICustomAttributeProvider");
+			NativeMethodInfoPtr_GetAttributes_Public_Static_IEnumerable_1_T_ICustomAttributeProvider_0 = IL2CPP.GetIl2CppMethod(klass, true, "GetAttributes", "System.Collections.Generic.IEnumerable<T>", "System.Reflection.ICustomAttributeProvider");
 		}
 		/// <summary>
 		/// Generic wrappers read their handle from a nested class like this, because a static field
@@ -94,7 +98,7 @@ namespace MiviDor.Serialization.Utilities
 		}
 		private sealed class MethodInfoStoreGeneric_IsDefined_Public_Static_Boolean_ICustomAttributeProvider_0<T>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_IsDefined_Public_Static_Boolean_ICustomAttributeProvider_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 		}
 		private sealed class MethodInfoStoreGeneric_GetAttribute_Public_Static_T_ICustomAttributeProvider_Boolean_0<T>
 		{
@@ -116,11 +120,11 @@ namespace MiviDor.Serialization.Utilities
 		}
 		private sealed class MethodInfoStoreGeneric_GetAttribute_Public_Static_T_ICustomAttributeProvider_0<T>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetAttribute_Public_Static_T_ICustomAttributeProvider_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 		}
 		private sealed class MethodInfoStoreGeneric_GetAttributes_Public_Static_IEnumerable_1_T_ICustomAttributeProvider_0<T>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetAttributes_Public_Static_IEnumerable_1_T_ICustomAttributeProvider_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 		}
 		/// <summary>
 		/// Returns the native enumerable of attributes of type T on member, wrapped for managed
