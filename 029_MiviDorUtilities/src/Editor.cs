@@ -29,6 +29,15 @@ namespace MiviDor.Utilities
         private static readonly nint NativeMethodInfoPtr_NormalizeRGB_Public_Static_Color_Color_0;
         private static readonly nint NativeMethodInfoPtr_TrimFloat_Private_Static_String_Single_0;
 
+        static ColorExtensions()
+        {
+            // A static class cannot be a type argument, so its class pointer stays local. The method
+            // tokens are not known, so the methods are looked up by name and signature.
+            IntPtr klass = IL2CPP.GetIl2CppClass("Sirenix.Utilities.dll", "Sirenix.Utilities", "ColorExtensions");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeFieldInfoPtr_trimRGBStart = IL2CPP.GetIl2CppField(klass, "trimRGBStart");
+        }
+
         public static Il2CppStructArray<char> trimRGBStart
         {
             get
@@ -55,6 +64,16 @@ namespace MiviDor.Utilities
     {
         private static readonly nint NativeMethodInfoPtr_Memoize_Public_Static_Func_1_TResult_Func_1_TResult_0;
         private static readonly nint NativeMethodInfoPtr_Memoize_Public_Static_Func_2_T_TResult_Func_2_T_TResult_0;
+
+        static DelegateExtensions()
+        {
+            // A static class cannot be a type argument, so its class pointer stays local. The method
+            // tokens are not known, so the methods are looked up by name and signature.
+            IntPtr klass = IL2CPP.GetIl2CppClass("Sirenix.Utilities.dll", "Sirenix.Utilities", "DelegateExtensions");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_Memoize_Public_Static_Func_1_TResult_Func_1_TResult_0 = IL2CPP.GetIl2CppMethod(klass, true, "Memoize", "System.Func<TResult>", "System.Func<TResult>");
+            NativeMethodInfoPtr_Memoize_Public_Static_Func_2_T_TResult_Func_2_T_TResult_0 = IL2CPP.GetIl2CppMethod(klass, true, "Memoize", "System.Func<T,TResult>", "System.Func<T,TResult>");
+        }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 832966, XrefRangeEnd = 832971, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -97,6 +116,19 @@ namespace MiviDor.Utilities
             private static readonly nint NativeFieldInfoPtr_getValue;
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
             private static readonly nint NativeMethodInfoPtr__Memoize_b__0_Internal_TResult_0;
+
+            static __c__DisplayClass0_0()
+            {
+                // Nested in DelegateExtensions: the open nested class is closed over this class's type arguments.
+                // The tokens are not known, so the methods are looked up by name and signature.
+                Il2CppClassPointerStore<__c__DisplayClass0_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sirenix.Utilities.dll", "Sirenix.Utilities", "DelegateExtensions"), "<>c__DisplayClass0_0`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass0_0<TResult>>.NativeClassPtr);
+                NativeFieldInfoPtr_hasValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass0_0<TResult>>.NativeClassPtr, "hasValue");
+                NativeFieldInfoPtr_value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass0_0<TResult>>.NativeClassPtr, "value");
+                NativeFieldInfoPtr_getValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass0_0<TResult>>.NativeClassPtr, "getValue");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass0_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__Memoize_b__0_Internal_TResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass0_0<TResult>>.NativeClassPtr, false, "<Memoize>b__0", "TResult");
+            }
 
             public bool hasValue
             {
@@ -182,6 +214,17 @@ namespace MiviDor.Utilities
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
             private static readonly nint NativeMethodInfoPtr__Memoize_b__0_Internal_TResult_T_0;
 
+            static __c__DisplayClass1_0()
+            {
+                // Nested in DelegateExtensions: the open nested class is closed over this class's type arguments.
+                // The tokens are not known, so the methods are looked up by name and signature.
+                Il2CppClassPointerStore<__c__DisplayClass1_0<T, TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sirenix.Utilities.dll", "Sirenix.Utilities", "DelegateExtensions"), "<>c__DisplayClass1_0`2"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass1_0<T, TResult>>.NativeClassPtr);
+                NativeFieldInfoPtr_dic = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass1_0<T, TResult>>.NativeClassPtr, "dic");
+                NativeFieldInfoPtr_func = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass1_0<T, TResult>>.NativeClassPtr, "func");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_0<T, TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+            }
+
             public Il2CppSystem.Collections.Generic.Dictionary<T, TResult> dic
             {
                 get
@@ -228,12 +271,12 @@ namespace MiviDor.Utilities
 
         private sealed class MethodInfoStoreGeneric_Memoize_Public_Static_Func_1_TResult_Func_1_TResult_0<TResult>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Memoize_Public_Static_Func_1_TResult_Func_1_TResult_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_Memoize_Public_Static_Func_2_T_TResult_Func_2_T_TResult_0<T, TResult>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Memoize_Public_Static_Func_2_T_TResult_Func_2_T_TResult_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) }))));
         }
 
     }
@@ -245,6 +288,15 @@ namespace MiviDor.Utilities
     {
         private static readonly nint NativeMethodInfoPtr_IsAliasField_Public_Static_Boolean_FieldInfo_0;
         private static readonly nint NativeMethodInfoPtr_DeAliasField_Public_Static_FieldInfo_FieldInfo_Boolean_0;
+
+        static FieldInfoExtensions()
+        {
+            // A static class cannot be a type argument, so its class pointer stays local. The method
+            // tokens are not known, so the methods are looked up by name and signature.
+            IntPtr klass = IL2CPP.GetIl2CppClass("Sirenix.Utilities.dll", "Sirenix.Utilities", "FieldInfoExtensions");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_IsAliasField_Public_Static_Boolean_FieldInfo_0 = IL2CPP.GetIl2CppMethod(klass, false, "IsAliasField", "System.Boolean", "System.Reflection.FieldInfo");
+        }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 832979, XrefRangeEnd = 832981, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

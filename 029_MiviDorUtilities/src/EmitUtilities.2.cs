@@ -12,6 +12,14 @@ public abstract partial class EmitUtilities : Il2CppSystem.Object
   public sealed partial class __c__DisplayClass12_0 : Il2CppSystem.Object
   {
     private static readonly nint NativeFieldInfoPtr_propertyInfo;
+
+    static __c__DisplayClass12_0()
+    {
+        // Nested in EmitUtilities; the tokens are not known, so the methods are looked up by name and signature.
+        Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EmitUtilities>.NativeClassPtr, "<>c__DisplayClass12_0");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr);
+        NativeFieldInfoPtr_propertyInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr, "propertyInfo");
+    }
     public unsafe Il2CppSystem.Reflection.PropertyInfo propertyInfo
     {
       get

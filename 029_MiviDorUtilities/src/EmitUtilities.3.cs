@@ -25,6 +25,14 @@ namespace MiviDor.Utilities
         private static readonly nint NativeMethodInfoPtr_CreateWeakInstanceMethodCallerFunc_Public_Static_Func_3_Object_TArg_TResult_MethodInfo_0;
         private static readonly nint NativeMethodInfoPtr_CreateWeakInstanceMethodCaller_Public_Static_Action_2_Object_TArg1_MethodInfo_0;
         private static readonly nint NativeMethodInfoPtr_CreateWeakInstanceMethodCaller_Public_Static_Func_3_Object_TArg1_TResult_MethodInfo_0;
+
+        static EmitUtilities()
+        {
+            // The nested display classes find their native classes through this class pointer.
+            Il2CppClassPointerStore<EmitUtilities>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sirenix.Utilities.dll", "Sirenix.Utilities", "EmitUtilities");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EmitUtilities>.NativeClassPtr);
+        }
+
         /// <summary>
         /// This class caches the native handle of one closed variant of the generic static field
         /// getter helper. Each FieldType gets its own copy of Pointer, because static fields of a

@@ -20,14 +20,14 @@ namespace MiviDor.Utilities
         private sealed class MethodInfoStoreGeneric_AddRange_Public_Static_Void_HashSet_1_T_IEnumerable_1_T_0<T>
         {
             /// <summary>
-            /// Starts at zero until assigned. A zero slot means no method pointer has been stored
-            /// for this T yet.
+            /// Closed over T by CloseOver the first time this T is used; a store whose method no
+            /// member calls keeps a zero slot.
             /// </summary>
-            internal static nint Pointer;
+            internal static nint Pointer = CloseOver<T>(NativeMethodInfoPtr_AddRange_Public_Static_Void_HashSet_1_T_IEnumerable_1_T_0);
         }
         private sealed class MethodInfoStoreGeneric_AddRange_Public_Static_Void_IList_1_T_IEnumerable_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = CloseOver<T>(NativeMethodInfoPtr_AddRange_Public_Static_Void_IList_1_T_IEnumerable_1_T_0);
         }
         private sealed class MethodInfoStoreGeneric_AppendIf_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Boolean_Func_1_T_0<T>
         {
@@ -43,11 +43,11 @@ namespace MiviDor.Utilities
         }
         private sealed class MethodInfoStoreGeneric_AppendIf_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Func_1_Boolean_Func_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = CloseOver<T>(NativeMethodInfoPtr_AppendIf_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Func_1_Boolean_Func_1_T_0);
         }
         private sealed class MethodInfoStoreGeneric_AppendIf_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Func_1_Boolean_IEnumerable_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = CloseOver<T>(NativeMethodInfoPtr_AppendIf_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Func_1_Boolean_IEnumerable_1_T_0);
         }
         private sealed class MethodInfoStoreGeneric_AppendIf_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Func_1_Boolean_T_0<T>
         {
@@ -55,11 +55,11 @@ namespace MiviDor.Utilities
         }
         private sealed class MethodInfoStoreGeneric_AppendWith_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Func_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = CloseOver<T>(NativeMethodInfoPtr_AppendWith_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Func_1_T_0);
         }
         private sealed class MethodInfoStoreGeneric_AppendWith_Public_Static_IEnumerable_1_T_IEnumerable_1_T_IEnumerable_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = CloseOver<T>(NativeMethodInfoPtr_AppendWith_Public_Static_IEnumerable_1_T_IEnumerable_1_T_IEnumerable_1_T_0);
         }
         private sealed class MethodInfoStoreGeneric_AppendWith_Public_Static_IEnumerable_1_T_IEnumerable_1_T_T_0<T>
         {
@@ -67,11 +67,11 @@ namespace MiviDor.Utilities
         }
         private sealed class MethodInfoStoreGeneric_Convert_Public_Static_IEnumerable_1_T_IEnumerable_Func_2_Object_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = CloseOver<T>(NativeMethodInfoPtr_Convert_Public_Static_IEnumerable_1_T_IEnumerable_Func_2_Object_T_0);
         }
         private sealed class MethodInfoStoreGeneric_Examine_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Action_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = CloseOver<T>(NativeMethodInfoPtr_Examine_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Action_1_T_0);
         }
         public sealed partial class _FilterCast_d__28<T> : Il2CppSystem.Object
         {
@@ -124,19 +124,19 @@ namespace MiviDor.Utilities
         /// </summary>
         private sealed class MethodInfoStoreGeneric_FilterCast_Public_Static_IEnumerable_1_T_IEnumerable_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = CloseOver<T>(NativeMethodInfoPtr_FilterCast_Public_Static_IEnumerable_1_T_IEnumerable_0);
         }
         private sealed class MethodInfoStoreGeneric_ForEach_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Action_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = CloseOver<T>(NativeMethodInfoPtr_ForEach_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Action_1_T_0);
         }
         private sealed class MethodInfoStoreGeneric_ForEach_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Action_2_T_Int32_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = CloseOver<T>(NativeMethodInfoPtr_ForEach_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Action_2_T_Int32_0);
         }
         private sealed class MethodInfoStoreGeneric_IsNullOrEmpty_Public_Static_Boolean_IList_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = CloseOver<T>(NativeMethodInfoPtr_IsNullOrEmpty_Public_Static_Boolean_IList_1_T_0);
         }
         private sealed class MethodInfoStoreGeneric_Populate_Public_Static_Void_IList_1_T_T_0<T>
         {
@@ -156,11 +156,11 @@ namespace MiviDor.Utilities
         }
         private sealed class MethodInfoStoreGeneric_PrependIf_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Func_1_Boolean_Func_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = CloseOver<T>(NativeMethodInfoPtr_PrependIf_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Func_1_Boolean_Func_1_T_0);
         }
         private sealed class MethodInfoStoreGeneric_PrependIf_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Func_1_Boolean_IEnumerable_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = CloseOver<T>(NativeMethodInfoPtr_PrependIf_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Func_1_Boolean_IEnumerable_1_T_0);
         }
         private sealed class MethodInfoStoreGeneric_PrependIf_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Func_1_Boolean_T_0<T>
         {
@@ -168,11 +168,11 @@ namespace MiviDor.Utilities
         }
         private sealed class MethodInfoStoreGeneric_PrependIf_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Func_2_IEnumerable_1_T_Boolean_Func_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = CloseOver<T>(NativeMethodInfoPtr_PrependIf_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Func_2_IEnumerable_1_T_Boolean_Func_1_T_0);
         }
         private sealed class MethodInfoStoreGeneric_PrependIf_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Func_2_IEnumerable_1_T_Boolean_IEnumerable_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = CloseOver<T>(NativeMethodInfoPtr_PrependIf_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Func_2_IEnumerable_1_T_Boolean_IEnumerable_1_T_0);
         }
         private sealed class MethodInfoStoreGeneric_PrependIf_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Func_2_IEnumerable_1_T_Boolean_T_0<T>
         {
@@ -180,11 +180,11 @@ namespace MiviDor.Utilities
         }
         private sealed class MethodInfoStoreGeneric_PrependWith_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Func_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = CloseOver<T>(NativeMethodInfoPtr_PrependWith_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Func_1_T_0);
         }
         private sealed class MethodInfoStoreGeneric_PrependWith_Public_Static_IEnumerable_1_T_IEnumerable_1_T_IEnumerable_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = CloseOver<T>(NativeMethodInfoPtr_PrependWith_Public_Static_IEnumerable_1_T_IEnumerable_1_T_IEnumerable_1_T_0);
         }
         private sealed class MethodInfoStoreGeneric_PrependWith_Public_Static_IEnumerable_1_T_IEnumerable_1_T_T_0<T>
         {
@@ -192,23 +192,23 @@ namespace MiviDor.Utilities
         }
         private sealed class MethodInfoStoreGeneric_Sort_Public_Static_Void_IList_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = CloseOver<T>(NativeMethodInfoPtr_Sort_Public_Static_Void_IList_1_T_0);
         }
         private sealed class MethodInfoStoreGeneric_Sort_Public_Static_Void_IList_1_T_Comparison_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = CloseOver<T>(NativeMethodInfoPtr_Sort_Public_Static_Void_IList_1_T_Comparison_1_T_0);
         }
         private sealed class MethodInfoStoreGeneric_ToHashSet_Public_Static_HashSet_1_T_IEnumerable_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = CloseOver<T>(NativeMethodInfoPtr_ToHashSet_Public_Static_HashSet_1_T_IEnumerable_1_T_0);
         }
         private sealed class MethodInfoStoreGeneric_ToHashSet_Public_Static_HashSet_1_T_IEnumerable_1_T_IEqualityComparer_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = CloseOver<T>(NativeMethodInfoPtr_ToHashSet_Public_Static_HashSet_1_T_IEnumerable_1_T_IEqualityComparer_1_T_0);
         }
         private sealed class MethodInfoStoreGeneric_ToImmutableList_Public_Static_ImmutableList_1_T_IEnumerable_1_T_0<T>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = CloseOver<T>(NativeMethodInfoPtr_ToImmutableList_Public_Static_ImmutableList_1_T_IEnumerable_1_T_0);
         }
     }
 }

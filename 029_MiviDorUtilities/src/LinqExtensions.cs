@@ -3,6 +3,7 @@ using Il2CppSystem;
 using Il2CppSystem.Collections;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
 namespace MiviDor.Utilities
@@ -49,6 +50,50 @@ namespace MiviDor.Utilities
         private static readonly nint NativeMethodInfoPtr_AddRange_Public_Static_Void_IList_1_T_IEnumerable_1_T_0;
         private static readonly nint NativeMethodInfoPtr_Sort_Public_Static_Void_IList_1_T_Comparison_1_T_0;
         private static readonly nint NativeMethodInfoPtr_Sort_Public_Static_Void_IList_1_T_0;
+
+        static LinqExtensions()
+        {
+            // A static class cannot be a type argument, so its class pointer stays local. The method
+            // tokens are not known, so the methods are looked up by name and signature.
+            nint klass = IL2CPP.GetIl2CppClass("Sirenix.Utilities.dll", "Sirenix.Utilities", "LinqExtensions");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_Examine_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Action_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "Examine", "System.Collections.Generic.IEnumerable<T>", "System.Collections.Generic.IEnumerable<T>", "System.Action<T>");
+            NativeMethodInfoPtr_ForEach_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Action_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "ForEach", "System.Collections.Generic.IEnumerable<T>", "System.Collections.Generic.IEnumerable<T>", "System.Action<T>");
+            NativeMethodInfoPtr_ForEach_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Action_2_T_Int32_0 = IL2CPP.GetIl2CppMethod(klass, true, "ForEach", "System.Collections.Generic.IEnumerable<T>", "System.Collections.Generic.IEnumerable<T>", "System.Action<T,System.Int32>");
+            NativeMethodInfoPtr_Convert_Public_Static_IEnumerable_1_T_IEnumerable_Func_2_Object_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "Convert", "System.Collections.Generic.IEnumerable<T>", "System.Collections.IEnumerable", "System.Func<System.Object,T>");
+            NativeMethodInfoPtr_ToHashSet_Public_Static_HashSet_1_T_IEnumerable_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "ToHashSet", "System.Collections.Generic.HashSet<T>", "System.Collections.Generic.IEnumerable<T>");
+            NativeMethodInfoPtr_ToHashSet_Public_Static_HashSet_1_T_IEnumerable_1_T_IEqualityComparer_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "ToHashSet", "System.Collections.Generic.HashSet<T>", "System.Collections.Generic.IEnumerable<T>", "System.Collections.Generic.IEqualityComparer<T>");
+            NativeMethodInfoPtr_ToImmutableList_Public_Static_ImmutableList_1_T_IEnumerable_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "ToImmutableList", "Sirenix.Utilities.ImmutableList<T>", "System.Collections.Generic.IEnumerable<T>");
+            NativeMethodInfoPtr_PrependWith_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Func_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "PrependWith", "System.Collections.Generic.IEnumerable<T>", "System.Collections.Generic.IEnumerable<T>", "System.Func<T>");
+            NativeMethodInfoPtr_PrependWith_Public_Static_IEnumerable_1_T_IEnumerable_1_T_IEnumerable_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "PrependWith", "System.Collections.Generic.IEnumerable<T>", "System.Collections.Generic.IEnumerable<T>", "System.Collections.Generic.IEnumerable<T>");
+            NativeMethodInfoPtr_PrependIf_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Func_1_Boolean_Func_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "PrependIf", "System.Collections.Generic.IEnumerable<T>", "System.Collections.Generic.IEnumerable<T>", "System.Func<System.Boolean>", "System.Func<T>");
+            NativeMethodInfoPtr_PrependIf_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Func_1_Boolean_IEnumerable_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "PrependIf", "System.Collections.Generic.IEnumerable<T>", "System.Collections.Generic.IEnumerable<T>", "System.Func<System.Boolean>", "System.Collections.Generic.IEnumerable<T>");
+            NativeMethodInfoPtr_PrependIf_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Func_2_IEnumerable_1_T_Boolean_Func_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "PrependIf", "System.Collections.Generic.IEnumerable<T>", "System.Collections.Generic.IEnumerable<T>", "System.Func<System.Collections.Generic.IEnumerable<T>,System.Boolean>", "System.Func<T>");
+            NativeMethodInfoPtr_PrependIf_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Func_2_IEnumerable_1_T_Boolean_IEnumerable_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "PrependIf", "System.Collections.Generic.IEnumerable<T>", "System.Collections.Generic.IEnumerable<T>", "System.Func<System.Collections.Generic.IEnumerable<T>,System.Boolean>", "System.Collections.Generic.IEnumerable<T>");
+            NativeMethodInfoPtr_AppendWith_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Func_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "AppendWith", "System.Collections.Generic.IEnumerable<T>", "System.Collections.Generic.IEnumerable<T>", "System.Func<T>");
+            NativeMethodInfoPtr_AppendWith_Public_Static_IEnumerable_1_T_IEnumerable_1_T_IEnumerable_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "AppendWith", "System.Collections.Generic.IEnumerable<T>", "System.Collections.Generic.IEnumerable<T>", "System.Collections.Generic.IEnumerable<T>");
+            NativeMethodInfoPtr_AppendIf_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Func_1_Boolean_Func_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "AppendIf", "System.Collections.Generic.IEnumerable<T>", "System.Collections.Generic.IEnumerable<T>", "System.Func<System.Boolean>", "System.Func<T>");
+            NativeMethodInfoPtr_AppendIf_Public_Static_IEnumerable_1_T_IEnumerable_1_T_Func_1_Boolean_IEnumerable_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "AppendIf", "System.Collections.Generic.IEnumerable<T>", "System.Collections.Generic.IEnumerable<T>", "System.Func<System.Boolean>", "System.Collections.Generic.IEnumerable<T>");
+            NativeMethodInfoPtr_FilterCast_Public_Static_IEnumerable_1_T_IEnumerable_0 = IL2CPP.GetIl2CppMethod(klass, true, "FilterCast", "System.Collections.Generic.IEnumerable<T>", "System.Collections.IEnumerable");
+            NativeMethodInfoPtr_AddRange_Public_Static_Void_HashSet_1_T_IEnumerable_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "AddRange", "System.Void", "System.Collections.Generic.HashSet<T>", "System.Collections.Generic.IEnumerable<T>");
+            NativeMethodInfoPtr_IsNullOrEmpty_Public_Static_Boolean_IList_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "IsNullOrEmpty", "System.Boolean", "System.Collections.Generic.IList<T>");
+            NativeMethodInfoPtr_AddRange_Public_Static_Void_IList_1_T_IEnumerable_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "AddRange", "System.Void", "System.Collections.Generic.IList<T>", "System.Collections.Generic.IEnumerable<T>");
+            NativeMethodInfoPtr_Sort_Public_Static_Void_IList_1_T_Comparison_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "Sort", "System.Void", "System.Collections.Generic.IList<T>", "System.Comparison<T>");
+            NativeMethodInfoPtr_Sort_Public_Static_Void_IList_1_T_0 = IL2CPP.GetIl2CppMethod(klass, true, "Sort", "System.Void", "System.Collections.Generic.IList<T>");
+        }
+
+        /// <summary>
+        /// Closes a generic method definition over T for the per-type stores: the definition is
+        /// wrapped as a reflection MethodInfo, closed with MakeGenericMethod and turned back into a
+        /// native method handle. The declaring class is passed as zero, since a static class keeps
+        /// no class pointer and the method knows its own class.
+        /// </summary>
+        private static nint CloseOver<T>(nint method)
+        {
+            var definition = new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(method, 0));
+            var typeArgument = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr));
+            return IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(definition.MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { typeArgument }))));
+        }
 
         /// <summary>
         /// Calls a static native method with the given wrapped arguments and returns the raw result

@@ -40,6 +40,15 @@ public static class PropertyInfoExtensions
 
     private static readonly IntPtr NativeMethodInfoPtr_DeAliasProperty_Public_Static_PropertyInfo_PropertyInfo_Boolean_0;
 
+    static PropertyInfoExtensions()
+    {
+        // A static class cannot be a type argument, so its class pointer stays local. The method
+        // tokens are not known, so the methods are looked up by name and signature.
+        nint klass = IL2CPP.GetIl2CppClass("Sirenix.Utilities.dll", "Sirenix.Utilities", "PropertyInfoExtensions");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeMethodInfoPtr_IsAliasProperty_Public_Static_Boolean_PropertyInfo_0 = IL2CPP.GetIl2CppMethod(klass, false, "IsAliasProperty", "System.Boolean", "System.Reflection.PropertyInfo");
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 834277, XrefRangeEnd = 834279, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe bool IsAliasProperty(this Il2CppSystem.Reflection.PropertyInfo propertyInfo)

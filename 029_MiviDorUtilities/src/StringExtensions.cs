@@ -38,6 +38,17 @@ public static class StringExtensions
 
     private static readonly IntPtr NativeMethodInfoPtr_IsNullOrWhitespace_Public_Static_Boolean_String_0;
 
+    static StringExtensions()
+    {
+        // A static class cannot be a type argument, so its class pointer stays local. The method
+        // tokens are not known, so the methods are looked up by name and signature.
+        nint klass = IL2CPP.GetIl2CppClass("Sirenix.Utilities.dll", "Sirenix.Utilities", "StringExtensions");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeMethodInfoPtr_ToTitleCase_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "ToTitleCase", "System.String", "System.String");
+        NativeMethodInfoPtr_SplitPascalCase_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "SplitPascalCase", "System.String", "System.String");
+        NativeMethodInfoPtr_IsNullOrWhitespace_Public_Static_Boolean_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "IsNullOrWhitespace", "System.Boolean", "System.String");
+    }
+
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 834504, RefRangeEnd = 834505, XrefRangeStart = 834483, XrefRangeEnd = 834504, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe string ToTitleCase(this string input)

@@ -15,6 +15,15 @@ public static class StringUtilities
 
     private static readonly nint NativeMethodInfoPtr_NumberAwareStringCompare_Public_Static_Int32_String_String_Boolean_Boolean_Boolean_0;
 
+    static StringUtilities()
+    {
+        // A static class cannot be a type argument, so its class pointer stays local. The method
+        // tokens are not known, so the methods are looked up by name and signature.
+        IntPtr klass = IL2CPP.GetIl2CppClass("Sirenix.Utilities.dll", "Sirenix.Utilities", "StringUtilities");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeMethodInfoPtr_FastEndsWith_Public_Static_Boolean_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "FastEndsWith", "System.Boolean", "System.String", "System.String");
+    }
+
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 837774, XrefRangeEnd = 837777, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe static bool FastEndsWith(this string str, string endsWith)

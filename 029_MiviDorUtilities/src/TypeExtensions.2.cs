@@ -6,6 +6,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace MiviDor.Utilities
 {
 public static partial class TypeExtensions
@@ -126,6 +127,31 @@ private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerato
 private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Reflection_MemberInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_MemberInfo_0;
 private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+static _GetAllMembers_d__48()
+{
+    // Nested in TypeExtensions; the tokens are not known, so the methods are looked up by name and signature.
+    Il2CppClassPointerStore<_GetAllMembers_d__48>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sirenix.Utilities.dll", "Sirenix.Utilities", "TypeExtensions"), "<GetAllMembers>d__48");
+    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_GetAllMembers_d__48>.NativeClassPtr);
+    NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetAllMembers_d__48>.NativeClassPtr, "<>1__state");
+    NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetAllMembers_d__48>.NativeClassPtr, "<>2__current");
+    NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetAllMembers_d__48>.NativeClassPtr, "<>l__initialThreadId");
+    NativeFieldInfoPtr_type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetAllMembers_d__48>.NativeClassPtr, "type");
+    NativeFieldInfoPtr___3__type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetAllMembers_d__48>.NativeClassPtr, "<>3__type");
+    NativeFieldInfoPtr_flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetAllMembers_d__48>.NativeClassPtr, "flags");
+    NativeFieldInfoPtr___3__flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetAllMembers_d__48>.NativeClassPtr, "<>3__flags");
+    NativeFieldInfoPtr_name = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetAllMembers_d__48>.NativeClassPtr, "name");
+    NativeFieldInfoPtr___3__name = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetAllMembers_d__48>.NativeClassPtr, "<>3__name");
+    NativeFieldInfoPtr___7__wrap1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetAllMembers_d__48>.NativeClassPtr, "<>7__wrap1");
+    NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetAllMembers_d__48>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+    NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetAllMembers_d__48>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+    NativeMethodInfoPtr___m__Finally1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetAllMembers_d__48>.NativeClassPtr, false, "<>m__Finally1", "System.Void");
+    NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Reflection_MemberInfo__get_Current_Private_Virtual_Final_New_get_MemberInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetAllMembers_d__48>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Reflection.MemberInfo>.get_Current", "System.Reflection.MemberInfo");
+    NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetAllMembers_d__48>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+    NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetAllMembers_d__48>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+    NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Reflection_MemberInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_MemberInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetAllMembers_d__48>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<System.Reflection.MemberInfo>.GetEnumerator", "System.Collections.Generic.IEnumerator<System.Reflection.MemberInfo>");
+    NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetAllMembers_d__48>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+}
 
 /// <summary>
 /// Wraps an existing native object pointer. The constructor creates no native state, so the pointer

@@ -19,6 +19,20 @@ namespace MiviDor.Utilities
             private static readonly nint NativeFieldInfoPtr_includeSelf;
             private static readonly nint NativeFieldInfoPtr___3__includeSelf;
             private static readonly nint NativeFieldInfoPtr__current_5__1;
+
+            static _GetBaseClasses_d__53()
+            {
+                // Nested in TypeExtensions; the tokens are not known, so the methods are looked up by name and signature.
+                Il2CppClassPointerStore<_GetBaseClasses_d__53>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sirenix.Utilities.dll", "Sirenix.Utilities", "TypeExtensions"), "<GetBaseClasses>d__53");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_GetBaseClasses_d__53>.NativeClassPtr);
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetBaseClasses_d__53>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetBaseClasses_d__53>.NativeClassPtr, "<>l__initialThreadId");
+                NativeFieldInfoPtr_type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetBaseClasses_d__53>.NativeClassPtr, "type");
+                NativeFieldInfoPtr___3__type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetBaseClasses_d__53>.NativeClassPtr, "<>3__type");
+                NativeFieldInfoPtr_includeSelf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetBaseClasses_d__53>.NativeClassPtr, "includeSelf");
+                NativeFieldInfoPtr___3__includeSelf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetBaseClasses_d__53>.NativeClassPtr, "<>3__includeSelf");
+                NativeFieldInfoPtr__current_5__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetBaseClasses_d__53>.NativeClassPtr, "<current>5__1");
+            }
             /// <summary>
             /// Mirror of the native iterator's current base type; reads and writes go straight to
             /// the field at its runtime offset, so the value is shared with the native enumerator
@@ -575,6 +589,30 @@ namespace MiviDor.Utilities
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0;
 
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+            static _GetCustomAttributes_d__62()
+            {
+                // Nested in TypeExtensions: the open nested class is closed over this class's type arguments.
+                // The tokens are not known, so the methods are looked up by name and signature.
+                Il2CppClassPointerStore<_GetCustomAttributes_d__62<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sirenix.Utilities.dll", "Sirenix.Utilities", "TypeExtensions"), "<GetCustomAttributes>d__62`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_GetCustomAttributes_d__62<T>>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetCustomAttributes_d__62<T>>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetCustomAttributes_d__62<T>>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetCustomAttributes_d__62<T>>.NativeClassPtr, "<>l__initialThreadId");
+                NativeFieldInfoPtr_type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetCustomAttributes_d__62<T>>.NativeClassPtr, "type");
+                NativeFieldInfoPtr___3__type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetCustomAttributes_d__62<T>>.NativeClassPtr, "<>3__type");
+                NativeFieldInfoPtr_inherit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetCustomAttributes_d__62<T>>.NativeClassPtr, "inherit");
+                NativeFieldInfoPtr___3__inherit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetCustomAttributes_d__62<T>>.NativeClassPtr, "<>3__inherit");
+                NativeFieldInfoPtr__attrs_5__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetCustomAttributes_d__62<T>>.NativeClassPtr, "<attrs>5__1");
+                NativeFieldInfoPtr__i_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetCustomAttributes_d__62<T>>.NativeClassPtr, "<i>5__2");
+                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetCustomAttributes_d__62<T>>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetCustomAttributes_d__62<T>>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetCustomAttributes_d__62<T>>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<T>.get_Current", "T");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetCustomAttributes_d__62<T>>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetCustomAttributes_d__62<T>>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetCustomAttributes_d__62<T>>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<T>.GetEnumerator", "System.Collections.Generic.IEnumerator<T>");
+                NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetCustomAttributes_d__62<T>>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+            }
         }
 
         /// <summary>

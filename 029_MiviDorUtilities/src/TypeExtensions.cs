@@ -1,6 +1,7 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace MiviDor.Utilities
 {
@@ -16,6 +17,18 @@ namespace MiviDor.Utilities
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
             private static readonly nint NativeMethodInfoPtr__GetEqualityComparerDelegate_b__35_0_Internal_Boolean_T_T_0;
             private static readonly nint NativeMethodInfoPtr__GetEqualityComparerDelegate_b__35_1_Internal_Boolean_T_T_0;
+
+            static __c__35()
+            {
+                // Nested in TypeExtensions: the open nested class is closed over this class's type arguments.
+                // The tokens are not known, so the methods are looked up by name and signature.
+                Il2CppClassPointerStore<__c__35<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sirenix.Utilities.dll", "Sirenix.Utilities", "TypeExtensions"), "<>c__35`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__35<T>>.NativeClassPtr);
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__35<T>>.NativeClassPtr, "<>9");
+                NativeFieldInfoPtr___9__35_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__35<T>>.NativeClassPtr, "<>9__35_0");
+                NativeFieldInfoPtr___9__35_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__35<T>>.NativeClassPtr, "<>9__35_1");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__35<T>>.NativeClassPtr, false, ".ctor", "System.Void");
+            }
 
             public static unsafe __c__35<T> __9
             {
@@ -111,6 +124,30 @@ namespace MiviDor.Utilities
             private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
             private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Reflection_MemberInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_MemberInfo_0;
             private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+            static _GetAllMembers_d__47()
+            {
+                // Nested in TypeExtensions; the tokens are not known, so the methods are looked up by name and signature.
+                Il2CppClassPointerStore<_GetAllMembers_d__47>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sirenix.Utilities.dll", "Sirenix.Utilities", "TypeExtensions"), "<GetAllMembers>d__47");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_GetAllMembers_d__47>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetAllMembers_d__47>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetAllMembers_d__47>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetAllMembers_d__47>.NativeClassPtr, "<>l__initialThreadId");
+                NativeFieldInfoPtr_type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetAllMembers_d__47>.NativeClassPtr, "type");
+                NativeFieldInfoPtr___3__type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetAllMembers_d__47>.NativeClassPtr, "<>3__type");
+                NativeFieldInfoPtr_flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetAllMembers_d__47>.NativeClassPtr, "flags");
+                NativeFieldInfoPtr___3__flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetAllMembers_d__47>.NativeClassPtr, "<>3__flags");
+                NativeFieldInfoPtr__currentType_5__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetAllMembers_d__47>.NativeClassPtr, "<currentType>5__1");
+                NativeFieldInfoPtr___7__wrap1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetAllMembers_d__47>.NativeClassPtr, "<>7__wrap1");
+                NativeFieldInfoPtr___7__wrap2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetAllMembers_d__47>.NativeClassPtr, "<>7__wrap2");
+                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetAllMembers_d__47>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetAllMembers_d__47>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Reflection_MemberInfo__get_Current_Private_Virtual_Final_New_get_MemberInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetAllMembers_d__47>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Reflection.MemberInfo>.get_Current", "System.Reflection.MemberInfo");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetAllMembers_d__47>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetAllMembers_d__47>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Reflection_MemberInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_MemberInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetAllMembers_d__47>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<System.Reflection.MemberInfo>.GetEnumerator", "System.Collections.Generic.IEnumerator<System.Reflection.MemberInfo>");
+                NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetAllMembers_d__47>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+            }
 
             /// <summary>
             /// Iterator state field. The native MoveNext reads and updates it, so writing it by
@@ -340,6 +377,16 @@ namespace MiviDor.Utilities
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
             private static readonly nint NativeMethodInfoPtr__GetOperatorMethod_b__0_Internal_Boolean_MethodInfo_0;
 
+            static __c__DisplayClass45_0()
+            {
+                // Nested in TypeExtensions; the tokens are not known, so the methods are looked up by name and signature.
+                Il2CppClassPointerStore<__c__DisplayClass45_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sirenix.Utilities.dll", "Sirenix.Utilities", "TypeExtensions"), "<>c__DisplayClass45_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass45_0>.NativeClassPtr);
+                NativeFieldInfoPtr_methodName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass45_0>.NativeClassPtr, "methodName");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass45_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__GetOperatorMethod_b__0_Internal_Boolean_MethodInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass45_0>.NativeClassPtr, false, "<GetOperatorMethod>b__0", "System.Boolean", "System.Reflection.MethodInfo");
+            }
+
             public unsafe string methodName
             {
                 get
@@ -404,6 +451,16 @@ namespace MiviDor.Utilities
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
             private static readonly nint NativeMethodInfoPtr__GetOperatorMethods_b__0_Internal_Boolean_MethodInfo_0;
 
+            static __c__DisplayClass46_0()
+            {
+                // Nested in TypeExtensions; the tokens are not known, so the methods are looked up by name and signature.
+                Il2CppClassPointerStore<__c__DisplayClass46_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sirenix.Utilities.dll", "Sirenix.Utilities", "TypeExtensions"), "<>c__DisplayClass46_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass46_0>.NativeClassPtr);
+                NativeFieldInfoPtr_methodName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass46_0>.NativeClassPtr, "methodName");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass46_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__GetOperatorMethods_b__0_Internal_Boolean_MethodInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass46_0>.NativeClassPtr, false, "<GetOperatorMethods>b__0", "System.Boolean", "System.Reflection.MethodInfo");
+            }
+
             public unsafe string methodName
             {
                 get
@@ -457,6 +514,14 @@ namespace MiviDor.Utilities
         public sealed partial class __c__DisplayClass29_0 : Il2CppSystem.Object
         {
             private static readonly nint NativeFieldInfoPtr_method;
+
+            static __c__DisplayClass29_0()
+            {
+                // Nested in TypeExtensions; the tokens are not known, so the methods are looked up by name and signature.
+                Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sirenix.Utilities.dll", "Sirenix.Utilities", "TypeExtensions"), "<>c__DisplayClass29_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr);
+                NativeFieldInfoPtr_method = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass29_0>.NativeClassPtr, "method");
+            }
             public unsafe Il2CppSystem.Reflection.MethodInfo method
             {
                 get

@@ -58,5 +58,15 @@ namespace MiviDor.Utilities
         private static readonly IntPtr NativeFieldInfoPtr_UnityObjectCachedPtrFieldGetter;
 
         private static readonly IntPtr NativeMethodInfoPtr_SafeIsUnityNull_Public_Static_Boolean_Object_0;
+
+        static UnityExtensions()
+        {
+            // A static class cannot be a type argument, so its class pointer stays local. The method
+            // tokens are not known, so the methods are looked up by name and signature.
+            IntPtr klass = IL2CPP.GetIl2CppClass("Sirenix.Utilities.dll", "Sirenix.Utilities", "UnityExtensions");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeFieldInfoPtr_UnityObjectCachedPtrFieldGetter = IL2CPP.GetIl2CppField(klass, "UnityObjectCachedPtrFieldGetter");
+            NativeMethodInfoPtr_SafeIsUnityNull_Public_Static_Boolean_Object_0 = IL2CPP.GetIl2CppMethod(klass, false, "SafeIsUnityNull", "System.Boolean", "UnityEngine.Object");
+        }
     }
 }
