@@ -246,7 +246,7 @@ public partial class AVGController : BaseObject {
 	/// Preloader follows the same pattern as CurFlowchart: a public read, a private native setter,
 	/// and null when the native side holds nothing.
 	/// </summary>
-	unsafe public Il2CppAcme.Database.FlowchartPreloader Preloader {
+	unsafe public Il2CppValnonex.Database.FlowchartPreloader Preloader {
 		[Il2CppInterop.Common.Attributes.CallerCount(1)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 4533, RefRangeEnd = 4534, XrefRangeStart = 4533, XrefRangeEnd = 4534, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		get {
@@ -259,7 +259,7 @@ public partial class AVGController : BaseObject {
 			// Must run before the pointer is used, for the same reason as in CurFlowchart.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___ret);
 			// A zero pointer becomes null rather than an empty wrapper.
-			return __result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppAcme.Database.FlowchartPreloader>(__result);
+			return __result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppValnonex.Database.FlowchartPreloader>(__result);
 		}
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -4,7 +4,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppValnonex.Inputs;
 using Il2CppSpine.Unity;
 using Il2CppValnonex;
 using Il2CppValnonex.Localization;

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppAnimancer;
 using Il2CppCysharp.Threading.Tasks;
-using Il2CppFungus.SayAbsentiaInBattle;
+using static Il2CppFungus.SayAbsentiaInBattle;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -1,4 +1,3 @@
-using CameraSystem;
 using Il2CppCysharp.Threading.Tasks;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -1,3 +1,5 @@
+using System;
+using Il2CppInterop.Runtime;
 using Il2CppGPUInstancer;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
@@ -10,6 +12,19 @@ namespace Il2Cpp
 	/// </summary>
 	public class GPUInstanceVariationFromArrayVector2 : MonoBehaviour
 	{
+		static GPUInstanceVariationFromArrayVector2()
+		{
+			Il2CppClassPointerStore<GPUInstanceVariationFromArrayVector2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GPUInstanceVariationFromArrayVector2");
+		}
+
+		/// <summary>
+		/// Wraps an existing native object without running its native constructor.
+		/// </summary>
+		public GPUInstanceVariationFromArrayVector2(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		public GPUInstancerPrefab prefabInstance { get; set; }
 
 		public GPUInstancerPrefabManager prefabManager { get; set; }

@@ -59,5 +59,13 @@ public partial class LevelController : BaseObject
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.LevelController._SetPrepare_d__232.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
+
+        /// <summary>
+        /// Wraps an existing boxed native state machine.
+        /// </summary>
+        public _SetPrepare_d__232(global::System.IntPtr pointer)
+            : base(pointer)
+        {
+        }
     }
 }

@@ -2,7 +2,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine.Events;
-using Il2CppFungus.SayAbsentiaInBattle;
+using static Il2CppFungus.SayAbsentiaInBattle;
 
 namespace Il2Cpp;
 

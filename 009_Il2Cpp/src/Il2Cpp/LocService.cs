@@ -155,9 +155,9 @@ public static class LocService
         // GetTranslatedObject<Texture2D> each resolve to their own native method.
         var __result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetTranslatedObject_Public_Static_T_String_0<T>.Pointer, IntPtr.Zero, (void**)__params, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        // il2cpp_runtime_invoke returns value-type results boxed, so valueTypeWasBoxed tells the
+        // il2cpp_runtime_invoke returns value-type results boxed, so valueTypeWouldBeBoxed tells the
         // conversion to unbox before reading.
-        return IL2CPP.PointerToValueGeneric<T>(__result, isWeakRef: false, valueTypeWasBoxed: true);
+        return IL2CPP.PointerToValueGeneric<T>(__result, isFieldPointer: false, valueTypeWouldBeBoxed: true);
     }
 
     public unsafe static bool HasLanguage(string language)

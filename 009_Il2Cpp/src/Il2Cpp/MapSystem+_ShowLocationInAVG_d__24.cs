@@ -56,6 +56,14 @@ namespace Il2Cpp
                 _ShowLocationInAVG_d__24.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_ShowLocationInAVG_d__24>.NativeClassPtr, 100672386);
                 _ShowLocationInAVG_d__24.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_ShowLocationInAVG_d__24>.NativeClassPtr, 100672387);
             }
+
+            /// <summary>
+            /// Wraps an existing boxed native state machine.
+            /// </summary>
+            public _ShowLocationInAVG_d__24(IntPtr pointer)
+                : base(pointer)
+            {
+            }
         }
     }
 }

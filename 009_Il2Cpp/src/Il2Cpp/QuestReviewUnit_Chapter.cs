@@ -31,7 +31,7 @@ public class QuestReviewUnit_Chapter : QuestReviewUnit
 
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
-	public unsafe override QuestReviewUnit.EReviewType _reviewType
+	public unsafe override EReviewType _reviewType
 	{
 		[CallerCount(64)]
 		[CachedScanResults(RefRangeStart = 6513, RefRangeEnd = 6577, XrefRangeStart = 6513, XrefRangeEnd = 6577, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -48,7 +48,7 @@ public class QuestReviewUnit_Chapter : QuestReviewUnit
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns the enum boxed, so it is unboxed and read in place. A null
 			// result would make this dereference fail.
-			return *(QuestReviewUnit.EReviewType*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(EReviewType*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 

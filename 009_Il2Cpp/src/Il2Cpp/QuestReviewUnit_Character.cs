@@ -24,7 +24,7 @@ public class QuestReviewUnit_Character : QuestReviewUnit
 	private static readonly nint NativeMethodInfoPtr_SetContent_Public_Virtual_Void_String_SpriteAtlas_SpriteAtlas_0;
 	private static readonly nint NativeMethodInfoPtr_GetBgSpriteName_Protected_Virtual_String_EQuestState_0;
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
-	public unsafe override QuestReviewUnit.EReviewType _reviewType
+	public unsafe override EReviewType _reviewType
 	{
 		[CallerCount(2)]
 		[CachedScanResults(RefRangeStart = 6629, RefRangeEnd = 6631, XrefRangeStart = 6629, XrefRangeEnd = 6631, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -38,7 +38,7 @@ public class QuestReviewUnit_Character : QuestReviewUnit
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The enum value arrives boxed and is unboxed in place. This assumes the native getter
 			// never returns null.
-			return *(QuestReviewUnit.EReviewType*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(EReviewType*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 

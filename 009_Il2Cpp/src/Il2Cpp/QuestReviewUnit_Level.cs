@@ -29,7 +29,7 @@ public class QuestReviewUnit_Level : QuestReviewUnit
 
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
-	public unsafe override QuestReviewUnit.EReviewType _reviewType
+	public unsafe override EReviewType _reviewType
 	{
 		[CallerCount(0)]
 		get
@@ -40,7 +40,7 @@ public class QuestReviewUnit_Level : QuestReviewUnit
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get__reviewType_Protected_Virtual_get_EReviewType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The unboxed enum is read directly from the returned object, which must not be null.
-			return *(QuestReviewUnit.EReviewType*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(EReviewType*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 

@@ -1,7 +1,6 @@
 using Il2CppCysharp.Threading.Tasks;
 using Il2CppCysharp.Threading.Tasks.CompilerServices;
 using Il2CppFungus;
-using Il2CppFungus.Saving;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
