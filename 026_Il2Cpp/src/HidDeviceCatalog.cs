@@ -406,14 +406,14 @@ namespace Il2Cpp
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 808510, XrefRangeEnd = 808516, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public static unsafe InteropWrappers.nFMxxcANnSAfKQGAxGpvDxqBJGFV GetLastStatus()
+        public static unsafe InteropWrappers.KeyedRecord GetLastStatus()
         {
             nint exception = default;
             nint* args = null;
             nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(HidDeviceCatalog.NativeMethodInfoPtr_GetLastStatus, (nint)0, (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // Copies the struct out of the boxed result; the boxed object is not kept.
-            return *(InteropWrappers.nFMxxcANnSAfKQGAxGpvDxqBJGFV*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+            return *(InteropWrappers.KeyedRecord*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>

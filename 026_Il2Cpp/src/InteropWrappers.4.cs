@@ -20,8 +20,8 @@ public abstract partial class InteropWrappers : Il2CppSystem.Object
 			// Class initialization runs before field lookup so the native type's static state is
 			// ready before any of its fields are resolved.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IdentityBlock>.NativeClassPtr);
-			NativeFieldInfoPtr_EDVZRnFYMEYrqJTIeGDjvjJzcuYC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IdentityBlock>.NativeClassPtr, "EDVZRnFYMEYrqJTIeGDjvjJzcuYC");
-			NativeFieldInfoPtr_wIAgydFTatUMgeqktwscoJAkIBsPA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IdentityBlock>.NativeClassPtr, "wIAgydFTatUMgeqktwscoJAkIBsPA");
+			NativeFieldInfoPtr_Identifier = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IdentityBlock>.NativeClassPtr, "EDVZRnFYMEYrqJTIeGDjvjJzcuYC");
+			NativeFieldInfoPtr_Value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IdentityBlock>.NativeClassPtr, "wIAgydFTatUMgeqktwscoJAkIBsPA");
 		}
 	}
 

@@ -14,6 +14,21 @@ namespace Il2Cpp
         {
             public sealed partial class ShortBuffer : Il2CppSystem.ValueType
             {
+                private static readonly IntPtr NativeFieldInfoPtr_tAGYofCPsQVIlOEQBlAskmUZcEkd;
+
+                // Its native nested name is not known here: resolved by this name under ShortBufferHolder,
+                // with the field that BufferHolder.NestedValue also holds.
+                static ShortBuffer()
+                {
+                    Il2CppClassPointerStore<ShortBuffer>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ShortBufferHolder>.NativeClassPtr, "ShortBuffer");
+                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ShortBuffer>.NativeClassPtr);
+                    NativeFieldInfoPtr_tAGYofCPsQVIlOEQBlAskmUZcEkd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShortBuffer>.NativeClassPtr, "tAGYofCPsQVIlOEQBlAskmUZcEkd");
+                }
+
+                public ShortBuffer(IntPtr pointer) : base(pointer)
+                {
+                }
+
                 public unsafe Il2CppStructArray<ushort> Values
                 {
                     get

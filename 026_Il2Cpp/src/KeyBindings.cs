@@ -1,3 +1,4 @@
+using System;
 namespace Il2Cpp;
 
 /// <summary>

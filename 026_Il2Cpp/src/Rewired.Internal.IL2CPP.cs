@@ -64,7 +64,7 @@ public abstract partial class InteropWrappers : Object
 				{
 					// The field offset is added to the object's base pointer, and the slot there
 					// holds a pointer to the array.
-					nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tAGYofCPsQVIlOEQBlAskmUZcEkd));
+					nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrValues));
 					nint num2 = *(nint*)num;
 					// A zero slot means the native field is null. It is returned as null and never
 					// wrapped.
@@ -80,7 +80,7 @@ public abstract partial class InteropWrappers : Object
 					// The write barrier is needed so the native garbage collector sees the new
 					// reference. A plain pointer store could let the array be collected while
 					// still referenced. A null value stores zero.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tAGYofCPsQVIlOEQBlAskmUZcEkd)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrValues)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -88,7 +88,7 @@ public abstract partial class InteropWrappers : Object
 			{
 				Il2CppClassPointerStore<NestedValue>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BufferHolder>.NativeClassPtr, "zXfjGwlUjnXxFkWwspbiHEONkUpx");
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NestedValue>.NativeClassPtr);
-				NativeFieldInfoPtr_tAGYofCPsQVIlOEQBlAskmUZcEkd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NestedValue>.NativeClassPtr, "tAGYofCPsQVIlOEQBlAskmUZcEkd");
+				nativeFieldInfoPtrValues = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NestedValue>.NativeClassPtr, "tAGYofCPsQVIlOEQBlAskmUZcEkd");
 			}
 
 			public NestedValue(nint pointer)

@@ -41,4 +41,42 @@ public unsafe class Part026WindowsInputTests
         Assert.Equal(type.Pointer, registered);
         Assert.Equal(IntPtr.Zero, registerSelf);
     }
+
+    [Fact]
+    public void DeviceBaseVirtualCallsRunRawInputControllersNativeOverrides()
+    {
+        IntPtr native = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RawInputController>.NativeClassPtr);
+        var controller = new RawInputController(native);
+        controller.SampleRate = 125;
+        controller.IsEnabled = true;
+        Assert.Equal(125, controller.SampleRate);
+        Assert.True(controller.IsEnabled);
+
+        var block = new NativeStateBlock(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NativeStateBlock>.NativeClassPtr));
+        IntPtr processSelf = IntPtr.Zero, processed = IntPtr.Zero;
+        NativeHost.SetBody(NativeHost.Method<RawInputController>("ProcessItem"), (self, args) =>
+        {
+            processSelf = self;
+            processed = (IntPtr)args[0];
+            return IntPtr.Zero;
+        });
+        DeviceBase device = controller;
+        device.ProcessItem(block);
+        Assert.Equal(native, processSelf);
+        Assert.Equal(block.Pointer, processed);
+
+        // A caller holding only the base proxy: the native class's own Reset runs.
+        int resets = 0;
+        NativeHost.Override(Il2CppClassPointerStore<RawInputController>.NativeClassPtr, NativeHost.Method<DeviceBase>("Reset"), (self, args) =>
+        {
+            resets += self == native ? 1 : 100;
+            return IntPtr.Zero;
+        });
+        new DeviceBase(native).Reset();
+        Assert.Equal(1, resets);
+
+        NativeHost.SetBody(NativeHost.Method<RawInputController>("get_ButtonCount"), (self, args) =>
+            NativeHost.Box(new RawInputController(self).SampleRate / 5));
+        Assert.Equal(25, controller.ButtonCount);
+    }
 }
