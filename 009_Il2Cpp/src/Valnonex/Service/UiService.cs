@@ -1,4 +1,5 @@
 using System;
+using Il2Cpp;
 using Il2CppCysharp.Threading.Tasks;
 
 namespace Il2CppValnonex.Service;
