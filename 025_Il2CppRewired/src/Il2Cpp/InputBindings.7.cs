@@ -12,7 +12,6 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 {
 	public partial class InputConfig : Il2CppSystem.Object
 	{
-		private static readonly IntPtr NativeFieldInfoPtr_Owner;
 
 		public unsafe InputSettings Owner
 		{

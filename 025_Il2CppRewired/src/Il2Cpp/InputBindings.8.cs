@@ -10,25 +10,6 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 	{
 		public partial class InputSettings : Il2CppSystem.Object
 		{
-			private static readonly nint NativeFieldInfoPtr_IGHTrhoRBjEbJLYDbIWrioDKKjzj;
-			private static readonly nint NativeFieldInfoPtr_NKAlraibhucOlGkrElPihdzDBFQIB;
-			private static readonly nint NativeFieldInfoPtr_aTwQsAmHDZIXWWJSqeaeaAzVdLUNA;
-			private static readonly nint NativeFieldInfoPtr_qmRGXpefsJFAQNpEiMAcSyrSKnKLA;
-			private static readonly nint NativeMethodInfoPtr_ChcaeadTYtXgrVDnhEDIcWSjhkHM_Internal_get_Double_0;
-			private static readonly nint NativeMethodInfoPtr_FMSjInSxwzmZPMHUPRZtxpuLBhgF_Internal_get_Double_0;
-			private static readonly nint NativeMethodInfoPtr_KoRNmxoSCFrHOEKJPbtqMEGkwyge_Internal_Void_0;
-			private static readonly nint NativeMethodInfoPtr_NUkisPOEcejkKIeVWYCqVLxJHRmf_Internal_Boolean_0;
-			private static readonly nint NativeMethodInfoPtr_OdQGrLbmoUPXJbyXuijyxsyTjPBH_Internal_get_Double_0;
-			private static readonly nint NativeMethodInfoPtr_QWIptziAIZJaKzlLHHYQTZeXRBBc_Internal_get_Double_0;
-			private static readonly nint NativeMethodInfoPtr_WZtEbZoqhnltmSsceTsVYPkOqwyQ_Internal_get_Double_0;
-			private static readonly nint NativeMethodInfoPtr_XmKkDkdujpPQHuyHNKaLywIcJBgA_Internal_Void_0;
-			private static readonly nint NativeMethodInfoPtr_ZyPQrDFrrOFJXYbLcPZfmYNZcfrB_Internal_Void_0;
-			private static readonly nint NativeMethodInfoPtr_ZyneVpZjVNDFQRHwzGEpTyOpmiMe_Internal_get_Double_0;
-			private static readonly nint NativeMethodInfoPtr__ctor_Internal_Void_InputBehavior_0;
-			private static readonly nint NativeMethodInfoPtr_jWrzCcPUMChtSUeABUSoZiKHCsOu_Internal_get_Double_0;
-			private static readonly nint NativeMethodInfoPtr_oNMgCfvQBdwklPVOcfOeydkYdHCB_Internal_Void_0;
-			private static readonly nint NativeMethodInfoPtr_oOoCybdGkmfKPGFbfBsJMGKcEeiKd_Internal_get_Double_0;
-			private static readonly nint NativeMethodInfoPtr_pIVgFjkCmJmLUImKfWOeHOubNShk_Internal_Void_0;
 
 			/// <summary>
 			/// Reads through the native getter on every access, so the value reflects the native

@@ -11,18 +11,6 @@ namespace Il2Cpp
         {
             public partial class InputSettings : Il2CppSystem.Object
             {
-                private static readonly nint NativeFieldInfoPtr_EpGFfReEjoVzPmPLmqIaWwBUShNW;
-                private static readonly nint NativeFieldInfoPtr_FZLcjvJPMbZHEIdAoIdYyEfeMJabA;
-                private static readonly nint NativeFieldInfoPtr_HLWaeqPiVBJdtBHhiXeBEmpdiaeB;
-                private static readonly nint NativeFieldInfoPtr_HkgdRZeqIvgMABrpwHJqWMBgeDqp;
-                private static readonly nint NativeFieldInfoPtr_RWcRGCrkLBifdrikXEpEhGrJuVnX;
-                private static readonly nint NativeFieldInfoPtr_VagzFWSAyyuvqJPOKGurNDcUeYSc;
-                private static readonly nint NativeFieldInfoPtr_ZxnNHHPtvYdcLvuaKDfagvDGhjlO;
-                private static readonly nint NativeFieldInfoPtr_jDrOcLNjAkMIELHJLUPALnulgGUy;
-                private static readonly nint NativeFieldInfoPtr_kenWiYGKvmNGJPshemGlHplfSDHx;
-                private static readonly nint NativeFieldInfoPtr_lSmBqYdZzQPYUBONisHkmAbsctvuA;
-                private static readonly nint NativeFieldInfoPtr_mkTgBVAfoljyAOnlOLWHBaTnkaVi;
-                private static readonly nint NativeFieldInfoPtr_uhtctEBowYGFadThtuSnSJrmsDklA;
 
                 /// <summary>
                 /// Value-type fields like this one are read and written in place with no barrier,

@@ -9,7 +9,6 @@ using Il2CppRewired.Utils.Classes.Data;
 using Il2CppSystem.Diagnostics;
 using UnityEngine;
 using Object = UnityEngine.Object;
-using ATTR = Il2CppInterop.Runtime.Attributes;
 
 namespace Il2Cpp;
 

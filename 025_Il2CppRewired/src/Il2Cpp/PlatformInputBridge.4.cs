@@ -19,7 +19,6 @@ public unsafe partial class PlatformInputBridge : Il2CppRewired.PlatformInputMan
 		private static readonly nint NativeMethodInfoPtr_CreateHats;
 		private static readonly nint NativeMethodInfoPtr_CreateUnknownHats;
 		private static readonly nint NativeMethodInfoPtr_Deactivate;
-		private static readonly nint NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0;
 		private static readonly nint NativeMethodInfoPtr_GetDeviceType;
 		private static readonly nint NativeMethodInfoPtr_GetHardwareInfo;
 		private static readonly nint NativeMethodInfoPtr_ReadAxis;
@@ -28,24 +27,7 @@ public unsafe partial class PlatformInputBridge : Il2CppRewired.PlatformInputMan
 		private static readonly nint NativeMethodInfoPtr_ReadHatDirection;
 		private static readonly nint NativeMethodInfoPtr_SetAxisValue;
 		private static readonly nint NativeMethodInfoPtr_SetButtonValue;
-		private static readonly nint NativeMethodInfoPtr_SetVibration_Public_Virtual_Final_New_Void_Single_Int32_0;
-		private static readonly nint NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0;
-		private static readonly nint NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0;
-		private static readonly nint NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0;
 		private static readonly nint NativeMethodInfoPtr_UpdateInputValues;
-		private static readonly nint NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0;
-		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0;
-		private static readonly nint NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0;
-		private static readonly nint NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0;
-		private static readonly nint NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0;
-		private static readonly nint NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0;
-		private static readonly nint NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0;
-		private static readonly nint NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0;
-		private static readonly nint NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0;
-		private static readonly nint NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0;
-		private static readonly nint NativeMethodInfoPtr_set_extension_Public_set_Void_Extension_0;
-		private static readonly nint NativeMethodInfoPtr_set_inputManagerId_Public_set_Void_Int32_0;
-		private static readonly nint NativeMethodInfoPtr_set_rewiredId_Public_set_Void_Int32_0;
 
 		/// <summary>
 		/// Static constructor that binds this managed wrapper to its native IL2CPP class once, on

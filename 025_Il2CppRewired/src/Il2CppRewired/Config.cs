@@ -1,4 +1,5 @@
 using System;
+using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 
 namespace Il2CppRewired
@@ -15,6 +16,31 @@ namespace Il2CppRewired
         }
 
         public Config(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        /// <summary>
+        /// Native enum Config.UpdateLoopSetting. ReInput.ConfigHelper reads it as a whole value.
+        /// </summary>
+        [OriginalName("Rewired_Core.dll", "Rewired", "Config/UpdateLoopSetting")]
+        public enum UpdateLoopSetting : int
+        {
+        }
+
+        /// <summary>
+        /// Native enum Config.LogLevelFlags. ReInput.ConfigHelper reads it as a whole value.
+        /// </summary>
+        [OriginalName("Rewired_Core.dll", "Rewired", "Config/LogLevelFlags")]
+        [Flags]
+        public enum LogLevelFlags : int
+        {
+        }
+
+        /// <summary>
+        /// Native enum Config.ThrottleCalibrationMode. ReInput.ConfigHelper reads it as a whole value.
+        /// </summary>
+        [OriginalName("Rewired_Core.dll", "Rewired", "Config/ThrottleCalibrationMode")]
+        public enum ThrottleCalibrationMode : int
         {
         }
     }

@@ -12,6 +12,10 @@ namespace Il2CppRewired
     // Namespace: Rewired
     public partial class Controller : global::Il2CppSystem.Object
     {
+        public Controller(IntPtr pointer) : base(pointer)
+        {
+        }
+
         internal static readonly IntPtr NativeFieldInfoPtr_AGvfFmCYkPfkeOCQLOjGEmGBdqhyb;
         internal static readonly IntPtr NativeFieldInfoPtr_FRQlgKCNQcBMgiNctSAJwPrtmpBaA;
         internal static readonly IntPtr NativeFieldInfoPtr_KUkLEfTSFFGaEzSkBrgNAQHpBlsF;

@@ -4,6 +4,10 @@ namespace Il2CppRewired;
 
 public unsafe partial class ControllerMap : Il2CppSystem.Object
 {
+    public ControllerMap(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     private static readonly nint NativeFieldInfoPtr_CTMnzfehqyvkcqNbNKkLtnYNwicq;
     private static readonly nint NativeFieldInfoPtr_KbQfZPdBJfUyZyMUqxTGXqGjxjWQ;
     private static readonly nint NativeFieldInfoPtr__categoryId;

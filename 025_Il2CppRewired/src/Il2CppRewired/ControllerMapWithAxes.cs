@@ -8,6 +8,10 @@ namespace Il2CppRewired;
 
 public partial class ControllerMapWithAxes : ControllerMap
 {
+    public ControllerMapWithAxes(IntPtr pointer) : base(pointer)
+    {
+    }
+
 	public sealed partial class ControllerMapFields : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_ConflictCount;

@@ -11,7 +11,6 @@ using Il2CppRewired.Utils;
 using Il2CppRewired.Utils.Classes;
 using Il2CppRewired.Utils.Interfaces;
 using Il2CppRewired.Data;
-using Il2CppRewired.Components;
 using UnityEngine;
 
 namespace Il2CppRewired;

@@ -4,7 +4,6 @@ using global::System.Runtime.InteropServices;
 using global::Il2CppInterop.Common;
 using global::Il2CppInterop.Common.Attributes;
 using global::Il2CppInterop.Runtime;
-using global::Il2CppInterop.Runtime.Injection;
 using global::Il2CppInterop.Runtime.InteropTypes;
 using global::Il2CppInterop.Runtime.Runtime;
 using global::Il2CppInterop.Runtime.InteropTypes.Arrays;

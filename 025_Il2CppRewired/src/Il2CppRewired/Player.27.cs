@@ -2,18 +2,13 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppRewired.Utils.Attributes;
 using Il2CppRewired.Data.Mapping;
 using Il2CppRewired.Utils.Interfaces;
 using Il2CppRewired.Data;
 using Il2CppRewired.Platforms;
 using Il2CppRewired.Utils;
-using Il2CppRewired.Controllers;
 using static Il2CppRewired.Player.ControllerHelper;
 using Il2CppRewired.ControllerExtensions;
-using Il2CppRewired.Data.ButtonLayouts;
-using Il2CppRewired.Data.Temp;
-using Il2CppRewired.Data.User;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 

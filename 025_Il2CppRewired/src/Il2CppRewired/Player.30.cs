@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppRewired.UI;
 using Il2CppRewired.Utils;
 using Il2CppRewired.Utils.Classes;
 using Il2CppSystem;

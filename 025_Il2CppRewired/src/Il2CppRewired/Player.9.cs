@@ -262,7 +262,6 @@ public sealed partial class Player : Il2CppSystem.Object
 
                 private static readonly IntPtr NativeFieldInfoPtr_IsCancelled;
 
-                private static readonly IntPtr NativeFieldInfoPtr_ConflictCount;
 
                 private static readonly IntPtr NativeFieldInfoPtr_ConflictEnumerator;
 

@@ -18,8 +18,6 @@ namespace Il2CppRewired
             {
                 public sealed unsafe partial class PollingHelperFieldAccessor : Il2CppSystem.Object
                 {
-                    private static readonly IntPtr NativeFieldInfoPtr_ByoHNqCnBIlryvJKgibhRQproOEH;
-                    private static readonly IntPtr NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc;
 
                     public unsafe Player.ControllerHelper.PollingHelper Owner {
                         get {

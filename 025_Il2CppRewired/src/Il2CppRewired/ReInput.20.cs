@@ -13,16 +13,6 @@ namespace Il2CppRewired
 			{
 				public sealed partial class ConflictCheckState : Il2CppSystem.Object
 				{
-					private static readonly IntPtr NativeFieldInfoPtr_AllowDuplicateBindings;
-					private static readonly IntPtr NativeFieldInfoPtr_AllowEmptyAssignments;
-					private static readonly IntPtr NativeFieldInfoPtr_ClearOnReset;
-					private static readonly IntPtr NativeFieldInfoPtr_ConflictCount;
-					private static readonly IntPtr NativeFieldInfoPtr_ConflictInfos;
-					private static readonly IntPtr NativeFieldInfoPtr_ConflictingPlayers;
-					private static readonly IntPtr NativeFieldInfoPtr_IgnoreSameElement;
-					private static readonly IntPtr NativeFieldInfoPtr_PrimaryConflictCheck;
-					private static readonly IntPtr NativeFieldInfoPtr_ReportAllConflicts;
-					private static readonly IntPtr NativeFieldInfoPtr_SkipPlayerCheck;
 
 					/// <summary>
 					/// Handles to the native fields, resolved once per type. Each accessor asks for

@@ -13,7 +13,6 @@ public abstract unsafe partial class ReInput
         {
             private static readonly nint NativeFieldInfoPtr_EiVGZKAYWcuaDVthrugosDBleluvA;
             private static readonly nint NativeFieldInfoPtr_ifduUJoPiIiMwgdlcWzbNALFOHho;
-            private static readonly nint NativeFieldInfoPtr_kJMPzskpqtWvRtoXlnxwmmcRCOoy;
             private static readonly nint NativeFieldInfoPtr_nMPKTxaUxonredlGBPXSCLnWHRrS;
             private static readonly nint NativeFieldInfoPtr_ncARroZJcnkuzQssyvPcuOKZyrVb;
             private static readonly nint NativeFieldInfoPtr_pZSZYlwbJRkOYlxxiiixYMosGemGA;

@@ -8,6 +8,10 @@ namespace Il2CppRewired
     {
         public sealed partial class ControllerHelper : Utils.Classes.CodeHelper
         {
+            public ControllerHelper(IntPtr pointer) : base(pointer)
+            {
+            }
+
             private static readonly IntPtr NativeFieldInfoPtr_conflictChecking;
             private static readonly IntPtr NativeFieldInfoPtr_polling;
             private static readonly IntPtr NativeMethodInfoPtr_AddLastActiveControllerChangedDelegate_Public_Void_ActiveControllerChangedDelegate_0;

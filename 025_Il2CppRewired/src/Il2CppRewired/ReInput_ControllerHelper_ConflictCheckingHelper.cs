@@ -12,6 +12,10 @@ public abstract partial class ReInput
 	{
 		public sealed partial class ConflictCheckingHelper : Il2CppRewired.Utils.Classes.CodeHelper
 		{
+			public ConflictCheckingHelper(IntPtr pointer) : base(pointer)
+			{
+			}
+
 			public sealed partial class ElementAssignmentConflictEnumerator : Il2CppSystem.Object
 			{
 				private static readonly IntPtr NativeFieldInfoPtr_FzIVTGhzUTGOFrTTjTkmrAASaOaE;

@@ -231,6 +231,10 @@ namespace Il2CppRewired.Data
 
 			public sealed partial class SelectorEntry<T> : Il2CppSystem.Object where T : class
 			{
+				public SelectorEntry(System.IntPtr pointer) : base(pointer)
+				{
+				}
+
 				private static readonly nint valueFieldInfoPtr;
 
 				private static readonly nint selectorFieldInfoPtr;

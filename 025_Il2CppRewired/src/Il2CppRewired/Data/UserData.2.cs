@@ -6,10 +6,18 @@ namespace Il2CppRewired.Data
 {
     public sealed partial class UserData : Il2CppSystem.Object
     {
+        public UserData(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public abstract partial class Records : Il2CppSystem.Object
         {
             public sealed partial class BindingTables : Il2CppSystem.Object
             {
+                public BindingTables(IntPtr pointer) : base(pointer)
+                {
+                }
+
                 /// <summary>
                 /// Field offsets are resolved once in the static constructor and reused by every
                 /// instance.

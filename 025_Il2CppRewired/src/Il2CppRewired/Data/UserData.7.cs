@@ -20,7 +20,6 @@ public sealed partial class UserData : Il2CppSystem.Object
             internal static readonly IntPtr NativeFieldInfoPtr_kVamNGBLnPENAYynPMeHQGtSvfii;
             internal static readonly IntPtr NativeFieldInfoPtr_ugjCrQIdBbpaQQpvlyvJuGxBJCixA;
             internal static readonly IntPtr NativeMethodInfoPtr_BMWLTRFlDJEnlgsjcHdoDWtXXAjAb_Internal_Boolean_JlnwwsugohSPIReZtasNBrVJrPYTA_0;
-            internal static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             internal static readonly IntPtr NativeMethodInfoPtr_gjiwUnhdNczvRCuqlTAnIeoaDuMH_Internal_Boolean_JlnwwsugohSPIReZtasNBrVJrPYTA_0;
 
             static MapFilter()

@@ -240,6 +240,10 @@ public sealed partial class UserData : Il2CppSystem.Object
 
         public sealed partial class ControllerMapSelection : Il2CppSystem.Object
         {
+            public ControllerMapSelection(System.IntPtr pointer) : base(pointer)
+            {
+            }
+
             #region Offsets
 
             private static readonly nint editorHolderFieldInfoPtr;

@@ -34,7 +34,6 @@ namespace Il2CppRewired.Utils
         private static readonly IntPtr NativeFieldInfoPtr_Version;
         private static readonly IntPtr NativeFieldInfoPtr_VersionInfo;
         private static readonly IntPtr NativeMethodInfoPtr_CheckIsSupported_Private_Static_Boolean_0;
-        private static readonly IntPtr NativeMethodInfoPtr_Copy_Public_Static_AnimationCurve_AnimationCurve_0;
         private static readonly IntPtr NativeMethodInfoPtr_DebugDrawCross_Public_Static_Void_Vector3_Single_Color_0;
         private static readonly IntPtr NativeMethodInfoPtr_DebugDrawCross_Public_Static_Void_Vector3_Single_Color_Single_0;
         private static readonly IntPtr NativeMethodInfoPtr_DetermineWebplayerPlatformType_Public_Static_WebplayerPlatform_Platform_EditorPlatform_0;
@@ -171,11 +170,9 @@ namespace Il2CppRewired.Utils
         private static readonly IntPtr NativeMethodInfoPtr_Instantiate_Public_Static_T_Object_Vector3_Quaternion_Transform_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr_IsActiveAndEnabled_Public_Static_Boolean_Component_0;
         private static readonly IntPtr NativeMethodInfoPtr_IsEnabled_Public_Static_Boolean_Component_0;
-        private static readonly IntPtr NativeMethodInfoPtr_IsNullOrDestroyed_Public_Static_Boolean_Object_0;
         private static readonly IntPtr NativeMethodInfoPtr_IsNullOrDestroyed_Public_Static_Boolean_T_0;
         private static readonly IntPtr NativeMethodInfoPtr_IsObjectInScene_Internal_Static_Boolean_T_0;
         private static readonly IntPtr NativeMethodInfoPtr_IsUnityVersionInRange_Public_Static_Boolean_String_String_0;
-        private static readonly IntPtr NativeMethodInfoPtr_IsValidUnityJoystickName_Public_Static_Boolean_String_0;
         private static readonly IntPtr NativeMethodInfoPtr_ParseUnityVersion_Private_Static_UnityVersion_String_0;
         private static readonly IntPtr NativeMethodInfoPtr_TransformDirection_Public_Static_Vector3_Transform_Transform_0;
         private static readonly IntPtr NativeMethodInfoPtr_TransformDirection_Public_Static_Vector3_Transform_Transform_Vector3_0;

@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppRewired.Internal;
 using Il2CppSystem.Linq;
 using UnityEngine;
 using Object = Il2CppSystem.Object;

@@ -10,7 +10,7 @@ namespace Il2CppRewired.Utils.Classes.Data
     {
         static ExpandableArray_DataContainer()
         {
-            Il2CppClassPointerStore<ExpandableArray_DataContainer<T>>.NativeClassPtr = NativeRuntime.ClosedClass("Rewired_Core.dll", "Rewired.Utils.Classes.Data", "ExpandableArray_DataContainer`1", typeof(T));
+            Il2CppClassPointerStore<ExpandableArray_DataContainer<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Utils.Classes.Data", "ExpandableArray_DataContainer`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ExpandableArray_DataContainer<T>>.NativeClassPtr);
         }
 
