@@ -161,6 +161,40 @@ public partial class AVGController : BaseObject
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+		private static readonly IntPtr NativeFieldInfoPtr_block;
+
+		private static readonly IntPtr NativeFieldInfoPtr_lineIndex;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr__ambientDesc_5__2;
+
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+		private static readonly IntPtr NativeFieldInfoPtr___u__2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
+		static _PrepareBGMAndAmbient_d__82()
+		{
+			Il2CppClassPointerStore<_PrepareBGMAndAmbient_d__82>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AVGController>.NativeClassPtr, "<PrepareBGMAndAmbient>d__82");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrepareBGMAndAmbient_d__82>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrepareBGMAndAmbient_d__82>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrepareBGMAndAmbient_d__82>.NativeClassPtr, "<>t__builder");
+			NativeFieldInfoPtr_block = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrepareBGMAndAmbient_d__82>.NativeClassPtr, "block");
+			NativeFieldInfoPtr_lineIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrepareBGMAndAmbient_d__82>.NativeClassPtr, "lineIndex");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrepareBGMAndAmbient_d__82>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr__ambientDesc_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrepareBGMAndAmbient_d__82>.NativeClassPtr, "<ambientDesc>5__2");
+			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrepareBGMAndAmbient_d__82>.NativeClassPtr, "<>u__1");
+			NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrepareBGMAndAmbient_d__82>.NativeClassPtr, "<>u__2");
+			// The token of SetStateMachine is not known, so it is looked up by name.
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PrepareBGMAndAmbient_d__82>.NativeClassPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
+		}
+
 		public _PrepareBGMAndAmbient_d__82(IntPtr pointer) : base(pointer)
 		{
 		}

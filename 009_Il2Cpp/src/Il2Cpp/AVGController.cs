@@ -37,6 +37,7 @@ public partial class AVGController : BaseObject {
 	private static readonly IntPtr NativeFieldInfoPtr__preFrameCount;
 	private static readonly IntPtr NativeFieldInfoPtr__lastClickTime;
 	private static readonly IntPtr NativeFieldInfoPtr_TickDownTime;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_CurFlowchart_Public_get_Flowchart_0;
 	private static readonly IntPtr NativeMethodInfoPtr_set_CurFlowchart_Private_set_Void_Flowchart_0;
 	private static readonly IntPtr NativeMethodInfoPtr_get_Preloader_Public_get_FlowchartPreloader_0;

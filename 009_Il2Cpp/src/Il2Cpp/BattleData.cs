@@ -10,7 +10,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace Il2Cpp;
 
 [Serializable]
-public class BattleData : Il2CppSystem.Object
+public unsafe class BattleData : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeFieldInfoPtr_ListLevelFinished;
 

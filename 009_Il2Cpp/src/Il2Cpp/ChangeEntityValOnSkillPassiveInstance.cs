@@ -11,7 +11,7 @@ namespace Il2Cpp;
 /// Managed wrapper over a native passive instance. Every member forwards to the native object, so
 /// this wrapper holds no state of its own.
 /// </summary>
-public class ChangeEntityValOnSkillPassiveInstance : PassiveInstance<ChangeEntityValOnSkillPassive>
+public unsafe class ChangeEntityValOnSkillPassiveInstance : PassiveInstance<ChangeEntityValOnSkillPassive>
 {
     public override string attrType
     {

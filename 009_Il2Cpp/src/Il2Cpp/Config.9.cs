@@ -18,7 +18,7 @@ namespace Il2Cpp
                 // The offset is looked up from the native field info on every read rather than
                 // cached here; the slot holds a raw IL2CPP object pointer, not a managed
                 // reference.
-                var obj = *(nint*)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aRPGSFXConfigs));
+                var obj = *(nint*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aRPGSFXConfigs));
                 // A zero pointer means the native field is unset and maps to null; otherwise the
                 // object pool hands back a managed wrapper for that native object.
                 return obj == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppReferenceArray<ARPGSFXConfig>>(obj);
@@ -26,7 +26,7 @@ namespace Il2Cpp
             // The store goes through the GC write barrier so the native collector sees the new
             // reference; writing the pointer directly into the slot could let it be collected
             // while still referenced. A null value is stored as pointer zero.
-            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.ObjectPointer, (nint)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aRPGSFXConfigs)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (nint)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aRPGSFXConfigs)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
         // audioMixerSnapshotConfigs field
@@ -36,12 +36,12 @@ namespace Il2Cpp
             // when zero, wrapped otherwise.
             get
             {
-                var obj = *(nint*)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_audioMixerSnapshotConfigs));
+                var obj = *(nint*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_audioMixerSnapshotConfigs));
                 return obj == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppReferenceArray<AudioMixerSnapshotConfig>>(obj);
             }
             // Write through the barrier for the same reason as the other setters, keeping the
             // native heap aware of the reference.
-            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.ObjectPointer, (nint)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_audioMixerSnapshotConfigs)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (nint)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_audioMixerSnapshotConfigs)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
         // avgCharacterConfigs field
@@ -51,12 +51,12 @@ namespace Il2Cpp
             // character lookup by string key is drawn from.
             get
             {
-                var obj = *(nint*)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_avgCharacterConfigs));
+                var obj = *(nint*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_avgCharacterConfigs));
                 return obj == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppReferenceArray<AvgCharacterConfig>>(obj);
             }
             // Replacing the array does not rebuild the matching dictionary; the two stay separate
             // native fields.
-            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.ObjectPointer, (nint)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_avgCharacterConfigs)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (nint)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_avgCharacterConfigs)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
         // aVGMapConfigs field
@@ -65,11 +65,11 @@ namespace Il2Cpp
             // Map table read, same null-on-zero rule.
             get
             {
-                var obj = *(nint*)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aVGMapConfigs));
+                var obj = *(nint*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aVGMapConfigs));
                 return obj == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppReferenceArray<AVGMapConfig>>(obj);
             }
             // Setter stores the native pointer of the value with a write barrier.
-            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.ObjectPointer, (nint)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aVGMapConfigs)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (nint)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aVGMapConfigs)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
         // aVGSFXConfigs field
@@ -78,11 +78,11 @@ namespace Il2Cpp
             // Scene sound table read, same null-on-zero rule.
             get
             {
-                var obj = *(nint*)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aVGSFXConfigs));
+                var obj = *(nint*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aVGSFXConfigs));
                 return obj == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppReferenceArray<AVGSFXConfig>>(obj);
             }
             // Setter stores the native pointer of the value with a write barrier.
-            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.ObjectPointer, (nint)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aVGSFXConfigs)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (nint)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aVGSFXConfigs)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
         // aVGSkipConfigs field
@@ -92,11 +92,11 @@ namespace Il2Cpp
             // ones.
             get
             {
-                var obj = *(nint*)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aVGSkipConfigs));
+                var obj = *(nint*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aVGSkipConfigs));
                 return obj == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppReferenceArray<AVGSkipConfig>>(obj);
             }
             // Setter stores the native pointer of the value with a write barrier.
-            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.ObjectPointer, (nint)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aVGSkipConfigs)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (nint)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aVGSkipConfigs)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
         // battleDialogConfigs field
@@ -105,11 +105,11 @@ namespace Il2Cpp
             // Battle dialogue table read, same null-on-zero rule.
             get
             {
-                var obj = *(nint*)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_battleDialogConfigs));
+                var obj = *(nint*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_battleDialogConfigs));
                 return obj == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppReferenceArray<BattleDialogConfig>>(obj);
             }
             // Setter stores the native pointer of the value with a write barrier.
-            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.ObjectPointer, (nint)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_battleDialogConfigs)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (nint)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_battleDialogConfigs)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
         // battleDialogEventConfigs field
@@ -118,11 +118,11 @@ namespace Il2Cpp
             // Battle dialogue event table read, same null-on-zero rule.
             get
             {
-                var obj = *(nint*)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_battleDialogEventConfigs));
+                var obj = *(nint*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_battleDialogEventConfigs));
                 return obj == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppReferenceArray<BattleDialogEventConfig>>(obj);
             }
             // Setter stores the native pointer of the value with a write barrier.
-            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.ObjectPointer, (nint)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_battleDialogEventConfigs)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (nint)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_battleDialogEventConfigs)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
         // bGConfigs field
@@ -131,11 +131,11 @@ namespace Il2Cpp
             // Background table read, same null-on-zero rule.
             get
             {
-                var obj = *(nint*)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bGConfigs));
+                var obj = *(nint*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bGConfigs));
                 return obj == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppReferenceArray<BGConfig>>(obj);
             }
             // Setter stores the native pointer of the value with a write barrier.
-            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.ObjectPointer, (nint)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bGConfigs)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (nint)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bGConfigs)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
         // bKEffectConfigs field
@@ -144,11 +144,11 @@ namespace Il2Cpp
             // Effect table read, same null-on-zero rule.
             get
             {
-                var obj = *(nint*)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bKEffectConfigs));
+                var obj = *(nint*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bKEffectConfigs));
                 return obj == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppReferenceArray<BKEffectConfig>>(obj);
             }
             // Setter stores the native pointer of the value with a write barrier.
-            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.ObjectPointer, (nint)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bKEffectConfigs)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (nint)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bKEffectConfigs)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
         // blessConfigs field
@@ -157,11 +157,11 @@ namespace Il2Cpp
             // Blessing table read, same null-on-zero rule.
             get
             {
-                var obj = *(nint*)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_blessConfigs));
+                var obj = *(nint*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_blessConfigs));
                 return obj == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppReferenceArray<BlessConfig>>(obj);
             }
             // Setter stores the native pointer of the value with a write barrier.
-            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.ObjectPointer, (nint)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_blessConfigs)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (nint)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_blessConfigs)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
         // _AchievementDataConfigDic_k__BackingField field
         public Il2CppSystem.Collections.Generic.Dictionary<string, Il2Cpp.AchievementDataConfig> _AchievementDataConfigDic_k__BackingField
@@ -172,14 +172,14 @@ namespace Il2Cpp
             {
                 // The offset comes from the backing field's info, so it follows the
                 // compiler-generated field name rather than the property name.
-                var obj = *(nint*)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AchievementDataConfigDic_k__BackingField));
+                var obj = *(nint*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AchievementDataConfigDic_k__BackingField));
                 // Zero means the dictionary has not been built yet and yields null, so callers
                 // must check before looking up.
                 return obj == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2Cpp.AchievementDataConfig>>(obj);
             }
             // Assigning a new dictionary replaces the reference only; the arrays it was built from
             // are untouched.
-            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.ObjectPointer, (nint)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AchievementDataConfigDic_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (nint)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AchievementDataConfigDic_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
         // _AvgCharacterConfigDic_k__BackingField field
@@ -188,11 +188,11 @@ namespace Il2Cpp
             // Character lookup keyed by string; null until the native side has filled the field.
             get
             {
-                var obj = *(nint*)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AvgCharacterConfigDic_k__BackingField));
+                var obj = *(nint*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AvgCharacterConfigDic_k__BackingField));
                 return obj == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2Cpp.AvgCharacterConfig>>(obj);
             }
             // Setter stores the native pointer of the value with a write barrier.
-            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.ObjectPointer, (nint)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AvgCharacterConfigDic_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (nint)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AvgCharacterConfigDic_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
         // _AVGMapConfigDic_k__BackingField field
@@ -201,11 +201,11 @@ namespace Il2Cpp
             // Map lookup keyed by string; null when unset.
             get
             {
-                var obj = *(nint*)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AVGMapConfigDic_k__BackingField));
+                var obj = *(nint*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AVGMapConfigDic_k__BackingField));
                 return obj == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2Cpp.AVGMapConfig>>(obj);
             }
             // Setter stores the native pointer of the value with a write barrier.
-            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.ObjectPointer, (nint)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AVGMapConfigDic_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (nint)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AVGMapConfigDic_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
         // _AVGSkipConfigDic_k__BackingField field
@@ -214,11 +214,11 @@ namespace Il2Cpp
             // Skip lookup keyed by int, so callers pass a numeric id rather than a string key.
             get
             {
-                var obj = *(nint*)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AVGSkipConfigDic_k__BackingField));
+                var obj = *(nint*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AVGSkipConfigDic_k__BackingField));
                 return obj == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<int, Il2Cpp.AVGSkipConfig>>(obj);
             }
             // Setter stores the native pointer of the value with a write barrier.
-            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.ObjectPointer, (nint)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AVGSkipConfigDic_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (nint)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AVGSkipConfigDic_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
         // _BattleDialogEventConfigDic_k__BackingField field
@@ -227,11 +227,11 @@ namespace Il2Cpp
             // Battle dialogue event lookup keyed by string; null when unset.
             get
             {
-                var obj = *(nint*)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BattleDialogEventConfigDic_k__BackingField));
+                var obj = *(nint*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BattleDialogEventConfigDic_k__BackingField));
                 return obj == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2Cpp.BattleDialogEventConfig>>(obj);
             }
             // Setter stores the native pointer of the value with a write barrier.
-            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.ObjectPointer, (nint)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BattleDialogEventConfigDic_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (nint)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BattleDialogEventConfigDic_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
         // _AudioMixerSnapshotConfigDic_k__BackingField field
@@ -240,11 +240,11 @@ namespace Il2Cpp
             // Audio mixer snapshot lookup keyed by string; null when unset.
             get
             {
-                var obj = *(nint*)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AudioMixerSnapshotConfigDic_k__BackingField));
+                var obj = *(nint*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AudioMixerSnapshotConfigDic_k__BackingField));
                 return obj == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2Cpp.AudioMixerSnapshotConfig>>(obj);
             }
             // Setter stores the native pointer of the value with a write barrier.
-            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.ObjectPointer, (nint)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AudioMixerSnapshotConfigDic_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (nint)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AudioMixerSnapshotConfigDic_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
         // _BGConfigDic_k__BackingField field
@@ -253,11 +253,11 @@ namespace Il2Cpp
             // Background lookup keyed by string; null when unset.
             get
             {
-                var obj = *(nint*)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BGConfigDic_k__BackingField));
+                var obj = *(nint*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BGConfigDic_k__BackingField));
                 return obj == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2Cpp.BGConfig>>(obj);
             }
             // Setter stores the native pointer of the value with a write barrier.
-            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.ObjectPointer, (nint)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BGConfigDic_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (nint)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BGConfigDic_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
         // _BKEffectConfigDic_k__BackingField field
@@ -266,11 +266,11 @@ namespace Il2Cpp
             // Effect lookup keyed by string; null when unset.
             get
             {
-                var obj = *(nint*)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BKEffectConfigDic_k__BackingField));
+                var obj = *(nint*)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BKEffectConfigDic_k__BackingField));
                 return obj == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2Cpp.BKEffectConfig>>(obj);
             }
             // Setter stores the native pointer of the value with a write barrier.
-            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.ObjectPointer, (nint)((nint)this.ObjectPointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BKEffectConfigDic_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (nint)((nint)this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BKEffectConfigDic_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace Il2Cpp;
 
 [Serializable]
-public class DominantData : Il2CppSystem.Object
+public unsafe class DominantData : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeFieldInfoPtr_dominantValue;
 

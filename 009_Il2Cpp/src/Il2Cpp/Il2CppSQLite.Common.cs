@@ -13,6 +13,15 @@ namespace Il2Cpp
     {
         public sealed partial class __c__DisplayClass49_0 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_customizedEmotion;
+
+            static __c__DisplayClass49_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass49_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TimelineExecute>.NativeClassPtr, "<>c__DisplayClass49_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass49_0>.NativeClassPtr);
+                NativeFieldInfoPtr_customizedEmotion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass49_0>.NativeClassPtr, "customizedEmotion");
+            }
+
             public unsafe Il2CppValnonex.CustomizedEmotionStruct customizedEmotion
             {
                 get

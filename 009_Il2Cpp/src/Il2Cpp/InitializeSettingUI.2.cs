@@ -9,10 +9,19 @@ public partial class InitializeSettingUI : CanvasUIPanel
 {
     public partial class Setting : PanelBase
     {
+        private static readonly IntPtr NativeFieldInfoPtr_SubmitButtonPath;
+        private static readonly IntPtr NativeFieldInfoPtr_TextPath;
         private static readonly IntPtr NativeFieldInfoPtr_VoicePath;
         private static readonly IntPtr NativeFieldInfoPtr__settingSubmitButton;
         private static readonly IntPtr NativeFieldInfoPtr__settingUnits;
+        private static readonly IntPtr NativeMethodInfoPtr_OnInit_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnRelease_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Show_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnNavLeft_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnNavRight_Public_Virtual_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_OnSettingSubmit_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnSwitch_Private_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
         /// <summary>
         /// Runs once, before first use of Setting. Every handle used below is resolved here, so a

@@ -7,6 +7,37 @@ public partial class LevelController : BaseObject
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("LevelController+<ShowResult>d__182")]
     public sealed partial class _ShowResult_d__182 : global::Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+        private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeFieldInfoPtr__battleResult_5__2;
+
+        private static readonly IntPtr NativeFieldInfoPtr__curve_5__3;
+
+        private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+        private static readonly IntPtr NativeFieldInfoPtr___u__2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
+        static _ShowResult_d__182()
+        {
+            Il2CppClassPointerStore<_ShowResult_d__182>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<LevelController>.NativeClassPtr, "<ShowResult>d__182");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_ShowResult_d__182>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ShowResult_d__182>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ShowResult_d__182>.NativeClassPtr, "<>t__builder");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ShowResult_d__182>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr__battleResult_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ShowResult_d__182>.NativeClassPtr, "<battleResult>5__2");
+            NativeFieldInfoPtr__curve_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ShowResult_d__182>.NativeClassPtr, "<curve>5__3");
+            NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ShowResult_d__182>.NativeClassPtr, "<>u__1");
+            NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ShowResult_d__182>.NativeClassPtr, "<>u__2");
+            // The method tokens are not known, so the methods are looked up by name.
+            NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_ShowResult_d__182>.NativeClassPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
+        }
+
         /// <summary>
         /// Forwards the state machine handed over by the async builder to the native struct, so the
         /// native runtime keeps driving the same boxed instance rather than a copy.

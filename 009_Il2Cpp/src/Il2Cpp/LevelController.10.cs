@@ -9,6 +9,15 @@ namespace Il2Cpp
 	{
 		public sealed partial class _WaitToUnpause_d__241 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+			static _WaitToUnpause_d__241()
+			{
+				Il2CppClassPointerStore<_WaitToUnpause_d__241>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<LevelController>.NativeClassPtr, "<WaitToUnpause>d__241");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_WaitToUnpause_d__241>.NativeClassPtr);
+				NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitToUnpause_d__241>.NativeClassPtr, "<>4__this");
+			}
+
 			public unsafe LevelController __4__this
 			{
 				get

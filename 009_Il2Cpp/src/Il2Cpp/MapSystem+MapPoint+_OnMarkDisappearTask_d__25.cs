@@ -16,6 +16,18 @@ namespace Il2Cpp
         {
             public sealed partial class _OnMarkDisappearTask_d__25 : Il2CppSystem.ValueType
             {
+                private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+                private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+                static _OnMarkDisappearTask_d__25()
+                {
+                    Il2CppClassPointerStore<_OnMarkDisappearTask_d__25>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapSystem.MapPoint>.NativeClassPtr, "<OnMarkDisappearTask>d__25");
+                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_OnMarkDisappearTask_d__25>.NativeClassPtr);
+                    NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_OnMarkDisappearTask_d__25>.NativeClassPtr, "<>4__this");
+                    NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_OnMarkDisappearTask_d__25>.NativeClassPtr, "<>u__1");
+                }
+
                 /// <summary>
                 /// Reads the captured map point out of the native state machine. A zero pointer
                 /// comes back as null, and any other value goes through the object pool.

@@ -12,6 +12,18 @@ namespace Il2Cpp
         // Nested type
         public sealed partial class _OnQuestAccept_d__33 : Il2CppSystem.ValueType
         {
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+            static _OnQuestAccept_d__33()
+            {
+                Il2CppClassPointerStore<_OnQuestAccept_d__33>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapSystem>.NativeClassPtr, "<OnQuestAccept>d__33");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_OnQuestAccept_d__33>.NativeClassPtr);
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_OnQuestAccept_d__33>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_OnQuestAccept_d__33>.NativeClassPtr, "<>u__1");
+            }
+
             public unsafe MapSystem __4__this 
             {
                 get

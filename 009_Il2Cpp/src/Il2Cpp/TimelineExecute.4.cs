@@ -258,6 +258,11 @@ namespace Il2Cpp
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
+            public __c(IntPtr pointer)
+              : base(pointer)
+            {
+            }
+
             [CallerCount(0)]
             public unsafe double _RefreshMarker_b__34_0(SubtitleMarker i)
             {

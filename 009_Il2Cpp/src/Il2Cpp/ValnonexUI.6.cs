@@ -227,6 +227,22 @@ public partial class ValnonexUI : FxUIPanel
 
     public sealed partial class __c__DisplayClass84_0 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_confirmUI;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__WaitConfirmClose_b__0_Internal_Boolean_0;
+
+        static __c__DisplayClass84_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass84_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ValnonexUI>.NativeClassPtr, "<>c__DisplayClass84_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass84_0>.NativeClassPtr);
+            NativeFieldInfoPtr_confirmUI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass84_0>.NativeClassPtr, "confirmUI");
+            // The method tokens are not known, so the methods are looked up by name.
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass84_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__WaitConfirmClose_b__0_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass84_0>.NativeClassPtr, false, "<WaitConfirmClose>b__0", "System.Boolean");
+        }
+
         public unsafe ConfirmUI confirmUI
         {
             get
