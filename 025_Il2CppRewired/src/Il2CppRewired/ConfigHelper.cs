@@ -10,6 +10,9 @@ public abstract partial class ReInput : Il2CppSystem.Object
 {
 	public sealed partial class ConfigHelper : CodeHelper
 	{
+		private static readonly IntPtr nativeFieldInfoPtrFirst;
+		private static readonly IntPtr NativeFieldInfoPtr_NnNuzsWuiujkVEDUSUehlGFpuFGM;
+		private static readonly IntPtr NativeFieldInfoPtr_uTsPlaCANmlgcjmdxhbbfEWeebxIb;
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Internal_Static_get_ConfigHelper_0;
 		private static readonly IntPtr NativeMethodInfoPtr_get_activateActionButtonsOnNegativeValue_Public_get_Boolean_0;
@@ -152,9 +155,9 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			// Renaming the managed handles is fine, but the string must match the native field.
 			nativeFieldInfoPtrFirst = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigHelper>.NativeClassPtr, "vfxxATZktJXRqiHvuELEcYHGnIwKA");
 			// The native name is used here, not the managed name.
-			nativeFieldInfoPtrAbsolutePollingDeadZone = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigHelper>.NativeClassPtr, "NnNuzsWuiujkVEDUSUehlGFpuFGM");
+			NativeFieldInfoPtr_NnNuzsWuiujkVEDUSUehlGFpuFGM = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigHelper>.NativeClassPtr, "NnNuzsWuiujkVEDUSUehlGFpuFGM");
 			// Same rule as above: the string is the native field name and must match exactly.
-			nativeFieldInfoPtrRelativePollingDeadZone = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigHelper>.NativeClassPtr, "uTsPlaCANmlgcjmdxhbbfEWeebxIb");
+			NativeFieldInfoPtr_uTsPlaCANmlgcjmdxhbbfEWeebxIb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfigHelper>.NativeClassPtr, "uTsPlaCANmlgcjmdxhbbfEWeebxIb");
 			// Methods are resolved by metadata token, and the tokens must match the loaded game's
 			// metadata. They run consecutively from 100668315 to 100668388, which covers 74
 			// methods: the Instance getter, the constructor, and 36 getter/setter pairs (2 + 36 ×

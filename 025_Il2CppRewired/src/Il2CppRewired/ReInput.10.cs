@@ -23,6 +23,24 @@ namespace Il2CppRewired
 				internal static readonly IntPtr NativeMethodInfoPtr_bVxWigmMUQmDYOYmQogdxFiygpXn_Private_IEnumerable_1_ControllerPollingInfo_0;
 				internal static readonly IntPtr NativeMethodInfoPtr_hniecCMeCLXFQGBFdCyDKctOEWIfA_Private_IEnumerable_1_ControllerPollingInfo_0;
 				internal static readonly IntPtr NativeMethodInfoPtr_ytsBoVIccVAgVzFIAwgICIUvqpDY_Private_IEnumerable_1_ControllerPollingInfo_0;
+				internal static readonly IntPtr FieldInfoPointer;
+
+				/// <summary>
+				/// Resolves the class (nested in ControllerHelper), its static instance field (stored
+				/// under the same native name as ControllerHelper's and ConfigHelper's) and the five
+				/// enumerating methods, looked up by name since their tokens are not known.
+				/// </summary>
+				static PollingHelper()
+				{
+					Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ReInput.ControllerHelper>.NativeClassPtr, "PollingHelper");
+					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr);
+					FieldInfoPointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, "vfxxATZktJXRqiHvuELEcYHGnIwKA");
+					NativeMethodInfoPtr_ytsBoVIccVAgVzFIAwgICIUvqpDY_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, false, "ytsBoVIccVAgVzFIAwgICIUvqpDY", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_KlRdlMvjpzBNmrFlzvcBxFxOXAwl_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, false, "KlRdlMvjpzBNmrFlzvcBxFxOXAwl", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_TWlCfDdVOQtYijcrWPvptMkWzLGCA_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, false, "TWlCfDdVOQtYijcrWPvptMkWzLGCA", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_bVxWigmMUQmDYOYmQogdxFiygpXn_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, false, "bVxWigmMUQmDYOYmQogdxFiygpXn", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+					NativeMethodInfoPtr_hniecCMeCLXFQGBFdCyDKctOEWIfA_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr, false, "hniecCMeCLXFQGBFdCyDKctOEWIfA", "System.Collections.Generic.IEnumerable<Rewired.ControllerPollingInfo>");
+				}
 
 				/// <summary>
 				/// Returns the native sequence of every pollable controller input. The four methods

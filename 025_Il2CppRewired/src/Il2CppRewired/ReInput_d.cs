@@ -269,7 +269,7 @@ namespace Il2CppRewired
 
                 // This uses the conversion without the NotNull check. Assigning null therefore
                 // writes a zero pointer and clears the static field instead of throwing.
-                set => IL2CPP.il2cpp_field_static_set_value(nativeFieldInfoPtrFirst, IL2CPP.Il2CppObjectBaseToPtr(value));
+                set => IL2CPP.il2cpp_field_static_set_value(nativeFieldInfoPtrFirst, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         
             // Instance properties
