@@ -14,6 +14,30 @@ public partial class AVGController : BaseObject
 	[ObfuscatedName("AVGController+<PrepareBeforeTransIn>d__52")]
 	public sealed partial class _PrepareBeforeTransIn_d__52 : Il2CppSystem.ValueType
 	{
+		public _PrepareBeforeTransIn_d__52(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		public _PrepareBeforeTransIn_d__52()
+			: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_PrepareBeforeTransIn_d__52>.NativeClassPtr))
+		{
+		}
+
+		static _PrepareBeforeTransIn_d__52()
+		{
+			Il2CppClassPointerStore<_PrepareBeforeTransIn_d__52>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AVGController>.NativeClassPtr, "<PrepareBeforeTransIn>d__52");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrepareBeforeTransIn_d__52>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrepareBeforeTransIn_d__52>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrepareBeforeTransIn_d__52>.NativeClassPtr, "<>t__builder");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrepareBeforeTransIn_d__52>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrepareBeforeTransIn_d__52>.NativeClassPtr, "<>u__1");
+			NativeFieldInfoPtr__graduallyCurve_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrepareBeforeTransIn_d__52>.NativeClassPtr, "<graduallyCurve>5__2");
+			NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrepareBeforeTransIn_d__52>.NativeClassPtr, "<>u__2");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PrepareBeforeTransIn_d__52>.NativeClassPtr, false, "MoveNext", "System.Void");
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_PrepareBeforeTransIn_d__52>.NativeClassPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
+		}
+
 		private static readonly nint NativeFieldInfoPtr___1__state;
 
 		private static readonly nint NativeFieldInfoPtr___t__builder;

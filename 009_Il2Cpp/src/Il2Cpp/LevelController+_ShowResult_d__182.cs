@@ -1,5 +1,7 @@
 #pragma warning disable CS0109 // Member does not hide an inherited member; new keyword is not required
 
+using System;
+
 namespace Il2Cpp;
 
 public partial class LevelController : BaseObject

@@ -16,6 +16,16 @@ namespace Il2Cpp
         {
             public sealed partial class _OnMarkDisappearTask_d__25 : Il2CppSystem.ValueType
             {
+                public _OnMarkDisappearTask_d__25(IntPtr pointer)
+                	: base(pointer)
+                {
+                }
+
+                public _OnMarkDisappearTask_d__25()
+                	: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_OnMarkDisappearTask_d__25>.NativeClassPtr))
+                {
+                }
+
                 private static readonly IntPtr NativeFieldInfoPtr___4__this;
 
                 private static readonly IntPtr NativeFieldInfoPtr___u__1;

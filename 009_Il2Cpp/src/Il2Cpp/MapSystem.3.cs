@@ -16,6 +16,45 @@ public partial class MapSystem : UIComponent
 {
 	public sealed partial class _UnlockPoint_d__29 : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+		private static readonly IntPtr NativeFieldInfoPtr__cloud_5__2;
+
+		private static readonly IntPtr NativeFieldInfoPtr_isAni;
+
+		private static readonly IntPtr NativeFieldInfoPtr_isShow;
+
+		private static readonly IntPtr NativeFieldInfoPtr_isShowName;
+
+		private static readonly IntPtr NativeFieldInfoPtr_pinName;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
+		static _UnlockPoint_d__29()
+		{
+			Il2CppClassPointerStore<_UnlockPoint_d__29>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapSystem>.NativeClassPtr, "<UnlockPoint>d__29");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_UnlockPoint_d__29>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_UnlockPoint_d__29>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_UnlockPoint_d__29>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_UnlockPoint_d__29>.NativeClassPtr, "<>t__builder");
+			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_UnlockPoint_d__29>.NativeClassPtr, "<>u__1");
+			NativeFieldInfoPtr__cloud_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_UnlockPoint_d__29>.NativeClassPtr, "<cloud>5__2");
+			NativeFieldInfoPtr_isAni = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_UnlockPoint_d__29>.NativeClassPtr, "isAni");
+			NativeFieldInfoPtr_isShow = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_UnlockPoint_d__29>.NativeClassPtr, "isShow");
+			NativeFieldInfoPtr_isShowName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_UnlockPoint_d__29>.NativeClassPtr, "isShowName");
+			NativeFieldInfoPtr_pinName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_UnlockPoint_d__29>.NativeClassPtr, "pinName");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_UnlockPoint_d__29>.NativeClassPtr, false, "MoveNext", "System.Void");
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_UnlockPoint_d__29>.NativeClassPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
+		}
+
 		public unsafe int __1__state
 		{
 			get
@@ -331,6 +370,16 @@ public partial class MapSystem : UIComponent
 	[ObfuscatedName("MapSystem+<ActiveSideQuest>d__31")]
 	public sealed partial class _ActiveSideQuest_d__31 : Il2CppSystem.ValueType
 	{
+		public _ActiveSideQuest_d__31(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		public _ActiveSideQuest_d__31()
+			: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_ActiveSideQuest_d__31>.NativeClassPtr))
+		{
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr___1__state;
 
 		private static readonly IntPtr NativeFieldInfoPtr___t__builder;

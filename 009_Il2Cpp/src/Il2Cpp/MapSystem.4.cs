@@ -12,6 +12,16 @@ namespace Il2Cpp
         // Nested type
         public sealed partial class _OnQuestAccept_d__33 : Il2CppSystem.ValueType
         {
+            public _OnQuestAccept_d__33(IntPtr pointer)
+            	: base(pointer)
+            {
+            }
+
+            public _OnQuestAccept_d__33()
+            	: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_OnQuestAccept_d__33>.NativeClassPtr))
+            {
+            }
+
             private static readonly IntPtr NativeFieldInfoPtr___4__this;
 
             private static readonly IntPtr NativeFieldInfoPtr___u__1;

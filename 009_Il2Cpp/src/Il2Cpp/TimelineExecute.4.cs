@@ -12,6 +12,29 @@ namespace Il2Cpp
     {
         public partial class PortraitState : Il2CppSystem.Object
         {
+            static PortraitState()
+            {
+                Il2CppClassPointerStore<TimelineExecute.PortraitState>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TimelineExecute>.NativeClassPtr, "PortraitState");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TimelineExecute.PortraitState>.NativeClassPtr);
+                NativeFieldInfoPtr_characterID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineExecute.PortraitState>.NativeClassPtr, "characterID");
+                NativeFieldInfoPtr_emojiUGUI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineExecute.PortraitState>.NativeClassPtr, "emojiUGUI");
+                NativeFieldInfoPtr_emoji = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineExecute.PortraitState>.NativeClassPtr, "emoji");
+                NativeFieldInfoPtr_sayDialog = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineExecute.PortraitState>.NativeClassPtr, "sayDialog");
+                NativeFieldInfoPtr_canvasGroup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineExecute.PortraitState>.NativeClassPtr, "canvasGroup");
+                NativeFieldInfoPtr_image = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimelineExecute.PortraitState>.NativeClassPtr, "image");
+                NativeMethodInfoPtr_ResetCharacterDark_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimelineExecute.PortraitState>.NativeClassPtr, false, "ResetCharacterDark", "System.Void");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimelineExecute.PortraitState>.NativeClassPtr, false, ".ctor", "System.Void");
+            }
+
+            private static readonly IntPtr NativeFieldInfoPtr_characterID;
+            private static readonly IntPtr NativeFieldInfoPtr_emojiUGUI;
+            private static readonly IntPtr NativeFieldInfoPtr_emoji;
+            private static readonly IntPtr NativeFieldInfoPtr_sayDialog;
+            private static readonly IntPtr NativeFieldInfoPtr_canvasGroup;
+            private static readonly IntPtr NativeFieldInfoPtr_image;
+            private static readonly IntPtr NativeMethodInfoPtr_ResetCharacterDark_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
             [CallerCount(1)]
             [CachedScanResults(RefRangeStart = 160108, RefRangeEnd = 160109, XrefRangeStart = 160104, XrefRangeEnd = 160108, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe void ResetCharacterDark()

@@ -1,3 +1,5 @@
+using System;
+
 namespace Il2Cpp;
 
 public partial class ValnonexUI : FxUIPanel
