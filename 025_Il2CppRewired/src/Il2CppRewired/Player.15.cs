@@ -82,12 +82,6 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
                 }
             }
 
-            /// <summary>
-            /// Wraps an existing native object; the pointer is not checked here.
-            /// </summary>
-            public ControllerState(IntPtr pointer) : base(pointer)
-            {
-            }
         }
 
         public sealed partial class ControllerCollection<TController, TMap> : Il2CppSystem.Object where TController : Controller where TMap : ControllerMap

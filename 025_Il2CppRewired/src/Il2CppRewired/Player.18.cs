@@ -10,6 +10,47 @@ namespace Il2CppRewired
         {
             public sealed partial class MapHelper : Il2CppRewired.Utils.Classes.CodeHelper
             {
+                internal static readonly IntPtr NativeFieldInfoPtr_hZffzLodwSGQfKCaVOMYNjXSvXjiA;
+                internal static readonly IntPtr NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_InputMapCategory_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_String_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_GetInputBehavior_Public_InputBehavior_String_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_TsGxKDrXtsYfTRmMAvEnIiJFHNXT_Internal_Void_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_JzYWmgqHxJZBGSfCaqpbWONkbNvfA_Internal_Void_Controller_ControllerMap_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_dKwZqHDpvPyVxluFLCOpfuvhSYoC_Private_IList_1_ControllerMap_Controller_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_dgezhvRIpDTrCmKISSAAnoLWgXxU_Private_Void_Controller_String_String_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_HjzlPlwpgAGzOAGZrUFhrvDaVFVFA_Private_Void_Controller_String_String_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_bjssYfmzQSTeMVHGQKhVnkfwCTFH_Private_Void_Controller_ControllerMap_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_bjssYfmzQSTeMVHGQKhVnkfwCTFH_Private_Void_Controller_String_String_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_whNSdtZYhPHGUfZsXXsJIwjXScoA_Private_ControllerMap_Controller_String_String_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_nROVlMhyRgNdCduCPTQGqpMkAofy_Private_ControllerMap_Controller_String_0;
+                internal static readonly IntPtr NativeMethodInfoPtr_eNFgBfhIgIgfDSSViWcSpTmiHElqA_Private_Int32_Controller_String_List_1_ControllerMap_0;
+
+                /// <summary>
+                /// Resolves the class (nested in Player.ControllerHelper), the State field and the
+                /// methods this piece calls, looked up by name since their tokens are not known.
+                /// </summary>
+                static MapHelper()
+                {
+                    Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "MapHelper");
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr);
+                    NativeFieldInfoPtr_hZffzLodwSGQfKCaVOMYNjXSvXjiA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, "hZffzLodwSGQfKCaVOMYNjXSvXjiA");
+                    NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_InputMapCategory_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, false, "ContainsMapInCategory", "System.Boolean", "Rewired.InputMapCategory");
+                    NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, false, "ContainsMapInCategory", "System.Boolean", "System.String");
+                    NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, false, "get_InputBehaviors", "System.Collections.Generic.IList<Rewired.InputBehavior>");
+                    NativeMethodInfoPtr_GetInputBehavior_Public_InputBehavior_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, false, "GetInputBehavior", "Rewired.InputBehavior", "System.String");
+                    NativeMethodInfoPtr_TsGxKDrXtsYfTRmMAvEnIiJFHNXT_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, false, "TsGxKDrXtsYfTRmMAvEnIiJFHNXT", "System.Void");
+                    NativeMethodInfoPtr_JzYWmgqHxJZBGSfCaqpbWONkbNvfA_Internal_Void_Controller_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, false, "JzYWmgqHxJZBGSfCaqpbWONkbNvfA", "System.Void", "Rewired.Controller", "Rewired.ControllerMap");
+                    NativeMethodInfoPtr_dKwZqHDpvPyVxluFLCOpfuvhSYoC_Private_IList_1_ControllerMap_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, false, "dKwZqHDpvPyVxluFLCOpfuvhSYoC", "System.Collections.Generic.IList<Rewired.ControllerMap>", "Rewired.Controller");
+                    NativeMethodInfoPtr_dgezhvRIpDTrCmKISSAAnoLWgXxU_Private_Void_Controller_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, false, "dgezhvRIpDTrCmKISSAAnoLWgXxU", "System.Void", "Rewired.Controller", "System.String", "System.String");
+                    NativeMethodInfoPtr_HjzlPlwpgAGzOAGZrUFhrvDaVFVFA_Private_Void_Controller_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, false, "HjzlPlwpgAGzOAGZrUFhrvDaVFVFA", "System.Void", "Rewired.Controller", "System.String", "System.String");
+                    NativeMethodInfoPtr_bjssYfmzQSTeMVHGQKhVnkfwCTFH_Private_Void_Controller_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, false, "bjssYfmzQSTeMVHGQKhVnkfwCTFH", "System.Void", "Rewired.Controller", "Rewired.ControllerMap");
+                    NativeMethodInfoPtr_bjssYfmzQSTeMVHGQKhVnkfwCTFH_Private_Void_Controller_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, false, "bjssYfmzQSTeMVHGQKhVnkfwCTFH", "System.Void", "Rewired.Controller", "System.String", "System.String");
+                    NativeMethodInfoPtr_whNSdtZYhPHGUfZsXXsJIwjXScoA_Private_ControllerMap_Controller_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, false, "whNSdtZYhPHGUfZsXXsJIwjXScoA", "Rewired.ControllerMap", "Rewired.Controller", "System.String", "System.String");
+                    NativeMethodInfoPtr_nROVlMhyRgNdCduCPTQGqpMkAofy_Private_ControllerMap_Controller_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, false, "nROVlMhyRgNdCduCPTQGqpMkAofy", "Rewired.ControllerMap", "Rewired.Controller", "System.String");
+                    NativeMethodInfoPtr_eNFgBfhIgIgfDSSViWcSpTmiHElqA_Private_Int32_Controller_String_List_1_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, false, "eNFgBfhIgIgfDSSViWcSpTmiHElqA", "System.Int32", "Rewired.Controller", "System.String", "System.Collections.Generic.List<Rewired.ControllerMap>");
+                }
+
                 [Il2CppInterop.Common.Attributes.CallerCount(0)]
                 [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 714978, XrefRangeEnd = 714985, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 public unsafe bool ContainsMapInCategory(InputMapCategory category)

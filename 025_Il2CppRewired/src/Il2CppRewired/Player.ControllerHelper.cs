@@ -229,6 +229,13 @@ public sealed partial class Player : Il2CppSystem.Object
             private static readonly IntPtr NativeMethodInfoPtr_get_Controller;
 
             private static readonly IntPtr NativeMethodInfoPtr_get_DoubleValue;
+
+            /// <summary>
+            /// Wraps an existing native object; the pointer is not checked here.
+            /// </summary>
+            public ControllerState(IntPtr pointer) : base(pointer)
+            {
+            }
         }
     }
 }
