@@ -25,5 +25,11 @@ public unsafe class Part025PlayerTests
 
         NativeHost.SetBody(NativeHost.Method<Player>("get_id"), (self, args) => NativeHost.Box(self == player.Pointer ? 3 : -1));
         Assert.Equal(3, player.id);
+
+        // The controller helper's nested map helper resolves under its outer classes' pointers.
+        var helper = new Player.ControllerHelper.MapHelper(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr));
+        var group = new Il2Cpp.ElementGroup(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2Cpp.ElementGroup>.NativeClassPtr));
+        helper.State = group;
+        Assert.Equal(group.Pointer, helper.State.Pointer);
     }
 }
