@@ -3,9 +3,9 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppValnonex.Service;
 
-// The handle fields of InputService and of the display classes below: the other pieces resolve and
-// read them, and none declared them. Display classes 33_0 and 57_0 had no static constructor, so their
-// class and handles were never set; they resolve them here, the methods by name (tokens not known).
+// The handle fields of InputService and of the display classes below, which the other pieces resolve
+// and read. Display classes 33_0 and 57_0 resolve their class and handles here, the methods by name
+// (their tokens are not known).
 public abstract partial class InputService
 {
     private static readonly IntPtr NativeFieldInfoPtr_EmulateType;
