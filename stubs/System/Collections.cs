@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class Queue<T> : Object
+    public partial class Queue<T> : Object
     {
         static Queue()
         {

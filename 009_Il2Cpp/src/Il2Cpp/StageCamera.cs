@@ -57,6 +57,8 @@ public class StageCamera : UnityEngine.MonoBehaviour
 
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+    private static readonly IntPtr NativeMethodInfoPtr_get_CameraManager_Public_get_CameraManager_0;
+
     public unsafe bool EnableFenPing
     {
         [CallerCount(0)]
@@ -95,6 +97,33 @@ public class StageCamera : UnityEngine.MonoBehaviour
 
     [CallerCount(6)]
     [CachedScanResults(RefRangeStart = 184217, RefRangeEnd = 184223, XrefRangeStart = 184211, XrefRangeEnd = 184217, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    /// <summary>The manager of this stage's cameras; null when the stage has none.</summary>
+    public unsafe Il2CppFungus.Addition.CameraManager CameraManager
+    {
+        get
+        {
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CameraManager_Public_get_CameraManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppFungus.Addition.CameraManager>(value) : null;
+        }
+    }
+
+    public unsafe void SetEnableCamera(int index)
+    {
+        IntPtr* ptr = stackalloc IntPtr[1];
+        *ptr = (IntPtr)(&index);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetEnableCamera_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void SetDisableCamera(int index)
+    {
+        IntPtr* ptr = stackalloc IntPtr[1];
+        *ptr = (IntPtr)(&index);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDisableCamera_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     public unsafe void DisableAllCamera()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -213,6 +242,7 @@ public class StageCamera : UnityEngine.MonoBehaviour
         NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StageCamera>.NativeClassPtr, 100666809);
         NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StageCamera>.NativeClassPtr, 100666810);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StageCamera>.NativeClassPtr, 100666811);
+        NativeMethodInfoPtr_get_CameraManager_Public_get_CameraManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StageCamera>.NativeClassPtr, false, "get_CameraManager", "Fungus.Addition.CameraManager");
     }
 
     /// <summary>

@@ -2,6 +2,8 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using Il2CppCysharp.Threading.Tasks;
+using Il2CppValnonex.Database;
 using UnityEngine;
 
 namespace Il2CppFungus;
@@ -33,6 +35,9 @@ public class Command : MonoBehaviour
 		Command.NativeMethodInfoPtr_HasReference_Public_Virtual_Boolean_Variable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Command>.NativeClassPtr, false, "HasReference", "System.Boolean", "Fungus.Variable");
 		Command.NativeMethodInfoPtr_IsReorderableArray_Public_Virtual_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Command>.NativeClassPtr, false, "IsReorderableArray", "System.Boolean", "System.String");
 		Command.NativeMethodInfoPtr_ExecuteBlock_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Command>.NativeClassPtr, false, "ExecuteBlock", "System.Void", "System.String");
+		Command.NativeMethodInfoPtr_Load_Protected_Virtual_UniTask_FlowchartPreloader_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Command>.NativeClassPtr, false, "Load", "Cysharp.Threading.Tasks.UniTask", "Valnonex.Database.FlowchartPreloader");
+		Command.NativeMethodInfoPtr__Preload_Protected_Virtual_IEnumerator_FlowchartPreloader_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Command>.NativeClassPtr, false, "_Preload", "System.Collections.IEnumerator", "Valnonex.Database.FlowchartPreloader");
+		Command.NativeMethodInfoPtr_OnCommandAdded_Public_Virtual_Void_Block_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Command>.NativeClassPtr, false, "OnCommandAdded", "System.Void", "Fungus.Block");
 		Command.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Command>.NativeClassPtr, false, ".ctor", "System.Void");
 	}
 
@@ -133,6 +138,30 @@ public class Command : MonoBehaviour
 		return *(bool*)IL2CPP.il2cpp_object_unbox(InvokeVirtual(Command.NativeMethodInfoPtr_IsReorderableArray_Public_Virtual_Boolean_String_0, (void**)ptr));
 	}
 
+	/// <summary>Loads what the command needs before it runs; the native task comes back boxed.</summary>
+	public unsafe virtual UniTask Load(FlowchartPreloader Preloader)
+	{
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(Preloader);
+		return new UniTask(InvokeVirtual(Command.NativeMethodInfoPtr_Load_Protected_Virtual_UniTask_FlowchartPreloader_0, (void**)ptr));
+	}
+
+	/// <summary>The preload steps of the command, stepped by the flowchart's preloader.</summary>
+	public unsafe virtual Il2CppSystem.Collections.IEnumerator _Preload(FlowchartPreloader Preloader)
+	{
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(Preloader);
+		IntPtr result = InvokeVirtual(Command.NativeMethodInfoPtr__Preload_Protected_Virtual_IEnumerator_FlowchartPreloader_0, (void**)ptr);
+		return (result != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result) : null;
+	}
+
+	public unsafe virtual void OnCommandAdded(Block parentBlock)
+	{
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(parentBlock);
+		InvokeVirtual(Command.NativeMethodInfoPtr_OnCommandAdded_Public_Virtual_Void_Block_0, (void**)ptr);
+	}
+
 	/// <summary>Starts the block of this command's flowchart that has the given name.</summary>
 	public unsafe void ExecuteBlock(string blockName)
 	{
@@ -185,6 +214,12 @@ public class Command : MonoBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr_IsReorderableArray_Public_Virtual_Boolean_String_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_ExecuteBlock_Public_Void_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Load_Protected_Virtual_UniTask_FlowchartPreloader_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__Preload_Protected_Virtual_IEnumerator_FlowchartPreloader_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnCommandAdded_Public_Virtual_Void_Block_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 }

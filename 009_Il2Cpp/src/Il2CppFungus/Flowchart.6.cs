@@ -25,6 +25,10 @@ namespace Il2CppFungus
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
+            public __c(IntPtr pointer) : base(pointer)
+            {
+            }
+
             /// <summary>
             /// Each pointer below is filled once by the static constructor and then only read,
             /// which is why they are readonly.

@@ -134,4 +134,18 @@ public partial class Flowchart
 	private static readonly IntPtr NativeMethodInfoPtr_SubstituteStrings_Public_Virtual_New_Boolean_StringBuilder_0;
 	private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	/// <summary>GetVariable&lt;T&gt; closed over T's native class, made once per T from the open method.</summary>
+	private static class MethodInfoStoreGeneric_GetVariable_Public_T_String_0<T>
+	{
+		public static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_GetVariable_Public_T_String_0()
+		{
+			Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetVariable_Public_T_String_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<Flowchart>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
+			{
+				Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr))
+			}))));
+		}
+	}
 }

@@ -28,7 +28,7 @@ namespace Il2CppFungus.Addition
             return true;
         }
         
-        protected override async UniTask Load(FlowchartPreloader externalLoader)
+        public override async UniTask Load(FlowchartPreloader externalLoader)
         {
             if (!string.IsNullOrEmpty(highlightTextID) &&
                 !externalLoader.TextTable.TryGetValue(highlightTextID, out _))

@@ -188,6 +188,18 @@ namespace Il2CppFungus.Addition
             }
         }
 
+        /// <summary>Size of the background in world units; the native getter's result comes boxed.</summary>
+        public unsafe Vector2 Size
+        {
+            get
+            {
+                IntPtr exc = default(IntPtr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(BGState.NativeMethodInfoPtr_get_Size_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(Vector2*)IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
+
         public unsafe Color multiplyColor
         {
             get
@@ -236,6 +248,7 @@ namespace Il2CppFungus.Addition
             // Methods are found by metadata token, so these numbers must match the loaded game
             // assembly.
             BGState.NativeMethodInfoPtr__ctor_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BGState>.NativeClassPtr, 100679597);
+            BGState.NativeMethodInfoPtr_get_Size_Public_get_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BGState>.NativeClassPtr, false, "get_Size", "UnityEngine.Vector2");
             BGState.NativeMethodInfoPtr_Release_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BGState>.NativeClassPtr, 100679598);
             BGState.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BGState>.NativeClassPtr, 100679599);
         }
@@ -259,6 +272,8 @@ namespace Il2CppFungus.Addition
         private static readonly IntPtr NativeFieldInfoPtr_overlayColor;
 
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Size_Public_get_Vector2_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_Release_Public_Virtual_Void_0;
 

@@ -316,13 +316,12 @@ public class BGBase : AVGCommand
         set
         {
             System.IntPtr intPtr;
-            System.IntPtr* intPtr2;
             System.IntPtr intPtr3;
             System.IntPtr val;
             intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The argument array has one slot per parameter. The only slot holds a newly created
             // native string made from value.
-            intPtr2 = stackalloc nint[1];
+            System.IntPtr* intPtr2 = stackalloc nint[1];
             *intPtr2 = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
             intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BGBase.NativeMethodInfoPtr_set_BgDesc_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out val);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
@@ -408,13 +407,12 @@ public class BGBase : AVGCommand
     public override unsafe Il2CppSystem.Collections.IEnumerator _Preload(Il2CppValnonex.Database.FlowchartPreloader Preloader)
     {
         System.IntPtr intPtr;
-        System.IntPtr* intPtr2;
         System.IntPtr intPtr3;
         System.IntPtr val;
         System.IntPtr intPtr4;
         Il2CppSystem.Collections.IEnumerator enumerator;
         intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        intPtr2 = stackalloc nint[1];
+        System.IntPtr* intPtr2 = stackalloc nint[1];
         *intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(Preloader);
         // This is also a virtual dispatch. Preloader is passed as its native pointer, and a null
         // Preloader goes through as a zero pointer.
@@ -578,13 +576,12 @@ public class BGBase : AVGCommand
     public unsafe void SetEffect(BGState state)
     {
         System.IntPtr intPtr;
-        System.IntPtr* intPtr2;
         System.IntPtr intPtr3;
         System.IntPtr val;
         intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The single argument slot holds state's native pointer. A null state is passed through as
         // zero, and how null is handled is up to the native method.
-        intPtr2 = stackalloc nint[1];
+        System.IntPtr* intPtr2 = stackalloc nint[1];
         *intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(state);
         intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BGBase.NativeMethodInfoPtr_SetEffect_Private_Void_BGState_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out val);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
@@ -602,12 +599,11 @@ public class BGBase : AVGCommand
     public unsafe void SetVolume(Il2CppValnonex.Database.BackGroundPrefabAsset bgAsset)
     {
         System.IntPtr intPtr;
-        System.IntPtr* intPtr2;
         System.IntPtr intPtr3;
         System.IntPtr val;
         intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // bgAsset is passed by native pointer the same way, and null becomes a zero pointer.
-        intPtr2 = stackalloc nint[1];
+        System.IntPtr* intPtr2 = stackalloc nint[1];
         *intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(bgAsset);
         intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BGBase.NativeMethodInfoPtr_SetVolume_Private_Void_BackGroundPrefabAsset_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out val);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
@@ -625,13 +621,12 @@ public class BGBase : AVGCommand
     public unsafe void BGTransform(UnityEngine.GameObject bgGO)
     {
         System.IntPtr intPtr;
-        System.IntPtr* intPtr2;
         System.IntPtr intPtr3;
         System.IntPtr val;
         intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // bgGO is passed by native pointer. A destroyed or null GameObject is not detected at this
         // point.
-        intPtr2 = stackalloc nint[1];
+        System.IntPtr* intPtr2 = stackalloc nint[1];
         *intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(bgGO);
         intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BGBase.NativeMethodInfoPtr_BGTransform_Private_Void_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out val);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);

@@ -74,6 +74,8 @@ public class PortraitState : StateUtils
 
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+    private static readonly IntPtr NativeMethodInfoPtr_get_AllElements_Public_get_Dictionary_2_String_Image_0;
+
     /// <summary>
     /// Static field, so it has no object pointer; the value is copied out of the native static
     /// storage into a local. Read-only here: assigning to it from managed code has no effect on the
@@ -371,6 +373,17 @@ public class PortraitState : StateUtils
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 313707, XrefRangeEnd = 313719, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    /// <summary>The images that make up the shown portrait (brow, face, cloth ...), by element name.</summary>
+    public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, UnityEngine.UI.Image> AllElements
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllElements_Public_get_Dictionary_2_String_Image_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return (result != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, UnityEngine.UI.Image>>(result) : null;
+        }
+    }
+
     public unsafe override void Release()
     {
         // This call only throws when the wrapper is detached; its result is discarded.
@@ -498,6 +511,7 @@ public class PortraitState : StateUtils
         NativeMethodInfoPtr_SetCharacterDark_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PortraitState>.NativeClassPtr, 100679623);
         NativeMethodInfoPtr_ResetCharacterDark_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PortraitState>.NativeClassPtr, 100679624);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PortraitState>.NativeClassPtr, 100679625);
+        NativeMethodInfoPtr_get_AllElements_Public_get_Dictionary_2_String_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitState>.NativeClassPtr, false, "get_AllElements", "System.Collections.Generic.Dictionary<System.String,UnityEngine.UI.Image>");
     }
 
     /// <summary>

@@ -61,7 +61,7 @@ public partial class StageState : StateUtils
     /// </summary>
     public BGState GetOrCreateBGState(string Desc) {
         if (!bgIDtoState.TryGetValue(Desc, out var state)) {
-            state = new BGState();
+            state = new BGState(Desc);
             bgIDtoState.Add(Desc, state);
         }
         return state;

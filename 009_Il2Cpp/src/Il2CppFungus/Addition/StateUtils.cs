@@ -31,6 +31,11 @@ public class StateUtils : Il2CppSystem.Object
 	{
 	}
 
+	/// <summary>Creates a native state object for the managed states (stage, camera) built on this class.</summary>
+	protected StateUtils() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StateUtils>.NativeClassPtr))
+	{
+	}
+
 	public virtual void Release() => InvokeVirtual(NativeMethodInfoPtr_Release_Public_Virtual_New_Void_0);
 
 	public virtual void Reset() => InvokeVirtual(NativeMethodInfoPtr_Reset_Public_Virtual_New_Void_0);
