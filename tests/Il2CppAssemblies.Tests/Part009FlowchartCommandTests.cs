@@ -1,6 +1,9 @@
 using System;
+using Il2CppCysharp.Threading.Tasks;
 using Il2CppFungus;
+using Il2CppFungus.Addition;
 using Il2CppInterop.Runtime;
+using Il2CppValnonex.Database;
 using Xunit;
 
 namespace Il2CppAssemblies.Tests;
@@ -42,5 +45,49 @@ public class Part009FlowchartCommandTests
         });
         command.OnExecute();
         Assert.Equal(1, executed);
+    }
+
+    [Fact]
+    public unsafe void PreloaderHandsCommandsOnAndACommandsLoadRunsItsOwnBody()
+    {
+        // The preloader is made by its native constructor, with the state's name.
+        string stateName = null;
+        NativeHost.SetBody(NativeHost.Method<FlowchartPreloader>("_ctor"), (s, args) =>
+        {
+            stateName = IL2CPP.Il2CppStringToManaged((IntPtr)args[0]);
+            return IntPtr.Zero;
+        });
+        var preloader = new FlowchartPreloader("AVG");
+        Assert.Equal("AVG", stateName);
+
+        var bgm = new PlayBGM(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayBGM>.NativeClassPtr));
+        IntPtr queued = IntPtr.Zero;
+        NativeHost.SetBody(NativeHost.Method<FlowchartPreloader>("Preload"), (s, args) =>
+        {
+            queued = (IntPtr)args[0];
+            return IntPtr.Zero;
+        });
+        Assert.Null(preloader.Preload(bgm));
+        Assert.Equal(bgm.Pointer, queued);
+
+        // Through the base Command, Load reaches the command's own native Load with the preloader,
+        // and its task comes back.
+        IntPtr given = IntPtr.Zero;
+        var task = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UniTask>.NativeClassPtr);
+        NativeHost.SetBody(NativeHost.Method<PlayBGM>("Load"), (s, args) =>
+        {
+            Assert.Equal(bgm.Pointer, s);
+            given = (IntPtr)args[0];
+            return task;
+        });
+        Command command = bgm;
+        Assert.Equal(task, command.Load(preloader).Pointer);
+        Assert.Equal(preloader.Pointer, given);
+
+        // The stage that the native stage data hands back wraps as a StageState.
+        var stageData = new StageData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StageData>.NativeClassPtr));
+        var stage = new StageState();
+        NativeHost.SetBody(NativeHost.Method<StageData>("get_CurrStageState"), (s, args) => stage.Pointer);
+        Assert.Equal(stage.Pointer, stageData.CurrStageState.Pointer);
     }
 }
