@@ -22,6 +22,10 @@ namespace Il2Cpp
                 NativeFieldInfoPtr_customizedEmotion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass49_0>.NativeClassPtr, "customizedEmotion");
             }
 
+            public __c__DisplayClass49_0(IntPtr pointer) : base(pointer)
+            {
+            }
+
             public unsafe Il2CppValnonex.CustomizedEmotionStruct customizedEmotion
             {
                 get
