@@ -10,28 +10,8 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 {
     public partial class Platform_XboxOne_Base : HardwareJoystickMap.Platform_Custom
     {
-        public sealed partial class AxisBinding : Il2CppSystem.Object
+        public sealed partial class ButtonEnumerator : Il2CppSystem.Object
         {
-            /// <summary>
-            /// Reads and writes the int stored directly in the native object, at the offset the
-            /// runtime reports for this field; no managed copy is kept, so every access sees the
-            /// current native value.
-            /// </summary>
-            public unsafe int Index
-            {
-                get
-                {
-                    // The offset is looked up on each access instead of cached; the NotNull
-                    // conversion throws if this wrapper no longer points at a native object.
-                    var ptrToField = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nsMwpviuFGuouhaUkIOrruQDPRaK));
-                    return *(int*)ptrToField;
-                }
-                set
-                {
-                    var ptrToField = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nsMwpviuFGuouhaUkIOrruQDPRaK));
-                    *(int*)ptrToField = value;
-                }
-            }
 
             /// <summary>
             /// Reference-typed field: the native slot holds an object pointer, which is wrapped on
@@ -41,7 +21,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
             {
                 get
                 {
-                    var ptrToField = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh));
+                    var ptrToField = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(SelectedButtonFieldInfoPtr));
                     var intPtrValue = *(IntPtr*)ptrToField;
 
                     // A zero pointer in the slot means the field is unset, so null is returned
@@ -58,7 +38,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                     // Stores go through the GC write barrier so the native collector sees the new
                     // reference; a plain pointer store could let it miss the link. A null value
                     // stores a zero pointer.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptrToField, (IntPtr)((byte*)ptrToField + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptrToField, (IntPtr)((byte*)ptrToField + (nint)IL2CPP.il2cpp_field_get_offset(SelectedButtonFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -66,12 +46,12 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
             {
                 get
                 {
-                    var ptrToField = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA));
+                    var ptrToField = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(ScaleFieldInfoPtr));
                     return *(int*)ptrToField;
                 }
                 set
                 {
-                    var ptrToField = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA));
+                    var ptrToField = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(ScaleFieldInfoPtr));
                     *(int*)ptrToField = value;
                 }
             }
@@ -83,7 +63,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
             {
                 get
                 {
-                    var ptrToField = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc));
+                    var ptrToField = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(ParentFieldInfoPtr));
                     var intPtrValue = *(IntPtr*)ptrToField;
 
                     return intPtrValue == default
@@ -93,7 +73,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 set
                 {
                     var ptrToField = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptrToField, (IntPtr)((byte*)ptrToField + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptrToField, (IntPtr)((byte*)ptrToField + (nint)IL2CPP.il2cpp_field_get_offset(ParentFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 

@@ -235,22 +235,8 @@ namespace Il2CppRewired.Data.Mapping
 				}
 			}
 
-			public sealed partial class ControllerMapEntry : Il2CppSystem.Object
+			public sealed partial class ButtonEnumerator : Il2CppSystem.Object
 			{
-				public unsafe int Index
-				{
-					get
-					{
-						// This entry's Index field is found under the same native field name as
-						// the enumerator's Index, but through its own field pointer for this
-						// class.
-						return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA));
-					}
-					set
-					{
-						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA)) = value;
-					}
-				}
 
 				public unsafe Il2CppRewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base Owner
 				{
@@ -275,11 +261,11 @@ namespace Il2CppRewired.Data.Mapping
 					get
 					{
 						// Weight is a raw int with no range check on either read or write.
-						return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight));
+						return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version));
 					}
 					set
 					{
-						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version)) = value;
 					}
 				}
 			}

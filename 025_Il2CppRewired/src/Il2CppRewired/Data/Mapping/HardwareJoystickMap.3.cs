@@ -13,6 +13,40 @@ namespace Il2CppRewired.Data.Mapping
         {
             public sealed partial class AxisCollection : global::Il2CppSystem.Object
             {
+                private static readonly IntPtr NativeFieldInfoPtr_nsMwpviuFGuouhaUkIOrruQDPRaK;
+
+                private static readonly IntPtr NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh;
+
+                private static readonly IntPtr NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA;
+
+                private static readonly IntPtr NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc;
+
+                private static readonly IntPtr NativeFieldInfoPtr_AGDMaXzJVLNiLRBkPyJhBgvUTkdx;
+
+                private static readonly IntPtr NativeFieldInfoPtr_RLGuEtHhnpkNTschRMXjLvdzHeDJ;
+
+                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Linux_Base_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0;
+
+                private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+                /// <summary>
+                /// Resolves the class (nested in Platform_Linux_Base), its fields and the methods this piece calls,
+                /// looked up by name since their tokens are not known.
+                /// </summary>
+                static AxisCollection()
+                {
+                    Il2CppClassPointerStore<HardwareJoystickMap.Platform_Linux_Base.AxisCollection>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Linux_Base>.NativeClassPtr, "AxisCollection");
+                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Linux_Base.AxisCollection>.NativeClassPtr);
+                    NativeFieldInfoPtr_nsMwpviuFGuouhaUkIOrruQDPRaK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Linux_Base.AxisCollection>.NativeClassPtr, "nsMwpviuFGuouhaUkIOrruQDPRaK");
+                    NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Linux_Base.AxisCollection>.NativeClassPtr, "pRSLoCgYjweRMqlKDSoSlYokjdzh");
+                    NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Linux_Base.AxisCollection>.NativeClassPtr, "WJTibvJpxodoDFynTOXYdlIflNZzA");
+                    NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Linux_Base.AxisCollection>.NativeClassPtr, "peibzyHcjhVqliojFCyNGagiaFDAc");
+                    NativeFieldInfoPtr_AGDMaXzJVLNiLRBkPyJhBgvUTkdx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Linux_Base.AxisCollection>.NativeClassPtr, "AGDMaXzJVLNiLRBkPyJhBgvUTkdx");
+                    NativeFieldInfoPtr_RLGuEtHhnpkNTschRMXjLvdzHeDJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Linux_Base.AxisCollection>.NativeClassPtr, "RLGuEtHhnpkNTschRMXjLvdzHeDJ");
+                    NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Linux_Base_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Linux_Base.AxisCollection>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Axis>.GetEnumerator", "System.Collections.Generic.IEnumerator<Rewired.Data.Mapping.HardwareJoystickMap.Platform_Linux_Base.Axis>");
+                    NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Linux_Base.AxisCollection>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+                }
+
               [Il2CppInterop.Common.Attributes.CallerCount(0)]
               [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 750396, XrefRangeEnd = 750399, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
               public unsafe global::Il2CppSystem.Collections.Generic.IEnumerator<HardwareJoystickMap.Platform_Linux_Base.Axis> System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Linux_Base_Axis__GetEnumerator()

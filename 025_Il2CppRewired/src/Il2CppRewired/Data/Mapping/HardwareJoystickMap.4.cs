@@ -8,36 +8,8 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 {
 	public partial class Platform_InternalDriver_Base : Platform_Custom
 	{
-		public sealed partial class DriverConfig : Il2CppSystem.Object
+		public sealed partial class ButtonEnumerator : Il2CppSystem.Object
 		{
-			[CallerCount(0)]
-			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
-			{
-				// The return value is discarded. The call exists to throw early when this wrapper
-				// has no native object behind it, before anything is invoked.
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr val = default(IntPtr);
-				// The error slot starts as zero and is filled by the runtime if the managed call
-				// throws. It must be checked before the returned pointer is used.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
-				Il2CppException.RaiseExceptionIfNecessary(val);
-				IntPtr intPtr2 = intPtr;
-				// A zero native pointer maps to null. Any other value is wrapped through the
-				// object pool, which can return an existing wrapper for the same native object.
-				Il2CppSystem.Collections.IEnumerator val2 = ((intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2) : null);
-				return val2;
-			}
-
-			/// <summary>
-			/// Wraps an existing native object and creates none. The pointer must refer to a live
-			/// instance of this native class.
-			/// </summary>
-			public DriverConfig(IntPtr pointer)
-				: base(pointer)
-			{
-			}
-
 			public unsafe int Index
 			{
 				get
@@ -45,11 +17,11 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 					// The int is read straight from native memory at this object's address plus
 					// the field offset. Nothing is cached, so each read sees the current native
 					// value.
-					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nsMwpviuFGuouhaUkIOrruQDPRaK));
+					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
 				}
 				set
 				{
-					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nsMwpviuFGuouhaUkIOrruQDPRaK)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
 				}
 			}
 
@@ -57,7 +29,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh));
+					IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedButton));
 					// A zero field yields null rather than a wrapper around a zero pointer.
 					Axis val = ((IntPtr.Zero != value) ? Il2CppObjectPool.Get<Axis>(value) : null);
 					return val;
@@ -69,7 +41,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 					// pointer write, so the collector sees the new reference. A plain store here
 					// could let the target be collected or moved while still referenced. A null
 					// value stores a zero pointer and clears the field.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -77,11 +49,11 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 			{
 				get
 				{
-					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA));
+					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot));
 				}
 				set
 				{
-					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Slot)) = value;
 				}
 			}
 
@@ -89,7 +61,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 			{
 				get
 				{
-					IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc));
+					IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
 					Platform_InternalDriver_Base val = ((IntPtr.Zero != value) ? Il2CppObjectPool.Get<Platform_InternalDriver_Base>(value) : null);
 					return val;
 				}
@@ -98,7 +70,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Same rule as AxisRef: reference fields go through the write barrier. Only
 					// the int fields are written directly.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -107,11 +79,11 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 				get
 				{
 					// Same raw read as Index and Weight, through a separate field handle.
-					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeTimeoutFieldInfoPtr));
+					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeStepFieldInfoPtr));
 				}
 				set
 				{
-					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeTimeoutFieldInfoPtr)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeStepFieldInfoPtr)) = value;
 				}
 			}
 		}

@@ -19,7 +19,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 {
 	public partial class Platform_SDL2_Base : Platform
 	{
-		public sealed partial class PlatformFieldBlock : Object
+		public sealed partial class AxisIterator : Object
 		{
 			/// <summary>
 			/// The native object this block belongs to. A null field reads back as null.
@@ -30,7 +30,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				{
 					// The address is the object's base plus the field offset the runtime reports.
 					// The offset is asked for on every access and is not cached.
-					nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc);
+					nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner);
 					nint value = *(IntPtr*)(void*)intPtr;
 					// A zero pointer becomes null. Otherwise the pool returns a managed wrapper
 					// for the native object at that address.
@@ -42,7 +42,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 					// Reference fields are stored through the GC write barrier rather than a raw
 					// pointer write, so the native collector sees the new reference. Assigning
 					// null stores a null pointer.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -71,11 +71,11 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			{
 				get
 				{
-					return *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RLGuEtHhnpkNTschRMXjLvdzHeDJ)).ToPointer());
+					return *(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)).ToPointer());
 				}
 				set
 				{
-					*(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RLGuEtHhnpkNTschRMXjLvdzHeDJ)).ToPointer()) = value;
+					*(int*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)).ToPointer()) = value;
 				}
 			}
 		}

@@ -14,6 +14,40 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 		{
 			public sealed partial class AxisEnumerable : Il2CppSystem.Object
 			{
+				private static readonly IntPtr NativeFieldInfoPtr_nsMwpviuFGuouhaUkIOrruQDPRaK;
+
+				private static readonly IntPtr NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh;
+
+				private static readonly IntPtr NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA;
+
+				private static readonly IntPtr NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc;
+
+				private static readonly IntPtr positionFieldInfo;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_RawOrDirectInput_Axis_Base__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_Base_0;
+
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+				/// <summary>
+				/// Resolves the class (nested in Elements), its fields and the methods this piece calls,
+				/// looked up by name since their tokens are not known.
+				/// </summary>
+				static AxisEnumerable()
+				{
+				    Il2CppClassPointerStore<HardwareJoystickMap.Platform_DirectInput_Base.Elements.AxisEnumerable>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap.Platform_DirectInput_Base.Elements>.NativeClassPtr, "AxisEnumerable");
+				    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HardwareJoystickMap.Platform_DirectInput_Base.Elements.AxisEnumerable>.NativeClassPtr);
+				    NativeFieldInfoPtr_nsMwpviuFGuouhaUkIOrruQDPRaK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_DirectInput_Base.Elements.AxisEnumerable>.NativeClassPtr, "nsMwpviuFGuouhaUkIOrruQDPRaK");
+				    NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_DirectInput_Base.Elements.AxisEnumerable>.NativeClassPtr, "pRSLoCgYjweRMqlKDSoSlYokjdzh");
+				    NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_DirectInput_Base.Elements.AxisEnumerable>.NativeClassPtr, "WJTibvJpxodoDFynTOXYdlIflNZzA");
+				    NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_DirectInput_Base.Elements.AxisEnumerable>.NativeClassPtr, "peibzyHcjhVqliojFCyNGagiaFDAc");
+				    positionFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap.Platform_DirectInput_Base.Elements.AxisEnumerable>.NativeClassPtr, "AGDMaXzJVLNiLRBkPyJhBgvUTkdx");
+				    NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_DirectInput_Base.Elements.AxisEnumerable>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+				    NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_RawOrDirectInput_Axis_Base__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_Base_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_DirectInput_Base.Elements.AxisEnumerable>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Axis_Base>.GetEnumerator", "System.Collections.Generic.IEnumerator<Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Axis_Base>");
+				    NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HardwareJoystickMap.Platform_DirectInput_Base.Elements.AxisEnumerable>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+				}
+
 				public unsafe Il2CppSystem.Object CurrentItem
 				{
 					[CallerCount(13)]
