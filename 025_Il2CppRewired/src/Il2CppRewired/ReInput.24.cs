@@ -14,6 +14,7 @@ namespace Il2CppRewired
             public partial class ControllerTuning : Il2CppSystem.Object
             {
                 internal static readonly nint NativeFieldInfoPtr_kJMPzskpqtWvRtoXlnxwmmcRCOoy;
+                internal static readonly nint HiddenFieldPtr;
 
                 public unsafe float FirstFloat
                 {
@@ -24,7 +25,7 @@ namespace Il2CppRewired
                         // with no boxing and no native getter involved.
                         // Il2CppObjectBaseToPtrNotNull throws if this wrapper has no live native
                         // object, so no read occurs from address zero plus an offset.
-                        System.IntPtr arg00 = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTuning.firstFloatFieldPtr));
+                        System.IntPtr arg00 = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTuning.HiddenFieldPtr));
                         return *(float*)arg00;
                     }
 
@@ -33,7 +34,7 @@ namespace Il2CppRewired
                     // as given.
                     set
                     {
-                        *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTuning.firstFloatFieldPtr)) = (float)value;
+                        *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTuning.HiddenFieldPtr)) = (float)value;
                     }
                 }
 

@@ -181,11 +181,11 @@ namespace Il2CppRewired {
         
         public static unsafe InputActionSet LoadedData { get { IntPtr __0; IL2CPP.il2cpp_field_static_get_value(ReInput.NativeFieldInfoPtr_qyqFwhFLVuANsaBZdEnhUpFiDBRfb, (void*)(&__0)); return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<InputActionSet>(__0); } set { IL2CPP.il2cpp_field_static_set_value(ReInput.NativeFieldInfoPtr_qyqFwhFLVuANsaBZdEnhUpFiDBRfb, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); } }
         
-        public static unsafe ControllerHub ControllerAssets { get { IntPtr __0; IL2CPP.il2cpp_field_static_get_value(ReInput.ProgramBuildTag04, (void*)(&__0)); return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ControllerHub>(__0); } set { IL2CPP.il2cpp_field_static_set_value(ReInput.ProgramBuildTag04, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); } }
+        public static unsafe ControllerHub ControllerAssets { get { IntPtr __0; IL2CPP.il2cpp_field_static_get_value(ReInput.NativeFieldInfoPtr_jjwhnwFMWBzXvBwolqApVDdjIxqB, (void*)(&__0)); return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ControllerHub>(__0); } set { IL2CPP.il2cpp_field_static_set_value(ReInput.NativeFieldInfoPtr_jjwhnwFMWBzXvBwolqApVDdjIxqB, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); } }
         
         public static unsafe InputRegistry PlayerProfiles { get { IntPtr __0; IL2CPP.il2cpp_field_static_get_value(ReInput.NativeFieldInfoPtr_DpIuUQPKHaLnMtTiKpklYuCkgUjg, (void*)(&__0)); return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<InputRegistry>(__0); } set { IL2CPP.il2cpp_field_static_set_value(ReInput.NativeFieldInfoPtr_DpIuUQPKHaLnMtTiKpklYuCkgUjg, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); } }
         
-        public static unsafe ControllerDataFiles ControllerData { get { IntPtr __0; IL2CPP.il2cpp_field_static_get_value(ReInput.ProgramBuildTag06, (void*)(&__0)); return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ControllerDataFiles>(__0); } set { IL2CPP.il2cpp_field_static_set_value(ReInput.ProgramBuildTag06, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); } }
+        public static unsafe ControllerDataFiles ControllerData { get { IntPtr __0; IL2CPP.il2cpp_field_static_get_value(ReInput.NativeFieldInfoPtr_RWbWOUbHPhrlRqGVsyaqjoTlHZWp, (void*)(&__0)); return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ControllerDataFiles>(__0); } set { IL2CPP.il2cpp_field_static_set_value(ReInput.NativeFieldInfoPtr_RWbWOUbHPhrlRqGVsyaqjoTlHZWp, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); } }
         
         public static unsafe UserData CurrentUserData { get { IntPtr __0; IL2CPP.il2cpp_field_static_get_value(ReInput.NativeFieldInfoPtr_YfoXZSxpskDIDEjdbEbKDerSZezw, (void*)(&__0)); return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<UserData>(__0); } set { IL2CPP.il2cpp_field_static_set_value(ReInput.NativeFieldInfoPtr_YfoXZSxpskDIDEjdbEbKDerSZezw, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); } }
         
@@ -201,7 +201,7 @@ namespace Il2CppRewired {
             }
         }
         
-        public static unsafe ConfigVars Config2 { get { IntPtr __0; IL2CPP.il2cpp_field_static_get_value(ReInput.ProgramBuildTag09, (void*)(&__0)); return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ConfigVars>(__0); } set { IL2CPP.il2cpp_field_static_set_value(ReInput.ProgramBuildTag09, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); } }
+        public static unsafe ConfigVars Config2 { get { IntPtr __0; IL2CPP.il2cpp_field_static_get_value(ReInput.NativeFieldInfoPtr_kVzceWuoeeEBMGcFnPtrbbtdlZxTA, (void*)(&__0)); return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ConfigVars>(__0); } set { IL2CPP.il2cpp_field_static_set_value(ReInput.NativeFieldInfoPtr_kVzceWuoeeEBMGcFnPtrbbtdlZxTA, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); } }
         
         /// <summary>
         /// The enum is read by value, so the returned copy does not follow later changes to the
@@ -210,7 +210,7 @@ namespace Il2CppRewired {
         public static unsafe UpdateLoopType UpdateLoop {
             get {
                 UpdateLoopType __0;
-                IL2CPP.il2cpp_field_static_get_value(ReInput.ProgramBuildTag10, (void*)(&__0));
+                IL2CPP.il2cpp_field_static_get_value(ReInput.NativeFieldInfoPtr_nWYBSXSbTluljBxJYCtNKCydFVtBA, (void*)(&__0));
                 return __0;
             }
         }
@@ -261,7 +261,7 @@ namespace Il2CppRewired {
         
         public static unsafe TimerAbs Timer { get { IntPtr __0; IL2CPP.il2cpp_field_static_get_value(ReInput.NativeFieldInfoPtr_vQJWvmroEZcMDNdlWFJEOsIClPun, (void*)(&__0)); return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<TimerAbs>(__0); } set { IL2CPP.il2cpp_field_static_set_value(ReInput.NativeFieldInfoPtr_vQJWvmroEZcMDNdlWFJEOsIClPun, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); } }
         
-        public static unsafe InputSettings InputHelper { get { IntPtr __0; IL2CPP.il2cpp_field_static_get_value(ReInput.ProgramBuildTag17, (void*)(&__0)); return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<InputSettings>(__0); } set { IL2CPP.il2cpp_field_static_set_value(ReInput.ProgramBuildTag17, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); } }
+        public static unsafe InputSettings InputHelper { get { IntPtr __0; IL2CPP.il2cpp_field_static_get_value(ReInput.NativeFieldInfoPtr_gBFDDwFGNrbKOdjtSGhgbwKKEzEW, (void*)(&__0)); return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<InputSettings>(__0); } set { IL2CPP.il2cpp_field_static_set_value(ReInput.NativeFieldInfoPtr_gBFDDwFGNrbKOdjtSGhgbwKKEzEW, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); } }
         
         /// <summary>
         /// Works the same way as majorBranch: converted on get, with a new runtime string written
@@ -312,7 +312,7 @@ namespace Il2CppRewired {
         public static unsafe int RevisionNumber {
             get {
                 int __0;
-                IL2CPP.il2cpp_field_static_get_value(ReInput.ProgramBuildTag23, (void*)(&__0));
+                IL2CPP.il2cpp_field_static_get_value(ReInput.NativeFieldInfoPtr_AXaxVVmXupKvDWKBPeKklUAWDPlB, (void*)(&__0));
                 return __0;
             }
         }
@@ -320,7 +320,7 @@ namespace Il2CppRewired {
         public static unsafe int BuildNumber {
             get {
                 int __0;
-                IL2CPP.il2cpp_field_static_get_value(ReInput.ProgramBuildTag24, (void*)(&__0));
+                IL2CPP.il2cpp_field_static_get_value(ReInput.NativeFieldInfoPtr_mxRFNCYnXffvzuLlHJqtyTmidWfv, (void*)(&__0));
                 return __0;
             }
         }
@@ -335,12 +335,12 @@ namespace Il2CppRewired {
         
         public static unsafe UnityTouch TouchInput { get { IntPtr __0; IL2CPP.il2cpp_field_static_get_value(ReInput.NativeFieldInfoPtr_CRRGZvaWGRIDNSuYdroqJWnxCrZzA, (void*)(&__0)); return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityTouch>(__0); } set { IL2CPP.il2cpp_field_static_set_value(ReInput.NativeFieldInfoPtr_CRRGZvaWGRIDNSuYdroqJWnxCrZzA, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); } }
         
-        public static unsafe PlayerHelper Players { get { IntPtr __0; IL2CPP.il2cpp_field_static_get_value(ReInput.ProgramBuildTag27, (void*)(&__0)); return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<PlayerHelper>(__0); } set { IL2CPP.il2cpp_field_static_set_value(ReInput.ProgramBuildTag27, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); } }
+        public static unsafe PlayerHelper Players { get { IntPtr __0; IL2CPP.il2cpp_field_static_get_value(ReInput.NativeFieldInfoPtr_couuEZczXsaOKsFtYrxJPXwlbPgv, (void*)(&__0)); return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<PlayerHelper>(__0); } set { IL2CPP.il2cpp_field_static_set_value(ReInput.NativeFieldInfoPtr_couuEZczXsaOKsFtYrxJPXwlbPgv, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); } }
         
-        public static unsafe ControllerHelper Controllers3 { get { IntPtr __0; IL2CPP.il2cpp_field_static_get_value(ReInput.ProgramBuildTag28, (void*)(&__0)); return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ControllerHelper>(__0); } set { IL2CPP.il2cpp_field_static_set_value(ReInput.ProgramBuildTag28, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); } }
+        public static unsafe ControllerHelper Controllers3 { get { IntPtr __0; IL2CPP.il2cpp_field_static_get_value(ReInput.NativeFieldInfoPtr_qnpKBeaZkJtQkkKqlBSgBTXnLaYR, (void*)(&__0)); return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ControllerHelper>(__0); } set { IL2CPP.il2cpp_field_static_set_value(ReInput.NativeFieldInfoPtr_qnpKBeaZkJtQkkKqlBSgBTXnLaYR, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); } }
         
         public static unsafe MappingHelper Mappings { get { IntPtr __0; IL2CPP.il2cpp_field_static_get_value(ReInput.NativeFieldInfoPtr_SitMWGAnZrfPTAXtERFkbrtpAXOv, (void*)(&__0)); return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<MappingHelper>(__0); } set { IL2CPP.il2cpp_field_static_set_value(ReInput.NativeFieldInfoPtr_SitMWGAnZrfPTAXtERFkbrtpAXOv, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); } }
         
-        public static unsafe TimeHelper Time { get { IntPtr __0; IL2CPP.il2cpp_field_static_get_value(ReInput.ProgramBuildTag30, (void*)(&__0)); return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<TimeHelper>(__0); } set { IL2CPP.il2cpp_field_static_set_value(ReInput.ProgramBuildTag30, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); } }
+        public static unsafe TimeHelper Time { get { IntPtr __0; IL2CPP.il2cpp_field_static_get_value(ReInput.NativeFieldInfoPtr_GNvtHChNnblBPHXKIdVVuvtVQvGS, (void*)(&__0)); return __0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<TimeHelper>(__0); } set { IL2CPP.il2cpp_field_static_set_value(ReInput.NativeFieldInfoPtr_GNvtHChNnblBPHXKIdVVuvtVQvGS, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); } }
     }
 }

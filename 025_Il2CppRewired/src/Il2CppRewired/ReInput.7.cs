@@ -182,7 +182,7 @@ namespace Il2CppRewired
                 nint intPtr;
                 // These fields are accessed through the same kind of static field handle as the
                 // others. Only the handle's name differs.
-                IL2CPP.il2cpp_field_static_get_value(ReInput.ProgramBuildTag37, (void*)(&intPtr));
+                IL2CPP.il2cpp_field_static_get_value(ReInput.NativeFieldInfoPtr_zKWCWYQrvYluWrxUMBqpyMcTXyrV, (void*)(&intPtr));
                 nint intPtr2 = intPtr;
                 Il2CppRewired.Utils.SafeAction<ControllerStatusChangedEventArgs> result;
                 if (intPtr2 == 0)
@@ -197,14 +197,14 @@ namespace Il2CppRewired
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(ReInput.ProgramBuildTag37, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_static_set_value(ReInput.NativeFieldInfoPtr_zKWCWYQrvYluWrxUMBqpyMcTXyrV, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         
         public static unsafe Il2CppRewired.Utils.SafeAction<ControllerStatusChangedEventArgs> ControllerStatusHandlers {
             get {
                 nint intPtr;
-                IL2CPP.il2cpp_field_static_get_value(ReInput.ProgramBuildTag38, (void*)(&intPtr));
+                IL2CPP.il2cpp_field_static_get_value(ReInput.NativeFieldInfoPtr_xdZUPijsJMGqzxfUPFyGhEhkCQvh, (void*)(&intPtr));
                 nint intPtr2 = intPtr;
                 Il2CppRewired.Utils.SafeAction<ControllerStatusChangedEventArgs> result;
                 if (intPtr2 == 0)
@@ -219,7 +219,7 @@ namespace Il2CppRewired
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(ReInput.ProgramBuildTag38, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_static_set_value(ReInput.NativeFieldInfoPtr_xdZUPijsJMGqzxfUPFyGhEhkCQvh, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         
@@ -230,7 +230,7 @@ namespace Il2CppRewired
         public static unsafe Il2CppRewired.Utils.SafeAction GeneralCallback {
             get {
                 nint intPtr;
-                IL2CPP.il2cpp_field_static_get_value(ReInput.ProgramBuildTag39, (void*)(&intPtr));
+                IL2CPP.il2cpp_field_static_get_value(ReInput.NativeFieldInfoPtr_jjAgWEUVCMxVnPkdpjrZnOPKhDtS, (void*)(&intPtr));
                 nint intPtr2 = intPtr;
                 Il2CppRewired.Utils.SafeAction result;
                 if (intPtr2 == 0)
@@ -247,7 +247,7 @@ namespace Il2CppRewired
             {
                 // As with the status events, this replaces the stored SafeAction object as a
                 // whole.
-                IL2CPP.il2cpp_field_static_set_value(ReInput.ProgramBuildTag39, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_static_set_value(ReInput.NativeFieldInfoPtr_jjAgWEUVCMxVnPkdpjrZnOPKhDtS, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         
@@ -532,7 +532,7 @@ namespace Il2CppRewired
         public static unsafe Il2CppSystem.Action<bool> ToggleCallback {
             get {
                 nint intPtr;
-                IL2CPP.il2cpp_field_static_get_value(ReInput.ProgramBuildTag50, (void*)(&intPtr));
+                IL2CPP.il2cpp_field_static_get_value(ReInput.NativeFieldInfoPtr_xvTKRlhNliYfhqHxPspOucQxFoEZ, (void*)(&intPtr));
                 nint intPtr2 = intPtr;
                 Il2CppSystem.Action<bool> result;
                 if (intPtr2 == 0)
@@ -547,7 +547,7 @@ namespace Il2CppRewired
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(ReInput.ProgramBuildTag50, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_static_set_value(ReInput.NativeFieldInfoPtr_xvTKRlhNliYfhqHxPspOucQxFoEZ, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         
