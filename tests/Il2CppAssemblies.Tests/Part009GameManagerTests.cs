@@ -37,4 +37,17 @@ public unsafe class Part009GameManagerTests
         Assert.True(GameManager.Contain(manager));
         Assert.False(GameManager.Contain(new IManager()));
     }
+
+    [Fact]
+    public void StaticStringExtensionReachesTheGameWithItsArgumentsInOrder()
+    {
+        IntPtr target = (IntPtr)1;
+        NativeHost.SetBody(NativeHost.Method(typeof(StringExtentions), "GetStringMergingLoc"), (self, args) =>
+        {
+            target = self;
+            return IL2CPP.ManagedStringToIl2Cpp(IL2CPP.Il2CppStringToManaged((IntPtr)args[0]) + "+" + IL2CPP.Il2CppStringToManaged((IntPtr)args[1]));
+        });
+        Assert.Equal("sword+shield", "sword".GetStringMergingLoc("shield"));
+        Assert.Equal(IntPtr.Zero, target);
+    }
 }

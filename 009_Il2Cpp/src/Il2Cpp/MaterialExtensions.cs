@@ -15,7 +15,16 @@ public static class MaterialExtensions
     /// calls depend on it being set.
     /// </summary>
     private static readonly IntPtr NativeMethodInfoPtr_SetEnumPropertyWithKeyword_Public_Static_Void_Material_Enum_0;
-    
+
+    static MaterialExtensions()
+    {
+        // A static class cannot be a type argument, so its class pointer stays local; the method
+        // token is not known, so the method is looked up by name and signature.
+        IntPtr klass = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MaterialExtensions");
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeMethodInfoPtr_SetEnumPropertyWithKeyword_Public_Static_Void_Material_Enum_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "SetEnumPropertyWithKeyword", "System.Void", "UnityEngine.Material", "System.Enum");
+    }
+
     [CallerCount(2)]
     [CachedScanResults(RefRangeStart = 185679, RefRangeEnd = 185681, XrefRangeStart = 185646, XrefRangeEnd = 185679, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe void SetEnumPropertyWithKeyword(this Material material, global::Il2CppSystem.Enum enumValue)

@@ -105,6 +105,16 @@ public static class StringExtentions
 			: base(pointer)
 		{
 		}
+
+		static __c()
+		{
+			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "StringExtentions"), "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
+			NativeFieldInfoPtr___9__13_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__13_0");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__GetBracketsContent_b__13_0_Internal_String_String_Match_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<GetBracketsContent>b__13_0", "System.String", "System.String", "System.Text.RegularExpressions.Match");
+		}
 	}
 
 	private static readonly IntPtr NativeFieldInfoPtr_chinesePuncSet;
@@ -164,6 +174,43 @@ public static class StringExtentions
 	private static readonly IntPtr NativeMethodInfoPtr_GetQuestReviewLocChapterName_Public_Static_String_String_String_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetStringMergingLoc_Public_Static_String_String_String_0;
+
+	static StringExtentions()
+	{
+		// A static class cannot be a type argument, so its class pointer stays local; the method
+		// tokens are not known, so the methods are looked up by name and signature.
+		IntPtr klass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "StringExtentions");
+		IL2CPP.il2cpp_runtime_class_init(klass);
+		NativeFieldInfoPtr_chinesePuncSet = IL2CPP.GetIl2CppField(klass, "chinesePuncSet");
+		NativeFieldInfoPtr_hexToColor = IL2CPP.GetIl2CppField(klass, "hexToColor");
+		NativeFieldInfoPtr__BracketsIncludePattern = IL2CPP.GetIl2CppField(klass, "_BracketsIncludePattern");
+		NativeFieldInfoPtr__BracketsPattern = IL2CPP.GetIl2CppField(klass, "_BracketsPattern");
+		NativeFieldInfoPtr__JPColorNameFormat = IL2CPP.GetIl2CppField(klass, "_JPColorNameFormat");
+		NativeFieldInfoPtr__ColorFamilyNameFormat = IL2CPP.GetIl2CppField(klass, "_ColorFamilyNameFormat");
+		NativeFieldInfoPtr__ColorNameFormat = IL2CPP.GetIl2CppField(klass, "_ColorNameFormat");
+		NativeFieldInfoPtr__ColorEnNameNewlineFormat = IL2CPP.GetIl2CppField(klass, "_ColorEnNameNewlineFormat");
+		NativeFieldInfoPtr__ColorEnNameSpaceFormat = IL2CPP.GetIl2CppField(klass, "_ColorEnNameSpaceFormat");
+		NativeFieldInfoPtr__EnNameSpaceFormat = IL2CPP.GetIl2CppField(klass, "_EnNameSpaceFormat");
+		NativeFieldInfoPtr__JPBracketSizeFormat = IL2CPP.GetIl2CppField(klass, "_JPBracketSizeFormat");
+		NativeMethodInfoPtr_get_ChinesePuncSet_Public_Static_get_HashSet_1_Char_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_ChinesePuncSet", "System.Collections.Generic.HashSet`1<System.Char>");
+		NativeMethodInfoPtr_NumChars_Public_Static_Int32_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "NumChars", "System.Int32", "System.String");
+		NativeMethodInfoPtr_InitialToLower_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "InitialToLower", "System.String", "System.String");
+		NativeMethodInfoPtr_InitialToUpper_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "InitialToUpper", "System.String", "System.String");
+		NativeMethodInfoPtr_HexToColor_Public_Static_Color_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "HexToColor", "UnityEngine.Color", "System.String");
+		NativeMethodInfoPtr_CommaSplit_Public_Static_Il2CppStringArray_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "CommaSplit", "System.String[]", "System.String");
+		NativeMethodInfoPtr_Join_Public_Static_String_String_IEnumerable_1_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "Join", "System.String", "System.String", "System.Collections.Generic.IEnumerable`1<System.String>");
+		NativeMethodInfoPtr_RemoveBracketsContent_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "RemoveBracketsContent", "System.String", "System.String");
+		NativeMethodInfoPtr_GetBracketsContent_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetBracketsContent", "System.String", "System.String");
+		NativeMethodInfoPtr_GetSimplifyContent_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetSimplifyContent", "System.String", "System.String");
+		NativeMethodInfoPtr_GetDetailLocColorName_Public_Static_String_String_String_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetDetailLocColorName", "System.String", "System.String", "System.String", "System.String", "System.String");
+		NativeMethodInfoPtr_GetBossCILocColorName_Public_Static_String_String_String_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetBossCILocColorName", "System.String", "System.String", "System.String", "System.String", "System.String");
+		NativeMethodInfoPtr_GetLightCardLocColorName_Public_Static_String_String_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetLightCardLocColorName", "System.String", "System.String", "System.String", "System.String");
+		NativeMethodInfoPtr_GetBlessLocName_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetBlessLocName", "System.String", "System.String");
+		NativeMethodInfoPtr_GetDetailHeadLocName_Public_Static_String_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetDetailHeadLocName", "System.String", "System.String", "System.String");
+		NativeMethodInfoPtr_GetQuestReviewLocCharacterName_Public_Static_String_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetQuestReviewLocCharacterName", "System.String", "System.String", "System.String");
+		NativeMethodInfoPtr_GetQuestReviewLocChapterName_Public_Static_String_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetQuestReviewLocChapterName", "System.String", "System.String", "System.String");
+		NativeMethodInfoPtr_GetStringMergingLoc_Public_Static_String_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetStringMergingLoc", "System.String", "System.String", "System.String");
+	}
 
 	/// <summary>
 	/// Calls the native getter rather than reading the field directly, so any setup the getter does

@@ -33,6 +33,29 @@ public static class TypeExtensions
     private static readonly IntPtr NativeMethodInfoPtr_HasAttribute_Public_Static_Boolean_MethodInfo_0;
     private static readonly IntPtr NativeMethodInfoPtr_ExecuteStaticInAssembly_Public_Static_Void_Type_0;
 
+    static TypeExtensions()
+    {
+        // A static class cannot be a type argument, so its class pointer stays local; the method
+        // tokens are not known, so the methods are looked up by name and signature.
+        IntPtr klass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TypeExtensions");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeFieldInfoPtr_typeKeyDict = IL2CPP.GetIl2CppField(klass, "typeKeyDict");
+        NativeFieldInfoPtr_assemblyToTypes = IL2CPP.GetIl2CppField(klass, "assemblyToTypes");
+        NativeFieldInfoPtr_typeToSubclasses = IL2CPP.GetIl2CppField(klass, "typeToSubclasses");
+        NativeFieldInfoPtr_subClassDictFound = IL2CPP.GetIl2CppField(klass, "subClassDictFound");
+        NativeMethodInfoPtr_get_TypeKeyDict_Public_Static_get_Dictionary_2_Type_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_TypeKeyDict", "System.Collections.Generic.Dictionary`2<System.Type,System.String>");
+        NativeMethodInfoPtr_GetTypeKey_Public_Static_String_Type_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetTypeKey", "System.String", "System.Type");
+        NativeMethodInfoPtr_get_AssemblyToTypes_Public_Static_get_Dictionary_2_Assembly_Il2CppReferenceArray_1_Type_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_AssemblyToTypes", "System.Collections.Generic.Dictionary`2<System.Reflection.Assembly,System.Type[]>");
+        NativeMethodInfoPtr_get_TypeToSubclasses_Public_Static_get_Dictionary_2_Type_List_1_Type_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_TypeToSubclasses", "System.Collections.Generic.Dictionary`2<System.Type,System.Collections.Generic.List`1<System.Type>>");
+        NativeMethodInfoPtr_DeclareNeedSubClasses_Public_Static_Void_Type_0 = IL2CPP.GetIl2CppMethod(klass, false, "DeclareNeedSubClasses", "System.Void", "System.Type");
+        NativeMethodInfoPtr_InitSubClassDict_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "InitSubClassDict", "System.Void");
+        NativeMethodInfoPtr_ExecuteAllNonStaticMethods_Public_Static_Void_Type_Object_Func_2_MethodInfo_Boolean_0 = IL2CPP.GetIl2CppMethod(klass, false, "ExecuteAllNonStaticMethods", "System.Void", "System.Type", "System.Object", "System.Func`2<System.Reflection.MethodInfo,System.Boolean>");
+        NativeMethodInfoPtr_ExecuteAllStaticMethods_Public_Static_Void_Type_Func_2_MethodInfo_Boolean_0 = IL2CPP.GetIl2CppMethod(klass, false, "ExecuteAllStaticMethods", "System.Void", "System.Type", "System.Func`2<System.Reflection.MethodInfo,System.Boolean>");
+        NativeMethodInfoPtr_IsMethodReturningVoidAndHasNoParameters_Private_Static_Boolean_MethodInfo_0 = IL2CPP.GetIl2CppMethod(klass, false, "IsMethodReturningVoidAndHasNoParameters", "System.Boolean", "System.Reflection.MethodInfo");
+        NativeMethodInfoPtr_HasAttribute_Public_Static_Boolean_MethodInfo_0 = IL2CPP.GetIl2CppMethod(klass, true, "HasAttribute", "System.Boolean", "System.Reflection.MethodInfo");
+        NativeMethodInfoPtr_ExecuteStaticInAssembly_Public_Static_Void_Type_0 = IL2CPP.GetIl2CppMethod(klass, true, "ExecuteStaticInAssembly", "System.Void", "System.Type");
+    }
+
     public static unsafe Il2CppSystem.Collections.Generic.Dictionary<Type, string> TypeKeyDict
     {
         [CallerCount(4)]
@@ -287,6 +310,16 @@ public static class TypeExtensions
         {
         }
 
+        static __c()
+        {
+            Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TypeExtensions"), "<>c");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+            NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
+            NativeFieldInfoPtr___9__12_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__12_0");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__InitSubClassDict_b__12_0_Internal_String_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<InitSubClassDict>b__12_0", "System.String", "System.Type");
+        }
+
         public static unsafe __c __9
         {
             get
@@ -350,6 +383,15 @@ public static class TypeExtensions
         {
         }
 
+        static __c__DisplayClass13_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass13_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TypeExtensions"), "<>c__DisplayClass13_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass13_0>.NativeClassPtr);
+            NativeFieldInfoPtr_parentType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass13_0>.NativeClassPtr, "parentType");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass13_0>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__GetSubClasses_b__0_Internal_Boolean_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass13_0>.NativeClassPtr, false, "<GetSubClasses>b__0", "System.Boolean", "System.Type");
+        }
+
         /// <summary>
         /// Instance field, unlike the other accessors here: each object holds its own parentType.
         /// </summary>
@@ -410,6 +452,16 @@ public static class TypeExtensions
         {
         }
 
+        static __c__19()
+        {
+            Il2CppClassPointerStore<__c__19<TAttr>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TypeExtensions"), "<>c__19`1"))).MakeGenericType(new Il2CppReferenceArray<Type>(new Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TAttr>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__19<TAttr>>.NativeClassPtr);
+            NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__19<TAttr>>.NativeClassPtr, "<>9");
+            NativeFieldInfoPtr___9__19_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__19<TAttr>>.NativeClassPtr, "<>9__19_0");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__19<TAttr>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__ExecuteStaticInAssembly_b__19_0_Internal_Boolean_MethodInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__19<TAttr>>.NativeClassPtr, false, "<ExecuteStaticInAssembly>b__19_0", "System.Boolean", "System.Reflection.MethodInfo");
+        }
+
         public static unsafe __c__19<TAttr> __9
         {
             get
@@ -446,10 +498,26 @@ public static class TypeExtensions
     private sealed class MethodInfoStoreGeneric_HasAttribute_Public_Static_Boolean_MethodInfo_0<T>
     {
         internal static IntPtr Pointer;
+
+        /// <summary>
+        /// Closes the open native method over T, so each T calls its own native method.
+        /// </summary>
+        static MethodInfoStoreGeneric_HasAttribute_Public_Static_Boolean_MethodInfo_0()
+        {
+            Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_HasAttribute_Public_Static_Boolean_MethodInfo_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TypeExtensions"))).MakeGenericMethod(new Il2CppReferenceArray<Type>(new Type[] { Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_ExecuteStaticInAssembly_Public_Static_Void_Type_0<TAttr>
     {
         internal static IntPtr Pointer;
+
+        /// <summary>
+        /// Closes the open native method over TAttr, so each TAttr calls its own native method.
+        /// </summary>
+        static MethodInfoStoreGeneric_ExecuteStaticInAssembly_Public_Static_Void_Type_0()
+        {
+            Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ExecuteStaticInAssembly_Public_Static_Void_Type_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TypeExtensions"))).MakeGenericMethod(new Il2CppReferenceArray<Type>(new Type[] { Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TAttr>.NativeClassPtr)) }))));
+        }
     }
 }

@@ -299,6 +299,27 @@ public static class UITool
 
 	private static readonly IntPtr NativeMethodInfoPtr_DOValue_Public_Static_TweenerCore_3_Single_Single_FloatOptions_RingSlider_Single_Single_Boolean_Boolean_0;
 
+	static UITool()
+	{
+		// A static class cannot be a type argument, so its class pointer stays local; the method
+		// tokens are not known, so the called methods are looked up by name and signature.
+		IntPtr klass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UITool");
+		IL2CPP.il2cpp_runtime_class_init(klass);
+		NativeMethodInfoPtr_GetOrAdd_Public_Static_T_Transform_String_0 = IL2CPP.GetIl2CppMethod(klass, true, "GetOrAdd", "T", "UnityEngine.Transform", "System.String");
+		NativeMethodInfoPtr_GetOrAdd_Public_Static_T_GameObject_String_0 = IL2CPP.GetIl2CppMethod(klass, true, "GetOrAdd", "T", "UnityEngine.GameObject", "System.String");
+		NativeMethodInfoPtr_CursorOnSelect_Public_Static_Void_Selectable_0 = IL2CPP.GetIl2CppMethod(klass, false, "CursorOnSelect", "System.Void", "UnityEngine.UI.Selectable");
+		NativeMethodInfoPtr_SetSprite_Public_Static_Void_Image_Sprite_0 = IL2CPP.GetIl2CppMethod(klass, false, "SetSprite", "System.Void", "UnityEngine.UI.Image", "UnityEngine.Sprite");
+		NativeMethodInfoPtr_OnPointerUp_Public_Static_Void_Collider_UnityAction_0 = IL2CPP.GetIl2CppMethod(klass, false, "OnPointerUp", "System.Void", "UnityEngine.Collider", "UnityEngine.Events.UnityAction");
+		NativeMethodInfoPtr_OnPointerClick_Public_Static_Void_Collider_UnityAction_0 = IL2CPP.GetIl2CppMethod(klass, false, "OnPointerClick", "System.Void", "UnityEngine.Collider", "UnityEngine.Events.UnityAction");
+		NativeMethodInfoPtr_OnPointerDown_Public_Static_Void_Collider_UnityAction_0 = IL2CPP.GetIl2CppMethod(klass, false, "OnPointerDown", "System.Void", "UnityEngine.Collider", "UnityEngine.Events.UnityAction");
+		NativeMethodInfoPtr_OnPointerEnter_Public_Static_Void_Collider_UnityAction_0 = IL2CPP.GetIl2CppMethod(klass, false, "OnPointerEnter", "System.Void", "UnityEngine.Collider", "UnityEngine.Events.UnityAction");
+		NativeMethodInfoPtr_OnPointerExit_Public_Static_Void_Collider_UnityAction_0 = IL2CPP.GetIl2CppMethod(klass, false, "OnPointerExit", "System.Void", "UnityEngine.Collider", "UnityEngine.Events.UnityAction");
+		NativeMethodInfoPtr_OnSelect_Public_Static_Void_Collider_UnityAction_1_GameObject_0 = IL2CPP.GetIl2CppMethod(klass, false, "OnSelect", "System.Void", "UnityEngine.Collider", "UnityEngine.Events.UnityAction`1<UnityEngine.GameObject>");
+		NativeMethodInfoPtr_OnDeselect_Public_Static_Void_Collider_UnityAction_1_GameObject_0 = IL2CPP.GetIl2CppMethod(klass, false, "OnDeselect", "System.Void", "UnityEngine.Collider", "UnityEngine.Events.UnityAction`1<UnityEngine.GameObject>");
+		NativeMethodInfoPtr_OnPointerDrag_Public_Static_Void_Collider_UnityAction_1_PointerEventData_0 = IL2CPP.GetIl2CppMethod(klass, false, "OnPointerDrag", "System.Void", "UnityEngine.Collider", "UnityEngine.Events.UnityAction`1<UnityEngine.EventSystems.PointerEventData>");
+		NativeMethodInfoPtr_OnPointerDrag_Public_Static_Void_Collider_UnityAction_1_PointerEventData_UnityAction_1_PointerEventData_UnityAction_1_PointerEventData_0 = IL2CPP.GetIl2CppMethod(klass, false, "OnPointerDrag", "System.Void", "UnityEngine.Collider", "UnityEngine.Events.UnityAction`1<UnityEngine.EventSystems.PointerEventData>", "UnityEngine.Events.UnityAction`1<UnityEngine.EventSystems.PointerEventData>", "UnityEngine.Events.UnityAction`1<UnityEngine.EventSystems.PointerEventData>");
+	}
+
 	/// <summary>
 	/// State object for the number text animation. It holds the start value and the text target
 	/// that its callbacks read.
@@ -416,6 +437,17 @@ public static class UITool
 		private static readonly IntPtr NativeMethodInfoPtr__DOTextNumber_b__1_Internal_Void_Int32_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__DOTextNumber_b__2_Internal_Void_0;
+
+		static __c__DisplayClass27_0()
+		{
+			Il2CppClassPointerStore<UITool.__c__DisplayClass27_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UITool"), "<>__DisplayClass27_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UITool.__c__DisplayClass27_0>.NativeClassPtr);
+			NativeFieldInfoPtr_start = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UITool.__c__DisplayClass27_0>.NativeClassPtr, "start");
+			NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UITool.__c__DisplayClass27_0>.NativeClassPtr, "target");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITool.__c__DisplayClass27_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOTextNumber_b__0_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITool.__c__DisplayClass27_0>.NativeClassPtr, false, "<DOTextNumber>b__0", "System.Int32");
+			NativeMethodInfoPtr__DOTextNumber_b__2_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITool.__c__DisplayClass27_0>.NativeClassPtr, false, "<DOTextNumber>b__2", "System.Void");
+		}
 	}
 
 	/// <summary>
@@ -521,6 +553,17 @@ public static class UITool
 		private static readonly IntPtr NativeMethodInfoPtr__DOTextHMS_b__1_Internal_Void_Int32_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__DOTextHMS_b__2_Internal_Void_0;
+
+		static __c__DisplayClass29_0()
+		{
+			Il2CppClassPointerStore<UITool.__c__DisplayClass29_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UITool"), "<>__DisplayClass29_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UITool.__c__DisplayClass29_0>.NativeClassPtr);
+			NativeFieldInfoPtr_start = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UITool.__c__DisplayClass29_0>.NativeClassPtr, "start");
+			NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UITool.__c__DisplayClass29_0>.NativeClassPtr, "target");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITool.__c__DisplayClass29_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOTextHMS_b__0_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITool.__c__DisplayClass29_0>.NativeClassPtr, false, "<DOTextHMS>b__0", "System.Int32");
+			NativeMethodInfoPtr__DOTextHMS_b__2_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITool.__c__DisplayClass29_0>.NativeClassPtr, false, "<DOTextHMS>b__2", "System.Void");
+		}
 	}
 
 	/// <summary>
@@ -611,6 +654,16 @@ public static class UITool
 		private static readonly IntPtr NativeMethodInfoPtr__DOValue_b__2_Internal_Single_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__DOValue_b__3_Internal_Void_Single_0;
+
+		static __c__DisplayClass30_0()
+		{
+			Il2CppClassPointerStore<UITool.__c__DisplayClass30_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UITool"), "<>__DisplayClass30_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UITool.__c__DisplayClass30_0>.NativeClassPtr);
+			NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UITool.__c__DisplayClass30_0>.NativeClassPtr, "target");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITool.__c__DisplayClass30_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__DOValue_b__0_Internal_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITool.__c__DisplayClass30_0>.NativeClassPtr, false, "<DOValue>b__0", "System.Single");
+			NativeMethodInfoPtr__DOValue_b__2_Internal_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UITool.__c__DisplayClass30_0>.NativeClassPtr, false, "<DOValue>b__2", "System.Single");
+		}
 	}
 
 	/// <summary>
@@ -620,11 +673,27 @@ public static class UITool
 	private sealed class MethodInfoStoreGeneric_GetOrAdd_Public_Static_T_Transform_String_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		/// <summary>
+		/// Closes the open native method over T, so each T calls its own native method.
+		/// </summary>
+		static MethodInfoStoreGeneric_GetOrAdd_Public_Static_T_Transform_String_0()
+		{
+			Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetOrAdd_Public_Static_T_Transform_String_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UITool"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_GetOrAdd_Public_Static_T_GameObject_String_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		/// <summary>
+		/// Closes the open native method over T, so each T calls its own native method.
+		/// </summary>
+		static MethodInfoStoreGeneric_GetOrAdd_Public_Static_T_GameObject_String_0()
+		{
+			Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetOrAdd_Public_Static_T_GameObject_String_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UITool"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_OnPointerUp_Public_Static_T_T_UnityAction_0<T>

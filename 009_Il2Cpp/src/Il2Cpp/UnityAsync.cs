@@ -79,5 +79,17 @@ namespace Il2Cpp
         private static readonly IntPtr NativeMethodInfoPtr_Start_Public_Static_Coroutine_IEnumerator_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_Stop_Public_Static_Void_Coroutine_0;
+
+        static UnityAsync()
+        {
+            // A static class cannot be a type argument, so its class pointer stays local; the
+            // method tokens are not known, so the methods are looked up by name and signature.
+            IntPtr klass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UnityAsync");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_Stop_Public_Static_Void_MonoBehaviour_IEnumerator_0 = IL2CPP.GetIl2CppMethod(klass, false, "Stop", "System.Void", "UnityEngine.MonoBehaviour", "System.Collections.IEnumerator");
+            NativeMethodInfoPtr_Stop_Public_Static_Void_MonoBehaviour_Coroutine_0 = IL2CPP.GetIl2CppMethod(klass, false, "Stop", "System.Void", "UnityEngine.MonoBehaviour", "UnityEngine.Coroutine");
+            NativeMethodInfoPtr_Start_Public_Static_Coroutine_IEnumerator_0 = IL2CPP.GetIl2CppMethod(klass, false, "Start", "UnityEngine.Coroutine", "System.Collections.IEnumerator");
+            NativeMethodInfoPtr_Stop_Public_Static_Void_Coroutine_0 = IL2CPP.GetIl2CppMethod(klass, false, "Stop", "System.Void", "UnityEngine.Coroutine");
+        }
     }
 }

@@ -72,4 +72,14 @@ public static class GameObjectExtension
     private static readonly IntPtr NativeMethodInfoPtr_Assign_Public_Static_Void_Transform_byref_T_0;
     private static readonly IntPtr NativeMethodInfoPtr_Assign_Public_Static_Void_GameObject_byref_GameObject_String_0;
     private static readonly IntPtr NativeMethodInfoPtr_DestroyChildren_Public_Static_Void_Transform_0;
+
+    static GameObjectExtension()
+    {
+        // A static class cannot be a type argument, so its class pointer stays local; the method
+        // tokens are not known, so the called methods are looked up by name and signature.
+        IntPtr klass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Valnonex.Core", "GameObjectExtension");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeMethodInfoPtr_FindOrCreateTransformAlongRoot_Public_Static_Transform_Transform_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "FindOrCreateTransformAlongRoot", "UnityEngine.Transform", "UnityEngine.Transform", "System.String");
+        NativeMethodInfoPtr_DestroyChildren_Public_Static_Void_Transform_0 = IL2CPP.GetIl2CppMethod(klass, false, "DestroyChildren", "System.Void", "UnityEngine.Transform");
+    }
 }

@@ -190,4 +190,21 @@ public static class RewiredPlayerExtension
     }
 
     private static readonly IntPtr NativeMethodInfoPtr_GetKeyDownEngine_Public_Static_Boolean_Player_KeyCode_0;
+
+    static RewiredPlayerExtension()
+    {
+        // A static class cannot be a type argument, so its class pointer stays local; the method
+        // tokens are not known, so the methods are looked up by name and signature.
+        IntPtr klass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Valnonex.Service", "RewiredPlayerExtension");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeMethodInfoPtr_GetAxisEngine_Public_Static_Single_Player_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetAxisEngine", "System.Single", "Rewired.Player", "System.String");
+        NativeMethodInfoPtr_GetAxisRawEngine_Public_Static_Single_Player_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetAxisRawEngine", "System.Single", "Rewired.Player", "System.String");
+        NativeMethodInfoPtr_GetButtonEngine_Public_Static_Boolean_Player_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetButtonEngine", "System.Boolean", "Rewired.Player", "System.String");
+        NativeMethodInfoPtr_GetButtonDownEngine_Public_Static_Boolean_Player_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetButtonDownEngine", "System.Boolean", "Rewired.Player", "System.String");
+        NativeMethodInfoPtr_GetButtonUpEngine_Public_Static_Boolean_Player_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetButtonUpEngine", "System.Boolean", "Rewired.Player", "System.String");
+        NativeMethodInfoPtr_GetJoystickNamesEngine_Public_Static_Il2CppStringArray_Player_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetJoystickNamesEngine", "System.String[]", "Rewired.Player");
+        NativeMethodInfoPtr_GetKeyEngine_Public_Static_Boolean_Player_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetKeyEngine", "System.Boolean", "Rewired.Player", "System.String");
+        NativeMethodInfoPtr_GetKeyUpEngine_Public_Static_Boolean_Player_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetKeyUpEngine", "System.Boolean", "Rewired.Player", "System.String");
+        NativeMethodInfoPtr_GetKeyDownEngine_Public_Static_Boolean_Player_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetKeyDownEngine", "System.Boolean", "Rewired.Player", "System.String");
+    }
 }

@@ -25,6 +25,18 @@ public static class TranslucentService
 
 	private static readonly IntPtr NativeMethodInfoPtr_RemoveRegister_Public_Static_Void_TranslucentImage_String_0;
 
+	static TranslucentService()
+	{
+		// A static class cannot be a type argument, so its class pointer stays local; the method
+		// tokens are not known, so the methods are looked up by name and signature.
+		IntPtr klass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Valnonex.Service", "TranslucentService");
+		IL2CPP.il2cpp_runtime_class_init(klass);
+		NativeMethodInfoPtr_AddRegister_Public_Static_Void_String_List_1_TranslucentImage_0 = IL2CPP.GetIl2CppMethod(klass, false, "AddRegister", "System.Void", "System.String", "System.Collections.Generic.List`1<LeTai.Asset.TranslucentImage.TranslucentImage>");
+		NativeMethodInfoPtr_AddRegister_Public_Static_Void_TranslucentImage_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "AddRegister", "System.Void", "LeTai.Asset.TranslucentImage.TranslucentImage", "System.String");
+		NativeMethodInfoPtr_RemoveRegister_Public_Static_Void_String_List_1_TranslucentImage_0 = IL2CPP.GetIl2CppMethod(klass, false, "RemoveRegister", "System.Void", "System.String", "System.Collections.Generic.List`1<LeTai.Asset.TranslucentImage.TranslucentImage>");
+		NativeMethodInfoPtr_RemoveRegister_Public_Static_Void_TranslucentImage_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "RemoveRegister", "System.Void", "LeTai.Asset.TranslucentImage.TranslucentImage", "System.String");
+	}
+
 	[CallerCount(11540)]
 	[CachedScanResults(RefRangeStart = 6891, RefRangeEnd = 18431, XrefRangeStart = 6891, XrefRangeEnd = 18431, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void AddRegister(string blurConfig, List<TranslucentImage> translucentImage)

@@ -7,6 +7,15 @@ namespace Il2CppValnonex.AssetManagement.BehaviorDesigner
         private static readonly System.IntPtr NativeMethodInfoPtr_GetInfo_Public_Static_BdTaskInfo_CustomSerializedDictionary_2_String_BdTaskInfo_Task_0;
         #endregion
 
+        static BdTaskInfoHelper()
+        {
+            // A static class cannot be a type argument, so its class pointer stays local; the method
+            // token is not known, so the method is looked up by name and signature.
+            System.IntPtr klass = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Valnonex.AssetManagement.BehaviorDesigner", "BdTaskInfoHelper");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_GetInfo_Public_Static_BdTaskInfo_CustomSerializedDictionary_2_String_BdTaskInfo_Task_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "GetInfo", "Valnonex.AssetManagement.BehaviorDesigner.BdTaskInfo", "CustomSerializedDictionary`2<System.String,Valnonex.AssetManagement.BehaviorDesigner.BdTaskInfo>", "BehaviorDesigner.Runtime.Tasks.Task");
+        }
+
         /// <summary>
         /// Static native helper, exposed as an extension on the dictionary so it reads as
         /// count.GetInfo(task).
