@@ -511,7 +511,7 @@ public class PortraitState : StateUtils
         NativeMethodInfoPtr_SetCharacterDark_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PortraitState>.NativeClassPtr, 100679623);
         NativeMethodInfoPtr_ResetCharacterDark_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PortraitState>.NativeClassPtr, 100679624);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PortraitState>.NativeClassPtr, 100679625);
-        NativeMethodInfoPtr_get_AllElements_Public_get_Dictionary_2_String_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitState>.NativeClassPtr, false, "get_AllElements", "System.Collections.Generic.Dictionary<System.String,UnityEngine.UI.Image>");
+        NativeMethodInfoPtr_get_AllElements_Public_get_Dictionary_2_String_Image_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitState>.NativeClassPtr, false, "get_AllElements", "System.Collections.Generic.Dictionary`2<System.String,UnityEngine.UI.Image>");
     }
 
     /// <summary>
