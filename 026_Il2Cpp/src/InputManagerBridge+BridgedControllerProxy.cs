@@ -103,7 +103,7 @@ public unsafe partial class InputManagerBridge : PlatformInputManager
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override void PollState()
+        public virtual void PollState()
         {
             
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

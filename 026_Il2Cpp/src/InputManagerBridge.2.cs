@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppRewired;
-using Il2CppRewired.Config;
+using static Il2CppRewired.Config;
 
 namespace Il2Cpp
 {

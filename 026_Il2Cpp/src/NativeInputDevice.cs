@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppRewired.Controller;
+using static Il2CppRewired.Controller;
 using Il2CppRewired.HID.Drivers;
 using Il2CppRewired.Platforms.Windows.RawInput;
 

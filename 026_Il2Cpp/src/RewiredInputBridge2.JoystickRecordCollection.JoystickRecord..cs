@@ -40,7 +40,7 @@ public partial class RewiredInputBridge2 : global::Il2CppRewired.PlatformInputMa
             // Metadata.CallerCount: 0
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 795529, XrefRangeEnd = 795567, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-            public override unsafe string ALJBquufBiuYDEompumbHYhpMegC()
+            public virtual unsafe string ALJBquufBiuYDEompumbHYhpMegC()
             {
                 // Throws if the wrapper has no native object, before any native call is made.
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -1,3 +1,4 @@
+using Il2CppRewired;
 namespace Il2Cpp
 {
     public class VibratingGamepad : Il2CppSystem.Object
@@ -409,7 +410,7 @@ namespace Il2Cpp
 
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 794284, XrefRangeEnd = 794287, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe void ReleaseNativeResources()
+        public virtual unsafe void ReleaseNativeResources()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(System.IntPtr);

@@ -3,6 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
+using Il2CppRewired;
 using delegates = Il2CppSystem;
 
 namespace Il2Cpp
@@ -258,7 +259,7 @@ namespace Il2Cpp
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 793240, XrefRangeEnd = 793241, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe void Reset2()
+        public override unsafe void Reset()
         {
             IntPtr ex = IntPtr.Zero;
             // Reset2 overrides the base member and dispatches through this class's own method

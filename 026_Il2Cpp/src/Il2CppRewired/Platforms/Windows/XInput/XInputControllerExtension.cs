@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2Cpp;
-using Il2CppRewired.Controller;
+using static Il2CppRewired.Controller;
 using Il2CppRewired.Interfaces;
 
 namespace Il2CppRewired.Platforms.Windows.XInput;

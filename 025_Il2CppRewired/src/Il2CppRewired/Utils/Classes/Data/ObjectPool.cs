@@ -1,0 +1,28 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppType = Il2CppSystem.Type;
+
+namespace Il2CppRewired.Utils.Classes.Data
+{
+    /// <summary>
+    /// Proxy of the native generic class ObjectPool`1. Each closed type resolves its own class pointer; the parts wrap it and pass it on.
+    /// </summary>
+    public partial class ObjectPool<T> : Il2CppSystem.Object
+    {
+        static ObjectPool()
+        {
+            Il2CppClassPointerStore<ObjectPool<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppType.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Utils.Classes.Data", "ObjectPool`1")))
+                .MakeGenericType(new Il2CppReferenceArray<Il2CppType>(new Il2CppType[]
+                {
+                    Il2CppType.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)),
+                }))
+                .TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPool<T>>.NativeClassPtr);
+        }
+
+        public ObjectPool(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
