@@ -14,9 +14,24 @@ namespace Il2CppRewired.HID.Drivers
         {
             Il2CppClassPointerStore<HIDDeviceDriver>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "Rewired.HID.Drivers", "HIDDeviceDriver");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HIDDeviceDriver>.NativeClassPtr);
+            NativeMethodInfoPtr_CreateControllerExtension = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HIDDeviceDriver>.NativeClassPtr, false, "CreateControllerExtension", "Rewired.Controller.Extension");
         }
 
         public HIDDeviceDriver(IntPtr pointer) : base(pointer) { }
+
+        private static readonly IntPtr NativeMethodInfoPtr_CreateControllerExtension;
+
+        /// <summary>
+        /// Virtual on the native side: resolved by name (its token is not known) and run on the
+        /// object's own override, which the drivers override in turn.
+        /// </summary>
+        public virtual unsafe Controller.Extension CreateControllerExtension()
+        {
+            IntPtr exc = default;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateControllerExtension), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Controller.Extension>(result);
+        }
 
         /// <summary>Native interface of the HID device a driver talks to; a proxy class, as the interop layer makes them.</summary>
         public class IHIDDevice : Il2CppSystem.Object
