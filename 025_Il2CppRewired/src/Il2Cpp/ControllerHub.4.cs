@@ -9,47 +9,6 @@ namespace Il2Cpp
 {
 	public sealed partial class ControllerHub : Il2CppSystem.Object
 	{
-		public unsafe Il2CppSystem.Collections.Generic.List<Il2CppRewired.Controller> Controllers
-		{
-			get
-			{
-				// The field lives at a runtime offset resolved from
-				// NativeFieldInfoPtr_Controllers, so nothing here depends on a compile-time
-				// layout. The offset is cast to int before being added to the object's native
-				// address. Each getter reads the slot at call time and keeps no cached copy, so
-				// two reads can differ if native code changed the field between them.
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHub.NativeFieldInfoPtr_Controllers);
-				// Reads the raw object reference stored in the field, without touching the managed
-				// side.
-				IntPtr value = *(IntPtr*)(void*)intPtr;
-				Il2CppSystem.Collections.Generic.List<Il2CppRewired.Controller> result;
-				// An empty native slot comes back as null instead of a wrapper around address
-				// zero. Callers must expect null from every getter in this class.
-				if (value == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					// Il2CppObjectPool.Get wraps the native pointer as the requested type. That
-					// type must match what the field actually holds.
-					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppRewired.Controller>>(value);
-				}
-				return result;
-			}
-			set
-			{
-				// The owning object's own address is needed twice, once as the barrier's target
-				// object and once as the base of the field address.
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				// Stores through il2cpp_gc_wbarrier_set_field rather than a raw pointer write so
-				// the IL2CPP garbage collector records the new reference held by this object. A
-				// plain store could let the collector miss the referenced object. Every setter in
-				// this class follows the same pattern, and any new one should too.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHub.NativeFieldInfoPtr_Controllers), IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
-
 		/// <summary>
 		/// This is a separate native field from Controllers. Setting one never updates the other,
 		/// so a caller replacing the list must keep both consistent itself.

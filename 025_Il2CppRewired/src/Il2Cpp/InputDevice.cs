@@ -95,6 +95,8 @@ namespace Il2Cpp
 
         private static readonly IntPtr NativeMethodInfoPtr_OnAfterUpdate_Protected_Abstract_Virtual_New_Void_0;
 
+        private static readonly IntPtr NativeMethodInfoPtr_ResetState_Public_Virtual_New_Void_0;
+
         /// <summary>
         /// Resolves the native class, its fields and its methods once per process. Every member
         /// below depends on these handles, so a lookup that fails here breaks the whole type.
@@ -156,6 +158,8 @@ namespace Il2Cpp
             NativeMethodInfoPtr_DisposeCore_Protected_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669289);
             NativeMethodInfoPtr_OnBeforeUpdate_Protected_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669290);
             NativeMethodInfoPtr_OnAfterUpdate_Protected_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669291);
+            // No token is known for ResetState, which derived devices override; it is looked up by name.
+            NativeMethodInfoPtr_ResetState_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ResetState", "System.Void");
         }
 
         /// <summary>
@@ -614,6 +618,17 @@ namespace Il2Cpp
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnAfterUpdate_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        /// <summary>
+        /// Dispatched virtually, so the runtime type's override resets the device's state.
+        /// </summary>
+        public virtual unsafe void ResetState()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ResetState_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
