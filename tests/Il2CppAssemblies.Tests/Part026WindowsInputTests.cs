@@ -1,5 +1,7 @@
 using System;
 using Il2Cpp;
+using Il2CppRewired;
+using Il2CppRewired.HID.Drivers;
 using Il2CppInterop.Runtime;
 using Xunit;
 
@@ -78,5 +80,28 @@ public unsafe class Part026WindowsInputTests
         NativeHost.SetBody(NativeHost.Method<RawInputController>("get_ButtonCount"), (self, args) =>
             NativeHost.Box(new RawInputController(self).SampleRate / 5));
         Assert.Equal(25, controller.ButtonCount);
+    }
+
+    [Fact]
+    public void DriverBaseCreatesTheExtensionThroughTheDriversNativeOverride()
+    {
+        IntPtr native = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DualShock4Driver>.NativeClassPtr);
+        var driver = new DualShock4Driver(native);
+        driver.IsBluetooth = true;
+        driver.ReportCounter = 42;
+        Assert.True(driver.IsBluetooth);
+        Assert.Equal(42, driver.ReportCounter);
+
+        // A caller holding only the base driver proxy: the DualShock 4 class's own override runs.
+        IntPtr extension = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Controller.Extension>.NativeClassPtr);
+        IntPtr createdFor = IntPtr.Zero;
+        NativeHost.Override(Il2CppClassPointerStore<DualShock4Driver>.NativeClassPtr, NativeHost.Method<HIDDeviceDriver>("CreateControllerExtension"), (self, args) =>
+        {
+            createdFor = self;
+            return extension;
+        });
+        HIDDeviceDriver baseDriver = new HIDDeviceDriver(native);
+        Assert.Equal(extension, baseDriver.CreateControllerExtension().Pointer);
+        Assert.Equal(native, createdFor);
     }
 }
