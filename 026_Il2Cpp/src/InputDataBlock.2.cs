@@ -1,6 +1,5 @@
 using Il2CppRewired;
 using Il2CppRewired.Utils.Classes.Data;
-using NativeBuffer = Il2CppRewired.Utils.Classes.Data.NativeBuffer;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
