@@ -8,6 +8,10 @@ namespace Il2Cpp;
 
 public partial class ControllerBridge : PlatformInputManager
 {
+    public ControllerBridge(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     /// <summary>
     /// Native field handles, filled once by the static constructor and shared by all instances.
     /// They are read only, so lookups are not repeated.

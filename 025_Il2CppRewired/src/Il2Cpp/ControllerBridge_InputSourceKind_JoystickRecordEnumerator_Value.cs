@@ -13,6 +13,18 @@ public partial class ControllerBridge : Il2CppRewired.PlatformInputManager
     {
         public sealed partial class JoystickRecordEnumerator : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_nsMwpviuFGuouhaUkIOrruQDPRaK;
+            private static readonly IntPtr NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh;
+            private static readonly IntPtr NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA;
+            private static readonly IntPtr NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc;
+            private static readonly IntPtr NativeFieldInfoPtr_fomFMyGUMVfrGwCRQdxwADwygGZM;
+            private static readonly IntPtr NativeFieldInfoPtr_eMlXIkAOyUWMSJUjrvNdwNGHObOu;
+            private static readonly IntPtr NativeFieldInfoPtr_WbajgVkaWrfweNeHxxTywzMrLGaX;
+            private static readonly IntPtr NativeFieldInfoPtr_admBVkMVeLKybohPcBHdGidVgVWv;
+            private static readonly IntPtr NativeFieldInfoPtr_RLGuEtHhnpkNTschRMXjLvdzHeDJ;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_FallbackInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_sZvDaCuipZvSwVwOovxdQeHwIaXc_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_FallbackInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_sZvDaCuipZvSwVwOovxdQeHwIaXc_0;
+
             static JoystickRecordEnumerator()
             {
                 // The class pointer must be resolved from the outer type's pointer before any

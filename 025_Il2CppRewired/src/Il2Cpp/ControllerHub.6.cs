@@ -19,7 +19,7 @@ namespace Il2Cpp
           // The field lives inline in the native object, so its address is the object's base
           // pointer plus the offset the runtime reports for that field; a null wrapper throws here
           // rather than reading address zero plus an offset.
-          IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(Il2Cpp.ControllerHub.InputBehaviorStore.NativeFieldInfoPtr_SwYMXoigfmPIaJCmVaMQaTKkZFrH);
+          IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(Il2Cpp.ControllerHub.InputBehaviorStore.BehaviorMapFieldPtr);
           // Reads the raw reference stored in the field; a zero pointer means the native field
           // holds null, and the getter returns a managed null instead of wrapping it.
           IntPtr pointer = *(IntPtr*) (void*) num;
@@ -33,7 +33,7 @@ namespace Il2Cpp
           // touched.
           IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
           IntPtr num2 = num1;
-          IntPtr num3 = num2 + (int) IL2CPP.il2cpp_field_get_offset(Il2Cpp.ControllerHub.InputBehaviorStore.NativeFieldInfoPtr_SwYMXoigfmPIaJCmVaMQaTKkZFrH);
+          IntPtr num3 = num2 + (int) IL2CPP.il2cpp_field_get_offset(Il2Cpp.ControllerHub.InputBehaviorStore.BehaviorMapFieldPtr);
           // Unlike the owner, the value may be null: passing null stores a zero pointer, which
           // later reads report as a null property.
           IntPtr num4 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
@@ -52,7 +52,7 @@ namespace Il2Cpp
       {
         get
         {
-          IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(Il2Cpp.ControllerHub.InputBehaviorStore.NativeFieldInfoPtr_usAgAHHUfTxeXtCnIqxaSoLyLxPab);
+          IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(Il2Cpp.ControllerHub.InputBehaviorStore.BehaviorListFieldPtr);
           IntPtr pointer = *(IntPtr*) (void*) num;
           return pointer == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.List<Il2CppRewired.InputBehavior>) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppRewired.InputBehavior>>(pointer);
         }
@@ -60,7 +60,7 @@ namespace Il2Cpp
         {
           IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
           IntPtr num2 = num1;
-          IntPtr num3 = num2 + (int) IL2CPP.il2cpp_field_get_offset(Il2Cpp.ControllerHub.InputBehaviorStore.NativeFieldInfoPtr_usAgAHHUfTxeXtCnIqxaSoLyLxPab);
+          IntPtr num3 = num2 + (int) IL2CPP.il2cpp_field_get_offset(Il2Cpp.ControllerHub.InputBehaviorStore.BehaviorListFieldPtr);
           IntPtr num4 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
           IL2CPP.il2cpp_gc_wbarrier_set_field(num1, num3, num4);
         }

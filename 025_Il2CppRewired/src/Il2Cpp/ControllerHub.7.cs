@@ -24,6 +24,40 @@ public sealed partial class ControllerHub : Il2CppSystem.Object
 
     public sealed partial class ControllerEnumerator : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_IUdKLZdyyxjQtdlseduwfNipCPtS;
+        private static readonly System.IntPtr NativeFieldInfoPtr_RLGuEtHhnpkNTschRMXjLvdzHeDJ;
+        private static readonly System.IntPtr NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA;
+        private static readonly System.IntPtr NativeFieldInfoPtr_brOJDLPonBHEtfwhGeDfvLnesLaT;
+        private static readonly System.IntPtr NativeFieldInfoPtr_nsMwpviuFGuouhaUkIOrruQDPRaK;
+        private static readonly System.IntPtr NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh;
+        private static readonly System.IntPtr NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc;
+        private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_rDYgHcJZtAmlqrxROcQhDQJIKwSDb_Private_Boolean_IList_1___0;
+
+        /// <summary>
+        /// Resolves the nested native class under ControllerHub, so ControllerHub's class pointer
+        /// must be registered first.
+        /// </summary>
+        private static readonly System.IntPtr labelFieldPtr;
+
+        static ControllerEnumerator()
+        {
+            Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerHub>.NativeClassPtr, "ControllerEnumerator");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr);
+            labelFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "label");
+            // No metadata tokens are known for these handles, so they are looked up by name.
+            NativeFieldInfoPtr_IUdKLZdyyxjQtdlseduwfNipCPtS = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "IUdKLZdyyxjQtdlseduwfNipCPtS");
+            NativeFieldInfoPtr_RLGuEtHhnpkNTschRMXjLvdzHeDJ = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "RLGuEtHhnpkNTschRMXjLvdzHeDJ");
+            NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "WJTibvJpxodoDFynTOXYdlIflNZzA");
+            NativeFieldInfoPtr_brOJDLPonBHEtfwhGeDfvLnesLaT = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "brOJDLPonBHEtfwhGeDfvLnesLaT");
+            NativeFieldInfoPtr_nsMwpviuFGuouhaUkIOrruQDPRaK = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "nsMwpviuFGuouhaUkIOrruQDPRaK");
+            NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "pRSLoCgYjweRMqlKDSoSlYokjdzh");
+            NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "peibzyHcjhVqliojFCyNGagiaFDAc");
+            NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
+            NativeMethodInfoPtr_rDYgHcJZtAmlqrxROcQhDQJIKwSDb_Private_Boolean_IList_1___0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, false, "rDYgHcJZtAmlqrxROcQhDQJIKwSDb", "Boolean", "IList`1<>", "");
+        }
+
         /// <summary>
         /// Value-type field: it is read and written in place with no write barrier, because it
         /// holds no reference.

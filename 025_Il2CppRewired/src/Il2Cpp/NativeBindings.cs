@@ -6,6 +6,68 @@ namespace Il2Cpp
 {
     public partial class NativeBindings : Il2CppSystem.Object
     {
+        private static readonly IntPtr FieldInfoPointer1;
+        private static readonly IntPtr FieldInfoPointer2;
+        private static readonly IntPtr FieldInfoPointer3;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod01_Public_Static_Void_Platform_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod02_Public_Static_Int32_UInt32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeNativeVoid_Public_Static_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ReadNativeString_Public_Static_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ReadNativeInt_Public_Static_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod03_Public_Static_Int32_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod04_Public_Static_String_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod05_Public_Static_Guid_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod06_Public_Static_Guid_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod07_Public_Static_Int32_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod08_Public_Static_Int32_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod09_Public_Static_Int32_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod10_Public_Static_Int32_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod11_Public_Static_IntPtr_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod12_Public_Static_Void_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod13_Public_Static_Boolean_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod14_Public_Static_Boolean_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod15_Public_Static_IntPtr_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod16_Public_Static_Void_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod17_Public_Static_Boolean_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod18_Public_Static_IntPtr_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod19_Public_Static_String_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod20_Public_Static_String_Guid_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod20_Public_Static_String_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod21_Public_Static_Int32_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod22_Public_Static_Void_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod23_Public_Static_Void_IntPtr_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod24_Public_Static_Int32_IntPtr_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod25_Public_Static_Int32_IntPtr_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod26_Public_Static_Int32_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod27_Public_Static_String_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod28_Public_Static_Int32_IntPtr_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod29_Public_Static_Int32_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod30_Public_Static_Int32_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod31_Public_Static_Int32_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod32_Public_Static_IntPtr_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod33_Public_Static_IntPtr_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod34_Public_Static_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod35_Public_Static_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod36_Public_Static_Int32_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod37_Public_Static_UInt32_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod38_Public_Static_Int32_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod39_Public_Static_Int32_IntPtr_Single_UInt32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod40_Public_Static_Int32_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod41_Public_Static_Int32_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod42_Public_Static_Int32_IntPtr_Int32_UInt32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod43_Public_Static_Int32_IntPtr_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod44_Public_Static_Int32_IntPtr_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod45_Public_Static_Int32_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod46_Public_Static_Int32_IntPtr_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod47_Public_Static_Int32_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod48_Public_Static_Int32_IntPtr_Int32_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod49_Public_Static_Int32_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod50_Public_Static_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod51_Public_Static_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NativeMethod52_Public_Static_Int32_IntPtr_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Runs once, on first use of the type, so every cached field and method pointer is ready
         /// before any binding method is called.

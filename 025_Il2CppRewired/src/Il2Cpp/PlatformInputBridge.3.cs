@@ -45,11 +45,11 @@ namespace Il2Cpp
             {
                 // This reads four bytes as a 32-bit int. The native field must have that size for
                 // the value to be correct.
-                return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wwqXJeYCdzCJBKHuSwHoXUIClXOr));
+                return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldJoystickCount));
             }
             set
             {
-                *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wwqXJeYCdzCJBKHuSwHoXUIClXOr)) = value;
+                *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldJoystickCount)) = value;
             }
         }
 
@@ -61,12 +61,12 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr pointer = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GpiRIYJoXCMsVOPAwyUSIfeLjzCGA));
+                IntPtr pointer = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInputHandler));
                 return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<IInputHandler>(pointer);
             }
             set
             {
-                IL2CPP.il2cpp_gc_wbarrier_set_field(((Il2CppObjectBase)this).Pointer, (IntPtr)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GpiRIYJoXCMsVOPAwyUSIfeLjzCGA))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(((Il2CppObjectBase)this).Pointer, (IntPtr)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInputHandler))), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -78,11 +78,11 @@ namespace Il2Cpp
         {
             get
             {
-                return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SIuOUlVLojwLfvtrsrlwlowNBbXfA));
+                return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldIsPolling));
             }
             set
             {
-                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SIuOUlVLojwLfvtrsrlwlowNBbXfA)) = value;
+                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldIsPolling)) = value;
             }
         }
 
@@ -136,11 +136,11 @@ namespace Il2Cpp
         {
             get
             {
-                return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WeeVxHDOhMNwKYBOIpOctrYONsyI));
+                return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldAutoAssignJoysticks));
             }
             set
             {
-                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WeeVxHDOhMNwKYBOIpOctrYONsyI)) = value;
+                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldAutoAssignJoysticks)) = value;
             }
         }
 
@@ -148,11 +148,11 @@ namespace Il2Cpp
         {
             get
             {
-                return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zBHafVYcUjcgTeZubwYQctfgEKNCb));
+                return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldIsKeyboardEnabled));
             }
             set
             {
-                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zBHafVYcUjcgTeZubwYQctfgEKNCb)) = value;
+                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldIsKeyboardEnabled)) = value;
             }
         }
 
@@ -164,12 +164,12 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr pointer = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_awKXSfTYZgDIIiJXwflccoCKvcyrA));
+                IntPtr pointer = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldJoystickMapFactory));
                 return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<BridgedControllerHWInfo, HardwareJoystickMap_InputManager>>(pointer);
             }
             set
             {
-                IL2CPP.il2cpp_gc_wbarrier_set_field(((Il2CppObjectBase)this).Pointer, (IntPtr)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_awKXSfTYZgDIIiJXwflccoCKvcyrA))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(((Il2CppObjectBase)this).Pointer, (IntPtr)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldJoystickMapFactory))), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -181,12 +181,12 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr pointer = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fdtyOLxOzIkRshlPhpCEOvZBRUob));
+                IntPtr pointer = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldDeviceCountProvider));
                 return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<int>>(pointer);
             }
             set
             {
-                IL2CPP.il2cpp_gc_wbarrier_set_field(((Il2CppObjectBase)this).Pointer, (IntPtr)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fdtyOLxOzIkRshlPhpCEOvZBRUob))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(((Il2CppObjectBase)this).Pointer, (IntPtr)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldDeviceCountProvider))), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

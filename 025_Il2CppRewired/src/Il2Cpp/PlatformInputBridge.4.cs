@@ -29,6 +29,24 @@ public unsafe partial class PlatformInputBridge : Il2CppRewired.PlatformInputMan
 		private static readonly nint NativeMethodInfoPtr_SetButtonValue;
 		private static readonly nint NativeMethodInfoPtr_UpdateInputValues;
 
+		private static readonly System.IntPtr NativeFieldInfoPtr_AxisCount;
+		private static readonly System.IntPtr NativeFieldInfoPtr_AxisValues;
+		private static readonly System.IntPtr NativeFieldInfoPtr_ButtonCount;
+		private static readonly System.IntPtr NativeFieldInfoPtr_ButtonStates;
+		private static readonly System.IntPtr NativeFieldInfoPtr_ExtensionData;
+		private static readonly System.IntPtr NativeFieldInfoPtr_HasForceFeedback;
+		private static readonly System.IntPtr NativeFieldInfoPtr_HatCount;
+		private static readonly System.IntPtr NativeFieldInfoPtr_InstanceGuid;
+		private static readonly System.IntPtr NativeFieldInfoPtr_IsConnected;
+		private static readonly System.IntPtr NativeFieldInfoPtr_IsEnabled;
+		private static readonly System.IntPtr NativeFieldInfoPtr_IsVirtual;
+		private static readonly System.IntPtr NativeFieldInfoPtr_JoystickMap;
+		private static readonly System.IntPtr NativeFieldInfoPtr_JoystickMapFactory;
+		private static readonly System.IntPtr NativeFieldInfoPtr_PlayerId;
+		private static readonly System.IntPtr NativeFieldInfoPtr_ProductId;
+		private static readonly System.IntPtr NativeFieldInfoPtr_SlotIndex;
+		private static readonly System.IntPtr NativeFieldInfoPtr_VendorId;
+
 		/// <summary>
 		/// Static constructor that binds this managed wrapper to its native IL2CPP class once, on
 		/// first use of the type. Every handle below is resolved against the class pointer stored
@@ -136,6 +154,24 @@ public unsafe partial class PlatformInputBridge : Il2CppRewired.PlatformInputMan
 			// one that matches the ordering it expects.
 			NativeMethodInfoPtr_CompareByIndex = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, 100669368);
 			NativeMethodInfoPtr_CompareById = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, 100669369);
+			// No metadata tokens are known for these handles, so they are looked up by name.
+			NativeFieldInfoPtr_AxisCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerData>.NativeClassPtr, "AxisCount");
+			NativeFieldInfoPtr_AxisValues = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerData>.NativeClassPtr, "AxisValues");
+			NativeFieldInfoPtr_ButtonCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerData>.NativeClassPtr, "ButtonCount");
+			NativeFieldInfoPtr_ButtonStates = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerData>.NativeClassPtr, "ButtonStates");
+			NativeFieldInfoPtr_ExtensionData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerData>.NativeClassPtr, "ExtensionData");
+			NativeFieldInfoPtr_HasForceFeedback = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerData>.NativeClassPtr, "HasForceFeedback");
+			NativeFieldInfoPtr_HatCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerData>.NativeClassPtr, "HatCount");
+			NativeFieldInfoPtr_InstanceGuid = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerData>.NativeClassPtr, "InstanceGuid");
+			NativeFieldInfoPtr_IsConnected = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerData>.NativeClassPtr, "IsConnected");
+			NativeFieldInfoPtr_IsEnabled = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerData>.NativeClassPtr, "IsEnabled");
+			NativeFieldInfoPtr_IsVirtual = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerData>.NativeClassPtr, "IsVirtual");
+			NativeFieldInfoPtr_JoystickMap = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerData>.NativeClassPtr, "JoystickMap");
+			NativeFieldInfoPtr_JoystickMapFactory = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerData>.NativeClassPtr, "JoystickMapFactory");
+			NativeFieldInfoPtr_PlayerId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerData>.NativeClassPtr, "PlayerId");
+			NativeFieldInfoPtr_ProductId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerData>.NativeClassPtr, "ProductId");
+			NativeFieldInfoPtr_SlotIndex = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerData>.NativeClassPtr, "SlotIndex");
+			NativeFieldInfoPtr_VendorId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerData>.NativeClassPtr, "VendorId");
 		}
 	}
 }

@@ -69,6 +69,18 @@ namespace Il2Cpp
         private static readonly IntPtr NativeMethodInfoPtr_DisconnectController_Private_Void_ControllerData_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr_ClearControllers_Private_Void_0;
 
+        private static readonly System.IntPtr NativeFieldInfoPtr_InputSource;
+        private static readonly System.IntPtr NativeFieldInfoPtr_IsSupported;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ApplyMappings_Private_Void_IList_1_ControllerMapping_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ContainsAllMappings_Private_Boolean_IList_1_ControllerMapping_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_CountEntries_Private_Int32_List_1_ControllerData_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetMappings_Private_IList_1_ControllerMapping_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_IsDeviceSupported_Private_Boolean_DeviceMapping_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_RefreshBindings_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ReleaseResources_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ResetState_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SaveState_Private_Void_0;
+
         /// <summary>
         /// Runs once, the first time the type is used. It binds this managed wrapper to its native
         /// class and caches every field and method handle, so later calls do no name lookups.
@@ -141,6 +153,18 @@ namespace Il2Cpp
             NativeMethodInfoPtr_SyncControllers_Private_Void_List_1_ControllerData_List_1_ControllerData_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669328);
             NativeMethodInfoPtr_DisconnectController_Private_Void_ControllerData_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669329);
             NativeMethodInfoPtr_ClearControllers_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669330);
+            // No metadata tokens are known for these handles, so they are looked up by name.
+            NativeFieldInfoPtr_InputSource = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "InputSource");
+            NativeFieldInfoPtr_IsSupported = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "IsSupported");
+            NativeMethodInfoPtr_ApplyMappings_Private_Void_IList_1_ControllerMapping_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "ApplyMappings", "Void", "IList`1<ControllerMapping>");
+            NativeMethodInfoPtr_ContainsAllMappings_Private_Boolean_IList_1_ControllerMapping_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "ContainsAllMappings", "Boolean", "IList`1<ControllerMapping>");
+            NativeMethodInfoPtr_CountEntries_Private_Int32_List_1_ControllerData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "CountEntries", "Int32", "List`1<ControllerData>");
+            NativeMethodInfoPtr_GetMappings_Private_IList_1_ControllerMapping_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "GetMappings", "IList`1<ControllerMapping>");
+            NativeMethodInfoPtr_IsDeviceSupported_Private_Boolean_DeviceMapping_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "IsDeviceSupported", "Boolean", "DeviceMapping");
+            NativeMethodInfoPtr_RefreshBindings_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "RefreshBindings", "Void");
+            NativeMethodInfoPtr_ReleaseResources_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "ReleaseResources", "Void");
+            NativeMethodInfoPtr_ResetState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "ResetState", "Void");
+            NativeMethodInfoPtr_SaveState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "SaveState", "Void");
         }
 
         /// <summary>

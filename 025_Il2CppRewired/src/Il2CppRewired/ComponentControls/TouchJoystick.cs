@@ -9,8 +9,19 @@ namespace Il2CppRewired.ComponentControls
 {
     public sealed partial class TouchJoystick : TouchInteractable
     {
+        public TouchJoystick(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public sealed partial class DelegateCache : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr___9;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__277_0;
+            private static readonly System.IntPtr NativeFieldInfoPtr___9__280_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_EJOoOuFRkTvRJSPyWpOTqUjHUqiP_Internal_Void_IValueChangedHandler_Vector2_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_lMZboYXrcAioZEgAwLMwbKeHFJnDB_Internal_Void_IStickPositionChangedHandler_Vector2_0;
+
             static DelegateCache()
             {
                 // The nested class is looked up by name inside the outer class pointer, so
@@ -31,6 +42,13 @@ namespace Il2CppRewired.ComponentControls
                 TouchJoystick.DelegateCache.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TouchJoystick.DelegateCache>.NativeClassPtr, 100673870);
                 TouchJoystick.DelegateCache.NativeMethodInfoPtr_EJOoOuFRkTvRJSPyWpOTqUjHUqiP_Internal_Void_IValueChangedHandler_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TouchJoystick.DelegateCache>.NativeClassPtr, 100673871);
                 TouchJoystick.DelegateCache.NativeMethodInfoPtr_lMZboYXrcAioZEgAwLMwbKeHFJnDB_Internal_Void_IStickPositionChangedHandler_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TouchJoystick.DelegateCache>.NativeClassPtr, 100673872);
+                // No metadata tokens are known for these handles, so they are looked up by name.
+                NativeFieldInfoPtr___9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, "__9");
+                NativeFieldInfoPtr___9__277_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, "__9__277_0");
+                NativeFieldInfoPtr___9__280_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, "__9__280_0");
+                NativeMethodInfoPtr_EJOoOuFRkTvRJSPyWpOTqUjHUqiP_Internal_Void_IValueChangedHandler_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, false, "EJOoOuFRkTvRJSPyWpOTqUjHUqiP", "Void", "IValueChangedHandler", "Vector2");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, false, "_ctor", "Void");
+                NativeMethodInfoPtr_lMZboYXrcAioZEgAwLMwbKeHFJnDB_Internal_Void_IStickPositionChangedHandler_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, false, "lMZboYXrcAioZEgAwLMwbKeHFJnDB", "Void", "IStickPositionChangedHandler", "Vector2");
             }
 
             public unsafe static TouchJoystick.DelegateCache Singleton

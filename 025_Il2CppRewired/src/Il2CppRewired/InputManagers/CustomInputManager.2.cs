@@ -8,6 +8,61 @@ namespace Il2CppRewired.InputManagers
     {
         public partial class JoystickDevice : Il2CppSystem.Object
         {
+            private static readonly IntPtr SourceExtensionFieldPtr;
+            private static readonly IntPtr CustomSourceFieldPtr;
+            private static readonly IntPtr ElementInfoFieldPtr;
+            private static readonly IntPtr ButtonValuesFieldPtr;
+            private static readonly IntPtr AxisValuesFieldPtr;
+            private static readonly IntPtr SystemIdFieldPtr;
+            private static readonly IntPtr UnityIdFieldPtr;
+            private static readonly IntPtr NameFieldPtr;
+            private static readonly IntPtr InstanceGuidFieldPtr;
+            private static readonly IntPtr PersistentGuidFieldPtr;
+            private static readonly IntPtr RewiredIdFieldPtr;
+            private static readonly IntPtr AxisCountFieldPtr;
+            private static readonly IntPtr ButtonCountFieldPtr;
+            private static readonly IntPtr InputManagerIdFieldPtr;
+            private static readonly IntPtr HardwareMapFieldPtr;
+            private static readonly IntPtr InputManagerFieldPtr;
+            private static readonly IntPtr ExtensionFieldPtr;
+            private static readonly IntPtr MapSelectorFieldPtr;
+            private static readonly IntPtr NativeMethodInfoPtr_get_ButtonCount_Public_get_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_AxisCount_Public_get_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_rewiredId_Public_set_Void_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_inputManagerId_Public_set_Void_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0;
+            private static readonly IntPtr NativeMethodInfoPtr_SetVibration_Public_Virtual_Final_New_Void_Single_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_CustomInputSource_Nullable_1_Int64_Int32_Joystick_InputSource_Extension_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CompareTo_Public_Int32_JoystickDevice_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedController_0;
+            private static readonly IntPtr NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CreateHardwareInfo_Public_BridgedControllerHWInfo_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CreateElements_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ResetValues_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Button_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ValuesDiffer_Private_Boolean_Single_Single_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetAxisValue_Private_Single_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_UpdateElementValues_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_RefreshState_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_BuildName_Private_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CompareByIndex_Public_Static_Int32_JoystickDevice_JoystickDevice_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CompareById_Public_Static_Int32_JoystickDevice_JoystickDevice_0;
+
             /// <summary>
             /// Binds this wrapper to its native nested class once per process; every field and
             /// method pointer below is resolved here, so all members depend on this constructor

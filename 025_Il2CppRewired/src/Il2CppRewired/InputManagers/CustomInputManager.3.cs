@@ -93,13 +93,13 @@ namespace Il2CppRewired.InputManagers
 				// reads and calls never see an uninitialized class.
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputRouteMode>.NativeClassPtr);
 				InputRouteMode.entriesFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputRouteMode>.NativeClassPtr, "anQfbEzTiItFzFgqiDfeePLkOKGt");
-				InputRouteMode.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputRouteMode>.NativeClassPtr, 100669579UL);
-				InputRouteMode.countGetterPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputRouteMode>.NativeClassPtr, 100669580UL);
-				InputRouteMode.setMapSelectorPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputRouteMode>.NativeClassPtr, 100669581UL);
-				InputRouteMode.hasMatchPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputRouteMode>.NativeClassPtr, 100669582UL);
-				InputRouteMode.matchingEntriesPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputRouteMode>.NativeClassPtr, 100669583UL);
-				InputRouteMode.indexOfEntryPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputRouteMode>.NativeClassPtr, 100669584UL);
-				InputRouteMode.updateRangePtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputRouteMode>.NativeClassPtr, 100669585UL);
+				InputRouteMode.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputRouteMode>.NativeClassPtr, 100669579);
+				InputRouteMode.countGetterPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputRouteMode>.NativeClassPtr, 100669580);
+				InputRouteMode.setMapSelectorPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputRouteMode>.NativeClassPtr, 100669581);
+				InputRouteMode.hasMatchPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputRouteMode>.NativeClassPtr, 100669582);
+				InputRouteMode.matchingEntriesPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputRouteMode>.NativeClassPtr, 100669583);
+				InputRouteMode.indexOfEntryPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputRouteMode>.NativeClassPtr, 100669584);
+				InputRouteMode.updateRangePtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputRouteMode>.NativeClassPtr, 100669585);
 			}
 
 			public InputRouteMode(IntPtr pointer) : base(pointer)
@@ -222,8 +222,8 @@ namespace Il2CppRewired.InputManagers
 					InputRouteMode.Record.buttonCountFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Record>.NativeClassPtr, "PBGItQzmmKlSYZFgAGZPKjBtFggcA");
 					InputRouteMode.Record.axisCountFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Record>.NativeClassPtr, "TfydMVZMnxaAmUUpsXGhpgPPGePx");
 					InputRouteMode.Record.extraValueFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Record>.NativeClassPtr, "ECHYEvBPgSPzECRAUcaltwopYbNl");
-					InputRouteMode.Record.NativeMethodInfoPtr__ctor_Public_Void_Int32_Nullable_1_Int64_String_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Record>.NativeClassPtr, 100669586UL);
-					InputRouteMode.Record.entryMatchPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Record>.NativeClassPtr, 100669587UL);
+					InputRouteMode.Record.NativeMethodInfoPtr__ctor_Public_Void_Int32_Nullable_1_Int64_String_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Record>.NativeClassPtr, 100669586);
+					InputRouteMode.Record.entryMatchPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Record>.NativeClassPtr, 100669587);
 				}
 
 				public Record(IntPtr pointer) : base(pointer)
@@ -241,7 +241,7 @@ namespace Il2CppRewired.InputManagers
 			{
 				get
 				{
-					IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomInputManager.JoystickDevice.NativeFieldInfoPtr_awKXSfTYZgDIIiJXwflccoCKvcyrA);
+					IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CustomInputManager.JoystickDevice.MapSelectorFieldPtr);
 					IntPtr intPtr = *(IntPtr*)(void*)value;
 					// A zero field yields null, so callers must check before invoking the
 					// selector.
@@ -250,7 +250,7 @@ namespace Il2CppRewired.InputManagers
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr value2 = intPtr + (int)IL2CPP.il2cpp_field_get_offset(CustomInputManager.JoystickDevice.NativeFieldInfoPtr_awKXSfTYZgDIIiJXwflccoCKvcyrA);
+					IntPtr value2 = intPtr + (int)IL2CPP.il2cpp_field_get_offset(CustomInputManager.JoystickDevice.MapSelectorFieldPtr);
 					// Setting null stores a zero reference, which clears the selector.
 					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, value2, IL2CPP.Il2CppObjectBaseToPtr(value));
 				}

@@ -9,6 +9,10 @@ namespace Il2CppRewired.InputManagers
     // Metadata: Rewired.InputManagers.CustomInputManager
     public unsafe partial class CustomInputManager : PlatformInputManager
     {
+        public CustomInputManager(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         #pragma warning disable
         /// <summary>
         /// Native field handles resolved once when the type is first used. They stay zero if a
