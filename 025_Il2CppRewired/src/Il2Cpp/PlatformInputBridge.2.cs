@@ -341,7 +341,7 @@ public partial class PlatformInputBridge : Il2CppRewired.PlatformInputManager
 		get
 		{
 			bool result = default(bool);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IsSupported, &result);
+			IL2CPP.il2cpp_field_static_get_value(nativeFieldIsSupported, &result);
 			return result;
 		}
 	}
@@ -353,7 +353,7 @@ public partial class PlatformInputBridge : Il2CppRewired.PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Field address is the object base plus the field offset the runtime reports; for
 			// example, base 0x1000 and offset 0x18 give 0x1018.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputSource));
+			IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + (long)(int)IL2CPP.il2cpp_field_get_offset(nativeFieldInputSource));
 			// Reads the raw object reference stored in the field.
 			nint intPtr2 = *(IntPtr*)(void*)intPtr;
 			if (intPtr2 == 0)
@@ -369,7 +369,7 @@ public partial class PlatformInputBridge : Il2CppRewired.PlatformInputManager
 			// The write goes through the GC write barrier so the collector tracks the new
 			// reference; a plain pointer store would bypass it. A null value stores a zero
 			// reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputSource)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)(int)IL2CPP.il2cpp_field_get_offset(nativeFieldInputSource)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -69,8 +69,6 @@ namespace Il2Cpp
         private static readonly IntPtr NativeMethodInfoPtr_DisconnectController_Private_Void_ControllerData_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr_ClearControllers_Private_Void_0;
 
-        private static readonly System.IntPtr NativeFieldInfoPtr_InputSource;
-        private static readonly System.IntPtr NativeFieldInfoPtr_IsSupported;
         private static readonly System.IntPtr NativeMethodInfoPtr_ApplyMappings_Private_Void_IList_1_ControllerMapping_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_ContainsAllMappings_Private_Boolean_IList_1_ControllerMapping_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_CountEntries_Private_Int32_List_1_ControllerData_0;
@@ -154,8 +152,6 @@ namespace Il2Cpp
             NativeMethodInfoPtr_DisconnectController_Private_Void_ControllerData_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669329);
             NativeMethodInfoPtr_ClearControllers_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669330);
             // No metadata tokens are known for these handles, so they are looked up by name.
-            NativeFieldInfoPtr_InputSource = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "InputSource");
-            NativeFieldInfoPtr_IsSupported = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "IsSupported");
             NativeMethodInfoPtr_ApplyMappings_Private_Void_IList_1_ControllerMapping_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "ApplyMappings", "Void", "IList`1<ControllerMapping>");
             NativeMethodInfoPtr_ContainsAllMappings_Private_Boolean_IList_1_ControllerMapping_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "ContainsAllMappings", "Boolean", "IList`1<ControllerMapping>");
             NativeMethodInfoPtr_CountEntries_Private_Int32_List_1_ControllerData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, false, "CountEntries", "Int32", "List`1<ControllerData>");
