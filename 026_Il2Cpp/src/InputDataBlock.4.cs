@@ -36,6 +36,10 @@ namespace Il2Cpp
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
+			private static readonly IntPtr NativeFieldInfoPtr_cRqNPApwdywUXulWTOxcuojWxeR;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_rDQhrAxsqmTQWogLBfzvCWskJSDU_Internal_Void_0;
+
 			static ReadyToggle()
 			{
 				// The nested type is looked up under InputDataBlock's class pointer, so that

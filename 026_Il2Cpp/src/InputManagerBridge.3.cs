@@ -9,6 +9,96 @@ namespace Il2Cpp
     {
         public partial class BridgedControllerProxy : Il2CppSystem.Object
         {
+            private static readonly IntPtr FieldInfoPtr01;
+            private static readonly IntPtr FieldInfoPtr02;
+            private static readonly IntPtr FieldInfoPtr03;
+            private static readonly IntPtr FieldInfoPtr04;
+            private static readonly IntPtr FieldInfoPtr05;
+            private static readonly IntPtr FieldInfoPtr06;
+            private static readonly IntPtr FieldInfoPtr07;
+            private static readonly IntPtr FieldInfoPtr08;
+            private static readonly IntPtr FieldInfoPtr09;
+            private static readonly IntPtr FieldInfoPtr10;
+            private static readonly IntPtr FieldInfoPtr11;
+            private static readonly IntPtr FieldInfoPtr12;
+            private static readonly IntPtr FieldInfoPtr13;
+            private static readonly IntPtr FieldInfoPtr14;
+            private static readonly IntPtr FieldInfoPtr15;
+            private static readonly IntPtr FieldInfoPtr16;
+            private static readonly IntPtr FieldInfoPtr17;
+            private static readonly IntPtr FieldInfoPtr18;
+            private static readonly IntPtr FieldInfoPtr19;
+            private static readonly IntPtr FieldInfoPtr20;
+            private static readonly IntPtr FieldInfoPtr21;
+            private static readonly IntPtr FieldInfoPtr22;
+            private static readonly IntPtr FieldInfoPtr23;
+            private static readonly IntPtr FieldInfoPtr24;
+            private static readonly IntPtr FieldInfoPtr25;
+            private static readonly IntPtr NativeFieldInfoPtr_DjVCHEMuaOagRuwpOCGnCjTSSTDmA;
+            private static readonly IntPtr NativeFieldInfoPtr_FENtlKPDDeGiAkCGJoexIwihRaYE;
+            private static readonly IntPtr NativeFieldInfoPtr_IhjsqIoRRDEfRaiKemwEZaokxlkP;
+            private static readonly IntPtr NativeFieldInfoPtr_JwSGgpglDjlsEyFUmkxnRYeQHBFKA;
+            private static readonly IntPtr NativeFieldInfoPtr_LTpvhQOPFPscseHyLpjcrloXyXCo;
+            private static readonly IntPtr NativeFieldInfoPtr_hWymQLuDQEOUYCUqtoLopVbQhXNd;
+            private static readonly IntPtr NativeMethodInfoPtr_Attach_Private_Void_BridgedControllerHWInfo_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Attach_Private_Void_BridgedController_0;
+            private static readonly IntPtr NativeMethodInfoPtr_BooleanProperty01_Public_get_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GTgcRGXmlMrmmSdnzPaSgMNeguud_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_Il2CppStructArray_1_Boolean_byref_NativeInputData_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetAxisValue_Private_Single_XInputAxis_byref_NativeInputData_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Button_Il2CppStructArray_1_Boolean_byref_NativeInputData_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetButtonValue_Private_Boolean_XInputButton_Il2CppStructArray_1_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetHardwareInfo_Public_BridgedControllerHWInfo_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetName_Private_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Method01_Public_Void_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Method02_Public_Boolean_NativeState_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Method03_Public_Boolean_NativeState_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Method04_Public_Void_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Method05_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Method06_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Method07_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Method08_Private_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Method09_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Method10_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Method11_Private_Void_Il2CppStructArray_1_Boolean_byref_NativeInputData_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Method12_Private_Void_Il2CppStructArray_1_Boolean_byref_NativeInputData_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Method13_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Method14_Private_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Method15_Private_Void_BridgedControllerHWInfo_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Method15_Private_Void_BridgedController_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Method16_Protected_Virtual_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Method17_Protected_Virtual_New_Void_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_NkChikkEuRnxcLCKmvuzAWCJlYSfA_Private_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_OebIjraTfbCiFlIVtVmWfUHHWOqv_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_PollState_Protected_Virtual_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Reset_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_SetVibration_Public_Virtual_Final_New_Void_Single_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_StringProperty01_Public_get_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_StringProperty02_Public_get_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_Boolean_ControllerBridge_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Action_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_hngUakkFbcjDvCDgpdqJlFNNMYPd_Public_get_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_itUTVxLPGhJtynpdboLNayBEieIL_Public_get_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_nTWYXXvicZLRWgNHQJWEMcTMaiSy_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_rVUdkwiRLWkHKEmomGkLHomUrsnS_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_set_rewiredId_Public_set_Void_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_vIlKckzcZtcEMhZtlMnWkINMoZal_Public_get_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_xXzbwjITlBNPrmMriWtriNDJRMsT_Public_BridgedControllerHWInfo_0;
+            private static readonly IntPtr NativeMethodInfoPtr_xlzIeaLHpgDMCAIChtVteaABFyQXA_Private_Void_0;
+
             static BridgedControllerProxy()
             {
                 // Resolves the nested native class through the outer class pointer, so the outer
@@ -124,6 +214,27 @@ namespace Il2Cpp
                 InputManagerBridge.BridgedControllerProxy.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputManagerBridge.BridgedControllerProxy>.NativeClassPtr, 100664065);
                 InputManagerBridge.BridgedControllerProxy.NativeMethodInfoPtr_Method16_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputManagerBridge.BridgedControllerProxy>.NativeClassPtr, 100664066);
                 InputManagerBridge.BridgedControllerProxy.NativeMethodInfoPtr_Method17_Protected_Virtual_New_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputManagerBridge.BridgedControllerProxy>.NativeClassPtr, 100664067);
+                NativeFieldInfoPtr_DjVCHEMuaOagRuwpOCGnCjTSSTDmA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedControllerProxy>.NativeClassPtr, "DjVCHEMuaOagRuwpOCGnCjTSSTDmA");
+                NativeFieldInfoPtr_FENtlKPDDeGiAkCGJoexIwihRaYE = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedControllerProxy>.NativeClassPtr, "FENtlKPDDeGiAkCGJoexIwihRaYE");
+                NativeFieldInfoPtr_IhjsqIoRRDEfRaiKemwEZaokxlkP = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedControllerProxy>.NativeClassPtr, "IhjsqIoRRDEfRaiKemwEZaokxlkP");
+                NativeFieldInfoPtr_JwSGgpglDjlsEyFUmkxnRYeQHBFKA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedControllerProxy>.NativeClassPtr, "JwSGgpglDjlsEyFUmkxnRYeQHBFKA");
+                NativeFieldInfoPtr_LTpvhQOPFPscseHyLpjcrloXyXCo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedControllerProxy>.NativeClassPtr, "LTpvhQOPFPscseHyLpjcrloXyXCo");
+                NativeFieldInfoPtr_hWymQLuDQEOUYCUqtoLopVbQhXNd = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedControllerProxy>.NativeClassPtr, "hWymQLuDQEOUYCUqtoLopVbQhXNd");
+                NativeMethodInfoPtr_Attach_Private_Void_BridgedControllerHWInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedControllerProxy>.NativeClassPtr, false, "Attach", "Void", "BridgedControllerHWInfo");
+                NativeMethodInfoPtr_Attach_Private_Void_BridgedController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedControllerProxy>.NativeClassPtr, false, "Attach", "Void", "BridgedController");
+                NativeMethodInfoPtr_GTgcRGXmlMrmmSdnzPaSgMNeguud_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedControllerProxy>.NativeClassPtr, false, "GTgcRGXmlMrmmSdnzPaSgMNeguud", "Void");
+                NativeMethodInfoPtr_GetName_Private_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedControllerProxy>.NativeClassPtr, false, "GetName", "String");
+                NativeMethodInfoPtr_NkChikkEuRnxcLCKmvuzAWCJlYSfA_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedControllerProxy>.NativeClassPtr, false, "NkChikkEuRnxcLCKmvuzAWCJlYSfA", "Boolean");
+                NativeMethodInfoPtr_OebIjraTfbCiFlIVtVmWfUHHWOqv_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedControllerProxy>.NativeClassPtr, false, "OebIjraTfbCiFlIVtVmWfUHHWOqv", "Void");
+                NativeMethodInfoPtr_PollState_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedControllerProxy>.NativeClassPtr, false, "PollState", "Void");
+                NativeMethodInfoPtr_Reset_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedControllerProxy>.NativeClassPtr, false, "Reset", "Void");
+                NativeMethodInfoPtr_hngUakkFbcjDvCDgpdqJlFNNMYPd_Public_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedControllerProxy>.NativeClassPtr, false, "get_hngUakkFbcjDvCDgpdqJlFNNMYPd", "String");
+                NativeMethodInfoPtr_itUTVxLPGhJtynpdboLNayBEieIL_Public_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedControllerProxy>.NativeClassPtr, false, "get_itUTVxLPGhJtynpdboLNayBEieIL", "String");
+                NativeMethodInfoPtr_nTWYXXvicZLRWgNHQJWEMcTMaiSy_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedControllerProxy>.NativeClassPtr, false, "nTWYXXvicZLRWgNHQJWEMcTMaiSy", "Void");
+                NativeMethodInfoPtr_rVUdkwiRLWkHKEmomGkLHomUrsnS_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedControllerProxy>.NativeClassPtr, false, "rVUdkwiRLWkHKEmomGkLHomUrsnS", "Void");
+                NativeMethodInfoPtr_vIlKckzcZtcEMhZtlMnWkINMoZal_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedControllerProxy>.NativeClassPtr, false, "get_vIlKckzcZtcEMhZtlMnWkINMoZal", "Boolean");
+                NativeMethodInfoPtr_xXzbwjITlBNPrmMriWtriNDJRMsT_Public_BridgedControllerHWInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedControllerProxy>.NativeClassPtr, false, "xXzbwjITlBNPrmMriWtriNDJRMsT", "BridgedControllerHWInfo");
+                NativeMethodInfoPtr_xlzIeaLHpgDMCAIChtVteaABFyQXA_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedControllerProxy>.NativeClassPtr, false, "xlzIeaLHpgDMCAIChtVteaABFyQXA", "Void");
             }
         }
     }

@@ -357,6 +357,10 @@ namespace Il2Cpp
                 private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_XInputDeviceSubType_0;
                 
                 // Constructors
+                private static readonly IntPtr NativeFieldInfoPtr_EokEXVqsTiGbZeGVgcuYwTQEkgZQ;
+                private static readonly IntPtr NativeFieldInfoPtr_JkayYuTNeaKCeAqbeGMbFYgKBDDv;
+                private static readonly IntPtr NativeFieldInfoPtr_ibdbepeYliRbkhfQbyabsHljtWwsA;
+
                 static ControllerState()
                 {
                     // This type is resolved from InputSettings' class pointer, so that pointer
@@ -372,6 +376,9 @@ namespace Il2Cpp
                     // match the loaded assembly.
                     InputManagerBridge.InputSettings.ControllerState.NativeMethodInfoPtr_Apply_Public_Void_BridgedControllerProxy_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputManagerBridge.InputSettings.ControllerState>.NativeClassPtr, 100664075);
                     InputManagerBridge.InputSettings.ControllerState.NativeMethodInfoPtr__ctor_Public_Void_Int32_XInputDeviceSubType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputManagerBridge.InputSettings.ControllerState>.NativeClassPtr, 100664076);
+                    NativeFieldInfoPtr_EokEXVqsTiGbZeGVgcuYwTQEkgZQ = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, "EokEXVqsTiGbZeGVgcuYwTQEkgZQ");
+                    NativeFieldInfoPtr_JkayYuTNeaKCeAqbeGMbFYgKBDDv = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, "JkayYuTNeaKCeAqbeGMbFYgKBDDv");
+                    NativeFieldInfoPtr_ibdbepeYliRbkhfQbyabsHljtWwsA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, "ibdbepeYliRbkhfQbyabsHljtWwsA");
                 }
                 
                 /// <summary>

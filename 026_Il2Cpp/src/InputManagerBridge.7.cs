@@ -19,6 +19,63 @@ namespace Il2Cpp
     {
         public partial class ControllerBridge : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_BfIsEymOnnzsWtmCLGMoABZWDwTNA;
+            private static readonly IntPtr NativeFieldInfoPtr_BtUEcKlrxBbKyfnWrFQceMzacNXqB;
+            private static readonly IntPtr NativeFieldInfoPtr_DjVCHEMuaOagRuwpOCGnCjTSSTDmA;
+            private static readonly IntPtr NativeFieldInfoPtr_FNNUqbLvMcMcxeKaDUKYdsLDZTSe;
+            private static readonly IntPtr NativeFieldInfoPtr_LIHSBYHVoLWSaFsHjDBWbMDNjLrm;
+            private static readonly IntPtr NativeFieldInfoPtr_LTpvhQOPFPscseHyLpjcrloXyXCo;
+            private static readonly IntPtr NativeFieldInfoPtr_XFeQNkDVZIkAFujMtGiKUOnIHkEEA;
+            private static readonly IntPtr NativeFieldInfoPtr_atsEnKTujaroyHhLBzEcoYCZKOun;
+            private static readonly IntPtr NativeFieldInfoPtr_gKkkgxugdynAwXwSFrOXRWTjbCsT;
+            private static readonly IntPtr NativeFieldInfoPtr_iSpqHCmTQwImrZAWaBjespkGFRMR;
+            private static readonly IntPtr NativeFieldInfoPtr_jnIRVvPrKlEeTlWfhBeuVsekWNZC;
+            private static readonly IntPtr NativeFieldInfoPtr_lpSNETdaVgjZyhYrOHmzPNIJIxLCA;
+            private static readonly IntPtr NativeFieldInfoSlot01;
+            private static readonly IntPtr NativeFieldInfoSlot07;
+            private static readonly IntPtr NativeMethodInfoPtr_Dispose;
+            private static readonly IntPtr NativeMethodInfoPtr_HqEgKUbCxsavhjCatRqgFkvsUUXN_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_IkxsHeMRlHZpZdlYMPdYmDOdcwOe_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_MYCgFohKzOATjjsJwRhjyPepnNKn_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_NRSvbKRVhssDveXFhugVmLAQShtc_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_QqMqlttFKZcZuBEoDpAdfgxWOJVQ_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ZMmJinIUgxFPobcYVbqyBPyWhgVxA_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ctor;
+            private static readonly IntPtr NativeMethodInfoPtr_ehgAFGJExeazApzjvtNCuomHoMudA_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_BooleanFlags;
+            private static readonly IntPtr NativeMethodInfoPtr_get_ControllerExtension;
+            private static readonly IntPtr NativeMethodInfoPtr_itPWbXgIoqEdCIaTiWnNLLEgglnQA_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_jjDLRjFgxplYluQLEQYzOEPAkyiQ_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_kMgUtMoMJfiskvCLKYlYFbpFmVlS_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_mZihoKQMaVNIzqRqAMzVkOvHfAiI_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_qaxZEmarZgPFBwohvyNHtZDxGwqj_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_tGfjDnbJzaGgZNNovmZKFCTkBOsx_Protected_Virtual_Void_0;
+            private static readonly IntPtr NativeMethodInfoSlot04;
+            private static readonly IntPtr NativeMethodInfoSlot05;
+            private static readonly IntPtr NativeMethodInfoSlot06;
+            private static readonly IntPtr NativeMethodInfoSlot07;
+            private static readonly IntPtr NativeMethodInfoSlot08;
+            private static readonly IntPtr NativeMethodInfoSlot09;
+            private static readonly IntPtr NativeMethodInfoSlot10;
+            private static readonly IntPtr NativeMethodInfoSlot11;
+            private static readonly IntPtr NativeMethodInfoSlot12;
+            private static readonly IntPtr NativeMethodInfoSlot13;
+            private static readonly IntPtr NativeMethodInfoSlot14;
+            private static readonly IntPtr NativeMethodInfoSlot15;
+            private static readonly IntPtr NativeMethodInfoSlot16;
+            private static readonly IntPtr NativeMethodInfoSlot17;
+            private static readonly IntPtr NativeMethodInfoSlot18;
+            private static readonly IntPtr NativeMethodInfoSlot19;
+            private static readonly IntPtr NativeMethodInfoSlot20;
+            private static readonly IntPtr NativeMethodInfoSlot21;
+            private static readonly IntPtr NativeMethodInfoSlot22;
+            private static readonly IntPtr NativeMethodInfoSlot23;
+            private static readonly IntPtr NativeMethodInfoSlot25;
+            private static readonly IntPtr NativeMethodInfoSlot26;
+            private static readonly IntPtr NativeMethodInfoSlot27;
+            private static readonly IntPtr NativeMethodInfoSlot28;
+            private static readonly IntPtr NativeMethodInfoSlot29;
+
             static ControllerBridge()
             {
                 // The nested type is found by its native name inside the outer class, so the outer
@@ -81,6 +138,31 @@ namespace Il2Cpp
                 NativeMethodInfoSlot27 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664106);
                 NativeMethodInfoSlot28 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664107);
                 NativeMethodInfoSlot29 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664108);
+                NativeFieldInfoPtr_BfIsEymOnnzsWtmCLGMoABZWDwTNA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "BfIsEymOnnzsWtmCLGMoABZWDwTNA");
+                NativeFieldInfoPtr_BtUEcKlrxBbKyfnWrFQceMzacNXqB = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "BtUEcKlrxBbKyfnWrFQceMzacNXqB");
+                NativeFieldInfoPtr_DjVCHEMuaOagRuwpOCGnCjTSSTDmA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "DjVCHEMuaOagRuwpOCGnCjTSSTDmA");
+                NativeFieldInfoPtr_FNNUqbLvMcMcxeKaDUKYdsLDZTSe = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "FNNUqbLvMcMcxeKaDUKYdsLDZTSe");
+                NativeFieldInfoPtr_LIHSBYHVoLWSaFsHjDBWbMDNjLrm = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "LIHSBYHVoLWSaFsHjDBWbMDNjLrm");
+                NativeFieldInfoPtr_LTpvhQOPFPscseHyLpjcrloXyXCo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "LTpvhQOPFPscseHyLpjcrloXyXCo");
+                NativeFieldInfoPtr_XFeQNkDVZIkAFujMtGiKUOnIHkEEA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "XFeQNkDVZIkAFujMtGiKUOnIHkEEA");
+                NativeFieldInfoPtr_atsEnKTujaroyHhLBzEcoYCZKOun = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "atsEnKTujaroyHhLBzEcoYCZKOun");
+                NativeFieldInfoPtr_gKkkgxugdynAwXwSFrOXRWTjbCsT = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "gKkkgxugdynAwXwSFrOXRWTjbCsT");
+                NativeFieldInfoPtr_iSpqHCmTQwImrZAWaBjespkGFRMR = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "iSpqHCmTQwImrZAWaBjespkGFRMR");
+                NativeFieldInfoPtr_jnIRVvPrKlEeTlWfhBeuVsekWNZC = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "jnIRVvPrKlEeTlWfhBeuVsekWNZC");
+                NativeFieldInfoPtr_lpSNETdaVgjZyhYrOHmzPNIJIxLCA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "lpSNETdaVgjZyhYrOHmzPNIJIxLCA");
+                NativeMethodInfoPtr_HqEgKUbCxsavhjCatRqgFkvsUUXN_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "HqEgKUbCxsavhjCatRqgFkvsUUXN", "Void");
+                NativeMethodInfoPtr_IkxsHeMRlHZpZdlYMPdYmDOdcwOe_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "IkxsHeMRlHZpZdlYMPdYmDOdcwOe", "Void");
+                NativeMethodInfoPtr_MYCgFohKzOATjjsJwRhjyPepnNKn_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "MYCgFohKzOATjjsJwRhjyPepnNKn", "Void");
+                NativeMethodInfoPtr_NRSvbKRVhssDveXFhugVmLAQShtc_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "NRSvbKRVhssDveXFhugVmLAQShtc", "Void");
+                NativeMethodInfoPtr_QqMqlttFKZcZuBEoDpAdfgxWOJVQ_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "QqMqlttFKZcZuBEoDpAdfgxWOJVQ", "Void");
+                NativeMethodInfoPtr_ZMmJinIUgxFPobcYVbqyBPyWhgVxA_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "ZMmJinIUgxFPobcYVbqyBPyWhgVxA", "Void");
+                NativeMethodInfoPtr_ehgAFGJExeazApzjvtNCuomHoMudA_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "ehgAFGJExeazApzjvtNCuomHoMudA", "Void");
+                NativeMethodInfoPtr_itPWbXgIoqEdCIaTiWnNLLEgglnQA_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "itPWbXgIoqEdCIaTiWnNLLEgglnQA", "Void");
+                NativeMethodInfoPtr_jjDLRjFgxplYluQLEQYzOEPAkyiQ_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "jjDLRjFgxplYluQLEQYzOEPAkyiQ", "Void");
+                NativeMethodInfoPtr_kMgUtMoMJfiskvCLKYlYFbpFmVlS_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "kMgUtMoMJfiskvCLKYlYFbpFmVlS", "Void");
+                NativeMethodInfoPtr_mZihoKQMaVNIzqRqAMzVkOvHfAiI_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "mZihoKQMaVNIzqRqAMzVkOvHfAiI", "Void");
+                NativeMethodInfoPtr_qaxZEmarZgPFBwohvyNHtZDxGwqj_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "qaxZEmarZgPFBwohvyNHtZDxGwqj", "Void");
+                NativeMethodInfoPtr_tGfjDnbJzaGgZNNovmZKFCTkBOsx_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "tGfjDnbJzaGgZNNovmZKFCTkBOsx", "Void");
             }
 
             public unsafe Il2CppRewired.Controller.Extension ControllerExtension

@@ -11,6 +11,21 @@ namespace Il2Cpp
 		{
 			public sealed partial class JoystickRecordEnumerator : Il2CppSystem.Object
 			{
+			    private static readonly IntPtr NativeFieldInfoPtr_FRnFksOXaTEWxiTMJUQwgzLwlouw;
+			    private static readonly IntPtr NativeFieldInfoPtr_LoupcSOqQjGMsDuWfYmKYesdQcDb;
+			    private static readonly IntPtr NativeFieldInfoPtr_fqzDGLinAvEogJZGUwEbPQuKNzGSA;
+			    private static readonly IntPtr NativeFieldInfoPtr_kdpALrkmSITjHqDbYAUJgLjHgmkdA;
+			    private static readonly IntPtr NativeFieldInfoPtr_yeDiBhbDfhIiPeeaHePidxVDQwjld;
+			    private static readonly IntPtr NativeFieldInfoPtr_zUEQWnRMvmorXiNccAGTFdeEKgzM;
+			    private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+			    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Platforms_Windows_RawInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_JoystickRecord_0;
+			    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Platforms_Windows_RawInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_JoystickRecord_0;
+			    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+			    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+			    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+			    private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+			    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
 			    static JoystickRecordEnumerator () {
 			        // Resolves the native nested class by name under the already-registered
 			        // JoystickRecordTypes class, so that outer class pointer must be set before
@@ -37,6 +52,12 @@ namespace Il2Cpp
 			        JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.PlatformInputManagerProxy.JoystickRecordTypes.JoystickRecordEnumerator>.NativeClassPtr, 100663907U);
 			        JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Platforms_Windows_RawInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_JoystickRecord_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.PlatformInputManagerProxy.JoystickRecordTypes.JoystickRecordEnumerator>.NativeClassPtr, 100663908U);
 			        JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Il2Cpp.PlatformInputManagerProxy.JoystickRecordTypes.JoystickRecordEnumerator>.NativeClassPtr, 100663909U);
+			    	NativeFieldInfoPtr_FRnFksOXaTEWxiTMJUQwgzLwlouw = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "FRnFksOXaTEWxiTMJUQwgzLwlouw");
+			    	NativeFieldInfoPtr_LoupcSOqQjGMsDuWfYmKYesdQcDb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "LoupcSOqQjGMsDuWfYmKYesdQcDb");
+			    	NativeFieldInfoPtr_fqzDGLinAvEogJZGUwEbPQuKNzGSA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "fqzDGLinAvEogJZGUwEbPQuKNzGSA");
+			    	NativeFieldInfoPtr_kdpALrkmSITjHqDbYAUJgLjHgmkdA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "kdpALrkmSITjHqDbYAUJgLjHgmkdA");
+			    	NativeFieldInfoPtr_yeDiBhbDfhIiPeeaHePidxVDQwjld = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "yeDiBhbDfhIiPeeaHePidxVDQwjld");
+			    	NativeFieldInfoPtr_zUEQWnRMvmorXiNccAGTFdeEKgzM = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "zUEQWnRMvmorXiNccAGTFdeEKgzM");
 			    }
 
 				/// <summary>

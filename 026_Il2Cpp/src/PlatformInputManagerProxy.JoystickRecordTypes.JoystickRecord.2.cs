@@ -16,6 +16,17 @@ public partial class PlatformInputManagerProxy : Il2CppRewired.PlatformInputMana
 	{
 		public partial class JoystickRecord : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_JwCSEAJOPTfZIPYXSRKQamiECyTH;
+			private static readonly IntPtr NativeFieldInfoPtr_UDXAPzDOIyEZkiJTENuDgrZtjEpLA;
+			private static readonly IntPtr NativeFieldInfoPtr_VYaeFNNESAEICctTGgEPXBLrzQfeA;
+			private static readonly IntPtr NativeFieldInfoPtr_cMJalPYkcZsXPaTCHMVPYgCEFgSx;
+			private static readonly IntPtr NativeFieldInfoPtr_ibdbepeYliRbkhfQbyabsHljtWwsA;
+			private static readonly IntPtr NativeFieldInfoPtr_onNWEKttiEOSWREpzAhMcmrQDPOG;
+			private static readonly IntPtr NativeFieldInfoPtr_riJicuCoQKOtFUEgirVkwcvgeOEq;
+			private static readonly IntPtr NativeFieldInfoPtr_saAVQdUcsVuYLECQRdmdnUulNLAu;
+			private static readonly IntPtr NativeMethodInfoPtr_ALJBquufBiuYDEompumbHYhpMegC_Public_Virtual_String_0;
+			private static readonly IntPtr NativeMethodInfoPtr_yXKGBRCCBvWaHiluMHuBOGanwsXoA_Public_Boolean_jFPDivKphEQFBgRHPhnvKytQDUQdb_ToAYEpbmWpdekHZVfSpBJzMcVuYHA_0;
+
 			/// <summary>
 			/// Resolves the native class and caches every field and method handle once, before any
 			/// instance or property can use them; the nested type lookup needs the outer

@@ -4,6 +4,90 @@ public unsafe partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputMan
 {
     public unsafe partial class BridgedController : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr_AAvTJYAIYNTcURBojaBHHAbZwthSA;
+        private static readonly nint NativeFieldInfoPtr_CoVGDfCeglXUbbiCiiHuWnldfppeb;
+        private static readonly nint NativeFieldInfoPtr_HasJoystickMap;
+        private static readonly nint NativeFieldInfoPtr_ILOVONOeAsyoXjFQSbyJAPjzfLTSA;
+        private static readonly nint NativeFieldInfoPtr_IhjsqIoRRDEfRaiKemwEZaokxlkP;
+        private static readonly nint NativeFieldInfoPtr_IsEnabled;
+        private static readonly nint NativeFieldInfoPtr_JoystickMap;
+        private static readonly nint NativeFieldInfoPtr_JoystickMapResolver;
+        private static readonly nint NativeFieldInfoPtr_JwCSEAJOPTfZIPYXSRKQamiECyTH;
+        private static readonly nint NativeFieldInfoPtr_RYdsxBMaMHPsjKAaAIeJWniaURgT;
+        private static readonly nint NativeFieldInfoPtr_Slot01;
+        private static readonly nint NativeFieldInfoPtr_Slot02;
+        private static readonly nint NativeFieldInfoPtr_Slot03;
+        private static readonly nint NativeFieldInfoPtr_Slot04;
+        private static readonly nint NativeFieldInfoPtr_Slot05;
+        private static readonly nint NativeFieldInfoPtr_Slot06;
+        private static readonly nint NativeFieldInfoPtr_Slot07;
+        private static readonly nint NativeFieldInfoPtr_Slot08;
+        private static readonly nint NativeFieldInfoPtr_Slot09;
+        private static readonly nint NativeFieldInfoPtr_Slot10;
+        private static readonly nint NativeFieldInfoPtr_Slot11;
+        private static readonly nint NativeFieldInfoPtr_Slot12;
+        private static readonly nint NativeFieldInfoPtr_Slot13;
+        private static readonly nint NativeFieldInfoPtr_Slot14;
+        private static readonly nint NativeFieldInfoPtr_Slot15;
+        private static readonly nint NativeFieldInfoPtr_Slot16;
+        private static readonly nint NativeFieldInfoPtr_Slot17;
+        private static readonly nint NativeFieldInfoPtr_Slot18;
+        private static readonly nint NativeFieldInfoPtr_Slot19;
+        private static readonly nint NativeFieldInfoPtr_Slot20;
+        private static readonly nint NativeFieldInfoPtr_Slot21;
+        private static readonly nint NativeFieldInfoPtr_Slot22;
+        private static readonly nint NativeFieldInfoPtr_Slot23;
+        private static readonly nint NativeFieldInfoPtr_Slot24;
+        private static readonly nint NativeFieldInfoPtr_Slot25;
+        private static readonly nint NativeFieldInfoPtr_Slot26;
+        private static readonly nint NativeFieldInfoPtr_UDXAPzDOIyEZkiJTENuDgrZtjEpLA;
+        private static readonly nint NativeFieldInfoPtr_UPCwPfqIbzgREGgNHgxxKZdoTKer;
+        private static readonly nint NativeFieldInfoPtr_VYaeFNNESAEICctTGgEPXBLrzQfeA;
+        private static readonly nint NativeFieldInfoPtr_WwoxYFiOeDUmoGueWAzljndXRJJy;
+        private static readonly nint NativeFieldInfoPtr_YCjCLyMylsbWBaffxTucKaHReBGJA;
+        private static readonly nint NativeFieldInfoPtr_aCNxQFwPWhOleBlIutBurdhaCPDAA;
+        private static readonly nint NativeFieldInfoPtr_bsuCHXJmjwOCqdeZZZqlFPArpJwB;
+        private static readonly nint NativeFieldInfoPtr_fIpeYZOypEUMHOCygackPPlOGqGF;
+        private static readonly nint NativeFieldInfoPtr_gKkkgxugdynAwXwSFrOXRWTjbCsT;
+        private static readonly nint NativeFieldInfoPtr_lTbdlOjhmIoQDEVVYIjYpONRihSy;
+        private static readonly nint NativeFieldInfoPtr_mLWiQkDNdDFaNkiHhZKmKurVLrgnA;
+        private static readonly nint NativeFieldInfoPtr_nDLuXTgHMejieUBCVkTAmNrgtRmp;
+        private static readonly nint NativeFieldInfoPtr_pbceaPCRClViOFkfYkseLugfOtMzA;
+        private static readonly nint NativeFieldInfoPtr_riJicuCoQKOtFUEgirVkwcvgeOEq;
+        private static readonly nint NativeFieldInfoPtr_saAVQdUcsVuYLECQRdmdnUulNLAu;
+        private static readonly nint NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0;
+        private static readonly nint NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedController_0;
+        private static readonly nint NativeMethodInfoPtr_BuildName_Private_String_0;
+        private static readonly nint NativeMethodInfoPtr_Clear_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr_CompareByPrimaryKey_Public_Static_Int32_BridgedController_BridgedController_0;
+        private static readonly nint NativeMethodInfoPtr_CompareBySecondaryKey_Public_Static_Int32_BridgedController_BridgedController_0;
+        private static readonly nint NativeMethodInfoPtr_CopyFrom_Public_Void_BridgedController_0;
+        private static readonly nint NativeMethodInfoPtr_CreateHardwareInfo_Private_BridgedControllerHWInfo_0;
+        private static readonly nint NativeMethodInfoPtr_GetControlDeviceType_Private_ControlDeviceType_DeviceSource_0;
+        private static readonly nint NativeMethodInfoPtr_GetDirectionalAxisValue_Private_Single_Int32_AxisDirection_0;
+        private static readonly nint NativeMethodInfoPtr_GetHatValue_Private_Boolean_Int32_Int32_HatType_0;
+        private static readonly nint NativeMethodInfoPtr_HCVfOBNIOjiXVEEAaeRYyfmjSMicA_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_Refresh_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr_ReleaseResources_Protected_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_ResetState_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_TryGetCustomAxisValue_Private_Boolean_CustomCalculationSourceData_byref_Single_0;
+        private static readonly nint NativeMethodInfoPtr_TryGetCustomButtonValue_Private_Boolean_CustomCalculationSourceData_Il2CppStructArray_1_Boolean_byref_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_UABxZqEMGoPBiDOVIBfJjzvhatlab_Private_Void_BridgedControllerHWInfo_0;
+        private static readonly nint NativeMethodInfoPtr_UABxZqEMGoPBiDOVIBfJjzvhatlab_Private_Void_BridgedController_0;
+        private static readonly nint NativeMethodInfoPtr_URGtaQXbNxwoUNeXAERWlydGkkkC_Public_Static_Int32_VAlqOxYTIkmZrBWlPDXIWfdRUJyD_VAlqOxYTIkmZrBWlPDXIWfdRUJyD_0;
+        private static readonly nint NativeMethodInfoPtr_UpdateAxes_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_UpdateButtons_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_Validate_Public_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_YMnfbbqScnLsjOifleTgUwKSxcpn_Private_Boolean_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_awmCDSSpsUdqrGdwFYxfrZKyaymM_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_dBswscxvxxcDOaBsUsoHJWpuFhSh_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_hHlCVVgHnuanjslxROhenDhrVsRD_Private_Il2CppReferenceArray_1_UnknownControllerHat_0;
+        private static readonly nint NativeMethodInfoPtr_ivFMGqOsjeLeBkSCVLhaQYodKfcA_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_rCZiotnxIgMdNelVRaAlUsMxJWqP_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr_tGfjDnbJzaGgZNNovmZKFCTkBOsx_Protected_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_tMlAqDKfEpwZHUOufnsrruKSyVwaA_Private_String_0;
+        private static readonly nint NativeMethodInfoPtr_zjCrIOlIKAoNuCDDVZycEGlmexch_Public_Static_Int32_VAlqOxYTIkmZrBWlPDXIWfdRUJyD_VAlqOxYTIkmZrBWlPDXIWfdRUJyD_0;
+
         /// <summary>
         /// The static constructor runs once, before the first use of this wrapper. It resolves
         /// every native handle up front. Every accessor and call wrapper reads these cached
@@ -146,6 +230,40 @@ public unsafe partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputMan
             // repeat in this run would mean one handle points at a method from a neighbouring
             // declaration.
             NativeMethodInfoPtr_CompareBySecondaryKey_Public_Static_Int32_BridgedController_BridgedController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, 100663741);
+            NativeFieldInfoPtr_AAvTJYAIYNTcURBojaBHHAbZwthSA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, "AAvTJYAIYNTcURBojaBHHAbZwthSA");
+            NativeFieldInfoPtr_CoVGDfCeglXUbbiCiiHuWnldfppeb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, "CoVGDfCeglXUbbiCiiHuWnldfppeb");
+            NativeFieldInfoPtr_ILOVONOeAsyoXjFQSbyJAPjzfLTSA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, "ILOVONOeAsyoXjFQSbyJAPjzfLTSA");
+            NativeFieldInfoPtr_IhjsqIoRRDEfRaiKemwEZaokxlkP = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, "IhjsqIoRRDEfRaiKemwEZaokxlkP");
+            NativeFieldInfoPtr_JwCSEAJOPTfZIPYXSRKQamiECyTH = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, "JwCSEAJOPTfZIPYXSRKQamiECyTH");
+            NativeFieldInfoPtr_RYdsxBMaMHPsjKAaAIeJWniaURgT = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, "RYdsxBMaMHPsjKAaAIeJWniaURgT");
+            NativeFieldInfoPtr_UDXAPzDOIyEZkiJTENuDgrZtjEpLA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, "UDXAPzDOIyEZkiJTENuDgrZtjEpLA");
+            NativeFieldInfoPtr_UPCwPfqIbzgREGgNHgxxKZdoTKer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, "UPCwPfqIbzgREGgNHgxxKZdoTKer");
+            NativeFieldInfoPtr_VYaeFNNESAEICctTGgEPXBLrzQfeA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, "VYaeFNNESAEICctTGgEPXBLrzQfeA");
+            NativeFieldInfoPtr_WwoxYFiOeDUmoGueWAzljndXRJJy = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, "WwoxYFiOeDUmoGueWAzljndXRJJy");
+            NativeFieldInfoPtr_YCjCLyMylsbWBaffxTucKaHReBGJA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, "YCjCLyMylsbWBaffxTucKaHReBGJA");
+            NativeFieldInfoPtr_aCNxQFwPWhOleBlIutBurdhaCPDAA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, "aCNxQFwPWhOleBlIutBurdhaCPDAA");
+            NativeFieldInfoPtr_bsuCHXJmjwOCqdeZZZqlFPArpJwB = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, "bsuCHXJmjwOCqdeZZZqlFPArpJwB");
+            NativeFieldInfoPtr_fIpeYZOypEUMHOCygackPPlOGqGF = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, "fIpeYZOypEUMHOCygackPPlOGqGF");
+            NativeFieldInfoPtr_gKkkgxugdynAwXwSFrOXRWTjbCsT = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, "gKkkgxugdynAwXwSFrOXRWTjbCsT");
+            NativeFieldInfoPtr_lTbdlOjhmIoQDEVVYIjYpONRihSy = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, "lTbdlOjhmIoQDEVVYIjYpONRihSy");
+            NativeFieldInfoPtr_mLWiQkDNdDFaNkiHhZKmKurVLrgnA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, "mLWiQkDNdDFaNkiHhZKmKurVLrgnA");
+            NativeFieldInfoPtr_nDLuXTgHMejieUBCVkTAmNrgtRmp = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, "nDLuXTgHMejieUBCVkTAmNrgtRmp");
+            NativeFieldInfoPtr_pbceaPCRClViOFkfYkseLugfOtMzA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, "pbceaPCRClViOFkfYkseLugfOtMzA");
+            NativeFieldInfoPtr_riJicuCoQKOtFUEgirVkwcvgeOEq = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, "riJicuCoQKOtFUEgirVkwcvgeOEq");
+            NativeFieldInfoPtr_saAVQdUcsVuYLECQRdmdnUulNLAu = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, "saAVQdUcsVuYLECQRdmdnUulNLAu");
+            NativeMethodInfoPtr_HCVfOBNIOjiXVEEAaeRYyfmjSMicA_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, false, "HCVfOBNIOjiXVEEAaeRYyfmjSMicA", "Void", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray`1<Int32>");
+            NativeMethodInfoPtr_UABxZqEMGoPBiDOVIBfJjzvhatlab_Private_Void_BridgedControllerHWInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, false, "UABxZqEMGoPBiDOVIBfJjzvhatlab", "Void", "BridgedControllerHWInfo");
+            NativeMethodInfoPtr_UABxZqEMGoPBiDOVIBfJjzvhatlab_Private_Void_BridgedController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, false, "UABxZqEMGoPBiDOVIBfJjzvhatlab", "Void", "BridgedController");
+            NativeMethodInfoPtr_URGtaQXbNxwoUNeXAERWlydGkkkC_Public_Static_Int32_VAlqOxYTIkmZrBWlPDXIWfdRUJyD_VAlqOxYTIkmZrBWlPDXIWfdRUJyD_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, false, "URGtaQXbNxwoUNeXAERWlydGkkkC", "Int32", "VAlqOxYTIkmZrBWlPDXIWfdRUJyD", "VAlqOxYTIkmZrBWlPDXIWfdRUJyD");
+            NativeMethodInfoPtr_YMnfbbqScnLsjOifleTgUwKSxcpn_Private_Boolean_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, false, "YMnfbbqScnLsjOifleTgUwKSxcpn", "Boolean", "Button", "Base", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray`1<Int32>");
+            NativeMethodInfoPtr_awmCDSSpsUdqrGdwFYxfrZKyaymM_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, false, "awmCDSSpsUdqrGdwFYxfrZKyaymM", "Single", "Axis", "Base", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray`1<Int32>");
+            NativeMethodInfoPtr_dBswscxvxxcDOaBsUsoHJWpuFhSh_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, false, "dBswscxvxxcDOaBsUsoHJWpuFhSh", "Void");
+            NativeMethodInfoPtr_hHlCVVgHnuanjslxROhenDhrVsRD_Private_Il2CppReferenceArray_1_UnknownControllerHat_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, false, "hHlCVVgHnuanjslxROhenDhrVsRD", "Il2CppReferenceArray`1<UnknownControllerHat>");
+            NativeMethodInfoPtr_ivFMGqOsjeLeBkSCVLhaQYodKfcA_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, false, "ivFMGqOsjeLeBkSCVLhaQYodKfcA", "Void", "Il2CppStructArray`1<Boolean>", "Il2CppStructArray`1<Int32>");
+            NativeMethodInfoPtr_rCZiotnxIgMdNelVRaAlUsMxJWqP_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, false, "rCZiotnxIgMdNelVRaAlUsMxJWqP", "Void");
+            NativeMethodInfoPtr_tGfjDnbJzaGgZNNovmZKFCTkBOsx_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, false, "tGfjDnbJzaGgZNNovmZKFCTkBOsx", "Void");
+            NativeMethodInfoPtr_tMlAqDKfEpwZHUOufnsrruKSyVwaA_Private_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, false, "tMlAqDKfEpwZHUOufnsrruKSyVwaA", "String");
+            NativeMethodInfoPtr_zjCrIOlIKAoNuCDDVZycEGlmexch_Public_Static_Int32_VAlqOxYTIkmZrBWlPDXIWfdRUJyD_VAlqOxYTIkmZrBWlPDXIWfdRUJyD_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, false, "zjCrIOlIKAoNuCDDVZycEGlmexch", "Int32", "VAlqOxYTIkmZrBWlPDXIWfdRUJyD", "VAlqOxYTIkmZrBWlPDXIWfdRUJyD");
         }
     }
 }

@@ -16,6 +16,20 @@ public unsafe partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputMan
     {
         public sealed unsafe partial class JoystickRecordEnumerator : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_FRnFksOXaTEWxiTMJUQwgzLwlouw;
+            private static readonly IntPtr NativeFieldInfoPtr_LoupcSOqQjGMsDuWfYmKYesdQcDb;
+            private static readonly IntPtr NativeFieldInfoPtr_fqzDGLinAvEogJZGUwEbPQuKNzGSA;
+            private static readonly IntPtr NativeFieldInfoPtr_kdpALrkmSITjHqDbYAUJgLjHgmkdA;
+            private static readonly IntPtr NativeFieldInfoPtr_yeDiBhbDfhIiPeeaHePidxVDQwjld;
+            private static readonly IntPtr NativeFieldInfoPtr_zUEQWnRMvmorXiNccAGTFdeEKgzM;
+            private static readonly IntPtr nativeFieldInfoPtrFallbackMode;
+            private static readonly IntPtr nativeFieldInfoPtrFlags;
+            private static readonly IntPtr nativeFieldInfoPtrIndex;
+            private static readonly IntPtr nativeFieldInfoPtrMode;
+            private static readonly IntPtr nativeFieldInfoPtrPosition;
+            private static readonly IntPtr nativeFieldInfoPtrStoredRecord;
+            private static readonly IntPtr nativeFieldInfoPtrWeight;
+
             static JoystickRecordEnumerator ()
             {
                 // The native class is found by its nested name inside the parent collection's
@@ -46,6 +60,12 @@ public unsafe partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputMan
                 NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, 100663791);
                 NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Platforms_Windows_DirectInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_JoystickRecord_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, 100663792);
                 NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, 100663793);
+                NativeFieldInfoPtr_FRnFksOXaTEWxiTMJUQwgzLwlouw = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "FRnFksOXaTEWxiTMJUQwgzLwlouw");
+                NativeFieldInfoPtr_LoupcSOqQjGMsDuWfYmKYesdQcDb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "LoupcSOqQjGMsDuWfYmKYesdQcDb");
+                NativeFieldInfoPtr_fqzDGLinAvEogJZGUwEbPQuKNzGSA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "fqzDGLinAvEogJZGUwEbPQuKNzGSA");
+                NativeFieldInfoPtr_kdpALrkmSITjHqDbYAUJgLjHgmkdA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "kdpALrkmSITjHqDbYAUJgLjHgmkdA");
+                NativeFieldInfoPtr_yeDiBhbDfhIiPeeaHePidxVDQwjld = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "yeDiBhbDfhIiPeeaHePidxVDQwjld");
+                NativeFieldInfoPtr_zUEQWnRMvmorXiNccAGTFdeEKgzM = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "zUEQWnRMvmorXiNccAGTFdeEKgzM");
             }
             
             [CallerCount(11540)]

@@ -4,6 +4,14 @@ namespace Il2Cpp {
     public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager {
         // Nested types
         public partial class NativeBindingCache : Il2CppSystem.Object {
+            private static readonly nint NativeFieldInfoPtr_EvyFCKjvWOGWYQIEiyTsgBjFeTAT;
+            private static readonly nint NativeFieldInfoPtr_mOUnvqveokbsBbNxIbaCihpxRWUwA;
+            private static readonly nint NativeFieldInfoPtr_viDQRAomqTajwBSxImiGdVXpVYnK;
+            private static readonly nint NativeMethodInfoPtr_GfmeOtyNyZHUpKsoytWmWucnTmsm_Public_Void_Int32_0;
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly nint NativeMethodInfoPtr_oHyTWYQUPkuUbKodxOESarkIlRgn_Private_Int32_0;
+            private static readonly nint NativeMethodInfoPtr_wbcMvGdBZGWwtYLOdnNABEnBxoXh_Public_Boolean_0;
+
             /// <summary>
             /// Runs once per type before any member use, resolving the nested class and its field
             /// and method handles so every accessor below can rely on them being set.

@@ -31,7 +31,7 @@ namespace Il2Cpp
                 // Only the owning object must be non-null. The value may be null, and
                 // Il2CppObjectBaseToPtr turns it into zero, which the getter reads back as null.
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_degWuAYZdISiUOcCtNUuHDsTrwAh);
+                nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_degWuAYZdISiUOcCtNUuHDsTrwAh);
                 // Reference fields must be stored through the GC write barrier so the native
                 // collector sees the new reference. A plain pointer write could let the stored
                 // object be collected while this field still points at it.
@@ -54,7 +54,7 @@ namespace Il2Cpp
             set
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint num = IL2CPP.il2cpp_field_get_offset(FieldPointer12);
+                nint num = (nint)IL2CPP.il2cpp_field_get_offset(FieldPointer12);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + num), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -73,7 +73,7 @@ namespace Il2Cpp
             set
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChZCnFbfZLiCBVWgRAqqJioGOOVS);
+                nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChZCnFbfZLiCBVWgRAqqJioGOOVS);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + num), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -130,7 +130,7 @@ namespace Il2Cpp
             set
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint num = IL2CPP.il2cpp_field_get_offset(FieldPointer16);
+                nint num = (nint)IL2CPP.il2cpp_field_get_offset(FieldPointer16);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + num), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -150,7 +150,7 @@ namespace Il2Cpp
             set
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint num = IL2CPP.il2cpp_field_get_offset(FieldPointer17);
+                nint num = (nint)IL2CPP.il2cpp_field_get_offset(FieldPointer17);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + num), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -170,7 +170,7 @@ namespace Il2Cpp
             set
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FENtlKPDDeGiAkCGJoexIwihRaYE);
+                nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FENtlKPDDeGiAkCGJoexIwihRaYE);
                 // Storing a delegate keeps it alive for the native collector only because the
                 // write goes through the barrier.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + num), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -192,7 +192,7 @@ namespace Il2Cpp
             set
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WueXZGxQEYUaPnBmUSkXsMVeqmeP);
+                nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WueXZGxQEYUaPnBmUSkXsMVeqmeP);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + num), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }

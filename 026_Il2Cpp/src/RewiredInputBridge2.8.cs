@@ -45,6 +45,12 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
 
         private static readonly IntPtr NativeMethodInfoPtr_MapIndex;
 
+        private static readonly IntPtr NativeFieldInfoPtr_blpeTHdBuJfbxydhIZNoNYrrRlPFA;
+        private static readonly IntPtr NativeFieldInfoPtr_iGsctFJVpWPNNAqdbBmMwKCdJAnnc;
+        private static readonly IntPtr NativeFieldInfoPtr_lgufuOewANHbATZSdihZLtYDkZekA;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_MxXmktcHGlhfBCKuBfXPkMcqinEqA_dRvijtWQWgAGvvTWIUZCtFhXAtEj_0;
+        private static readonly IntPtr NativeMethodInfoPtr_hPYTiJxXFaNlptnxOaxQHFOBmZpT_Public_Void_MxXmktcHGlhfBCKuBfXPkMcqinEqA_0;
+
         /// <summary>
         /// Order matters: the nested class pointer must be resolved and its native class
         /// initialised before any field or method handle is looked up against it.
@@ -70,6 +76,11 @@ public partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputManager
             NativeMethodInfoPtr_UpdateByTime = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerState>.NativeClassPtr, 100663767);
             NativeMethodInfoPtr_CopyFrom = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerState>.NativeClassPtr, 100663768);
             NativeMethodInfoPtr_MapIndex = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerState>.NativeClassPtr, 100663769);
+            NativeFieldInfoPtr_blpeTHdBuJfbxydhIZNoNYrrRlPFA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, "blpeTHdBuJfbxydhIZNoNYrrRlPFA");
+            NativeFieldInfoPtr_iGsctFJVpWPNNAqdbBmMwKCdJAnnc = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, "iGsctFJVpWPNNAqdbBmMwKCdJAnnc");
+            NativeFieldInfoPtr_lgufuOewANHbATZSdihZLtYDkZekA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, "lgufuOewANHbATZSdihZLtYDkZekA");
+            NativeMethodInfoPtr__ctor_Private_Void_MxXmktcHGlhfBCKuBfXPkMcqinEqA_dRvijtWQWgAGvvTWIUZCtFhXAtEj_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, false, ".ctor", "Void", "MxXmktcHGlhfBCKuBfXPkMcqinEqA", "dRvijtWQWgAGvvTWIUZCtFhXAtEj");
+            NativeMethodInfoPtr_hPYTiJxXFaNlptnxOaxQHFOBmZpT_Public_Void_MxXmktcHGlhfBCKuBfXPkMcqinEqA_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerState>.NativeClassPtr, false, "hPYTiJxXFaNlptnxOaxQHFOBmZpT", "Void", "MxXmktcHGlhfBCKuBfXPkMcqinEqA");
         }
 
         /// <summary>

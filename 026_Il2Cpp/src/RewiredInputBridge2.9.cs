@@ -112,6 +112,15 @@ public partial class RewiredInputBridge2 : PlatformInputManager
 
 		private static readonly IntPtr evaluateMethodPtr;
 
+		private static readonly IntPtr NativeFieldInfoPtr_IqLnwGpAPyMmtlBIaDIgboyUmvaQ;
+		private static readonly IntPtr NativeFieldInfoPtr_VHreTFdsUbXqOnubFdLWxyBajayT;
+		private static readonly IntPtr NativeFieldInfoPtr_cknfSfoTafGVhCkOlFOSwhdTMkquA;
+		private static readonly IntPtr NativeFieldInfoPtr_fbJAYBoRLzxSIHBCVebgdQBLvKel;
+		private static readonly IntPtr NativeFieldInfoPtr_iYLiyiqQmOmDznrGGlLszaxUsCSO;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_dRvijtWQWgAGvvTWIUZCtFhXAtEj_0;
+		private static readonly IntPtr NativeMethodInfoPtr_bvASCESmpsGOZBAUbZXMMwIyJuSuA_Private_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_hPYTiJxXFaNlptnxOaxQHFOBmZpT_Public_Void_CEiFcfMDgjhIOAhPEDXJNutoMeMAA_0;
+
 		/// <summary>
 		/// Runs once before any member is used. The class pointer is stored first because
 		/// class_init and every field and method lookup below resolve against it, and class_init
@@ -137,6 +146,14 @@ public partial class RewiredInputBridge2 : PlatformInputManager
 			applyMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AxisState>.NativeClassPtr, 100663775);
 			linkMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AxisState>.NativeClassPtr, 100663776);
 			evaluateMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AxisState>.NativeClassPtr, 100663777);
+			NativeFieldInfoPtr_IqLnwGpAPyMmtlBIaDIgboyUmvaQ = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, "IqLnwGpAPyMmtlBIaDIgboyUmvaQ");
+			NativeFieldInfoPtr_VHreTFdsUbXqOnubFdLWxyBajayT = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, "VHreTFdsUbXqOnubFdLWxyBajayT");
+			NativeFieldInfoPtr_cknfSfoTafGVhCkOlFOSwhdTMkquA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, "cknfSfoTafGVhCkOlFOSwhdTMkquA");
+			NativeFieldInfoPtr_fbJAYBoRLzxSIHBCVebgdQBLvKel = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, "fbJAYBoRLzxSIHBCVebgdQBLvKel");
+			NativeFieldInfoPtr_iYLiyiqQmOmDznrGGlLszaxUsCSO = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, "iYLiyiqQmOmDznrGGlLszaxUsCSO");
+			NativeMethodInfoPtr__ctor_Public_Void_dRvijtWQWgAGvvTWIUZCtFhXAtEj_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, false, ".ctor", "Void", "dRvijtWQWgAGvvTWIUZCtFhXAtEj");
+			NativeMethodInfoPtr_bvASCESmpsGOZBAUbZXMMwIyJuSuA_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, false, "bvASCESmpsGOZBAUbZXMMwIyJuSuA", "Boolean");
+			NativeMethodInfoPtr_hPYTiJxXFaNlptnxOaxQHFOBmZpT_Public_Void_CEiFcfMDgjhIOAhPEDXJNutoMeMAA_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, false, "hPYTiJxXFaNlptnxOaxQHFOBmZpT", "Void", "CEiFcfMDgjhIOAhPEDXJNutoMeMAA");
 		}
 	}
 

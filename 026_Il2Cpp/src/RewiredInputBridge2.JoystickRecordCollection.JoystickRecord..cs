@@ -7,6 +7,17 @@ public partial class RewiredInputBridge2 : global::Il2CppRewired.PlatformInputMa
     {
         public partial class JoystickRecord : global::Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr_UDXAPzDOIyEZkiJTENuDgrZtjEpLA;
+            private static readonly nint NativeFieldInfoPtr_VYaeFNNESAEICctTGgEPXBLrzQfeA;
+            private static readonly nint NativeFieldInfoPtr_cMJalPYkcZsXPaTCHMVPYgCEFgSx;
+            private static readonly nint NativeFieldInfoPtr_ibdbepeYliRbkhfQbyabsHljtWwsA;
+            private static readonly nint NativeFieldInfoPtr_onNWEKttiEOSWREpzAhMcmrQDPOG;
+            private static readonly nint NativeFieldInfoPtr_riJicuCoQKOtFUEgirVkwcvgeOEq;
+            private static readonly nint NativeFieldInfoPtr_saAVQdUcsVuYLECQRdmdnUulNLAu;
+            private static readonly nint NativeMethodInfoPtr_ALJBquufBiuYDEompumbHYhpMegC_Public_Virtual_String_0;
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly nint NativeMethodInfoPtr_yXKGBRCCBvWaHiluMHuBOGanwsXoA_Public_Boolean_VAlqOxYTIkmZrBWlPDXIWfdRUJyD_tLoJiQaXPVCektzonXxrafVBEQwM_0;
+
             /// <summary>
             /// Runs once before any member is used. It resolves the native class and every field
             /// and method handle that the accessors below depend on. The strings are native member

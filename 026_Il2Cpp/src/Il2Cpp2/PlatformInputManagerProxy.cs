@@ -1,10 +1,105 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
-namespace Il2Cpp2
+namespace Il2Cpp
 {
     public partial class PlatformInputManagerProxy : Il2CppRewired.PlatformInputManager
     {
+        private static readonly nint MouseSourceCache;
+        private static readonly nint NativeFieldInfoPtr_DmoJtbfktyzjPJIZyGFgDgXnMiagA;
+        private static readonly nint NativeFieldInfoPtr_EiASETJAmmcbNIatTvItGylqHecEA;
+        private static readonly nint NativeFieldInfoPtr_EmOVqvESyHeBMioUoWosvfCdBqRd;
+        private static readonly nint NativeFieldInfoPtr_IsJBzMaHbegVHRcbQnyyUZInzPPCA;
+        private static readonly nint NativeFieldInfoPtr_MfNweIcLHKCHNEOWSqcxuDBDGTPl;
+        private static readonly nint NativeFieldInfoPtr_NKgoVYcgcyfXSFoCORkiJJFEraHhb;
+        private static readonly nint NativeFieldInfoPtr_NNgIUWXDishQpEDemqlaXsxkwUwtA;
+        private static readonly nint NativeFieldInfoPtr_OEDyPLZhDCrwaeHWumvqijupWJro;
+        private static readonly nint NativeFieldInfoPtr_RFFUvAAYMRogIfTIgDMWWTHmTnyy;
+        private static readonly nint NativeFieldInfoPtr_State01;
+        private static readonly nint NativeFieldInfoPtr_State02;
+        private static readonly nint NativeFieldInfoPtr_State03;
+        private static readonly nint NativeFieldInfoPtr_State04;
+        private static readonly nint NativeFieldInfoPtr_State05;
+        private static readonly nint NativeFieldInfoPtr_State07;
+        private static readonly nint NativeFieldInfoPtr_State08;
+        private static readonly nint NativeFieldInfoPtr_State09;
+        private static readonly nint NativeFieldInfoPtr_State10;
+        private static readonly nint NativeFieldInfoPtr_State11;
+        private static readonly nint NativeFieldInfoPtr_State12;
+        private static readonly nint NativeFieldInfoPtr_State13;
+        private static readonly nint NativeFieldInfoPtr_State14;
+        private static readonly nint NativeFieldInfoPtr_State15;
+        private static readonly nint NativeFieldInfoPtr_State16;
+        private static readonly nint NativeFieldInfoPtr_State17;
+        private static readonly nint NativeFieldInfoPtr_State18;
+        private static readonly nint NativeFieldInfoPtr_State19;
+        private static readonly nint NativeFieldInfoPtr_State20;
+        private static readonly nint NativeFieldInfoPtr_State21;
+        private static readonly nint NativeFieldInfoPtr_WsjbVQwJWrelDrVrXZARaAIsuCyy;
+        private static readonly nint NativeFieldInfoPtr_YBEaBlEhovqnuBNGYVRoCipbXKLrb;
+        private static readonly nint NativeFieldInfoPtr_YnBWHlnKILwNwvOGOqauwcgrAbRT;
+        private static readonly nint NativeFieldInfoPtr_ZkDsTQmHIrowbmBMMnDQchbrPCen;
+        private static readonly nint NativeFieldInfoPtr_ZwQikzVPSCdxtiAfMoSzrxSRowJr;
+        private static readonly nint NativeFieldInfoPtr_cacusYDnQEuxmTnKdJHOEYjddYRU;
+        private static readonly nint NativeFieldInfoPtr_iBbajyTTTZNplpFyPYDekpCwdEQHA;
+        private static readonly nint NativeFieldInfoPtr_ijntKkasngyOSUjnoiqDScQNPTaK;
+        private static readonly nint NativeFieldInfoPtr_mAodtBGttCNIRxuBuoOuqavaDzLQ;
+        private static readonly nint NativeFieldInfoPtr_oDDzVyTFODZWnXCPYBzjrhIejmadA;
+        private static readonly nint NativeFieldInfoPtr_viDQRAomqTajwBSxImiGdVXpVYnK;
+        private static readonly nint NativeMethodInfoPtr_AddController_Private_Void_ControllerProxy_0;
+        private static readonly nint NativeMethodInfoPtr_AssignIds_Private_Void_Int32_Int32_List_1_ControllerProxy_List_1_ControllerProxy_0;
+        private static readonly nint NativeMethodInfoPtr_CheckDevicesChanged_Private_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_ClearDevices_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_ContainsId_Private_Boolean_List_1_ControllerProxy_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_DQYYmQpoyOaGleFiTfvBjEURMDEC_Private_Int32_List_1_jFPDivKphEQFBgRHPhnvKytQDUQdb_0;
+        private static readonly nint NativeMethodInfoPtr_GetDevices_Private_IList_1_DeviceInfo_0;
+        private static readonly nint NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0;
+        private static readonly nint NativeMethodInfoPtr_GetNextId_Private_Int32_List_1_ControllerProxy_0;
+        private static readonly nint NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0;
+        private static readonly nint NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0;
+        private static readonly nint NativeMethodInfoPtr_HandleEvent_Public_Void_EventSource_EventData_0;
+        private static readonly nint NativeMethodInfoPtr_HasDevices_Private_Boolean_IList_1_DeviceInfo_0;
+        private static readonly nint NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_IsIdInUse_Private_Boolean_List_1_ControllerProxy_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_IsKnownGuid_Private_Boolean_Guid_0;
+        private static readonly nint NativeMethodInfoPtr_ListContainsGuid_Private_Boolean_IList_1_DeviceInfo_Guid_0;
+        private static readonly nint NativeMethodInfoPtr_MergeControllers_Private_Void_List_1_ControllerProxy_List_1_ControllerProxy_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_MoveController_Private_Void_Int32_List_1_ControllerProxy_Int32_List_1_ControllerProxy_ChangeKind_0;
+        private static readonly nint NativeMethodInfoPtr_NpJjRGcSVqSoTacoxpUgfWyUEezt_Public_Virtual_Final_New_get_ERqziBbYHTVGDlvEpbUksEyMAokT_0;
+        private static readonly nint NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_ProcessConnections_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_ProcessDisconnections_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_RefreshDevices_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_RefreshDevices_Private_Void_IList_1_DeviceInfo_0;
+        private static readonly nint NativeMethodInfoPtr_RemoveController_Private_Void_Int32_List_1_ControllerProxy_ChangeKind_0;
+        private static readonly nint NativeMethodInfoPtr_SetControllerConnected_Private_Void_ControllerProxy_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_SetUnityJoystickId_Public_Virtual_Void_Int32_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_Setup_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_TpcGKiRLiOukSvfCInXbgQNYzJhI_Private_Boolean_IList_1_CHvsSUVRvaAmRDkUtHESMQsMiCff_0;
+        private static readonly nint NativeMethodInfoPtr_UccTZNPFhzMewmeljgaESEZJjjav_Public_Virtual_Final_New_set_Void_ERqziBbYHTVGDlvEpbUksEyMAokT_0;
+        private static readonly nint NativeMethodInfoPtr_UpdateControllerData_Public_Virtual_Void_Int32_ControllerDataUpdater_0;
+        private static readonly nint NativeMethodInfoPtr_UpdateDevices_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Update_Public_Virtual_Void_UpdateLoopType_0;
+        private static readonly nint NativeMethodInfoPtr_VLYAdTsdscIntSMLoeFQIGnQraroA_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_ZPgMSKgpZyHUQGiDyhmTURPLNhBt_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_ZxbcxfNmPmWNmFHzFSMWVmPOnQZA_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_ConfigVars_Options_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_Boolean_Boolean_Boolean_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_aHzgWNaIZPpGejaXxHRIrFGNfuzZA_Private_Void_jFPDivKphEQFBgRHPhnvKytQDUQdb_0;
+        private static readonly nint NativeMethodInfoPtr_acSLNwjcbqheRoxTSWXxHNfHvgGK_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_get_Options_Public_Virtual_Final_New_get_Options_0;
+        private static readonly nint NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0;
+        private static readonly nint NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0;
+        private static readonly nint NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0;
+        private static readonly nint NativeMethodInfoPtr_khdOtJhRvCzdDFiVMGdcEEfJCaOCA_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_lHrVzNkAdahSIuasneWFVdpzuQOd_Private_IList_1_CHvsSUVRvaAmRDkUtHESMQsMiCff_0;
+        private static readonly nint NativeMethodInfoPtr_qkrSTIvvePAOBUPPnaxOQZFaewqd_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_qkrSTIvvePAOBUPPnaxOQZFaewqd_Private_Void_IList_1_CHvsSUVRvaAmRDkUtHESMQsMiCff_0;
+        private static readonly nint NativeMethodInfoPtr_set_Options_Public_Virtual_Final_New_set_Void_Options_0;
+        private static readonly nint NativeMethodInfoPtr_vUIJmCpHfKMhMdhOyINvbEgIPGGHA_Private_Boolean_0;
+
         /// <summary>
         /// This static constructor runs once, before the first use of the type. Its job is to bind
         /// this proxy to the native class: first the class pointer, then runtime initialization,
@@ -107,6 +202,40 @@ namespace Il2Cpp2
             PlatformInputManagerProxy.NativeMethodInfoPtr_SetControllerConnected_Private_Void_ControllerProxy_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, 100663839);
             PlatformInputManagerProxy.NativeMethodInfoPtr_CheckDevicesChanged_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, 100663840);
             PlatformInputManagerProxy.NativeMethodInfoPtr_AddController_Private_Void_ControllerProxy_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, 100663841);
+            NativeFieldInfoPtr_DmoJtbfktyzjPJIZyGFgDgXnMiagA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "DmoJtbfktyzjPJIZyGFgDgXnMiagA");
+            NativeFieldInfoPtr_EiASETJAmmcbNIatTvItGylqHecEA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "EiASETJAmmcbNIatTvItGylqHecEA");
+            NativeFieldInfoPtr_EmOVqvESyHeBMioUoWosvfCdBqRd = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "EmOVqvESyHeBMioUoWosvfCdBqRd");
+            NativeFieldInfoPtr_IsJBzMaHbegVHRcbQnyyUZInzPPCA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "IsJBzMaHbegVHRcbQnyyUZInzPPCA");
+            NativeFieldInfoPtr_MfNweIcLHKCHNEOWSqcxuDBDGTPl = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "MfNweIcLHKCHNEOWSqcxuDBDGTPl");
+            NativeFieldInfoPtr_NKgoVYcgcyfXSFoCORkiJJFEraHhb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "NKgoVYcgcyfXSFoCORkiJJFEraHhb");
+            NativeFieldInfoPtr_NNgIUWXDishQpEDemqlaXsxkwUwtA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "NNgIUWXDishQpEDemqlaXsxkwUwtA");
+            NativeFieldInfoPtr_OEDyPLZhDCrwaeHWumvqijupWJro = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "OEDyPLZhDCrwaeHWumvqijupWJro");
+            NativeFieldInfoPtr_RFFUvAAYMRogIfTIgDMWWTHmTnyy = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "RFFUvAAYMRogIfTIgDMWWTHmTnyy");
+            NativeFieldInfoPtr_WsjbVQwJWrelDrVrXZARaAIsuCyy = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "WsjbVQwJWrelDrVrXZARaAIsuCyy");
+            NativeFieldInfoPtr_YBEaBlEhovqnuBNGYVRoCipbXKLrb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "YBEaBlEhovqnuBNGYVRoCipbXKLrb");
+            NativeFieldInfoPtr_YnBWHlnKILwNwvOGOqauwcgrAbRT = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "YnBWHlnKILwNwvOGOqauwcgrAbRT");
+            NativeFieldInfoPtr_ZkDsTQmHIrowbmBMMnDQchbrPCen = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "ZkDsTQmHIrowbmBMMnDQchbrPCen");
+            NativeFieldInfoPtr_ZwQikzVPSCdxtiAfMoSzrxSRowJr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "ZwQikzVPSCdxtiAfMoSzrxSRowJr");
+            NativeFieldInfoPtr_cacusYDnQEuxmTnKdJHOEYjddYRU = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "cacusYDnQEuxmTnKdJHOEYjddYRU");
+            NativeFieldInfoPtr_iBbajyTTTZNplpFyPYDekpCwdEQHA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "iBbajyTTTZNplpFyPYDekpCwdEQHA");
+            NativeFieldInfoPtr_ijntKkasngyOSUjnoiqDScQNPTaK = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "ijntKkasngyOSUjnoiqDScQNPTaK");
+            NativeFieldInfoPtr_mAodtBGttCNIRxuBuoOuqavaDzLQ = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "mAodtBGttCNIRxuBuoOuqavaDzLQ");
+            NativeFieldInfoPtr_oDDzVyTFODZWnXCPYBzjrhIejmadA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "oDDzVyTFODZWnXCPYBzjrhIejmadA");
+            NativeFieldInfoPtr_viDQRAomqTajwBSxImiGdVXpVYnK = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "viDQRAomqTajwBSxImiGdVXpVYnK");
+            NativeMethodInfoPtr_DQYYmQpoyOaGleFiTfvBjEURMDEC_Private_Int32_List_1_jFPDivKphEQFBgRHPhnvKytQDUQdb_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "DQYYmQpoyOaGleFiTfvBjEURMDEC", "Int32", "List`1<jFPDivKphEQFBgRHPhnvKytQDUQdb>");
+            NativeMethodInfoPtr_NpJjRGcSVqSoTacoxpUgfWyUEezt_Public_Virtual_Final_New_get_ERqziBbYHTVGDlvEpbUksEyMAokT_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "get_NpJjRGcSVqSoTacoxpUgfWyUEezt", "ERqziBbYHTVGDlvEpbUksEyMAokT");
+            NativeMethodInfoPtr_TpcGKiRLiOukSvfCInXbgQNYzJhI_Private_Boolean_IList_1_CHvsSUVRvaAmRDkUtHESMQsMiCff_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "TpcGKiRLiOukSvfCInXbgQNYzJhI", "Boolean", "IList`1<CHvsSUVRvaAmRDkUtHESMQsMiCff>");
+            NativeMethodInfoPtr_UccTZNPFhzMewmeljgaESEZJjjav_Public_Virtual_Final_New_set_Void_ERqziBbYHTVGDlvEpbUksEyMAokT_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "set_UccTZNPFhzMewmeljgaESEZJjjav", "Void", "ERqziBbYHTVGDlvEpbUksEyMAokT");
+            NativeMethodInfoPtr_VLYAdTsdscIntSMLoeFQIGnQraroA_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "VLYAdTsdscIntSMLoeFQIGnQraroA", "Void");
+            NativeMethodInfoPtr_ZPgMSKgpZyHUQGiDyhmTURPLNhBt_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "ZPgMSKgpZyHUQGiDyhmTURPLNhBt", "Void");
+            NativeMethodInfoPtr_ZxbcxfNmPmWNmFHzFSMWVmPOnQZA_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "ZxbcxfNmPmWNmFHzFSMWVmPOnQZA", "Void");
+            NativeMethodInfoPtr_aHzgWNaIZPpGejaXxHRIrFGNfuzZA_Private_Void_jFPDivKphEQFBgRHPhnvKytQDUQdb_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "aHzgWNaIZPpGejaXxHRIrFGNfuzZA", "Void", "jFPDivKphEQFBgRHPhnvKytQDUQdb");
+            NativeMethodInfoPtr_acSLNwjcbqheRoxTSWXxHNfHvgGK_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "acSLNwjcbqheRoxTSWXxHNfHvgGK", "Void");
+            NativeMethodInfoPtr_khdOtJhRvCzdDFiVMGdcEEfJCaOCA_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "khdOtJhRvCzdDFiVMGdcEEfJCaOCA", "Void");
+            NativeMethodInfoPtr_lHrVzNkAdahSIuasneWFVdpzuQOd_Private_IList_1_CHvsSUVRvaAmRDkUtHESMQsMiCff_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "lHrVzNkAdahSIuasneWFVdpzuQOd", "IList`1<CHvsSUVRvaAmRDkUtHESMQsMiCff>");
+            NativeMethodInfoPtr_qkrSTIvvePAOBUPPnaxOQZFaewqd_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "qkrSTIvvePAOBUPPnaxOQZFaewqd", "Void");
+            NativeMethodInfoPtr_qkrSTIvvePAOBUPPnaxOQZFaewqd_Private_Void_IList_1_CHvsSUVRvaAmRDkUtHESMQsMiCff_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "qkrSTIvvePAOBUPPnaxOQZFaewqd", "Void", "IList`1<CHvsSUVRvaAmRDkUtHESMQsMiCff>");
+            NativeMethodInfoPtr_vUIJmCpHfKMhMdhOyINvbEgIPGGHA_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "vUIJmCpHfKMhMdhOyINvbEgIPGGHA", "Boolean");
         }
     }
 }

@@ -249,6 +249,36 @@ public partial class DualSenseDriver : HIDDeviceDriver
 
     private static readonly IntPtr NativeMethodInfoPtr_FrYpMKdkuhdrXdflJqtWQlYKzrXp_Private_Static_DualSenseTriggerEffectState_DualSenseTriggerType_Byte_Byte_0;
 
+    private static readonly IntPtr NativeFieldInfoPtr_AccelerationScale;
+    private static readonly IntPtr NativeFieldInfoPtr_AccelerometerData;
+    private static readonly IntPtr NativeFieldInfoPtr_AxisSensitivity;
+    private static readonly IntPtr NativeFieldInfoPtr_BatteryLevel2;
+    private static readonly IntPtr NativeFieldInfoPtr_CurrentState;
+    private static readonly IntPtr NativeFieldInfoPtr_FeatureVersion;
+    private static readonly IntPtr NativeFieldInfoPtr_GyroOrientation;
+    private static readonly IntPtr NativeFieldInfoPtr_InputBuffer;
+    private static readonly IntPtr NativeFieldInfoPtr_IsAdaptiveTriggerEnabled;
+    private static readonly IntPtr NativeFieldInfoPtr_IsCharging;
+    private static readonly IntPtr NativeFieldInfoPtr_IsHapticsEnabled;
+    private static readonly IntPtr NativeFieldInfoPtr_IsHeadsetConnected;
+    private static readonly IntPtr NativeFieldInfoPtr_IsMicrophoneMuted;
+    private static readonly IntPtr NativeFieldInfoPtr_IsRumbleEnabled;
+    private static readonly IntPtr NativeFieldInfoPtr_IsSpeakerEnabled;
+    private static readonly IntPtr NativeFieldInfoPtr_IsTouchpadActive;
+    private static readonly IntPtr NativeFieldInfoPtr_LastUpdateTime;
+    private static readonly IntPtr NativeFieldInfoPtr_LeftTriggerForce;
+    private static readonly IntPtr NativeFieldInfoPtr_LightBarBrightness;
+    private static readonly IntPtr NativeFieldInfoPtr_MicrophoneLightMode;
+    private static readonly IntPtr NativeFieldInfoPtr_OutputBuffer;
+    private static readonly IntPtr NativeFieldInfoPtr_PacketSequence;
+    private static readonly IntPtr NativeFieldInfoPtr_PlayerLedBrightness2;
+    private static readonly IntPtr NativeFieldInfoPtr_PlayerLightFlags;
+    private static readonly IntPtr NativeFieldInfoPtr_ReportCounter;
+    private static readonly IntPtr NativeFieldInfoPtr_RightTriggerForce;
+    private static readonly IntPtr NativeFieldInfoPtr_TouchpadTimestamp;
+    private static readonly IntPtr NativeFieldInfoPtr_TriggerEffectMode2;
+    private static readonly IntPtr NativeFieldInfoPtr_UpdateCounter;
+
     static DualSenseDriver()
     {
         // The class handle is resolved by assembly file, namespace and type name and stored in the
@@ -451,5 +481,34 @@ public partial class DualSenseDriver : HIDDeviceDriver
         NativeMethodInfoPtr_pkHhMAVCPOVGupqRIqtztKlFrxRP_Private_Static_DualSenseOtherLightBrightness_joSPDeLTTHOHbniAAILZGUmQCkERA_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665759);
         NativeMethodInfoPtr_YmHpEWpkvFXYogXTboUXqXJbvzOl_Private_Static_SUslbhjDnNEtvGKPMRNuScDaBuZjA_DualSenseTriggerType_Byte_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665760);
         NativeMethodInfoPtr_FrYpMKdkuhdrXdflJqtWQlYKzrXp_Private_Static_DualSenseTriggerEffectState_DualSenseTriggerType_Byte_Byte_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665761);
+        NativeFieldInfoPtr_AccelerationScale = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "AccelerationScale");
+        NativeFieldInfoPtr_AccelerometerData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "AccelerometerData");
+        NativeFieldInfoPtr_AxisSensitivity = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "AxisSensitivity");
+        NativeFieldInfoPtr_BatteryLevel2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "BatteryLevel2");
+        NativeFieldInfoPtr_CurrentState = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "CurrentState");
+        NativeFieldInfoPtr_FeatureVersion = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "FeatureVersion");
+        NativeFieldInfoPtr_GyroOrientation = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "GyroOrientation");
+        NativeFieldInfoPtr_InputBuffer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "InputBuffer");
+        NativeFieldInfoPtr_IsAdaptiveTriggerEnabled = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "IsAdaptiveTriggerEnabled");
+        NativeFieldInfoPtr_IsCharging = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "IsCharging");
+        NativeFieldInfoPtr_IsHapticsEnabled = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "IsHapticsEnabled");
+        NativeFieldInfoPtr_IsHeadsetConnected = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "IsHeadsetConnected");
+        NativeFieldInfoPtr_IsMicrophoneMuted = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "IsMicrophoneMuted");
+        NativeFieldInfoPtr_IsRumbleEnabled = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "IsRumbleEnabled");
+        NativeFieldInfoPtr_IsSpeakerEnabled = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "IsSpeakerEnabled");
+        NativeFieldInfoPtr_IsTouchpadActive = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "IsTouchpadActive");
+        NativeFieldInfoPtr_LastUpdateTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "LastUpdateTime");
+        NativeFieldInfoPtr_LeftTriggerForce = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "LeftTriggerForce");
+        NativeFieldInfoPtr_LightBarBrightness = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "LightBarBrightness");
+        NativeFieldInfoPtr_MicrophoneLightMode = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "MicrophoneLightMode");
+        NativeFieldInfoPtr_OutputBuffer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "OutputBuffer");
+        NativeFieldInfoPtr_PacketSequence = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "PacketSequence");
+        NativeFieldInfoPtr_PlayerLedBrightness2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "PlayerLedBrightness2");
+        NativeFieldInfoPtr_PlayerLightFlags = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "PlayerLightFlags");
+        NativeFieldInfoPtr_ReportCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "ReportCounter");
+        NativeFieldInfoPtr_RightTriggerForce = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "RightTriggerForce");
+        NativeFieldInfoPtr_TouchpadTimestamp = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "TouchpadTimestamp");
+        NativeFieldInfoPtr_TriggerEffectMode2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "TriggerEffectMode2");
+        NativeFieldInfoPtr_UpdateCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "UpdateCounter");
     }
 }
