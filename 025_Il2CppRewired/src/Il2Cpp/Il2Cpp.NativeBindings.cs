@@ -98,20 +98,20 @@ public partial class NativeBindings : Il2CppSystem.Object
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeBindings.TransformData>.NativeClassPtr);
 			// Each assignment writes a static field of this struct. The fields and the explicit
 			// layout are declared elsewhere in the partial struct.
-			NativeBindings.TransformData.nativeFieldInfoPtrHandle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBindings.TransformData>.NativeClassPtr, "ATSCsdLdraoFvRnTVPeiNZPFiKRb");
+			NativeBindings.TransformData.handleFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBindings.TransformData>.NativeClassPtr, "ATSCsdLdraoFvRnTVPeiNZPFiKRb");
 			// The native name bound to Length here is the one bound to Version in ColorData,
 			// BoundsData and TimedRecord. The managed name follows this record's own binding.
-			NativeBindings.TransformData.nativeFieldInfoPtrLength = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBindings.TransformData>.NativeClassPtr, "nUKjNDxEWsdQSxZTGxNsybnQcwfR");
-			NativeBindings.TransformData.nativeFieldInfoPtrIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBindings.TransformData>.NativeClassPtr, "pNAqZOtEcSEdSZcLBHwGHhmLDWqF");
-			NativeBindings.TransformData.nativeFieldInfoPtrDirty = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBindings.TransformData>.NativeClassPtr, "cBFHPGEeyacOpCKWvsuJbEuCFFZdc");
-			NativeBindings.TransformData.nativeFieldInfoPtrActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBindings.TransformData>.NativeClassPtr, "lpGKSStPZfyvIzOOGbofYFgFLYkf");
-			NativeBindings.TransformData.nativeFieldInfoPtrReady = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBindings.TransformData>.NativeClassPtr, "rJjFfHEqiHZGmMnjtNlYFbqBCKVuB");
-			NativeBindings.TransformData.nativeFieldInfoPtrLocked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBindings.TransformData>.NativeClassPtr, "DOlHsxMxztISueJAFabDFDhQGFJiA");
-			NativeBindings.TransformData.nativeFieldInfoPtrLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBindings.TransformData>.NativeClassPtr, "YSYvFocJMvheCOIvDDgkOprDZbUM");
-			NativeBindings.TransformData.nativeFieldInfoPtrWeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBindings.TransformData>.NativeClassPtr, "BYzfMxWoKKcMybSRYhLwpivXIowIb");
+			NativeBindings.TransformData.lengthFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBindings.TransformData>.NativeClassPtr, "nUKjNDxEWsdQSxZTGxNsybnQcwfR");
+			NativeBindings.TransformData.indexFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBindings.TransformData>.NativeClassPtr, "pNAqZOtEcSEdSZcLBHwGHhmLDWqF");
+			NativeBindings.TransformData.dirtyFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBindings.TransformData>.NativeClassPtr, "cBFHPGEeyacOpCKWvsuJbEuCFFZdc");
+			NativeBindings.TransformData.activeFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBindings.TransformData>.NativeClassPtr, "lpGKSStPZfyvIzOOGbofYFgFLYkf");
+			NativeBindings.TransformData.readyFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBindings.TransformData>.NativeClassPtr, "rJjFfHEqiHZGmMnjtNlYFbqBCKVuB");
+			NativeBindings.TransformData.lockedFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBindings.TransformData>.NativeClassPtr, "DOlHsxMxztISueJAFabDFDhQGFJiA");
+			NativeBindings.TransformData.levelFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBindings.TransformData>.NativeClassPtr, "YSYvFocJMvheCOIvDDgkOprDZbUM");
+			NativeBindings.TransformData.weightFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBindings.TransformData>.NativeClassPtr, "BYzfMxWoKKcMybSRYhLwpivXIowIb");
 			// The token sits next to the ColorData and BoundsData tokens. Each one still belongs
 			// to its own nested class and is resolved against that class pointer.
-			NativeBindings.TransformData.nativeMethodInfoPtrInitialize = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeBindings.TransformData>.NativeClassPtr, 100669130);
+			NativeBindings.TransformData.initializeMethodInfoPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeBindings.TransformData>.NativeClassPtr, 100669130);
 		}
 	}
 

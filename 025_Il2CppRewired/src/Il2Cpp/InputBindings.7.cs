@@ -136,6 +136,55 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 			private static readonly IntPtr NativeMethodInfoPtr_ZyPQrDFrrOFJXYbLcPZfmYNZcfrB_Internal_Void_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_KoRNmxoSCFrHOEKJPbtqMEGkwyge_Internal_Void_0;
+
+			static InputSettings()
+			{
+				// Nested under InputConfig; no native name of its own is known, so it goes by its proxy name.
+				Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InputBindings.InputConfig>.NativeClassPtr, "InputSettings");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr);
+				// Fields by the native names their handles carry.
+				NativeFieldInfoPtr_NKAlraibhucOlGkrElPihdzDBFQIB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, "NKAlraibhucOlGkrElPihdzDBFQIB");
+				NativeFieldInfoPtr_IGHTrhoRBjEbJLYDbIWrioDKKjzj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, "IGHTrhoRBjEbJLYDbIWrioDKKjzj");
+				NativeFieldInfoPtr_JXGRidNzvtGsweCxlohZVGhZjzDN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, "JXGRidNzvtGsweCxlohZVGhZjzDN");
+				NativeFieldInfoPtr_qmRGXpefsJFAQNpEiMAcSyrSKnKLA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, "qmRGXpefsJFAQNpEiMAcSyrSKnKLA");
+				NativeFieldInfoPtr_aTwQsAmHDZIXWWJSqeaeaAzVdLUNA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, "aTwQsAmHDZIXWWJSqeaeaAzVdLUNA");
+				NativeFieldInfoPtr_jDrOcLNjAkMIELHJLUPALnulgGUy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, "jDrOcLNjAkMIELHJLUPALnulgGUy");
+				NativeFieldInfoPtr_mkTgBVAfoljyAOnlOLWHBaTnkaVi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, "mkTgBVAfoljyAOnlOLWHBaTnkaVi");
+				NativeFieldInfoPtr_VagzFWSAyyuvqJPOKGurNDcUeYSc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, "VagzFWSAyyuvqJPOKGurNDcUeYSc");
+				NativeFieldInfoPtr_EpGFfReEjoVzPmPLmqIaWwBUShNW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, "EpGFfReEjoVzPmPLmqIaWwBUShNW");
+				NativeFieldInfoPtr_LkJPVXDpozGBgKCmWCeqYuBVAzddA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, "LkJPVXDpozGBgKCmWCeqYuBVAzddA");
+				NativeFieldInfoPtr_RWcRGCrkLBifdrikXEpEhGrJuVnX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, "RWcRGCrkLBifdrikXEpEhGrJuVnX");
+				NativeFieldInfoPtr_XUBPsztjmzAaclfQniywZpYGQrZi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, "XUBPsztjmzAaclfQniywZpYGQrZi");
+				NativeFieldInfoPtr_hCgjTvLQgqduhEcuIuWsMqfLqvZiA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, "hCgjTvLQgqduhEcuIuWsMqfLqvZiA");
+				NativeFieldInfoPtr_uhtctEBowYGFadThtuSnSJrmsDklA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, "uhtctEBowYGFadThtuSnSJrmsDklA");
+				NativeFieldInfoPtr_amhbdPVfbDDfQEVHBIdrFXwPWGeeb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, "amhbdPVfbDDfQEVHBIdrFXwPWGeeb");
+				NativeFieldInfoPtr_ZXjrtHFZiDXsXmHcExwoQDvvqdrl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, "ZXjrtHFZiDXsXmHcExwoQDvvqdrl");
+				NativeFieldInfoPtr_HkgdRZeqIvgMABrpwHJqWMBgeDqp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, "HkgdRZeqIvgMABrpwHJqWMBgeDqp");
+				NativeFieldInfoPtr_FZLcjvJPMbZHEIdAoIdYyEfeMJabA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, "FZLcjvJPMbZHEIdAoIdYyEfeMJabA");
+				NativeFieldInfoPtr_lSmBqYdZzQPYUBONisHkmAbsctvuA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, "lSmBqYdZzQPYUBONisHkmAbsctvuA");
+				NativeFieldInfoPtr_kenWiYGKvmNGJPshemGlHplfSDHx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, "kenWiYGKvmNGJPshemGlHplfSDHx");
+				NativeFieldInfoPtr_HLWaeqPiVBJdtBHhiXeBEmpdiaeB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, "HLWaeqPiVBJdtBHhiXeBEmpdiaeB");
+				NativeFieldInfoPtr_ZxnNHHPtvYdcLvuaKDfagvDGhjlO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, "ZxnNHHPtvYdcLvuaKDfagvDGhjlO");
+				NativeFieldInfoPtr_xFNHGkRFMXXHFaXHbVhoMfwHCBriA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, "xFNHGkRFMXXHFaXHbVhoMfwHCBriA");
+				NativeFieldInfoPtr_WZaAYjqIroYdbMGrKUiGvuzbdPHT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, "WZaAYjqIroYdbMGrKUiGvuzbdPHT");
+				NativeFieldInfoPtr_oupOUZijhmCPadBxGDZsVSxTPFJG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, "oupOUZijhmCPadBxGDZsVSxTPFJG");
+				// No metadata tokens are known for these handles, so they are looked up by name.
+				NativeMethodInfoPtr_jWrzCcPUMChtSUeABUSoZiKHCsOu_Internal_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, false, "get_jWrzCcPUMChtSUeABUSoZiKHCsOu", "Double");
+				NativeMethodInfoPtr_QWIptziAIZJaKzlLHHYQTZeXRBBc_Internal_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, false, "get_QWIptziAIZJaKzlLHHYQTZeXRBBc", "Double");
+				NativeMethodInfoPtr_oOoCybdGkmfKPGFbfBsJMGKcEeiKd_Internal_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, false, "get_oOoCybdGkmfKPGFbfBsJMGKcEeiKd", "Double");
+				NativeMethodInfoPtr_OdQGrLbmoUPXJbyXuijyxsyTjPBH_Internal_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, false, "get_OdQGrLbmoUPXJbyXuijyxsyTjPBH", "Double");
+				NativeMethodInfoPtr_WZtEbZoqhnltmSsceTsVYPkOqwyQ_Internal_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, false, "get_WZtEbZoqhnltmSsceTsVYPkOqwyQ", "Double");
+				NativeMethodInfoPtr_ZyneVpZjVNDFQRHwzGEpTyOpmiMe_Internal_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, false, "get_ZyneVpZjVNDFQRHwzGEpTyOpmiMe", "Double");
+				NativeMethodInfoPtr_FMSjInSxwzmZPMHUPRZtxpuLBhgF_Internal_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, false, "get_FMSjInSxwzmZPMHUPRZtxpuLBhgF", "Double");
+				NativeMethodInfoPtr_ChcaeadTYtXgrVDnhEDIcWSjhkHM_Internal_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, false, "get_ChcaeadTYtXgrVDnhEDIcWSjhkHM", "Double");
+				NativeMethodInfoPtr__ctor_Internal_Void_InputBehavior_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, false, ".ctor", "Void", "InputBehavior");
+				NativeMethodInfoPtr_pIVgFjkCmJmLUImKfWOeHOubNShk_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, false, "pIVgFjkCmJmLUImKfWOeHOubNShk", "Void");
+				NativeMethodInfoPtr_oNMgCfvQBdwklPVOcfOeydkYdHCB_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, false, "oNMgCfvQBdwklPVOcfOeydkYdHCB", "Void");
+				NativeMethodInfoPtr_NUkisPOEcejkKIeVWYCqVLxJHRmf_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, false, "NUkisPOEcejkKIeVWYCqVLxJHRmf", "Boolean");
+				NativeMethodInfoPtr_XmKkDkdujpPQHuyHNKaLywIcJBgA_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, false, "XmKkDkdujpPQHuyHNKaLywIcJBgA", "Void");
+				NativeMethodInfoPtr_ZyPQrDFrrOFJXYbLcPZfmYNZcfrB_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, false, "ZyPQrDFrrOFJXYbLcPZfmYNZcfrB", "Void");
+				NativeMethodInfoPtr_KoRNmxoSCFrHOEKJPbtqMEGkwyge_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputBindings.InputConfig.InputSettings>.NativeClassPtr, false, "KoRNmxoSCFrHOEKJPbtqMEGkwyge", "Void");
+			}
 		}
 	}
 }

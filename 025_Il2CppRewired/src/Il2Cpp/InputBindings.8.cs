@@ -288,11 +288,11 @@ public sealed partial class InputBindings : Il2CppSystem.Object
 					// This is a float field, unlike the double getters above. Writes are not
 					// clamped, so any float, including a negative value or NaN, is stored as
 					// given.
-					return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(joystickSensitivityFieldInfo));
+					return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JXGRidNzvtGsweCxlohZVGhZjzDN));
 				}
 				set
 				{
-					*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(joystickSensitivityFieldInfo)) = value;
+					*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JXGRidNzvtGsweCxlohZVGhZjzDN)) = value;
 				}
 			}
 

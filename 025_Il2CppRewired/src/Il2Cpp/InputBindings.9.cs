@@ -42,8 +42,8 @@ namespace Il2Cpp
 
                 public unsafe Il2CppRewired.ButtonStateFlags HeldButtons
                 {
-                    get { return *ValueField<Il2CppRewired.ButtonStateFlags>(heldButtonsFieldInfo); }
-                    set { *ValueField<Il2CppRewired.ButtonStateFlags>(heldButtonsFieldInfo) = value; }
+                    get { return *ValueField<Il2CppRewired.ButtonStateFlags>(NativeFieldInfoPtr_LkJPVXDpozGBgKCmWCeqYuBVAzddA); }
+                    set { *ValueField<Il2CppRewired.ButtonStateFlags>(NativeFieldInfoPtr_LkJPVXDpozGBgKCmWCeqYuBVAzddA) = value; }
                 }
 
                 public unsafe float Deadzone
@@ -54,14 +54,14 @@ namespace Il2Cpp
 
                 public unsafe float MinValue
                 {
-                    get { return *ValueField<float>(minValueFieldInfo); }
-                    set { *ValueField<float>(minValueFieldInfo) = value; }
+                    get { return *ValueField<float>(NativeFieldInfoPtr_XUBPsztjmzAaclfQniywZpYGQrZi); }
+                    set { *ValueField<float>(NativeFieldInfoPtr_XUBPsztjmzAaclfQniywZpYGQrZi) = value; }
                 }
 
                 public unsafe float MaxValue
                 {
-                    get { return *ValueField<float>(maxValueFieldInfo); }
-                    set { *ValueField<float>(maxValueFieldInfo) = value; }
+                    get { return *ValueField<float>(NativeFieldInfoPtr_hCgjTvLQgqduhEcuIuWsMqfLqvZiA); }
+                    set { *ValueField<float>(NativeFieldInfoPtr_hCgjTvLQgqduhEcuIuWsMqfLqvZiA) = value; }
                 }
 
                 public unsafe float Scale
@@ -72,14 +72,14 @@ namespace Il2Cpp
 
                 public unsafe double LastTime
                 {
-                    get { return *ValueField<double>(lastTimeFieldInfo); }
-                    set { *ValueField<double>(lastTimeFieldInfo) = value; }
+                    get { return *ValueField<double>(NativeFieldInfoPtr_amhbdPVfbDDfQEVHBIdrFXwPWGeeb); }
+                    set { *ValueField<double>(NativeFieldInfoPtr_amhbdPVfbDDfQEVHBIdrFXwPWGeeb) = value; }
                 }
 
                 public unsafe double ElapsedTime
                 {
-                    get { return *ValueField<double>(elapsedTimeFieldInfo); }
-                    set { *ValueField<double>(elapsedTimeFieldInfo) = value; }
+                    get { return *ValueField<double>(NativeFieldInfoPtr_ZXjrtHFZiDXsXmHcExwoQDvvqdrl); }
+                    set { *ValueField<double>(NativeFieldInfoPtr_ZXjrtHFZiDXsXmHcExwoQDvvqdrl) = value; }
                 }
 
                 /// <summary>
@@ -124,8 +124,8 @@ namespace Il2Cpp
 
                 public Il2CppRewired.Utils.Classes.Utility.TimerAbs HoldTimer
                 {
-                    get { return GetReference<Il2CppRewired.Utils.Classes.Utility.TimerAbs>(holdTimerFieldInfo); }
-                    set { SetReference(holdTimerFieldInfo, value); }
+                    get { return GetReference<Il2CppRewired.Utils.Classes.Utility.TimerAbs>(NativeFieldInfoPtr_xFNHGkRFMXXHFaXHbVhoMfwHCBriA); }
+                    set { SetReference(NativeFieldInfoPtr_xFNHGkRFMXXHFaXHbVhoMfwHCBriA, value); }
                 }
 
                 /// <summary>

@@ -12,7 +12,6 @@ public partial class NativeBindings : Il2CppSystem.Object
     private static readonly IntPtr NativeFieldInfoPtr_kfeJnuooCpPgniQYVrswONTPnCzF;
     private static readonly IntPtr NativeMethodInfoPtr_GbhexxTnOYOfNOHDyKakRZKtMJQd_Public_Static_Int32_0;
     private static readonly IntPtr NativeMethodInfoPtr_XKoqOcnrUYFWJOkxPUiGxvBBgcMV_Public_Static_Int32_0;
-    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_dJVjwQINugMiBWHJCcCAWebraAoHA_Public_Static_Int32_String_0;
     private static readonly IntPtr NativeMethodInfoPtr_mrkihThKhaBBEethBaFYEZRTtFFe_Public_Static_IntPtr_0;
 
@@ -304,5 +303,10 @@ public partial class NativeBindings : Il2CppSystem.Object
         private static readonly IntPtr extraFieldPtr2;
 
         private static readonly IntPtr extraFieldPtr3;
+
+        public PlatformDescriptor(IntPtr pointer)
+            : base(pointer)
+        {
+        }
     }
 }

@@ -14,6 +14,9 @@ namespace Il2Cpp
             internal static readonly IntPtr NativeFieldInfoPtr_pNAqZOtEcSEdSZcLBHwGHhmLDWqF;
             internal static readonly IntPtr NativeFieldInfoPtr_vJRgzznARtFzwIEDguZxebxCRWgG;
             internal static readonly IntPtr NativeFieldInfoPtr_xgshcoMdKZywxzoNTEjaBJkXYCIx;
+            internal static readonly IntPtr idFieldInfoPtr;
+            internal static readonly IntPtr isActiveFieldInfoPtr;
+            internal static readonly IntPtr isVisibleFieldInfoPtr;
 
             static CompactRecord2()
             {

@@ -33,7 +33,7 @@ public partial class NativeBindings : Il2CppSystem.Object
             priorityFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ListHeader>.NativeClassPtr, "VAvSGdOWbvQiWTVhCWvbwVRPAVIh");
             // Tokens are resolved against this class only. Each struct below has its own token,
             // one higher than the previous struct's.
-            ListHeader.initializeMethodInfoPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ListHeader>.NativeClassPtr, 100669126);
+            ListHeader.setupMethodInfoPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ListHeader>.NativeClassPtr, 100669126);
         }
     }
 

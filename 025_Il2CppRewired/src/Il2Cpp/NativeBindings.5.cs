@@ -28,8 +28,6 @@ public unsafe partial class NativeBindings : Il2CppSystem.Object
         private static readonly IntPtr NativeFieldInfoPtr_Sequence;
         private static readonly IntPtr NativeFieldInfoPtr_Timestamp;
 
-        private static readonly IntPtr nativeFieldInfoPtrVersion;
-
         static ExtendedSnapshot()
         {
             // The nested class is found through the outer class pointer, so NativeBindings must

@@ -8,10 +8,6 @@ public unsafe partial class PlatformInputBridge : Il2CppRewired.PlatformInputMan
 {
 	public partial class ControllerData : Il2CppSystem.Object
 	{
-		public ControllerData(nint pointer) : base(pointer)
-		{
-		}
-
 		private static readonly nint NativeMethodInfoPtr_ApplyBridgedController;
 		private static readonly nint NativeMethodInfoPtr_ApplyHardwareInfo;
 		private static readonly nint NativeMethodInfoPtr_BuildName;

@@ -10,8 +10,34 @@ namespace Il2CppRewired.Utils.Classes.Data
 {
     public sealed partial class SerializedObject : Il2CppSystem.Object
     {
+        static SerializedObject()
+        {
+            Il2CppClassPointerStore<SerializedObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Utils.Classes.Data", "SerializedObject");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SerializedObject>.NativeClassPtr);
+        }
+
         public partial class XmlInfo : Il2CppSystem.Object
         {
+            static XmlInfo()
+            {
+                // Resolved as a nested type of SerializedObject; no native name of its own is known,
+                // so it goes by its proxy name, and its methods are looked up by name.
+                Il2CppClassPointerStore<XmlInfo>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SerializedObject>.NativeClassPtr, "XmlInfo");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<XmlInfo>.NativeClassPtr);
+                XmlInfo.NativeFieldInfoPtr_HObSZXfzPzRdwTDnJLynkOfuLlQX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<XmlInfo>.NativeClassPtr, "HObSZXfzPzRdwTDnJLynkOfuLlQX");
+                XmlInfo.NativeMethodInfoPtr_get_attributes_Public_get_List_1_aILnKzgdBtAFDBPAFuOsjQupObodb_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<XmlInfo>.NativeClassPtr, false, "get_attributes", "List`1<aILnKzgdBtAFDBPAFuOsjQupObodb>");
+                XmlInfo.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<XmlInfo>.NativeClassPtr, false, ".ctor", "Void");
+                XmlInfo.NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<XmlInfo>.NativeClassPtr, false, "ToString", "String");
+            }
+
+            private static readonly IntPtr NativeFieldInfoPtr_HObSZXfzPzRdwTDnJLynkOfuLlQX;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_attributes_Public_get_List_1_aILnKzgdBtAFDBPAFuOsjQupObodb_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+
             public unsafe List<XmlInfo.XmlAttribute> attributes
             {
                 [CallerCount(24), CachedScanResults(RefRangeStart = 781799, RefRangeEnd = 781823, XrefRangeStart = 781792, XrefRangeEnd = 781799, MetadataInitTokenRva = 0U, MetadataInitFlagRva = 0U)]
@@ -254,6 +280,10 @@ namespace Il2CppRewired.Utils.Classes.Data
                 // through as a zero pointer.
                 IL2CPP.il2cpp_runtime_invoke(SerializedObject.Enumerator.NativeMethodInfoPtr__ctor_Internal_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(&intPtr), out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+
+            public Enumerator(IntPtr pointer) : base(pointer)
+            {
             }
 
             [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 781843, XrefRangeEnd = 781855, MetadataInitTokenRva = 0U, MetadataInitFlagRva = 0U)]
