@@ -137,6 +137,25 @@ public partial class Controller : Il2CppSystem.Object
         }
 
         /// <summary>
+        /// Abstract natively: dispatches on the object's class, so a compound element's own capacity comes back.
+        /// </summary>
+        public virtual unsafe int elementCapacity
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var exception = IntPtr.Zero;
+                var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_elementCapacity_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
+
+        public CompoundElement(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        /// <summary>
         /// Only field handles and method handles are cached here; most are never used in this file,
         /// and only the four getters above call into native code.
         /// </summary>

@@ -57,7 +57,7 @@ public partial class ControllerTemplate : Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint mRuntimeInvokeExceptionMarshalLocal = default(nint);
-				nint mRuntimeInvokeReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ncwCwuhSgMeJjcybPHVlGSWqPWIdb_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out mRuntimeInvokeExceptionMarshalLocal);
+				nint mRuntimeInvokeReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FlagTwo_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out mRuntimeInvokeExceptionMarshalLocal);
 				// A native exception is rethrown here, before the return value is touched, because
 				// that value is not valid when the call threw.
 				Il2CppException.RaiseExceptionIfNecessary(mRuntimeInvokeExceptionMarshalLocal);
@@ -75,7 +75,7 @@ public partial class ControllerTemplate : Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint mRuntimeInvokeExceptionMarshalLocal = default(nint);
-				nint mRuntimeInvokeReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_almdJCkPNVQutTOwQFpktnSKdTrCA_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out mRuntimeInvokeExceptionMarshalLocal);
+				nint mRuntimeInvokeReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FlagThree_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out mRuntimeInvokeExceptionMarshalLocal);
 				Il2CppException.RaiseExceptionIfNecessary(mRuntimeInvokeExceptionMarshalLocal);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(mRuntimeInvokeReturnValue);
 			}
@@ -89,7 +89,7 @@ public partial class ControllerTemplate : Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint mRuntimeInvokeExceptionMarshalLocal = default(nint);
-				nint mRuntimeInvokeReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DtRtrmumlYIzqYXuixCbMFrMCHdAA_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out mRuntimeInvokeExceptionMarshalLocal);
+				nint mRuntimeInvokeReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FlagFour_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out mRuntimeInvokeExceptionMarshalLocal);
 				Il2CppException.RaiseExceptionIfNecessary(mRuntimeInvokeExceptionMarshalLocal);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(mRuntimeInvokeReturnValue);
 			}
@@ -103,7 +103,7 @@ public partial class ControllerTemplate : Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint mRuntimeInvokeExceptionMarshalLocal = default(nint);
-				nint mRuntimeInvokeReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fnqtwQdJsOfhEClcpbMqQXSLUegn_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out mRuntimeInvokeExceptionMarshalLocal);
+				nint mRuntimeInvokeReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ValueOne_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out mRuntimeInvokeExceptionMarshalLocal);
 				Il2CppException.RaiseExceptionIfNecessary(mRuntimeInvokeExceptionMarshalLocal);
 				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(mRuntimeInvokeReturnValue);
 			}
@@ -117,7 +117,7 @@ public partial class ControllerTemplate : Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint mRuntimeInvokeExceptionMarshalLocal = default(nint);
-				nint mRuntimeInvokeReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NKdGDKcRZOwSSBqxlpjuBZtejPXQ_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out mRuntimeInvokeExceptionMarshalLocal);
+				nint mRuntimeInvokeReturnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ValueTwo_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out mRuntimeInvokeExceptionMarshalLocal);
 				Il2CppException.RaiseExceptionIfNecessary(mRuntimeInvokeExceptionMarshalLocal);
 				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(mRuntimeInvokeReturnValue);
 			}
@@ -129,7 +129,7 @@ public partial class ControllerTemplate : Object
 		{
 			nint mRuntimeInvokeExceptionMarshalLocal = default(nint);
 			// The method is static, so 0 is passed as the instance pointer.
-			nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RmOYKLNECREhByWFTIvabBuXOUxBb_Public_Static_ulmMlVFjPStvsJABScPshZqbgOOeA_0, (nint)0, null, out mRuntimeInvokeExceptionMarshalLocal);
+			nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Public_Static_AxisElementTarget_0, (nint)0, null, out mRuntimeInvokeExceptionMarshalLocal);
 			Il2CppException.RaiseExceptionIfNecessary(mRuntimeInvokeExceptionMarshalLocal);
 			nint val2 = val;
 			AxisElementTarget result;

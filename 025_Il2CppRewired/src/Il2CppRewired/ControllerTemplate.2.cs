@@ -27,7 +27,7 @@ public unsafe partial class ControllerTemplate: Il2CppSystem.Object
         *(ptr + (nint)1u * (nint)sizeof(IntPtr)/(nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(buttonSource);
         // Static native method: the instance argument is IntPtr.Zero and the two arguments are
         // passed as an array of native object pointers, controller first, then the button source.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_oBbuVdEUrJHpayCKAzYooQQdXyGD_Private_Static_IList_1_ulmMlVFjPStvsJABScPshZqbgOOeA_Controller_IControllerTemplateButtonSource_0, IntPtr.Zero, (void**)ptr, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonSourceTargets_Private_Static_IList_1_AxisElementTarget_Controller_IControllerTemplateButtonSource_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // Any managed exception thrown on the native side is rethrown here before the return
         // pointer is used, because on failure that pointer is not a valid result.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -52,7 +52,7 @@ public unsafe partial class ControllerTemplate: Il2CppSystem.Object
         *(ptr + (nint)1u * (nint)sizeof(IntPtr)/(nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(elementTarget);
         // Same call shape as GetButtonSourceTargets, but bound to the overload taking an element
         // target as its second argument.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_oBbuVdEUrJHpayCKAzYooQQdXyGD_Private_Static_IList_1_ulmMlVFjPStvsJABScPshZqbgOOeA_Controller_IControllerElementTarget_0, IntPtr.Zero, (void**)ptr, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetElementTargets_Private_Static_IList_1_AxisElementTarget_Controller_IControllerElementTarget_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         IntPtr intPtr3 = intPtr2;
         Il2CppSystem.Collections.Generic.IList<AxisElementTarget> obj = ((!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<AxisElementTarget>>(intPtr3) : null);
@@ -68,7 +68,7 @@ public unsafe partial class ControllerTemplate: Il2CppSystem.Object
         {
             // Field address is object base plus the native field offset; the division by one
             // leaves the byte offset unchanged.
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NlJtXhAcLzjlfGojTnhmaoRKsKwlb)/(nint)1);
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name)/(nint)1);
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
         }
         set
@@ -77,7 +77,7 @@ public unsafe partial class ControllerTemplate: Il2CppSystem.Object
             // Reference fields are written through the GC write barrier rather than a raw store,
             // so the native collector sees the new reference; a plain pointer write here could let
             // the string be collected while still referenced.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NlJtXhAcLzjlfGojTnhmaoRKsKwlb)/(nint)1), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name)/(nint)1), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -85,12 +85,12 @@ public unsafe partial class ControllerTemplate: Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cOOXJfhppxkMSMaDWJPeUxIsLEWq)/(nint)1);
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TemplateId)/(nint)1);
             return *(Il2CppSystem.Guid*)(void*)intPtr;
         }
         set
         {
-            *(Il2CppSystem.Guid*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cOOXJfhppxkMSMaDWJPeUxIsLEWq)/(nint)1) = value;
+            *(Il2CppSystem.Guid*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TemplateId)/(nint)1) = value;
         }
     }
 
@@ -98,7 +98,7 @@ public unsafe partial class ControllerTemplate: Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QtTbpbTXuYFuVcGtpaCsirmTkAfIb)/(nint)1);
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)/(nint)1);
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             Controller result;
             // A null native reference is returned as null rather than wrapped.
@@ -118,7 +118,7 @@ public unsafe partial class ControllerTemplate: Il2CppSystem.Object
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Il2CppObjectBaseToPtr is used instead of the NotNull variant so assigning null
             // clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QtTbpbTXuYFuVcGtpaCsirmTkAfIb)/(nint)1), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)/(nint)1), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -155,7 +155,7 @@ public unsafe partial class ControllerTemplate: Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LTusoBzljziwRigMjpGtIpXOwtjxA)/(nint)1);
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementsByName)/(nint)1);
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             Il2CppRewired.Utils.Classes.Data.ADictionary<string, IControllerTemplateElement> result;
             if (!(intPtr2 == IntPtr.Zero))
@@ -172,7 +172,7 @@ public unsafe partial class ControllerTemplate: Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LTusoBzljziwRigMjpGtIpXOwtjxA)/(nint)1), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementsByName)/(nint)1), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -210,7 +210,7 @@ public unsafe partial class ControllerTemplate: Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tMaEbtHQgSoNdUKduteDWDXCwmmv)/(nint)1);
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Elements2)/(nint)1);
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<IControllerTemplateElement> result;
             if (!(intPtr2 == IntPtr.Zero))
@@ -227,7 +227,7 @@ public unsafe partial class ControllerTemplate: Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tMaEbtHQgSoNdUKduteDWDXCwmmv)/(nint)1), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Elements2)/(nint)1), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -33,7 +33,7 @@ namespace Il2CppRewired
                     // The field's byte offset is looked up on every access and added to the
                     // object's base address. The read width (here a pointer) must match the native
                     // field's type.
-                    var intPtr2 = ((IntPtr)((byte*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IxSXGAyGaPjTUIikKfAhMaYkWWSO));
+                    var intPtr2 = ((IntPtr)((byte*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Parent));
                     var intPtr3 = *(IntPtr*)intPtr2;
                     // A zero native pointer becomes null; any other value is wrapped as an
                     // IControllerTemplate.
@@ -43,7 +43,7 @@ namespace Il2CppRewired
                 set
                 {
                     var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var intPtr2 = ((IntPtr)((byte*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IxSXGAyGaPjTUIikKfAhMaYkWWSO));
+                    var intPtr2 = ((IntPtr)((byte*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Parent));
                     // The non-throwing conversion is used so that assigning null stores a zero
                     // pointer and clears the parent.
                     var intPtr3 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
@@ -59,14 +59,14 @@ namespace Il2CppRewired
                 get
                 {
                     var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var intPtr2 = ((IntPtr)((byte*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aNKgpGcjcHcaSYnXVDHTivuvoLixA));
+                    var intPtr2 = ((IntPtr)((byte*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementId));
                     return *(int*)intPtr2;
                 }
 
                 set
                 {
                     var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var intPtr2 = ((IntPtr)((byte*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aNKgpGcjcHcaSYnXVDHTivuvoLixA));
+                    var intPtr2 = ((IntPtr)((byte*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementId));
                     *(int*)intPtr2 = value;
                 }
             }
@@ -76,7 +76,7 @@ namespace Il2CppRewired
                 get
                 {
                     var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var intPtr2 = ((IntPtr)((byte*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NlJtXhAcLzjlfGojTnhmaoRKsKwlb));
+                    var intPtr2 = ((IntPtr)((byte*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Label));
                     var intPtr3 = *(IntPtr*)intPtr2;
                     // The native string is converted into a new managed string on each read, so
                     // changes to the managed copy do not reach native memory.
@@ -86,7 +86,7 @@ namespace Il2CppRewired
                 set
                 {
                     var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var intPtr2 = ((IntPtr)((byte*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NlJtXhAcLzjlfGojTnhmaoRKsKwlb));
+                    var intPtr2 = ((IntPtr)((byte*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Label));
                     // Each set allocates a new native string from the managed value, then stores
                     // it with the write barrier like any other reference.
                     var intPtr3 = IL2CPP.ManagedStringToIl2Cpp(value);
@@ -99,7 +99,7 @@ namespace Il2CppRewired
                 get
                 {
                     var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var intPtr2 = ((IntPtr)((byte*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tYdKtnrskAUlDQOGdxwAKMRajiXH));
+                    var intPtr2 = ((IntPtr)((byte*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementType));
                     // The enum is read raw at the size of its managed underlying type, which has
                     // to match the native field's width.
                     return *(ControllerTemplateElementType*)intPtr2;
@@ -108,7 +108,7 @@ namespace Il2CppRewired
                 set
                 {
                     var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    var intPtr2 = ((IntPtr)((byte*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tYdKtnrskAUlDQOGdxwAKMRajiXH));
+                    var intPtr2 = ((IntPtr)((byte*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementType));
                     *(ControllerTemplateElementType*)intPtr2 = value;
                 }
             }
@@ -272,7 +272,7 @@ namespace Il2CppRewired
 
             private static readonly IntPtr NativeMethodInfoPtr_get_exists3_Public_Virtual_get_Boolean_0;
 
-            public override unsafe bool exists3
+            public override unsafe bool exists
             {
                 [CallerCount(0)]
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 686636, XrefRangeEnd = 686641, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -280,7 +280,7 @@ namespace Il2CppRewired
                 {
                     var exc = IntPtr.Zero;
                     // The override is still resolved per object, so a native subclass that
-                    // overrides exists3 again is honoured.
+                    // overrides exists again is honoured.
                     var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_exists3_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -296,15 +296,15 @@ namespace Il2CppRewired
 
             private static readonly IntPtr NativeFieldInfoPtr_GlRKmukdmadHMdtdjAwTFntJLYjq;
 
-            private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_String_String_String_ControllerTemplateElementType_rQIiLnRMWAdZecogKwdByeFbqMBu_IList_1_ulmMlVFjPStvsJABScPshZqbgOOeA_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_String_String_String_ControllerTemplateElementType_ElementOptions_IList_1_AxisElementTarget_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_fnqtwQdJsOfhEClcpbMqQXSLUegn_Public_get_Single_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_Sensitivity_Public_get_Single_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_NKdGDKcRZOwSSBqxlpjuBZtejPXQ_Public_get_Single_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_DeadZone_Public_get_Single_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_aMpLOViygvPhYshXHVBWXqwgMhRm_Public_get_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_IsHidden_Public_get_Boolean_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_ncwCwuhSgMeJjcybPHVlGSWqPWIdb_Public_get_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_IsLocked_Public_get_Boolean_0;
 
             /// <summary>
             /// Handles for the explicit IControllerTemplateAxis implementations. They are private

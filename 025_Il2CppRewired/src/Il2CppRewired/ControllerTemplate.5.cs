@@ -50,7 +50,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			NativeMethodInfoPtr_GetElementTargets_Public_Virtual_Int32_ControllerElementTarget_byref_IList_1_ControllerTemplateElementTarget_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664532);
 		}
 
-		public override unsafe bool nPfhibjvXaMkXthjVDZYNnQQIUBr
+		public override unsafe bool exists
 		{
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 686967, XrefRangeEnd = 686971, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -75,7 +75,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			}
 		}
 
-		public override unsafe IControllerTemplateElementSource RcELCMDqCYmheffVZAtAhfrRJULu
+		public override unsafe IControllerTemplateElementSource source
 		{
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 686971, XrefRangeEnd = 686977, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -92,7 +92,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			}
 		}
 
-		public override unsafe int vJIWxBmmAVSyvaEuLJAjqFfhHahu
+		public override unsafe int elementCount
 		{
 			[CallerCount(9)]
 			[CachedScanResults(RefRangeStart = 18661, RefRangeEnd = 18670, XrefRangeStart = 18661, XrefRangeEnd = 18670, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -292,15 +292,15 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 
 	public partial class ControllerInputState : ControllerElement
 	{
-		private static readonly nint NativeFirstStaticFieldPtr;
+		private static readonly nint NativeFieldInfoPtr_fqMXtonYnLWsHkZboQGZZPPJHRIB;
 
 		private static readonly nint NativeSecondStaticFieldPtr;
 
-		private static readonly nint NativeThirdStaticFieldPtr;
+		private static readonly nint NativeFieldInfoPtr_KEamAcYsmBZQCXPBuMHvfGwyDadn;
 
-		private static readonly nint NativeFourthStaticFieldPtr;
+		private static readonly nint NativeFieldInfoPtr_tRuGiUAksOKftpWfliUZsoaeExOj;
 
-		private static readonly nint NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_String_ControllerTemplateElementType_Il2CppReferenceArray_1_TemplateElement_0;
+		private static readonly nint NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_String_ControllerTemplateElementType_Il2CppReferenceArray_1_NgwnPpuzeKBfubxmkegOtXixGONr_0;
 
 		private static readonly nint NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector3_0;
 

@@ -375,21 +375,21 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 
 	public sealed partial class JoystickInput : ControllerElement
 	{
-		private static readonly nint firstFieldPtr;
+		private static readonly nint NativeFieldInfoPtr_vWputeFnwvBuKGDvEtEKxSOTGfnVA;
 
 		private static readonly nint pollRateFieldPtr;
 
-		private static readonly nint thirdFieldPtr;
+		private static readonly nint NativeFieldInfoPtr_ExzRgYHoDHmPHPNtmMSYWpdQEczJA;
 
-		private static readonly nint fourthFieldPtr;
+		private static readonly nint NativeFieldInfoPtr_kELjovHYWDgEVODvmkmsDawAuDFmA;
 
 		private static readonly nint repeatDelayFieldPtr;
 
-		private static readonly nint priorityFieldPtr;
+		private static readonly nint NativeFieldInfoPtr_tRuGiUAksOKftpWfliUZsoaeExOj;
 
-		private static readonly nint NativeMethodInfoPtr__ctor_Private_Void_IControllerTemplate_Int32_String_Il2CppReferenceArray_1_TemplateElement_0;
+		private static readonly nint NativeMethodInfoPtr__ctor_Private_Void_IControllerTemplate_Int32_String_Il2CppReferenceArray_1_NgwnPpuzeKBfubxmkegOtXixGONr_0;
 
-		private static readonly nint NativeMethodInfoPtr__ctor_Internal_Void_IControllerTemplate_Int32_String_Identifiers_0;
+		private static readonly nint NativeMethodInfoPtr__ctor_Internal_Void_IControllerTemplate_Int32_String_ZShFEwxEfhnueXZjKLaXVjSXDJkS_ZShFEwxEfhnueXZjKLaXVjSXDJkS_ZShFEwxEfhnueXZjKLaXVjSXDJkS_ZShFEwxEfhnueXZjKLaXVjSXDJkS_ZShFEwxEfhnueXZjKLaXVjSXDJkS_0;
 
 		private static readonly nint NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector2_0;
 

@@ -21,7 +21,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_vWputeFnwvBuKGDvEtEKxSOTGfnVA, &value);
+                IL2CPP.il2cpp_field_static_get_value(staticIntOnePtr, &value);
                 return value;
             }
         }
@@ -51,7 +51,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_gwVDhcjEKRPEaDozffOlPIZnXHreA, &value);
+                IL2CPP.il2cpp_field_static_get_value(staticIntFourPtr, &value);
                 return value;
             }
         }
@@ -61,7 +61,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ExzRgYHoDHmPHPNtmMSYWpdQEczJA, &value);
+                IL2CPP.il2cpp_field_static_get_value(staticIntFivePtr, &value);
                 return value;
             }
         }
@@ -71,7 +71,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_qLZiScAtjvNCwCcvuHWfYaSupCxD, &value);
+                IL2CPP.il2cpp_field_static_get_value(staticIntSixPtr, &value);
                 return value;
             }
         }
@@ -81,7 +81,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_kELjovHYWDgEVODvmkmsDawAuDFmA, &value);
+                IL2CPP.il2cpp_field_static_get_value(staticIntSevenPtr, &value);
                 return value;
             }
         }
@@ -104,7 +104,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_tRuGiUAksOKftpWfliUZsoaeExOj, &value);
+                IL2CPP.il2cpp_field_static_get_value(sharedValuePtr, &value);
                 return value;
             }
         }

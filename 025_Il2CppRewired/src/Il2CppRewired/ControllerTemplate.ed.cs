@@ -228,9 +228,9 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			// later invokes see initialized native static state.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr);
 			// Field lookups use the native member names exactly as written here.
-			NativeFieldInfoPtr_Template = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, "ctdBXCHdrcSrvAXamZyyJEgpDVpq");
-			NativeFieldInfoPtr_Name = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, "CZRxtULUUxbrDDLSiBJkCMaPXlsTA");
-			NativeFieldInfoPtr_Description = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, "GlRKmukdmadHMdtdjAwTFntJLYjq");
+			NativeFieldInfoPtr_ctdBXCHdrcSrvAXamZyyJEgpDVpq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, "ctdBXCHdrcSrvAXamZyyJEgpDVpq");
+			NativeFieldInfoPtr_CZRxtULUUxbrDDLSiBJkCMaPXlsTA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, "CZRxtULUUxbrDDLSiBJkCMaPXlsTA");
+			NativeFieldInfoPtr_GlRKmukdmadHMdtdjAwTFntJLYjq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, "GlRKmukdmadHMdtdjAwTFntJLYjq");
 			// Methods are found by metadata token rather than by name. Each token belongs to one
 			// native method, so a token must stay paired with the pointer it is stored in;
 			// swapping two would make a getter call the wrong native member.
@@ -259,7 +259,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			NativeMethodInfoPtr_GetElementTargets_Public_Virtual_Int32_ControllerElementTarget_byref_IList_1_ControllerTemplateElementTarget_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664519);
 			NativeMethodInfoPtr_get_AsAxis_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664520);
 			NativeMethodInfoPtr_get_AsButton_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664521);
-			NativeMethodInfoPtr_MatchesTarget_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664522);
+			NativeMethodInfoPtr_drISVwWPabEEYMQQvARdopmBwJdE_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, 100664522);
 		}
 	}
 }

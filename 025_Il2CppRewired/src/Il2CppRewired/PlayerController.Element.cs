@@ -19,6 +19,23 @@ namespace Il2CppRewired
             public Element(IntPtr pointer) : base(pointer)
             {
             }
+
+            /// <summary>
+            /// Proxy of the native class ElementState nested in Element: one element's state snapshot, held in
+            /// PlayerController's list. Only the class pointer is resolved here.
+            /// </summary>
+            public partial class ElementState : Il2CppSystem.Object
+            {
+                static ElementState()
+                {
+                    Il2CppClassPointerStore<ElementState>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerController.Element>.NativeClassPtr, "ElementState");
+                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ElementState>.NativeClassPtr);
+                }
+
+                public ElementState(IntPtr pointer) : base(pointer)
+                {
+                }
+            }
         }
     }
 }

@@ -369,6 +369,10 @@ public partial class PlayerController : Il2CppSystem.Object
 		NativeMethodInfoPtr_FindIndex_Internal_Static_Int32_IList_1___Predicate_1___Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, 100664884);
 	}
 
+	public PlayerController(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	/// <summary>
 	/// Allocates the native object first through the chained constructor, then runs the native
 	/// constructor on it with the definition as the only argument.

@@ -118,12 +118,23 @@ namespace Il2CppRewired.Data
 
             public sealed partial class EditorMapHolder : Il2CppSystem.Object
             {
+                private static readonly IntPtr NativeFieldInfoPtr_uUDWeKmczAgJRUFlSzXZVCLdEKvb;
+
+                static EditorMapHolder()
+                {
+                    Il2CppClassPointerStore<EditorMapHolder>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Records>.NativeClassPtr, "EditorMapHolder");
+                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EditorMapHolder>.NativeClassPtr);
+                    NativeFieldInfoPtr_uUDWeKmczAgJRUFlSzXZVCLdEKvb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EditorMapHolder>.NativeClassPtr, "uUDWeKmczAgJRUFlSzXZVCLdEKvb");
+                }
+
+                public EditorMapHolder(IntPtr pointer) : base(pointer)
+                {
+                }
+
                 public unsafe ControllerMap_Editor EditorMap
                 {
                     get
                     {
-                        // This field handle is declared in another part of the partial class and
-                        // must be initialized before this getter runs.
                         IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uUDWeKmczAgJRUFlSzXZVCLdEKvb);
                         IntPtr value = *(IntPtr*)fieldAddress;
                         return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<ControllerMap_Editor>(value);

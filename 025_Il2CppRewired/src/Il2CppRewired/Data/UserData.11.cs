@@ -9,6 +9,19 @@ namespace Il2CppRewired.Data
         {
             public sealed partial class RecordCollection : Il2CppSystem.Object
             {
+                private static readonly IntPtr nativeItemsFieldPtr;
+
+                static RecordCollection()
+                {
+                    Il2CppInterop.Runtime.Il2CppClassPointerStore<RecordCollection>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Records>.NativeClassPtr, "RecordCollection");
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<RecordCollection>.NativeClassPtr);
+                    nativeItemsFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RecordCollection>.NativeClassPtr, "Items");
+                }
+
+                public RecordCollection(IntPtr pointer) : base(pointer)
+                {
+                }
+
                 public unsafe Group<ControllerMapLayoutManager_RuleSet_Editor> Items
                 {
                     get

@@ -15,7 +15,7 @@ namespace Il2CppRewired.Data
 				{
 					get
 					{
-						nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sTIhPNUCOXeJEDXYNGlzupMYUpQD);
+						nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeReferenceFieldPtr);
 						nint objectPointer = *(nint*)fieldAddress;
 						// A zero pointer means the native field is empty and maps to null.
 						// Otherwise the object pool hands back a wrapper for that native object.
@@ -28,7 +28,7 @@ namespace Il2CppRewired.Data
 						// collector records the new reference. A plain pointer write could let it
 						// free or move the referenced object unseen. A null value stores a zero
 						// pointer and clears the field.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(objectAddress, objectAddress + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sTIhPNUCOXeJEDXYNGlzupMYUpQD), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(objectAddress, objectAddress + (int)IL2CPP.il2cpp_field_get_offset(nativeReferenceFieldPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 			}

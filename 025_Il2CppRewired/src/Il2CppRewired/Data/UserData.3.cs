@@ -19,7 +19,7 @@ public sealed partial class UserData : Il2CppSystem.Object
                     // cached, so the object's layout is read at call time. The base pointer comes
                     // from the NotNull conversion, which throws if this wrapper has no native
                     // object.
-                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XmPUiEzMLYcRSFRGhRMxEMyzHfVjb));
+                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldPtr8));
                     nint objectPtr = *(nint*)fieldAddress;
                     // A zero slot means the native field holds null and maps to C# null; any other
                     // pointer goes through the object pool, so the same native list may come back
@@ -33,7 +33,7 @@ public sealed partial class UserData : Il2CppSystem.Object
                     // write, so the runtime's collector learns of the new reference. Writing the
                     // slot directly could let it miss the new object. Passing null stores zero,
                     // because this conversion is not the NotNull form.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XmPUiEzMLYcRSFRGhRMxEMyzHfVjb)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldPtr8)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -44,7 +44,7 @@ public sealed partial class UserData : Il2CppSystem.Object
                     // Same read pattern as the list fields, but the slot holds a delegate from
                     // controller type to binding list; it is returned as stored and not invoked
                     // here.
-                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MmQBBugcWnMWhqTTdceugHeXUpNRA));
+                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldPtr9));
                     nint objectPtr = *(nint*)fieldAddress;
                     return objectPtr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<ControllerType, Il2CppSystem.Collections.Generic.List<ActionBinding>>>(objectPtr);
                 }
@@ -54,7 +54,7 @@ public sealed partial class UserData : Il2CppSystem.Object
                     // Replacing this delegate changes which list a controller type resolves to for
                     // any native code that calls it; the write barrier rule above applies here
                     // too.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MmQBBugcWnMWhqTTdceugHeXUpNRA)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldPtr9)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -62,14 +62,14 @@ public sealed partial class UserData : Il2CppSystem.Object
             {
                 get
                 {
-                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qcvhYrEZKarOPKHgjBSsEysvwYBrA));
+                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldPtr10));
                     nint objectPtr = *(nint*)fieldAddress;
                     return objectPtr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ActionBinding>>(objectPtr);
                 }
                 set
                 {
                     nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qcvhYrEZKarOPKHgjBSsEysvwYBrA)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldPtr10)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -92,14 +92,14 @@ public sealed partial class UserData : Il2CppSystem.Object
             {
                 get
                 {
-                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eDlPZeumYQvXNYdlAbCsKoJGiGHgA));
+                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldPtr12));
                     nint objectPtr = *(nint*)fieldAddress;
                     return objectPtr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ActionBinding>>(objectPtr);
                 }
                 set
                 {
                     nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eDlPZeumYQvXNYdlAbCsKoJGiGHgA)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldPtr12)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -107,14 +107,14 @@ public sealed partial class UserData : Il2CppSystem.Object
             {
                 get
                 {
-                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yLRGhrfbomYsauQzqlbJySKnBTuD));
+                    nint fieldAddress = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldPtr13));
                     nint objectPtr = *(nint*)fieldAddress;
                     return objectPtr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ActionBinding>>(objectPtr);
                 }
                 set
                 {
                     nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yLRGhrfbomYsauQzqlbJySKnBTuD)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldPtr13)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

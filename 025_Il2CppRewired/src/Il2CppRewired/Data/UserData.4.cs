@@ -252,13 +252,13 @@ public sealed partial class UserData : Il2CppSystem.Object
 		{
 			private static readonly nint currentMappingFieldPtr;
 
-			private static readonly nint secondMappingFieldPtr;
+			private static readonly nint NativeFieldInfoPtr_sXPGLiJYIYRLseWajXREbhCJFwPeb;
 
 			private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
-			private static readonly nint firstCheckMethodPtr;
+			private static readonly nint NativeMethodInfoPtr_QXOyywEwoKdaRxSeykUQcmjsUcRJ_Internal_Boolean_JlnwwsugohSPIReZtasNBrVJrPYTA_0;
 
-			private static readonly nint secondCheckMethodPtr;
+			private static readonly nint NativeMethodInfoPtr_hXKgvcfaqwkadMNsXwVmqWARlVHMA_Internal_Boolean_JlnwwsugohSPIReZtasNBrVJrPYTA_0;
 		}
 	}
 }

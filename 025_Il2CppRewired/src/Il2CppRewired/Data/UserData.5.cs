@@ -272,8 +272,8 @@ namespace Il2CppRewired.Data
 				private static readonly IntPtr validateMethodPtr;
 
 				/// <summary>
-				/// Only the index and target field handles are resolved here; no property reads or
-				/// writes them.
+				/// Only the index and target field handles are resolved here; the Index and Target
+				/// properties read and write through them.
 				/// </summary>
 				static ControllerEntry()
 				{

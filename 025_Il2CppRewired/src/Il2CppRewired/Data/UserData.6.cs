@@ -25,12 +25,12 @@ public sealed partial class UserData : Il2CppSystem.Object
                     // not cached, so the read follows whatever layout the running game reports.
                     // Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native object
                     // behind it.
-                    nint liteRuntimeOffset = (nint)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppRewired.Data.UserData.Records.ControllerEntry.NativeFieldInfoPtr_soZCfUSrRmusHPQICkkpAjrltRNG));
+                    nint liteRuntimeOffset = (nint)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppRewired.Data.UserData.Records.ControllerEntry.indexFieldPtr));
                     return *(int*)(void*)liteRuntimeOffset;
                 }
                 set
                 {
-                    *(int*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppRewired.Data.UserData.Records.ControllerEntry.NativeFieldInfoPtr_soZCfUSrRmusHPQICkkpAjrltRNG)) = value;
+                    *(int*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppRewired.Data.UserData.Records.ControllerEntry.indexFieldPtr)) = value;
                 }
             }
 
@@ -38,7 +38,7 @@ public sealed partial class UserData : Il2CppSystem.Object
             {
                 get
                 {
-                    nint liteRuntimeOffset = (nint)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppRewired.Data.UserData.Records.ControllerEntry.NativeFieldInfoPtr_JVewrAmgwsGzoGPPyVmTHPhgDhtJ));
+                    nint liteRuntimeOffset = (nint)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppRewired.Data.UserData.Records.ControllerEntry.targetFieldPtr));
                     IntPtr objectPointer = *(IntPtr*)(void*)liteRuntimeOffset;
                     // A zero pointer in the field comes back as C# null. Otherwise
                     // Il2CppObjectPool hands out a managed wrapper for the native object, so
@@ -52,7 +52,7 @@ public sealed partial class UserData : Il2CppSystem.Object
                     // pointer store so the IL2CPP garbage collector sees the new reference; a
                     // plain store could let the referenced object be collected while still in use.
                     // A null value stores a zero pointer.
-                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((byte*)(void*)value2 + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppRewired.Data.UserData.Records.ControllerEntry.NativeFieldInfoPtr_JVewrAmgwsGzoGPPyVmTHPhgDhtJ)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((byte*)(void*)value2 + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppRewired.Data.UserData.Records.ControllerEntry.targetFieldPtr)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
                 }
             }
         }

@@ -275,13 +275,13 @@ public sealed partial class UserData : Il2CppSystem.Object
 
         public sealed partial class CategoryMap : Il2CppSystem.Object
         {
-            private static readonly IntPtr NativeFieldInfoPtr_Category;
+            private static readonly IntPtr NativeFieldInfoPtr_SmBQavOkikkRCIIGdzMivJZhCeCFA;
 
             private static readonly IntPtr fieldInfoEntries;
 
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-            private static readonly IntPtr NativeMethodInfoPtr_SelectCategory_Internal_InputMapCategory_Group_1_InputMapCategory_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ncDfDhqIePJGoSKhncqbMYvCkQbt_Internal_InputMapCategory_eDohRDumNnnbtDCGMtsnmenpYQaH_1_InputMapCategory_0;
         }
     }
 }

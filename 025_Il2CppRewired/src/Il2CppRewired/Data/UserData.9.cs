@@ -25,7 +25,7 @@ public sealed partial class UserData : Il2CppSystem.Object
                 // single reference argument.
                 nint* b = stackalloc nint[1];
                 *b = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(A_1);
-                nint c = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_aGGNXtAgqCVaNRIINHJfOVbAcDteA_Internal_ControllerMap_Editor_eDohRDumNnnbtDCGMtsnmenpYQaH_1_ControllerMap_Editor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, out a);
+                nint c = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEditorMap, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, out a);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(a);
                 nint d = c;
                 // A zero result means the native call returned null. It is passed through as null
@@ -72,7 +72,7 @@ public sealed partial class UserData : Il2CppSystem.Object
             {
                 get
                 {
-                    nint a = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BBraluLnLhhiyBwMLrhVIjPLItle));
+                    nint a = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(profileFieldInfoPtr));
                     nint b = *(nint*)a;
                     return (b != 0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Records.BindingTables>(b) : null;
                 }
@@ -81,7 +81,7 @@ public sealed partial class UserData : Il2CppSystem.Object
                     nint a = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Uses the same barrier rule as Items. The reference must be registered with
                     // the native collector, not poked in directly.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(a, (nint)((byte*)a + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BBraluLnLhhiyBwMLrhVIjPLItle)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(a, (nint)((byte*)a + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(profileFieldInfoPtr)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             #endregion

@@ -180,6 +180,17 @@ public sealed partial class UserData : Il2CppSystem.Object
         {
         }
 
+        private sealed class MethodInfoStoreGeneric_ApplyRemap<T>
+        {
+            internal static nint Pointer;
+
+            static MethodInfoStoreGeneric_ApplyRemap()
+            {
+                // One native instantiation of the generic ApplyRemap per closed T, cached here.
+                Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ApplyRemap, Il2CppInterop.Runtime.Il2CppClassPointerStore<UserData.Records>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            }
+        }
+
         public class ActionBinding : Il2CppSystem.Object
         {
             private static readonly nint NativeFieldInfoPtr_OriginalId;
