@@ -32,4 +32,16 @@ public unsafe class Part025PlayerTests
         helper.State = group;
         Assert.Equal(group.Pointer, helper.State.Pointer);
     }
+
+    [Fact]
+    public void HatHandsBackItsDirectionButton()
+    {
+        // Hat's getters call through Hat's own handles, resolved under Controller's class.
+        var hat = new Controller.Hat(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr));
+        var up = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr);
+        IntPtr seen = IntPtr.Zero;
+        NativeHost.SetBody(NativeHost.Method<Controller.Hat>("get_buttonUp"), (self, args) => { seen = self; return up; });
+        Assert.Equal(up, hat.buttonUp.Pointer);
+        Assert.Equal(hat.Pointer, seen);
+    }
 }
