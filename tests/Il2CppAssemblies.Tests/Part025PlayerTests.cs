@@ -44,4 +44,27 @@ public unsafe class Part025PlayerTests
         Assert.Equal(up, hat.buttonUp.Pointer);
         Assert.Equal(hat.Pointer, seen);
     }
+
+    [Fact]
+    public void UserDataKeepsItsCountersAndRemapsThroughTheGenericNativeMethod()
+    {
+        var data = new Il2CppRewired.Data.UserData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppRewired.Data.UserData>.NativeClassPtr));
+        data.keyboardMapIdCounter = 7;
+        data.mouseMapIdCounter = 2;
+        Assert.Equal(7, data.keyboardMapIdCounter);
+
+        // ApplyRemap<T> runs the native generic method closed over T.
+        var source = new Il2CppSystem.Collections.Generic.IList<InputAction>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.IList<InputAction>>.NativeClassPtr));
+        var target = new Il2CppSystem.Collections.Generic.IList<InputAction>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.IList<InputAction>>.NativeClassPtr));
+        IntPtr seenSource = IntPtr.Zero, seenTarget = IntPtr.Zero;
+        NativeHost.SetBody(NativeHost.Method<Il2CppRewired.Data.UserData.Records>("ApplyRemap"), (self, args) =>
+        {
+            seenSource = (IntPtr)args[0];
+            seenTarget = (IntPtr)args[1];
+            return IntPtr.Zero;
+        });
+        Il2CppRewired.Data.UserData.Records.ApplyRemap(source, target, null, null);
+        Assert.Equal(source.Pointer, seenSource);
+        Assert.Equal(target.Pointer, seenTarget);
+    }
 }

@@ -20,24 +20,24 @@ public sealed partial class UserData : Il2CppSystem.Object {
             // The int is read in place from the native object. The getter and setter share one
             // field handle, so they always touch the same slot.
             get {
-                return *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_soZCfUSrRmusHPQICkkpAjrltRNG));
+                return *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Start));
             }
             set {
-                *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_soZCfUSrRmusHPQICkkpAjrltRNG)) = value;
+                *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Start)) = value;
             }
         }
         public unsafe int End {
             // Same direct-memory pattern as Start, but through its own field handle.
             get {
-                return *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KEFvcvIDVOZzEvtyFpHAKqLyqlol));
+                return *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_End));
             }
             set {
-                *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KEFvcvIDVOZzEvtyFpHAKqLyqlol)) = value;
+                *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_End)) = value;
             }
         }
         public unsafe IEnumerator<int> Source {
             get {
-                IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ByoHNqCnBIlryvJKgibhRQproOEH));
+                IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Source));
                 // A zero field maps to null. Any other value is wrapped through the object pool,
                 // so the same native object yields the same managed wrapper.
                 return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<IEnumerator<int>>(intPtr);
@@ -47,7 +47,7 @@ public sealed partial class UserData : Il2CppSystem.Object {
                 // The reference is stored through the GC write barrier rather than by a raw
                 // pointer write. Without the barrier the collector might not see the new reference
                 // and could free or move the target.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ByoHNqCnBIlryvJKgibhRQproOEH)), (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value)));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Source)), (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value)));
             }
         }
     }
