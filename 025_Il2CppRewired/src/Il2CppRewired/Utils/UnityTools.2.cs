@@ -107,7 +107,7 @@ namespace Il2CppRewired.Utils
             nint exception = default;
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kgOFBDzRHHNJaGfTkyzbLFkPEQYf_Internal_Static_ButtonStateFlags_String_0, 0, (void**)args, out exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNamedButtonState_Internal_Static_ButtonStateFlags_String_0, 0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(ButtonStateFlags*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -128,7 +128,7 @@ namespace Il2CppRewired.Utils
             get
             {
                 UnityTools.UnityVersion value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_VRpsIUbszAsCcHjEVwnxEmVWpIAc, &value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Version, &value);
                 return value;
             }
         }
@@ -141,13 +141,13 @@ namespace Il2CppRewired.Utils
             get
             {
                 nint pointer;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_sXJJJVvehsmrspNbpdKUUgqDGeqB, &pointer);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_VersionInfo, &pointer);
                 return pointer == 0 ? null : Il2CppObjectPool.Get<UnityTools.UnityVersionClass>(pointer);
             }
             set
             {
                 // Writing null stores a zero pointer into the native static field.
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_sXJJJVvehsmrspNbpdKUUgqDGeqB, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_VersionInfo, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -156,7 +156,7 @@ namespace Il2CppRewired.Utils
             get
             {
                 UnityTools.UnityVersion value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ATwDDvcapKmTBcmiKUpmkgtgdHDXb, &value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_RuntimeVersion, &value);
                 return value;
             }
         }
@@ -170,14 +170,14 @@ namespace Il2CppRewired.Utils
             get
             {
                 nint pointer;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_cHEsazkdJXHfUxLFYKoCfWQltnGj, &pointer);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PlatformName, &pointer);
                 return IL2CPP.Il2CppStringToManaged(pointer);
             }
             set
             {
                 // The setter allocates a new native string and stores its pointer in the static
                 // field.
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_cHEsazkdJXHfUxLFYKoCfWQltnGj, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_PlatformName, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -190,7 +190,7 @@ namespace Il2CppRewired.Utils
             get
             {
                 Il2CppRewired.Platforms.Platform value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_nAmAJlJHSICaXuXOianPvKSIDXnlA, &value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CurrentPlatform, &value);
                 return value;
             }
         }
@@ -200,7 +200,7 @@ namespace Il2CppRewired.Utils
             get
             {
                 Il2CppRewired.Platforms.EditorPlatform value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OKKdjNdObzpdPJEISWvRiFNGSQle, &value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CurrentEditorPlatform, &value);
                 return value;
             }
         }
@@ -210,7 +210,7 @@ namespace Il2CppRewired.Utils
             get
             {
                 bool value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_kUZOuFRuoNQUKYFzmTnPfetzEerG, &value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IsEditor, &value);
                 return value;
             }
         }
@@ -220,7 +220,7 @@ namespace Il2CppRewired.Utils
             get
             {
                 bool value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_QDUCsjaQGxneYTzcEHRdoSplEEVcb, &value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IsWebplayer, &value);
                 return value;
             }
         }
@@ -230,7 +230,7 @@ namespace Il2CppRewired.Utils
             get
             {
                 bool value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_NyBWjmLgiXbCcDwydnMoLCMfqYhLA, &value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IsMobile, &value);
                 return value;
             }
         }
@@ -240,7 +240,7 @@ namespace Il2CppRewired.Utils
             get
             {
                 Il2CppRewired.Platforms.WebplayerPlatform value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_aVHdckRHnnpRJzmyoxRIkheihnbL, &value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CurrentWebplayerPlatform, &value);
                 return value;
             }
         }
@@ -250,7 +250,7 @@ namespace Il2CppRewired.Utils
             get
             {
                 bool value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ZNqPHtzFpKEoejYSzrjaekdluYJSA, &value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IsStandalone, &value);
                 return value;
             }
         }
@@ -260,7 +260,7 @@ namespace Il2CppRewired.Utils
             get
             {
                 bool value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_StIVzozzQjluuTVVFsijVKdWjkki, &value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IsAndroid, &value);
                 return value;
             }
         }
@@ -270,7 +270,7 @@ namespace Il2CppRewired.Utils
             get
             {
                 bool value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MJyNXpPhdQqELQnVCPcUWGgtkFAK, &value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IsIOS, &value);
                 return value;
             }
         }
@@ -280,7 +280,7 @@ namespace Il2CppRewired.Utils
             get
             {
                 bool value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SeKtVoOtEbtomnvaYUMwAwrgvlVk, &value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IsDebugBuild, &value);
                 return value;
             }
         }
@@ -290,7 +290,7 @@ namespace Il2CppRewired.Utils
             get
             {
                 bool value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PafJyGqOKyOfPIkTCxYVGTQjIWxA, &value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IsEditorMode, &value);
                 return value;
             }
         }
@@ -304,7 +304,7 @@ namespace Il2CppRewired.Utils
             get
             {
                 bool value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_svAbBZDlEkfMRWNoYPAjLlKMPBpcA, &value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IsInitialized, &value);
                 return value;
             }
         }
@@ -314,12 +314,12 @@ namespace Il2CppRewired.Utils
             get
             {
                 nint pointer;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_YrPzxbIwSipGincdSAyXpbKMsGf, &pointer);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DeviceName, &pointer);
                 return IL2CPP.Il2CppStringToManaged(pointer);
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_YrPzxbIwSipGincdSAyXpbKMsGf, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_DeviceName, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -328,7 +328,7 @@ namespace Il2CppRewired.Utils
             get
             {
                 Il2CppRewired.Platforms.ScriptingBackend value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_WcNhYElVsxdXYBUDrpCcmpWHSqMIA, &value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ActiveScriptingBackend, &value);
                 return value;
             }
         }
@@ -338,7 +338,7 @@ namespace Il2CppRewired.Utils
             get
             {
                 Il2CppRewired.Platforms.ScriptingAPILevel value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_rGWdfDGDGTSBsKelsVirUGZzETrvA, &value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ApiCompatibilityLevel, &value);
                 return value;
             }
         }
@@ -348,7 +348,7 @@ namespace Il2CppRewired.Utils
             get
             {
                 bool value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_JTgOycwjxgTmemWlePrwdjtXtbln, &value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IsSupported, &value);
                 return value;
             }
         }
@@ -362,12 +362,12 @@ namespace Il2CppRewired.Utils
             get
             {
                 nint pointer;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_eAbEVgSZccsyQShabrHFpYySXTbi, &pointer);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ExternalTools, &pointer);
                 return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppRewired.Utils.Interfaces.IExternalTools>(pointer);
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_eAbEVgSZccsyQShabrHFpYySXTbi, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ExternalTools, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -376,12 +376,12 @@ namespace Il2CppRewired.Utils
             get
             {
                 nint pointer;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_yFJddjkQWMddsslGoIsHJeGlhLSZ, &pointer);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AndroidFallbackHelper, &pointer);
                 return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppRewired.Interfaces.IAndroidFallbackPlatformHelper>(pointer);
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_yFJddjkQWMddsslGoIsHJeGlhLSZ, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_AndroidFallbackHelper, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -390,7 +390,7 @@ namespace Il2CppRewired.Utils
             get
             {
                 bool value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DJkPjFOWHjIpNvFKJjoDXKKDVkfG, &value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IsFallbackEnabled, &value);
                 return value;
             }
         }
