@@ -1,16 +1,15 @@
+using Il2Cpp;
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppCysharp.Threading.Tasks;
-using Rewired.Utils;
 using UnityEngine;
 using UnityEngine.Playables;
-using Utils;
 
 /// <summary>
 /// Only the public field sfxDesc is serialized; properties stay runtime-only.
 /// </summary>
 [Serializable]
-public class AVGSFXBehaviour : PlayableBehaviour
+public partial class AVGSFXBehaviour : PlayableBehaviour
 {
     public string sfxDesc;
 

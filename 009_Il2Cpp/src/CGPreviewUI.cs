@@ -1,3 +1,4 @@
+using Il2Cpp;
 using System.Collections.Generic;
 using Il2CppAnimancer;
 using Il2CppCysharp.Threading.Tasks;

@@ -23,7 +23,25 @@ public class AVGCommand : Command
 		AVGCommand.NativeMethodInfoPtr_get_CanSkip_Public_Virtual_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AVGCommand>.NativeClassPtr, 100677031);
 		AVGCommand.NativeMethodInfoPtr_OnFinish_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AVGCommand>.NativeClassPtr, 100677032);
 		AVGCommand.NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AVGCommand>.NativeClassPtr, 100677033);
+		AVGCommand.NativeFieldInfoPtr_isDone = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AVGCommand>.NativeClassPtr, "isDone");
 	}
+
+	/// <summary>
+	/// Set when the command has done its work, so the sequence may move on.
+	/// </summary>
+	public unsafe bool isDone
+	{
+		get
+		{
+			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AVGCommand.NativeFieldInfoPtr_isDone));
+		}
+		set
+		{
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AVGCommand.NativeFieldInfoPtr_isDone)) = value;
+		}
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_isDone;
 
 	public unsafe override bool CanSkip
 	{

@@ -33,6 +33,7 @@ public class Command : MonoBehaviour
 		Command.NativeMethodInfoPtr_HasReference_Public_Virtual_Boolean_Variable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Command>.NativeClassPtr, false, "HasReference", "System.Boolean", "Fungus.Variable");
 		Command.NativeMethodInfoPtr_IsReorderableArray_Public_Virtual_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Command>.NativeClassPtr, false, "IsReorderableArray", "System.Boolean", "System.String");
 		Command.NativeMethodInfoPtr_ExecuteBlock_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Command>.NativeClassPtr, false, "ExecuteBlock", "System.Void", "System.String");
+		Command.NativeMethodInfoPtr_Finish_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Command>.NativeClassPtr, false, "Finish", "System.Void");
 		Command.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Command>.NativeClassPtr, false, ".ctor", "System.Void");
 	}
 
@@ -142,6 +143,16 @@ public class Command : MonoBehaviour
 		IL2CPP.il2cpp_runtime_invoke(Command.NativeMethodInfoPtr_ExecuteBlock_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
+
+	/// <summary>Ends this command, so its block moves on to the next one.</summary>
+	public unsafe void Finish()
+	{
+		IntPtr exception = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(Command.NativeMethodInfoPtr_Finish_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_Finish_Public_Void_0;
 
 	/// <summary>Runs the method that the object's native class gives for the handle and rethrows a
 	/// native exception.</summary>

@@ -1,9 +1,7 @@
 using Il2CppAnimancer;
 using Il2CppBehaviorDesigner.Runtime;
-using Framework;
+using Il2CppFramework;
 using Il2Cpp;
-using QFSW.QC;
-using Rewired.UI.ControlMapper.UnityUI;
 using UnityEngine;
 using UnityEngine.AI;
 using UnityEngine.Rendering;

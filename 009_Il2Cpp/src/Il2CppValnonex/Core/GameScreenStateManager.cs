@@ -127,6 +127,10 @@ namespace Il2CppValnonex.Core
             InvokeWithoutArguments(NativeMethodInfoPtr__ctor_Public_Void_0);
         }
 
+        public GameScreenStateManager(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 335082, XrefRangeEnd = 335086, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public Il2CppSystem.Collections.IEnumerator LoadConfigIEnumerator()

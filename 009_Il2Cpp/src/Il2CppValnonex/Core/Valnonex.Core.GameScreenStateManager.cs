@@ -13,6 +13,20 @@ namespace Il2CppValnonex.Core
 
         public sealed partial class _SpecialIn_d__41 : Il2CppSystem.ValueType
         {
+            static _SpecialIn_d__41()
+            {
+                Il2CppClassPointerStore<_SpecialIn_d__41>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GameScreenStateManager>.NativeClassPtr, "<SpecialIn>d__41");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_SpecialIn_d__41>.NativeClassPtr);
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SpecialIn_d__41>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SpecialIn_d__41>.NativeClassPtr, "<>u__1");
+            }
+
+            public _SpecialIn_d__41(IntPtr pointer) : base(pointer) { }
+
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
             // Fields
             public unsafe GameScreenStateManager __4__this
             {

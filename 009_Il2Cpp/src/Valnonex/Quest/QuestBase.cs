@@ -1,3 +1,4 @@
+using Il2Cpp;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,3 +1,4 @@
+using Il2Cpp;
 using Il2CppBehaviorDesigner.Runtime;
 
 namespace Il2CppLorriTo.AI.BDCustomization;

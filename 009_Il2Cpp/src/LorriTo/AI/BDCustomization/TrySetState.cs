@@ -1,3 +1,4 @@
+using Il2Cpp;
 using System;
 using Il2CppBehaviorDesigner.Runtime;
 
