@@ -6,7 +6,7 @@ using Il2CppCinemachine;
 using Il2CppDG.Tweening;
 using UnityEngine;
 
-public class BattleClearShot : BaseBehaviour
+public partial class BattleClearShot : BaseBehaviour
 {
 	[SerializeField]
 	private CinemachineClearShot _rootClearShot;

@@ -17,7 +17,7 @@ namespace Il2CppCinemachine
         public CinemachineBrain(IntPtr pointer) : base(pointer) { }
     }
 
-    public class CinemachineVirtualCamera : UnityEngine.MonoBehaviour
+    public partial class CinemachineVirtualCamera : CinemachineVirtualCameraBase
     {
         static CinemachineVirtualCamera()
         {
@@ -27,7 +27,7 @@ namespace Il2CppCinemachine
         public CinemachineVirtualCamera(IntPtr pointer) : base(pointer) { }
     }
 
-    public class CinemachineClearShot : UnityEngine.MonoBehaviour
+    public partial class CinemachineClearShot : CinemachineVirtualCameraBase
     {
         static CinemachineClearShot()
         {
@@ -47,7 +47,7 @@ namespace Il2CppCinemachine
         public CinemachineBasicMultiChannelPerlin(IntPtr pointer) : base(pointer) { }
     }
 
-    public class CinemachineFramingTransposer : UnityEngine.MonoBehaviour
+    public partial class CinemachineFramingTransposer : UnityEngine.MonoBehaviour
     {
         static CinemachineFramingTransposer()
         {
