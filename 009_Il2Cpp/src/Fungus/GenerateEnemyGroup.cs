@@ -1,3 +1,4 @@
+using Il2Cpp;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -36,7 +37,7 @@ namespace Il2CppFungus
         /// </summary>
         public override bool IsWaitForFinish => completeType != CompleteType.Spawned;
 
-        protected override async UniTask Load(FlowchartPreloader externalLoader)
+        public override async UniTask Load(FlowchartPreloader externalLoader)
         {
             // Handlers are attached at load time, before OnExecute, so units spawned by any loaded
             // spawner register in Dic.

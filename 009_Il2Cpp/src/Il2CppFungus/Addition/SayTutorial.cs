@@ -6,7 +6,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppValnonex;
-using Il2CppValnonex.Command;
 using Il2CppValnonex.Database;
 using Il2CppSystem.Collections;
 using UnityEngine;
