@@ -1,3 +1,4 @@
+using Il2Cpp;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -5,7 +6,7 @@ using Il2CppCinemachine;
 using Il2CppDG.Tweening;
 using UnityEngine;
 
-public class BattleClearShot : BaseBehaviour
+public partial class BattleClearShot : BaseBehaviour
 {
 	[SerializeField]
 	private CinemachineClearShot _rootClearShot;

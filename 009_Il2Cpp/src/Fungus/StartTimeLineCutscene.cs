@@ -1,9 +1,9 @@
+using Il2Cpp;
 using Il2CppBehaviorDesigner.Runtime;
 using Il2CppCinemachine;
 using Il2CppCysharp.Threading.Tasks;
 using Il2CppDG.Tweening;
 using Il2CppValnonex.Database;
-using QFSW.QC;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
@@ -37,7 +37,7 @@ namespace Il2CppFungus
         {
             base.OnInit();
         }
-        protected override async UniTask Load(FlowchartPreloader externalLoader)
+        public override async UniTask Load(FlowchartPreloader externalLoader)
         {
             await externalLoader.LoadLabel(onFinishBlock);
         }
@@ -296,7 +296,7 @@ namespace Il2CppFungus
         {
             return isResourceLoaded;
         }
-        protected override IEnumerator _Preload(FlowchartPreloader Preloader)
+        public override IEnumerator _Preload(FlowchartPreloader Preloader)
         {
             var timelineChildDecs = finalActors;
             if (timelineChildDecs != null && timelineChildDecs.Count > 0)

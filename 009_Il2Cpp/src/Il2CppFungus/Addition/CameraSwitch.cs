@@ -2,10 +2,7 @@ using Il2CppFungus;
 using Il2Cpp;
 using Il2CppFungus.Addition;
 using Il2CppValnonex;
-using Il2CppValnonex.Actor;
 using Il2CppValnonex.Database;
-using Il2CppValnonex.Library;
-using Il2CppValnonex.WSEditor;
 using System.Collections;
 using Il2CppSystem.Collections.Generic;
 using System;
@@ -33,16 +30,16 @@ namespace Il2CppFungus.Addition
             return true;
         }
 
-        protected override IEnumerator _Preload(FlowchartPreloader Preloader)
+        public override IEnumerator _Preload(FlowchartPreloader Preloader)
         {
             yield break;
         }
 
-        protected override void OnInit()
+        public override void OnInit()
         {
         }
 
-        protected override void OnExecute()
+        public override void OnExecute()
         {
             //角色模型控制器
             WSModelController[] allModels = WSObject.GetAllByType<WSModelController>();
@@ -101,11 +98,11 @@ namespace Il2CppFungus.Addition
             }
         }
 
-        protected override void OnInterrupt()
+        public override void OnInterrupt()
         {
         }
 
-        protected override void OnFinish()
+        public override void OnFinish()
         {
         }
 
