@@ -37,6 +37,8 @@ public unsafe partial class PlatformInputBridge : global::Il2CppRewired.Platform
             NativeMethodInfoPtr_MatchesController = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.PlatformInputBridge.IInputHandler>.NativeClassPtr, 100669372);
             NativeMethodInfoPtr_FindRecords = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.PlatformInputBridge.IInputHandler>.NativeClassPtr, 100669373);
             NativeMethodInfoPtr_AddRecord = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Il2Cpp.PlatformInputBridge.IInputHandler>.NativeClassPtr, 100669374);
+            // No metadata token is known for this handle, so it is looked up by name.
+            NativeMethodInfoPtr_gRSsmEWxaqufFshpTCLCactKztjAA_Public_Void_BvlENjVxDNwQxgqGkaiRychwVIrk_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::Il2Cpp.PlatformInputBridge.IInputHandler>.NativeClassPtr, false, "gRSsmEWxaqufFshpTCLCactKztjAA", "Void", "BvlENjVxDNwQxgqGkaiRychwVIrk");
         }
 
         // Constructor

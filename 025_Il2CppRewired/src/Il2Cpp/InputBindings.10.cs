@@ -32,13 +32,13 @@ public sealed unsafe partial class InputBindings : Il2CppSystem.Object
                     // Reads straight from native memory: object base pointer plus the field's
                     // runtime offset, reinterpreted as a Vector3. The offset is looked up on every
                     // access, not cached.
-                    return *(UnityEngine.Vector3*)(nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tivyYBselbwznJrpBxsINikwaIMY));
+                    return *(UnityEngine.Vector3*)(nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + IL2CPP.il2cpp_field_get_offset(positionFieldInfoPtr));
                 }
                 // Writes in place into the native object, so the change is seen by native code at
                 // once; no copy is kept on the managed side.
                 set
                 {
-                    *(UnityEngine.Vector3*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tivyYBselbwznJrpBxsINikwaIMY)) = value;
+                    *(UnityEngine.Vector3*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + IL2CPP.il2cpp_field_get_offset(positionFieldInfoPtr)) = value;
                 }
             }
 
@@ -58,11 +58,11 @@ public sealed unsafe partial class InputBindings : Il2CppSystem.Object
             {
                 get
                 {
-                    return *(UnityEngine.Vector3*)(nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UvyoQRJJBMieRHSlQCOOtzNkbVNEA));
+                    return *(UnityEngine.Vector3*)(nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + IL2CPP.il2cpp_field_get_offset(offsetFieldInfoPtr));
                 }
                 set
                 {
-                    *(UnityEngine.Vector3*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UvyoQRJJBMieRHSlQCOOtzNkbVNEA)) = value;
+                    *(UnityEngine.Vector3*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)this) + IL2CPP.il2cpp_field_get_offset(offsetFieldInfoPtr)) = value;
                 }
             }
         }

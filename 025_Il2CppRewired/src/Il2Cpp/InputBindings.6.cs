@@ -219,7 +219,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBindings.NativeFieldInfoPtr_auAgHaVIjzqbCeVYkRHvPvxIlzDU);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBindings.NativeFieldPointer32);
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Il2CppRewired.InputActionSourceData>>(intPtr2);
         }
@@ -228,7 +228,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same write-barrier rule as Settings. Null clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(InputBindings.NativeFieldInfoPtr_auAgHaVIjzqbCeVYkRHvPvxIlzDU), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(InputBindings.NativeFieldPointer32), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -251,12 +251,12 @@ public sealed partial class InputBindings : Il2CppSystem.Object
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         get
         {
-            return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputBindings.NativeFieldInfoPtr_rVEUoxakAREdznrmlsuEziiWyJML));
+            return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputBindings.NativeFieldPointer34));
         }
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
-            *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputBindings.NativeFieldInfoPtr_rVEUoxakAREdznrmlsuEziiWyJML)) = value;
+            *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputBindings.NativeFieldPointer34)) = value;
         }
     }
 
@@ -267,12 +267,12 @@ public sealed partial class InputBindings : Il2CppSystem.Object
         {
             // This returns a copy of the struct. Changing a member of that copy leaves the native
             // field unchanged until the whole value is assigned back.
-            return *(InputBindings.LoopSettingData*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputBindings.NativeFieldInfoPtr_GDHEpMsoaOnayrMAqVbtnDCRLqhc));
+            return *(InputBindings.LoopSettingData*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputBindings.NativeFieldPointer35));
         }
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
-            *(InputBindings.LoopSettingData*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputBindings.NativeFieldInfoPtr_GDHEpMsoaOnayrMAqVbtnDCRLqhc)) = value;
+            *(InputBindings.LoopSettingData*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(InputBindings.NativeFieldPointer35)) = value;
         }
     }
 
@@ -284,7 +284,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
             IntPtr intPtr = default(IntPtr);
             // The static value is copied into a local pointer. Zero means no instance is set, and
             // null is returned.
-            IL2CPP.il2cpp_field_static_get_value(InputBindings.NativeFieldInfoPtr_nQDkYocySdmmcNxcKuIhwUWOWvIm, &intPtr);
+            IL2CPP.il2cpp_field_static_get_value(InputBindings.NativeFieldPointer36, &intPtr);
             IntPtr intPtr2 = intPtr;
             return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<ControllerElementState>(intPtr2);
         }
@@ -292,7 +292,7 @@ public sealed partial class InputBindings : Il2CppSystem.Object
         set
         {
             // A null value stores zero.
-            IL2CPP.il2cpp_field_static_set_value(InputBindings.NativeFieldInfoPtr_nQDkYocySdmmcNxcKuIhwUWOWvIm, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(InputBindings.NativeFieldPointer36, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

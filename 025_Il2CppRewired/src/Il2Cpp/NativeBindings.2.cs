@@ -98,7 +98,7 @@ public partial class NativeBindings : Il2CppSystem.Object
             Platform result = default(Platform);
             // Copies the static field's current value into result. This is read on every access
             // and never cached.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AFqELYYIkztkgjNQPErodbzITvIi, &result);
+            IL2CPP.il2cpp_field_static_get_value(FieldInfoPointer1, &result);
             return result;
         }
     }
@@ -109,7 +109,7 @@ public partial class NativeBindings : Il2CppSystem.Object
         {
             int result = default(int);
             // Read on every get, so it reflects the native static field's value at that moment.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_kfeJnuooCpPgniQYVrswONTPnCzF, &result);
+            IL2CPP.il2cpp_field_static_get_value(FieldInfoPointer2, &result);
             return result;
         }
     }

@@ -149,6 +149,11 @@ namespace Il2Cpp
             NativeMethodInfoPtr_NativeMethod52_Public_Static_Int32_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeBindings>.NativeClassPtr, 100669123);
             // The constructor is bound last, by the token following the static methods.
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeBindings>.NativeClassPtr, 100669124);
+            // No metadata tokens are known for these handles, so they are looked up by name.
+            NativeMethodInfoPtr_GbhexxTnOYOfNOHDyKakRZKtMJQd_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBindings>.NativeClassPtr, false, "GbhexxTnOYOfNOHDyKakRZKtMJQd", "Int32");
+            NativeMethodInfoPtr_XKoqOcnrUYFWJOkxPUiGxvBBgcMV_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBindings>.NativeClassPtr, false, "XKoqOcnrUYFWJOkxPUiGxvBBgcMV", "Int32");
+            NativeMethodInfoPtr_dJVjwQINugMiBWHJCcCAWebraAoHA_Public_Static_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBindings>.NativeClassPtr, false, "dJVjwQINugMiBWHJCcCAWebraAoHA", "Int32", "String");
+            NativeMethodInfoPtr_mrkihThKhaBBEethBaFYEZRTtFFe_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBindings>.NativeClassPtr, false, "mrkihThKhaBBEethBaFYEZRTtFFe", "IntPtr");
         }
         
         [CallerCount(1)]

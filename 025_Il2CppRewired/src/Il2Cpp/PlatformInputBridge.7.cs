@@ -41,7 +41,7 @@ public unsafe partial class PlatformInputBridge : Il2CppRewired.PlatformInputMan
             {
                 // Reads the raw object reference stored at the field's offset inside the native
                 // instance; the offset is looked up on every access, not cached.
-                System.IntPtr fieldValue = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_anQfbEzTiItFzFgqiDfeePLkOKGt));
+                System.IntPtr fieldValue = *(System.IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Records));
                 // A zero reference maps to null rather than a wrapper; a non-zero one is resolved
                 // through the object pool, so repeated reads of the same native list can yield the
                 // same wrapper.
@@ -53,7 +53,7 @@ public unsafe partial class PlatformInputBridge : Il2CppRewired.PlatformInputMan
                 // Object references must be stored through the GC write barrier rather than a
                 // plain pointer write, or the collector may miss the new reference and free the
                 // list while it is still held. Assigning null stores zero.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBaseToPtrNotNull, (IntPtr)((byte*)il2CppObjectBaseToPtrNotNull + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_anQfbEzTiItFzFgqiDfeePLkOKGt)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBaseToPtrNotNull, (IntPtr)((byte*)il2CppObjectBaseToPtrNotNull + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Records)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         public unsafe class JoystickRecord : Il2CppSystem.Object
