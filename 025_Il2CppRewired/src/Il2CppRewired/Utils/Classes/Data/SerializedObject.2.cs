@@ -9,6 +9,16 @@ namespace Il2CppRewired.Utils.Classes.Data
     {
 		public partial class ValueGroup : Il2CppSystem.Object
 		{
+			static ValueGroup()
+			{
+				// The native nested name is not known; the class is looked up under its proxy name.
+				Il2CppClassPointerStore<ValueGroup>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SerializedObject>.NativeClassPtr, "ValueGroup");
+			}
+
+			public ValueGroup(IntPtr pointer) : base(pointer)
+			{
+			}
+
 			public partial class ValueEntry : Il2CppSystem.Object
 			{
 				private static readonly IntPtr NativeFieldInfoPtr_DyNliurJzNhmqscZBBJSFhWkRnqOA;
