@@ -17,7 +17,7 @@ namespace Il2Cpp;
 /// and method goes through the native pointer held by the base class, so the native object must
 /// still be alive for any member to work.
 /// </summary>
-public class ConfirmUI : CanvasUIPanel
+public partial class ConfirmUI : CanvasUIPanel
 {
     private static readonly nint NativeFieldInfoPtr_BlurConfig;
     private static readonly nint NativeFieldInfoPtr_optionAAction;
@@ -111,6 +111,7 @@ public class ConfirmUI : CanvasUIPanel
         NativeMethodInfoPtr_OnOptionChoosed_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671597);
         NativeMethodInfoPtr_OnTickboxClicked_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671598);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671599);
+        NativeMethodInfoPtr_get_Instance_Public_Static_get_ConfirmUI_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Instance", "ConfirmUI");
     }
 
     [CallerCount(0)]

@@ -14,7 +14,7 @@ namespace Il2Cpp
     /// read and written at offsets inside the native object, and methods run through
     /// il2cpp_runtime_invoke, with native exceptions rethrown as managed ones.
     /// </summary>
-    public sealed unsafe class MyEnemyController : Il2Cpp.EntityController
+    public sealed unsafe partial class MyEnemyController : Il2Cpp.EntityController
     {
         /// <summary>
         /// Handles filled once by the static constructor. Every accessor below depends on them
@@ -505,6 +505,7 @@ namespace Il2Cpp
             // must match the native names exactly, brackets included.
             NativeFieldInfoPtr__config_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MyEnemyController>.NativeClassPtr, "<config>k__BackingField");
             NativeFieldInfoPtr__mouseEvent_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MyEnemyController>.NativeClassPtr, "<mouseEvent>k__BackingField");
+            NativeFieldInfoPtr_LeftList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MyEnemyController>.NativeClassPtr, "LeftList");
             // Methods are resolved by metadata token rather than by name. The tokens belong to the
             // exact native assembly this was built against, so a rebuilt assembly can shift them.
             NativeMethodInfoPtr_get_GPPer_Public_Virtual_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MyEnemyController>.NativeClassPtr, 100665412);
