@@ -453,7 +453,7 @@ namespace Il2Cpp
                     // Current is generic over T, so the value is converted with
                     // PointerToValueGeneric. The flag marks the pointer as a returned, boxed
                     // object rather than a field address.
-                    return IL2CPP.PointerToValueGeneric<T>(intPtr2, isFieldPointer: false, valueTypeWrapperType: true);
+                    return IL2CPP.PointerToValueGeneric<T>(intPtr2, isFieldPointer: false, valueTypeWouldBeBoxed: true);
                 }
             }
 
@@ -524,7 +524,7 @@ namespace Il2Cpp
                     // Unlike the other field getters, this one passes the field's own address with
                     // isFieldPointer set. PointerToValueGeneric then reads T in place, whether T
                     // is held by reference or by value.
-                    return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: true, valueTypeWrapperType: false);
+                    return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
                 }
             }
 

@@ -48,6 +48,11 @@ public sealed partial class Player : Il2CppSystem.Object
                 internal static readonly IntPtr NativeMethodInfoPtr_VesDQDtjOiELXiMYMAqncZFyyeXWA_Private_Void_0;
                 private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 
+                private static readonly System.IntPtr nativeTotalCountFieldInfoPtr;
+                private static readonly System.IntPtr nativeLastIndexFieldInfoPtr;
+                private static readonly System.IntPtr nativeModeFieldInfoPtr;
+                private static readonly System.IntPtr nativeDepthFieldInfoPtr;
+                private static readonly System.IntPtr nativeReservedFieldInfoPtr;
                 /// <summary>
                 /// Runs once, before any member of this wrapper is first used. Every native call
                 /// below relies on the pointers cached here, so this lookup order must stay as it
@@ -99,6 +104,12 @@ public sealed partial class Player : Il2CppSystem.Object
                     NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3>.NativeClassPtr, 100667856);
                     NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3>.NativeClassPtr, 100667857);
                     NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3>.NativeClassPtr, 100667858);
+                	// Handles that the members read and no lookup set: looked up by the names they carry.
+                	nativeTotalCountFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3>.NativeClassPtr, "TotalCount");
+                	nativeLastIndexFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3>.NativeClassPtr, "LastIndex");
+                	nativeModeFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3>.NativeClassPtr, "Mode");
+                	nativeDepthFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3>.NativeClassPtr, "Depth");
+                	nativeReservedFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator3>.NativeClassPtr, "Reserved");
                 }
 
                 /// <summary>

@@ -19,6 +19,41 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			public sealed partial class ConflictIteratorState : Il2CppSystem.Object
 			{
+				private static readonly System.IntPtr NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc;
+				private static readonly System.IntPtr NativeFieldInfoPtr_ocoXrVRbPsuguLVOJQHunifmdiKL;
+				private static readonly System.IntPtr NativeFieldInfoPtr_zVpQvgIhRdEefMivYyaKUAqQvDmT;
+				private static readonly System.IntPtr NativeFieldInfoPtr_lFcnhoIfNBbtZrqkYbPdaIkPgEhRA;
+				private static readonly System.IntPtr NativeFieldInfoPtr_ulWNJZyyEnulSVWHBNgbhCDfRPIO;
+				private static readonly System.IntPtr NativeFieldInfoPtr_LDsvsUfzphTqhhCPxAqOuxCHffBjA;
+				private static readonly System.IntPtr NativeFieldInfoPtr_aOSWAyKIuigrWLVsCJQQlMJuRMqN;
+				private static readonly System.IntPtr NativeFieldInfoPtr_JhhdMSwnbvJoBarIuwsetzsReere;
+				private static readonly System.IntPtr NativeFieldInfoPtr_FJNDQxjdrJIoOIdWnoBuGEBXhNlS;
+				private static readonly System.IntPtr NativeFieldInfoPtr_ZzYFNPAvyWAxkEEkaTummHdYwOeuB;
+				private static readonly System.IntPtr NativeFieldInfoPtr_cfIwoFLmlxZpRFfdZuwRICjvJDIv;
+				private static readonly System.IntPtr NativeFieldInfoPtr_gSEFcCeHURfptAGNItJNFtHmcbusc;
+
+				private static readonly System.IntPtr ConflictLimitFieldPtr;
+				static ConflictIteratorState()
+				{
+					// The nested class is found under its outer class by its managed name (its native name is not known).
+					Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictIteratorState>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, "ConflictIteratorState");
+					// Handles looked up by the native names they carry.
+					NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictIteratorState>.NativeClassPtr, "peibzyHcjhVqliojFCyNGagiaFDAc");
+					NativeFieldInfoPtr_ocoXrVRbPsuguLVOJQHunifmdiKL = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictIteratorState>.NativeClassPtr, "ocoXrVRbPsuguLVOJQHunifmdiKL");
+					NativeFieldInfoPtr_zVpQvgIhRdEefMivYyaKUAqQvDmT = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictIteratorState>.NativeClassPtr, "zVpQvgIhRdEefMivYyaKUAqQvDmT");
+					NativeFieldInfoPtr_lFcnhoIfNBbtZrqkYbPdaIkPgEhRA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictIteratorState>.NativeClassPtr, "lFcnhoIfNBbtZrqkYbPdaIkPgEhRA");
+					NativeFieldInfoPtr_ulWNJZyyEnulSVWHBNgbhCDfRPIO = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictIteratorState>.NativeClassPtr, "ulWNJZyyEnulSVWHBNgbhCDfRPIO");
+					NativeFieldInfoPtr_LDsvsUfzphTqhhCPxAqOuxCHffBjA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictIteratorState>.NativeClassPtr, "LDsvsUfzphTqhhCPxAqOuxCHffBjA");
+					NativeFieldInfoPtr_aOSWAyKIuigrWLVsCJQQlMJuRMqN = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictIteratorState>.NativeClassPtr, "aOSWAyKIuigrWLVsCJQQlMJuRMqN");
+					NativeFieldInfoPtr_JhhdMSwnbvJoBarIuwsetzsReere = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictIteratorState>.NativeClassPtr, "JhhdMSwnbvJoBarIuwsetzsReere");
+					NativeFieldInfoPtr_FJNDQxjdrJIoOIdWnoBuGEBXhNlS = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictIteratorState>.NativeClassPtr, "FJNDQxjdrJIoOIdWnoBuGEBXhNlS");
+					NativeFieldInfoPtr_ZzYFNPAvyWAxkEEkaTummHdYwOeuB = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictIteratorState>.NativeClassPtr, "ZzYFNPAvyWAxkEEkaTummHdYwOeuB");
+					NativeFieldInfoPtr_cfIwoFLmlxZpRFfdZuwRICjvJDIv = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictIteratorState>.NativeClassPtr, "cfIwoFLmlxZpRFfdZuwRICjvJDIv");
+					NativeFieldInfoPtr_gSEFcCeHURfptAGNItJNFtHmcbusc = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictIteratorState>.NativeClassPtr, "gSEFcCeHURfptAGNItJNFtHmcbusc");
+					// Handles that the members read and no lookup set: looked up by the names they carry.
+					ConflictLimitFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictIteratorState>.NativeClassPtr, "ConflictLimit");
+				}
+
 				public unsafe int ConflictCount
 				{
 					get

@@ -73,6 +73,32 @@ public sealed partial class Player : Il2CppSystem.Object
 
             public sealed partial class ConflictInfoEnumerator2 : Il2CppSystem.Object
             {
+            	private static readonly System.IntPtr NativeFieldInfoPtr_ocoXrVRbPsuguLVOJQHunifmdiKL;
+            	private static readonly System.IntPtr NativeFieldInfoPtr_zVpQvgIhRdEefMivYyaKUAqQvDmT;
+            	private static readonly System.IntPtr NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc;
+            	private static readonly System.IntPtr NativeFieldInfoPtr_lFcnhoIfNBbtZrqkYbPdaIkPgEhRA;
+            	private static readonly System.IntPtr NativeFieldInfoPtr_ulWNJZyyEnulSVWHBNgbhCDfRPIO;
+            	private static readonly System.IntPtr NativeFieldInfoPtr_LDsvsUfzphTqhhCPxAqOuxCHffBjA;
+            	private static readonly System.IntPtr NativeFieldInfoPtr_aOSWAyKIuigrWLVsCJQQlMJuRMqN;
+            	private static readonly System.IntPtr NativeFieldInfoPtr_JhhdMSwnbvJoBarIuwsetzsReere;
+            	private static readonly System.IntPtr NativeFieldInfoPtr_ZzYFNPAvyWAxkEEkaTummHdYwOeuB;
+
+            	static ConflictInfoEnumerator2()
+            	{
+            		// The nested class is found under its outer class by its managed name (its native name is not known).
+            		Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, "ConflictInfoEnumerator2");
+            		// Handles looked up by the native names they carry.
+            		NativeFieldInfoPtr_ocoXrVRbPsuguLVOJQHunifmdiKL = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2>.NativeClassPtr, "ocoXrVRbPsuguLVOJQHunifmdiKL");
+            		NativeFieldInfoPtr_zVpQvgIhRdEefMivYyaKUAqQvDmT = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2>.NativeClassPtr, "zVpQvgIhRdEefMivYyaKUAqQvDmT");
+            		NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2>.NativeClassPtr, "peibzyHcjhVqliojFCyNGagiaFDAc");
+            		NativeFieldInfoPtr_lFcnhoIfNBbtZrqkYbPdaIkPgEhRA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2>.NativeClassPtr, "lFcnhoIfNBbtZrqkYbPdaIkPgEhRA");
+            		NativeFieldInfoPtr_ulWNJZyyEnulSVWHBNgbhCDfRPIO = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2>.NativeClassPtr, "ulWNJZyyEnulSVWHBNgbhCDfRPIO");
+            		NativeFieldInfoPtr_LDsvsUfzphTqhhCPxAqOuxCHffBjA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2>.NativeClassPtr, "LDsvsUfzphTqhhCPxAqOuxCHffBjA");
+            		NativeFieldInfoPtr_aOSWAyKIuigrWLVsCJQQlMJuRMqN = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2>.NativeClassPtr, "aOSWAyKIuigrWLVsCJQQlMJuRMqN");
+            		NativeFieldInfoPtr_JhhdMSwnbvJoBarIuwsetzsReere = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2>.NativeClassPtr, "JhhdMSwnbvJoBarIuwsetzsReere");
+            		NativeFieldInfoPtr_ZzYFNPAvyWAxkEEkaTummHdYwOeuB = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2>.NativeClassPtr, "ZzYFNPAvyWAxkEEkaTummHdYwOeuB");
+            	}
+
                 /// <summary>
                 /// This is a value-type field, so it is read and written in place at the object's
                 /// native address. No write barrier is needed because no object reference is

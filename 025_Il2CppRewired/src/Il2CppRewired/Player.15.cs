@@ -117,6 +117,19 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
             private static readonly IntPtr containsControllerPtr;
             private static readonly IntPtr indexOfControllerPtr;
             private static readonly IntPtr getControllerByNamePtr;
+            private static readonly System.IntPtr NativeMethodInfoPtr_jmrTYVjJybaQFNVxXOdkrGsHCMYFA_Public_Void_mpTgnIlCzEFyXPPqkzOFMRzoBFMV_____0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_LrvgPekTMBKrFDMJClPAVHFQQTHEA_Public_Virtual_Final_New_Int32_String_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_mzGNBXWMFbyLCfLZuBPTErUfMiOjb_Public_Virtual_Final_New_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_nELDAXdwSQRpkfOnKCEQMiqisViD_Private_Virtual_Final_New_sVLfJnzCHPNuTENGfNVEwPxGtlHV_Controller_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_pDLhsThPkzjrLjsMZIcIjMFAfGeJb_Private_Virtual_Final_New_Void_sVLfJnzCHPNuTENGfNVEwPxGtlHV_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_KBanTXtRqduZLsoFDxZBcmyflOJf_Private_Virtual_Final_New_Void_Controller_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_nJJqMoATaHeqGJPukSKjOFhNIrmG_Private_Virtual_Final_New_Boolean_Controller_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_RiApMaQdbdkExQEgntyoqShMCaGD_Private_Virtual_Final_New_Int32_Controller_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ExYsRWkUAhcUUmujxOVZhgUOhMem_Private_Virtual_Final_New_Controller_String_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_XTUFCtWOAddtJyLWAbLUYTEMfHDO_Public_Virtual_Final_New_get_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_eESDUhBjgHsefBOxbQaUDdeelNLCB_Public_get_IList_1___0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_afmbqHbmfubxqudTDpSMOMOCVShtA_Public_Virtual_Final_New_get_ControllerType_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             static ControllerCollection()
             {
                 // The native class is a two-parameter generic definition, so it must be closed
@@ -159,6 +172,20 @@ public sealed unsafe partial class Player : Il2CppSystem.Object
                 containsControllerPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerCollection<TController, TMap>>.NativeClassPtr, 100667393);
                 indexOfControllerPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerCollection<TController, TMap>>.NativeClassPtr, 100667394);
                 getControllerByNamePtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerCollection<TController, TMap>>.NativeClassPtr, 100667395);
+            	// Handles that the members read and no lookup set: looked up by the native names they carry.
+            	NativeMethodInfoPtr_jmrTYVjJybaQFNVxXOdkrGsHCMYFA_Public_Void_mpTgnIlCzEFyXPPqkzOFMRzoBFMV_____0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerCollection<TController,TMap>>.NativeClassPtr, false, "jmrTYVjJybaQFNVxXOdkrGsHCMYFA", "System.Void", "Rewired.mpTgnIlCzEFyXPPqkzOFMRzoBFMV");
+            	NativeMethodInfoPtr_LrvgPekTMBKrFDMJClPAVHFQQTHEA_Public_Virtual_Final_New_Int32_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerCollection<TController,TMap>>.NativeClassPtr, false, "LrvgPekTMBKrFDMJClPAVHFQQTHEA", "System.Int32", "System.String");
+            	NativeMethodInfoPtr_mzGNBXWMFbyLCfLZuBPTErUfMiOjb_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerCollection<TController,TMap>>.NativeClassPtr, false, "mzGNBXWMFbyLCfLZuBPTErUfMiOjb", "System.Void");
+            	NativeMethodInfoPtr_nELDAXdwSQRpkfOnKCEQMiqisViD_Private_Virtual_Final_New_sVLfJnzCHPNuTENGfNVEwPxGtlHV_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerCollection<TController,TMap>>.NativeClassPtr, false, "nELDAXdwSQRpkfOnKCEQMiqisViD", "Rewired.sVLfJnzCHPNuTENGfNVEwPxGtlHV", "Rewired.Controller");
+            	NativeMethodInfoPtr_pDLhsThPkzjrLjsMZIcIjMFAfGeJb_Private_Virtual_Final_New_Void_sVLfJnzCHPNuTENGfNVEwPxGtlHV_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerCollection<TController,TMap>>.NativeClassPtr, false, "pDLhsThPkzjrLjsMZIcIjMFAfGeJb", "System.Void", "Rewired.sVLfJnzCHPNuTENGfNVEwPxGtlHV");
+            	NativeMethodInfoPtr_KBanTXtRqduZLsoFDxZBcmyflOJf_Private_Virtual_Final_New_Void_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerCollection<TController,TMap>>.NativeClassPtr, false, "KBanTXtRqduZLsoFDxZBcmyflOJf", "System.Void", "Rewired.Controller");
+            	NativeMethodInfoPtr_nJJqMoATaHeqGJPukSKjOFhNIrmG_Private_Virtual_Final_New_Boolean_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerCollection<TController,TMap>>.NativeClassPtr, false, "nJJqMoATaHeqGJPukSKjOFhNIrmG", "System.Boolean", "Rewired.Controller");
+            	NativeMethodInfoPtr_RiApMaQdbdkExQEgntyoqShMCaGD_Private_Virtual_Final_New_Int32_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerCollection<TController,TMap>>.NativeClassPtr, false, "RiApMaQdbdkExQEgntyoqShMCaGD", "System.Int32", "Rewired.Controller");
+            	NativeMethodInfoPtr_ExYsRWkUAhcUUmujxOVZhgUOhMem_Private_Virtual_Final_New_Controller_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerCollection<TController,TMap>>.NativeClassPtr, false, "ExYsRWkUAhcUUmujxOVZhgUOhMem", "Rewired.Controller", "System.String");
+            	NativeMethodInfoPtr_XTUFCtWOAddtJyLWAbLUYTEMfHDO_Public_Virtual_Final_New_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerCollection<TController,TMap>>.NativeClassPtr, false, "XTUFCtWOAddtJyLWAbLUYTEMfHDO", "System.Int32");
+            	NativeMethodInfoPtr_eESDUhBjgHsefBOxbQaUDdeelNLCB_Public_get_IList_1___0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerCollection<TController,TMap>>.NativeClassPtr, false, "eESDUhBjgHsefBOxbQaUDdeelNLCB", "System.Collections.Generic.IList<>");
+            	NativeMethodInfoPtr_afmbqHbmfubxqudTDpSMOMOCVShtA_Public_Virtual_Final_New_get_ControllerType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerCollection<TController,TMap>>.NativeClassPtr, false, "afmbqHbmfubxqudTDpSMOMOCVShtA", "Rewired.ControllerType");
+            	NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerCollection<TController,TMap>>.NativeClassPtr, false, ".ctor", "System.Void");
             }
 
             public unsafe Il2CppSystem.Collections.Generic.List<ControllerMapEntry> MapEntries

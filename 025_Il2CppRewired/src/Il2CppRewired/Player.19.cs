@@ -131,8 +131,8 @@ public sealed partial class Player : Il2CppSystem.Object
                     // The field offset is looked up on every access and added as a byte offset to
                     // the object's base pointer. Value fields are read and written directly, with
                     // no range check, so a setter stores exactly what it is given.
-                    get => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nsMwpviuFGuouhaUkIOrruQDPRaK));
-                    set => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nsMwpviuFGuouhaUkIOrruQDPRaK)) = value;
+                    get => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIndex));
+                    set => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIndex)) = value;
                 }
                 
                 public unsafe ActionElementMap CurrentElementMap
@@ -141,7 +141,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     {
                         // A reference field holds a raw native object pointer, and zero means no
                         // object.
-                        var intPtr = *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh));
+                        var intPtr = *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentElementMap));
                         return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ActionElementMap>(intPtr);
                     }
                     set
@@ -151,53 +151,53 @@ public sealed partial class Player : Il2CppSystem.Object
                         // plain pointer store, so the collector sees the new reference.
                         // Il2CppObjectBaseToPtr turns a null value into zero, so assigning null
                         // clears the field.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentElementMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
                 
                 public unsafe int StartIndex
                 {
-                    get => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA));
-                    set => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA)) = value;
+                    get => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartIndex));
+                    set => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartIndex)) = value;
                 }
                 
                 public unsafe ControllerHelper.MapHelper Helper
                 {
                     get
                     {
-                        var intPtr = *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc));
+                        var intPtr = *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper));
                         return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ControllerHelper.MapHelper>(intPtr);
                     }
                     set
                     {
                         var pointer = this.Pointer;
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
                 
                 public unsafe int EndIndex
                 {
-                    get => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VWJuhMarPHJoQpIRxBQMzorFlSvN));
-                    set => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VWJuhMarPHJoQpIRxBQMzorFlSvN)) = value;
+                    get => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EndIndex));
+                    set => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EndIndex)) = value;
                 }
                 
                 public unsafe int ElementCount
                 {
-                    get => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DqiNxujXIVppYLSgTbGoADdKcqLdA));
-                    set => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DqiNxujXIVppYLSgTbGoADdKcqLdA)) = value;
+                    get => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementCount));
+                    set => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementCount)) = value;
                 }
                 
                 public unsafe bool IsEnabled
                 {
                     // The bool is read and written as a single byte at the field offset.
-                    get => *(bool*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lFcnhoIfNBbtZrqkYbPdaIkPgEhRA));
-                    set => *(bool*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lFcnhoIfNBbtZrqkYbPdaIkPgEhRA)) = value;
+                    get => *(bool*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled));
+                    set => *(bool*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled)) = value;
                 }
                 
                 public unsafe bool IsValid
                 {
-                    get => *(bool*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ulWNJZyyEnulSVWHBNgbhCDfRPIO));
-                    set => *(bool*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ulWNJZyyEnulSVWHBNgbhCDfRPIO)) = value;
+                    get => *(bool*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsValid));
+                    set => *(bool*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsValid)) = value;
                 }
                 
                 public unsafe int RemainingCount
@@ -210,34 +210,34 @@ public sealed partial class Player : Il2CppSystem.Object
                 
                 public unsafe int Version
                 {
-                    get => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RLGuEtHhnpkNTschRMXjLvdzHeDJ));
-                    set => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RLGuEtHhnpkNTschRMXjLvdzHeDJ)) = value;
+                    get => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version));
+                    set => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version)) = value;
                 }
                 
                 public unsafe ControllerHelper.ControllerData ActionCategory
                 {
                     get
                     {
-                        var intPtr = *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cSEkRgciizayklpCqbhFosPHvrAs));
+                        var intPtr = *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionCategory));
                         return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ControllerHelper.ControllerData>(intPtr);
                     }
                     set
                     {
                         var pointer = this.Pointer;
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cSEkRgciizayklpCqbhFosPHvrAs)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionCategory)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
                 
                 public unsafe int PendingCount
                 {
-                    get => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YqzeNFCMrNdEXAPCwukmmnAnrhnWA));
-                    set => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YqzeNFCMrNdEXAPCwukmmnAnrhnWA)) = value;
+                    get => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingCount));
+                    set => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingCount)) = value;
                 }
                 
                 public unsafe int LastIndex
                 {
-                    get => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zKUeHNcYTtIbEMTsaaQvpQMJfPyFb));
-                    set => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zKUeHNcYTtIbEMTsaaQvpQMJfPyFb)) = value;
+                    get => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastIndex));
+                    set => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastIndex)) = value;
                 }
                 
                 public unsafe global::Il2Cpp.ActionRange SourceSet
@@ -258,16 +258,16 @@ public sealed partial class Player : Il2CppSystem.Object
                 
                 public unsafe int Position
                 {
-                    get => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coVOkATxnAKYYwLMThqKylVfaeGN));
+                    get => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position));
                     // Position and the other int fields share no validation. Keeping them
                     // consistent with each other is up to the caller.
-                    set => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coVOkATxnAKYYwLMThqKylVfaeGN)) = value;
+                    set => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position)) = value;
                 }
                 
                 public unsafe int Limit
                 {
-                    get => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uDUIffKNCAMTyuNUqMgncFZIAAwgB));
-                    set => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uDUIffKNCAMTyuNUqMgncFZIAAwgB)) = value;
+                    get => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Limit));
+                    set => *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Limit)) = value;
                 }
 
             }

@@ -84,7 +84,7 @@ public sealed partial class Player
 				}
 			}
 
-			public sealed partial class ControllerMapEnumerator4
+			public sealed partial class ControllerMapEnumerator4 : Il2CppSystem.Object
 			{
 				private static readonly nint NativeFieldInfoPtr_Index;
 				private static readonly nint NativeFieldInfoPtr_CurrentMap;
@@ -197,6 +197,10 @@ public sealed partial class Player
 					// the next line.
 					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
+				}
+
+				public ControllerMapEnumerator4(nint pointer) : base(pointer)
+				{
 				}
 			}
 		}

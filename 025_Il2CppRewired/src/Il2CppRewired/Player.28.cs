@@ -16,6 +16,29 @@ namespace Il2CppRewired {
             /// </summary>
             public sealed partial class PollingHelper : Il2CppRewired.Utils.Classes.CodeHelper {
                 public sealed partial class ControllerPollingEnumerator : Il2CppSystem.Object {
+                	private static readonly System.IntPtr NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh;
+                	private static readonly System.IntPtr NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA;
+                	private static readonly System.IntPtr NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc;
+                	private static readonly System.IntPtr NativeFieldInfoPtr_VFQItXfRIFGLBjTReNyxAEfJFnIwA;
+                	private static readonly System.IntPtr NativeFieldInfoPtr_ziIjgDBgyPPMleXRfMeXDatdFOuR;
+                	private static readonly System.IntPtr NativeFieldInfoPtr_lWFXrVbpEPrVLNJzhbAmknKTRwscA;
+
+                	private static readonly System.IntPtr ModeFieldPtr;
+                	static ControllerPollingEnumerator()
+                	{
+                		// The nested class is found under its outer class by its managed name (its native name is not known).
+                		Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper>.NativeClassPtr, "ControllerPollingEnumerator");
+                		// Handles looked up by the native names they carry.
+                		NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, "pRSLoCgYjweRMqlKDSoSlYokjdzh");
+                		NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, "WJTibvJpxodoDFynTOXYdlIflNZzA");
+                		NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, "peibzyHcjhVqliojFCyNGagiaFDAc");
+                		NativeFieldInfoPtr_VFQItXfRIFGLBjTReNyxAEfJFnIwA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, "VFQItXfRIFGLBjTReNyxAEfJFnIwA");
+                		NativeFieldInfoPtr_ziIjgDBgyPPMleXRfMeXDatdFOuR = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, "ziIjgDBgyPPMleXRfMeXDatdFOuR");
+                		NativeFieldInfoPtr_lWFXrVbpEPrVLNJzhbAmknKTRwscA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, "lWFXrVbpEPrVLNJzhbAmknKTRwscA");
+                		// Handles that the members read and no lookup set: looked up by the names they carry.
+                		ModeFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.ControllerPollingEnumerator>.NativeClassPtr, "Mode");
+                	}
+
                     /// <summary>
                     /// Adds the runtime field offset to this object's native address, so the result
                     /// points into the native object's memory. The address is valid only while that
@@ -106,6 +129,13 @@ namespace Il2CppRewired {
                     private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
                     private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 
+                    private static readonly System.IntPtr NativeFieldInfoPtr_CurrentInfo;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Cursor;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Helper;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Controllers;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Timeout;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Enumerator;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_PollCount;
                     static PollingHelperIterator() {
                         // Finds the native nested class by name under PollingHelper. This runs
                         // first because every field and method lookup below needs the class
@@ -135,6 +165,14 @@ namespace Il2CppRewired {
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668014);
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668015);
                         NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668016);
+                    	// Handles that the members read and no lookup set: looked up by the native names they carry.
+                    	NativeFieldInfoPtr_CurrentInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingHelperIterator>.NativeClassPtr, "CurrentInfo");
+                    	NativeFieldInfoPtr_Cursor = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingHelperIterator>.NativeClassPtr, "Cursor");
+                    	NativeFieldInfoPtr_Helper = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingHelperIterator>.NativeClassPtr, "Helper");
+                    	NativeFieldInfoPtr_Controllers = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingHelperIterator>.NativeClassPtr, "Controllers");
+                    	NativeFieldInfoPtr_Timeout = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingHelperIterator>.NativeClassPtr, "Timeout");
+                    	NativeFieldInfoPtr_Enumerator = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingHelperIterator>.NativeClassPtr, "Enumerator");
+                    	NativeFieldInfoPtr_PollCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingHelperIterator>.NativeClassPtr, "PollCount");
                     }
 
                     /// <summary>

@@ -31,7 +31,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     {
                         // The field offset is asked from the runtime on every read, so the
                         // property follows the live native layout rather than a fixed offset.
-                        nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.EnumeratorHolder.NativeFieldInfoPtr_ByoHNqCnBIlryvJKgibhRQproOEH));
+                        nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.EnumeratorHolder.NativeFieldInfoPtr_Source));
                         nint intPtr = *(nint*)value;
                         Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
                         // A zero pointer in the field means no iterator is stored, and it maps to
@@ -55,7 +55,7 @@ public sealed partial class Player : Il2CppSystem.Object
                         // A reference field must be stored through the runtime's write barrier,
                         // not a raw pointer write, so the garbage collector sees the new
                         // reference; a null value is passed through as zero and clears the field.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.EnumeratorHolder.NativeFieldInfoPtr_ByoHNqCnBIlryvJKgibhRQproOEH)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.EnumeratorHolder.NativeFieldInfoPtr_Source)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
             }

@@ -21,6 +21,18 @@ public sealed partial class Player : Il2CppSystem.Object
 			private static readonly IntPtr NativeFieldInfoPtr_pAnlPHssPWhELmWfyCJGNCqrSUfI;
 			private static readonly IntPtr NativeMethodInfoPtr_BMimXQSqQsulxhSzFeHSMDkIGJyM_Private_Boolean_InputMapCategory_ControllerMap_0;
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_0;
+			private static readonly IntPtr FieldInfoPointerThree;
+
+			static ConflictCheckingHelper()
+			{
+				// The helper is nested in Player.ControllerHelper; its handles are looked up by the names they carry.
+				Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "ConflictCheckingHelper");
+				NativeFieldInfoPtr_RmJWEGjvDhjDPAaKbvYAOKLsNdUK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "RmJWEGjvDhjDPAaKbvYAOKLsNdUK");
+				NativeFieldInfoPtr_pAnlPHssPWhELmWfyCJGNCqrSUfI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "pAnlPHssPWhELmWfyCJGNCqrSUfI");
+				FieldInfoPointerThree = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "FieldInfoPointerThree");
+				NativeMethodInfoPtr_BMimXQSqQsulxhSzFeHSMDkIGJyM_Private_Boolean_InputMapCategory_ControllerMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "BMimXQSqQsulxhSzFeHSMDkIGJyM", "System.Boolean", "Rewired.InputMapCategory", "Rewired.ControllerMap");
+				NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, ".ctor", "System.Void", "Rewired.Player", "Rewired.Player.ControllerHelper");
+			}
 
 			public unsafe Player PlayerOwner
 			{

@@ -16,8 +16,52 @@ namespace Il2CppRewired
         {
             public sealed partial class MapHelper
             {
-                public sealed partial class ControllerMapEnumerator5
+                public sealed partial class ControllerMapEnumerator5 : Il2CppSystem.Object
                 {
+                	private static readonly System.IntPtr NativeFieldInfoPtr_TaDGleedqDOsPGQtUsyGHWFYyoHB;
+                	private static readonly System.IntPtr NativeFieldInfoPtr_SHwhpKkArdxquDhQqdQZbOkAbyuo;
+                	private static readonly System.IntPtr NativeFieldInfoPtr_DrBqyAeGNsBTApauESLlYmjNAmoe;
+                	private static readonly System.IntPtr NativeFieldInfoPtr_QwpqiFqsZyKROujSgyDHuqhEbiee;
+                	private static readonly System.IntPtr NativeFieldInfoPtr_oTBBELKnaxDqNEfbdIWuKBpLQGRzA;
+                	private static readonly System.IntPtr NativeFieldInfoPtr_LSYPyzQyMSAqVaugPDRbLHUgcfCJ;
+                	private static readonly System.IntPtr NativeFieldInfoPtr_eGrCZrheNbHoOEObnwNaLQOrPUbfb;
+                	private static readonly System.IntPtr NativeFieldInfoPtr_RLGuEtHhnpkNTschRMXjLvdzHeDJ;
+                	private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+                	private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0;
+                	private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+                	private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+                	private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0;
+                	private static readonly System.IntPtr NativeFieldInfoPtr_nsMwpviuFGuouhaUkIOrruQDPRaK;
+                	private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+                	private static readonly System.IntPtr NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh;
+                	private static readonly System.IntPtr NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA;
+                	private static readonly System.IntPtr NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc;
+
+                	static ControllerMapEnumerator5()
+                	{
+                		// The nested class is found under its outer class by its managed name (its native name is not known).
+                		Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, "ControllerMapEnumerator5");
+                		// Handles looked up by the native names they carry.
+                		NativeFieldInfoPtr_TaDGleedqDOsPGQtUsyGHWFYyoHB = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5>.NativeClassPtr, "TaDGleedqDOsPGQtUsyGHWFYyoHB");
+                		NativeFieldInfoPtr_SHwhpKkArdxquDhQqdQZbOkAbyuo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5>.NativeClassPtr, "SHwhpKkArdxquDhQqdQZbOkAbyuo");
+                		NativeFieldInfoPtr_DrBqyAeGNsBTApauESLlYmjNAmoe = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5>.NativeClassPtr, "DrBqyAeGNsBTApauESLlYmjNAmoe");
+                		NativeFieldInfoPtr_QwpqiFqsZyKROujSgyDHuqhEbiee = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5>.NativeClassPtr, "QwpqiFqsZyKROujSgyDHuqhEbiee");
+                		NativeFieldInfoPtr_oTBBELKnaxDqNEfbdIWuKBpLQGRzA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5>.NativeClassPtr, "oTBBELKnaxDqNEfbdIWuKBpLQGRzA");
+                		NativeFieldInfoPtr_LSYPyzQyMSAqVaugPDRbLHUgcfCJ = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5>.NativeClassPtr, "LSYPyzQyMSAqVaugPDRbLHUgcfCJ");
+                		NativeFieldInfoPtr_eGrCZrheNbHoOEObnwNaLQOrPUbfb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5>.NativeClassPtr, "eGrCZrheNbHoOEObnwNaLQOrPUbfb");
+                		NativeFieldInfoPtr_RLGuEtHhnpkNTschRMXjLvdzHeDJ = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5>.NativeClassPtr, "RLGuEtHhnpkNTschRMXjLvdzHeDJ");
+                		NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+                		NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<Rewired.ControllerMap>.get_Current", "Rewired.ControllerMap");
+                		NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+                		NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+                		NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Rewired.ControllerMap>.GetEnumerator", "System.Collections.Generic.IEnumerator<Rewired.ControllerMap>");
+                		NativeFieldInfoPtr_nsMwpviuFGuouhaUkIOrruQDPRaK = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5>.NativeClassPtr, "nsMwpviuFGuouhaUkIOrruQDPRaK");
+                		NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+                		NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5>.NativeClassPtr, "pRSLoCgYjweRMqlKDSoSlYokjdzh");
+                		NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5>.NativeClassPtr, "WJTibvJpxodoDFynTOXYdlIflNZzA");
+                		NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5>.NativeClassPtr, "peibzyHcjhVqliojFCyNGagiaFDAc");
+                	}
+
                     /// <summary>
                     /// Each field property finds its slot by adding the native field's byte offset
                     /// to this object's address. The offset is looked up on every access, so these

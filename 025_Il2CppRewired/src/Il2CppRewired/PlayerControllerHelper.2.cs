@@ -21,6 +21,14 @@ namespace Il2CppRewired
             {
                 public partial class ControllerMapEntry : Il2CppSystem.Object
                 {
+                    private static readonly System.IntPtr NativeMethodInfoPtr_zSzwSKZbwwZmaDvbVwKbLDlufzWt_Private_Virtual_Final_New_get_Double_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_UpxJogNokXnFVrxYdjgppRjKAIbl_Public_Void_0;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_gboVpYbgMdqfiPQeUGrMuqFxrcXI;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_cKQWBTmLaHLgoAabHghPUrHSghwdA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_DGNwiDwAkfBfJvBZEnmGhBYFijOC;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_fXInQDUQmpyoeplgSCkZkIzbHKNEA_Private_Virtual_Final_New_get_Controller_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_FecUFmcIzypRBmwvelVzMiFfGADw_Private_Virtual_Final_New_get_nOUxPrAvLaLLnbqacsvfGYWhAqFv_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void___NVJMXgPQZLFitmBiISNtrkROccmV_1___0;
                     static ControllerMapEntry()
                     {
                         // The entry is a nested generic of the collection, so its native class

@@ -12,6 +12,44 @@ public sealed partial class Player : Il2CppSystem.Object
         {
             public sealed partial class ConflictInfoEnumerator3<TMap> : Il2CppSystem.Object where TMap : ControllerMap
             {
+            	private static readonly System.IntPtr NativeFieldInfoPtr_ulWNJZyyEnulSVWHBNgbhCDfRPIO;
+            	private static readonly System.IntPtr NativeFieldInfoPtr_LDsvsUfzphTqhhCPxAqOuxCHffBjA;
+            	private static readonly System.IntPtr NativeFieldInfoPtr_aOSWAyKIuigrWLVsCJQQlMJuRMqN;
+            	private static readonly System.IntPtr NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc;
+            	private static readonly System.IntPtr NativeFieldInfoPtr_oEfBHqFyzJqUzStlfyoTEqSMtDAU;
+            	private static readonly System.IntPtr NativeFieldInfoPtr_RLGuEtHhnpkNTschRMXjLvdzHeDJ;
+            	private static readonly System.IntPtr NativeFieldInfoPtr_FzIVTGhzUTGOFrTTjTkmrAASaOaE;
+            	private static readonly System.IntPtr NativeFieldInfoPtr_nsMwpviuFGuouhaUkIOrruQDPRaK;
+            	private static readonly System.IntPtr NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh;
+            	private static readonly System.IntPtr NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA;
+            	private static readonly System.IntPtr NativeFieldInfoPtr_DZWgHrKcdERMUIuZBulejmRAfgAzD;
+            	private static readonly System.IntPtr NativeFieldInfoPtr_QkXDpcSgREdOFeyzTNsxWxfuETiEA;
+            	private static readonly System.IntPtr NativeFieldInfoPtr_Check;
+            	private static readonly System.IntPtr NativeFieldInfoPtr_ktIOzXLpGHhroWqdLsvaLJACCNeb;
+            	private static readonly System.IntPtr NativeFieldInfoPtr_lFcnhoIfNBbtZrqkYbPdaIkPgEhRA;
+
+            	static ConflictInfoEnumerator3()
+            	{
+            		// The nested class is found under its outer class by its managed name (its native name is not known).
+            		Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator3<TMap>>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, "ConflictInfoEnumerator3");
+            		// Handles looked up by the native names they carry.
+            		NativeFieldInfoPtr_ulWNJZyyEnulSVWHBNgbhCDfRPIO = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator3<TMap>>.NativeClassPtr, "ulWNJZyyEnulSVWHBNgbhCDfRPIO");
+            		NativeFieldInfoPtr_LDsvsUfzphTqhhCPxAqOuxCHffBjA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator3<TMap>>.NativeClassPtr, "LDsvsUfzphTqhhCPxAqOuxCHffBjA");
+            		NativeFieldInfoPtr_aOSWAyKIuigrWLVsCJQQlMJuRMqN = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator3<TMap>>.NativeClassPtr, "aOSWAyKIuigrWLVsCJQQlMJuRMqN");
+            		NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator3<TMap>>.NativeClassPtr, "peibzyHcjhVqliojFCyNGagiaFDAc");
+            		NativeFieldInfoPtr_oEfBHqFyzJqUzStlfyoTEqSMtDAU = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator3<TMap>>.NativeClassPtr, "oEfBHqFyzJqUzStlfyoTEqSMtDAU");
+            		NativeFieldInfoPtr_RLGuEtHhnpkNTschRMXjLvdzHeDJ = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator3<TMap>>.NativeClassPtr, "RLGuEtHhnpkNTschRMXjLvdzHeDJ");
+            		NativeFieldInfoPtr_FzIVTGhzUTGOFrTTjTkmrAASaOaE = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator3<TMap>>.NativeClassPtr, "FzIVTGhzUTGOFrTTjTkmrAASaOaE");
+            		NativeFieldInfoPtr_nsMwpviuFGuouhaUkIOrruQDPRaK = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator3<TMap>>.NativeClassPtr, "nsMwpviuFGuouhaUkIOrruQDPRaK");
+            		NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator3<TMap>>.NativeClassPtr, "pRSLoCgYjweRMqlKDSoSlYokjdzh");
+            		NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator3<TMap>>.NativeClassPtr, "WJTibvJpxodoDFynTOXYdlIflNZzA");
+            		NativeFieldInfoPtr_DZWgHrKcdERMUIuZBulejmRAfgAzD = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator3<TMap>>.NativeClassPtr, "DZWgHrKcdERMUIuZBulejmRAfgAzD");
+            		NativeFieldInfoPtr_QkXDpcSgREdOFeyzTNsxWxfuETiEA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator3<TMap>>.NativeClassPtr, "QkXDpcSgREdOFeyzTNsxWxfuETiEA");
+            		NativeFieldInfoPtr_Check = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator3<TMap>>.NativeClassPtr, "Check");
+            		NativeFieldInfoPtr_ktIOzXLpGHhroWqdLsvaLJACCNeb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator3<TMap>>.NativeClassPtr, "ktIOzXLpGHhroWqdLsvaLJACCNeb");
+            		NativeFieldInfoPtr_lFcnhoIfNBbtZrqkYbPdaIkPgEhRA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator3<TMap>>.NativeClassPtr, "lFcnhoIfNBbtZrqkYbPdaIkPgEhRA");
+            	}
+
                 private unsafe byte* GetFieldAddress(nint fieldInfo)
                 {
                     // The offset comes from the runtime's field info, so reads and writes follow

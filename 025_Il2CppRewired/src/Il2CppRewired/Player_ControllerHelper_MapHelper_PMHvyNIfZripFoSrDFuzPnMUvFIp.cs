@@ -15,6 +15,36 @@ namespace Il2CppRewired
             {
                 public sealed partial class ActionElementMapEnumerator4 : Il2CppSystem.Object
                 {
+                	private static readonly System.IntPtr NativeFieldInfoPtr_ulWNJZyyEnulSVWHBNgbhCDfRPIO;
+                	private static readonly System.IntPtr NativeFieldInfoPtr_TrhDamUxueqCSkEpvtNSCLIegOuIA;
+                	private static readonly System.IntPtr NativeFieldInfoPtr_RLGuEtHhnpkNTschRMXjLvdzHeDJ;
+                	private static readonly System.IntPtr NativeFieldInfoPtr_CDwCmgrAENMbuaJKTBqFfMlvXaNq;
+                	private static readonly System.IntPtr NativeFieldInfoPtr_pbTCtmxlQhlnYbDScfbOAgwyzBuf;
+                	private static readonly System.IntPtr NativeFieldInfoPtr_uEfWkBbfeDlMdUPksswFAXwDHLXL;
+                	private static readonly System.IntPtr NativeFieldInfoPtr_DqiNxujXIVppYLSgTbGoADdKcqLdA;
+                	private static readonly System.IntPtr NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc;
+                	private static readonly System.IntPtr NativeFieldInfoPtr_TaDGleedqDOsPGQtUsyGHWFYyoHB;
+                	private static readonly System.IntPtr NativeFieldInfoPtr_SHwhpKkArdxquDhQqdQZbOkAbyuo;
+                	private static readonly System.IntPtr NativeFieldInfoPtr_lFcnhoIfNBbtZrqkYbPdaIkPgEhRA;
+
+                	static ActionElementMapEnumerator4()
+                	{
+                		// The nested class is found under its outer class by its managed name (its native name is not known).
+                		Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, "ActionElementMapEnumerator4");
+                		// Handles looked up by the native names they carry.
+                		NativeFieldInfoPtr_ulWNJZyyEnulSVWHBNgbhCDfRPIO = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "ulWNJZyyEnulSVWHBNgbhCDfRPIO");
+                		NativeFieldInfoPtr_TrhDamUxueqCSkEpvtNSCLIegOuIA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "TrhDamUxueqCSkEpvtNSCLIegOuIA");
+                		NativeFieldInfoPtr_RLGuEtHhnpkNTschRMXjLvdzHeDJ = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "RLGuEtHhnpkNTschRMXjLvdzHeDJ");
+                		NativeFieldInfoPtr_CDwCmgrAENMbuaJKTBqFfMlvXaNq = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "CDwCmgrAENMbuaJKTBqFfMlvXaNq");
+                		NativeFieldInfoPtr_pbTCtmxlQhlnYbDScfbOAgwyzBuf = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "pbTCtmxlQhlnYbDScfbOAgwyzBuf");
+                		NativeFieldInfoPtr_uEfWkBbfeDlMdUPksswFAXwDHLXL = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "uEfWkBbfeDlMdUPksswFAXwDHLXL");
+                		NativeFieldInfoPtr_DqiNxujXIVppYLSgTbGoADdKcqLdA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "DqiNxujXIVppYLSgTbGoADdKcqLdA");
+                		NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "peibzyHcjhVqliojFCyNGagiaFDAc");
+                		NativeFieldInfoPtr_TaDGleedqDOsPGQtUsyGHWFYyoHB = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "TaDGleedqDOsPGQtUsyGHWFYyoHB");
+                		NativeFieldInfoPtr_SHwhpKkArdxquDhQqdQZbOkAbyuo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "SHwhpKkArdxquDhQqdQZbOkAbyuo");
+                		NativeFieldInfoPtr_lFcnhoIfNBbtZrqkYbPdaIkPgEhRA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "lFcnhoIfNBbtZrqkYbPdaIkPgEhRA");
+                	}
+
                     public unsafe int ElementIndex
                     {
                         get

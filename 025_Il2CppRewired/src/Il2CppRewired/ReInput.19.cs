@@ -95,10 +95,10 @@ namespace Il2CppRewired {
                         set => *(bool*)GetFieldAddress(NativeFieldInfoPtr_aOSWAyKIuigrWLVsCJQQlMJuRMqN) = value;
                     }
                     public unsafe Il2CppSystem.Collections.Generic.IList<Player> AffectedPlayers {
-                        // Unlike the other properties, this one uses the affectedPlayersFieldInfo
-                        // handle. Assigning null clears the list reference in the native object.
-                        get => GetObjectField<Il2CppSystem.Collections.Generic.IList<Player>>(affectedPlayersFieldInfo);
-                        set => SetObjectField(affectedPlayersFieldInfo, value);
+                        // The list field sits between the flags and the total in the native layout.
+                        // Assigning null clears the list reference in the native object.
+                        get => GetObjectField<Il2CppSystem.Collections.Generic.IList<Player>>(NativeFieldInfoPtr_xxGwKTLfuxfhPWQsrhNSzuPIBlob);
+                        set => SetObjectField(NativeFieldInfoPtr_xxGwKTLfuxfhPWQsrhNSzuPIBlob, value);
                     }
                     public unsafe int ConflictTotal {
                         get => *(int*)GetFieldAddress(NativeFieldInfoPtr_RLGuEtHhnpkNTschRMXjLvdzHeDJ);

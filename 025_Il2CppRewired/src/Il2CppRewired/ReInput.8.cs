@@ -61,11 +61,10 @@ public abstract partial class ReInput : Il2CppSystem.Object {
             var il2cppmethodpointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr intPtr = default;
             // One argument slot per native parameter. ControllerIdentifier is a value type, so the
-            // runtime expects a pointer to its raw field data rather than to a boxed object, which
-            // is why the wrapper's object is unboxed before it is stored. A null identifier throws
-            // here, before the native call.
+            // runtime expects a pointer to its raw field data rather than to a boxed object: the
+            // argument's own address.
             var ptr = stackalloc System.IntPtr[1];
-            *ptr = IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(controllerIdentifier));
+            *ptr = (System.IntPtr)(&controllerIdentifier);
             // Unlike the parameterless getters, this passes the one-slot argument array.
             System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReInput.ControllerHelper.NativeMethodInfoPtr_GetController_Public_Controller_ControllerIdentifier_0, il2cppmethodpointer, (void**)ptr, out intPtr);
             // The exception check comes before the result pointer is used, as in every call in

@@ -242,6 +242,20 @@ namespace Il2CppRewired
                 Il2CppException.RaiseExceptionIfNecessary(zero);
             }
 
+            private static readonly System.IntPtr NativeFieldInfoPtr_AFxHfflwfToXCfCOWpyfldKtVCNe;
+            private static readonly System.IntPtr NativeFieldInfoPtr_ymoosyNuHhEXExVRTKRmTagxunWE;
+            private static readonly System.IntPtr NativeFieldInfoPtr_htsfjSsmfgRQrQcEsZQFyXipbBTN;
+            private static readonly System.IntPtr NativeFieldInfoPtr_eTOnDZjWKbBhwzlnvVSWJuPsMNlF;
+            private static readonly System.IntPtr NativeMethodInfoPtr_MRlXhXFYSAiAlBrOdJoISzfNNGkB_Public_get_Int32_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DlihmHfGfjhmSOQgniwbvuSwfIpJ_Public_Void_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_EHeHvpvbXGaveAnZsANVpzPpdIhEA_Public_Void_0;
+            private static readonly System.IntPtr NativeFieldInfoPtr_NDLDjBtCBpiNQiYhiNyPrNrlodgab;
+            private static readonly System.IntPtr NativeFieldInfoPtr_qpeQmnYlpzyZmFcLEzaIPiMebhcN;
+            private static readonly System.IntPtr NativeFieldInfoPtr_TTSahckvWMlMRIQZLfRXacpwQZAc;
+            private static readonly System.IntPtr NativeFieldInfoPtr_ZYmZzaVqOupmYoBhTKhIMSIucqNv;
+            private static readonly System.IntPtr BoolWatcherAFieldInfo;
+            private static readonly System.IntPtr BoolWatcherEFieldInfo;
             /// <summary>
             /// Static constructor resolves the nested native class by name, runs its class
             /// initializer, then looks up every field and method handle that the members of this
