@@ -21,6 +21,8 @@ namespace Il2CppRewired
         /// Player throws TypeInitializationException, so a lookup added here that can fail takes
         /// all of Player down with it.
         /// </summary>
+        private static readonly System.IntPtr NativeMethodInfoPtr_FsufujInSdEOGGxmdeuTJVquqMTWA_Internal_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_TsGxKDrXtsYfTRmMAvEnIiJFHNXT_Private_Void_0;
         static unsafe Player()
         {
             // This must stay first. Every later lookup reads this class pointer, and a zero
@@ -311,6 +313,9 @@ namespace Il2CppRewired
             // This is the highest token in the range, 100667095. A method added after it would
             // take the next token, and every pointer above keeps its value.
             NativeMethodInfoPtr_Reset_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player>.NativeClassPtr, 100667095);
+        	// Handles that the members read and no lookup set: looked up by the native names they carry.
+        	NativeMethodInfoPtr_FsufujInSdEOGGxmdeuTJVquqMTWA_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, false, "FsufujInSdEOGGxmdeuTJVquqMTWA", "System.Void");
+        	NativeMethodInfoPtr_TsGxKDrXtsYfTRmMAvEnIiJFHNXT_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, false, "TsGxKDrXtsYfTRmMAvEnIiJFHNXT", "System.Void");
         }
     }
 }

@@ -15,6 +15,49 @@ namespace Il2CppRewired
     {
         public partial class InputSettings : Il2CppSystem.Object
         {
+        	private static readonly System.IntPtr NativeFieldInfoPtr_HJLdiMNrheqYyeuiEITYXzuvXsfG;
+        	private static readonly System.IntPtr NativeMethodInfoPtr_JXXmEvfBiMLpMmKuPDkXTxRgtqGe_Public_get_Double_0;
+        	private static readonly System.IntPtr NativeMethodInfoPtr_zkqSkvIJAvQuOjTMznoBwNcxvHFD_Public_get_Double_0;
+        	private static readonly System.IntPtr NativeMethodInfoPtr_uBgvPhHigeWEXeKLkgDKnZOselLO_Public_get_Double_0;
+        	private static readonly System.IntPtr NativeMethodInfoPtr_misBbAORCGuWuPgeuMiAkRyHPNBv_Public_get_Single_0;
+        	private static readonly System.IntPtr NativeMethodInfoPtr_wWymnBIDwjPpgWSiVHYUnwxplUXK_Public_get_Single_0;
+        	private static readonly System.IntPtr NativeMethodInfoPtr_NYrkOMUCLYOnetiFMLasBrNjkeZJ_Internal_get_Double_0;
+        	private static readonly System.IntPtr NativeMethodInfoPtr_vVSCdzVZFUcrmVfuUNZWdDoWMyPS_Public_get_UInt32_0;
+        	private static readonly System.IntPtr NativeMethodInfoPtr_bsFUiHUrSZIaHcqJNqNTbpeolakK_Public_get_UInt32_0;
+        	private static readonly System.IntPtr NativeMethodInfoPtr_ssjQnWEYQjICPfhfJHAPKzwRrGIkA_Public_get_UInt32_0;
+        	private static readonly System.IntPtr NativeFieldInfoPtr_ZizIVyFqtlJlrofWiGRXcfNGPAMyA;
+        	private static readonly System.IntPtr NativeFieldInfoPtr_aGwoJWEolfdEgDSdwMYRnmlCKjNz;
+        	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        	private static readonly System.IntPtr NativeMethodInfoPtr_VAuvIhqYHqRmRBxcPaaFPciNbjyAA_Public_Void_0;
+        	private static readonly System.IntPtr NativeMethodInfoPtr_FsufujInSdEOGGxmdeuTJVquqMTWA_Public_Void_0;
+        	private static readonly System.IntPtr NativeFieldInfoPtr_EXYEqBluCZrOAnnvEjawepMcahmM;
+
+        	private static readonly System.IntPtr currentEntryFieldPtr;
+        	static InputSettings()
+        	{
+        		// The nested class is found under its outer class by its managed name (its native name is not known).
+        		Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputSettings>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput>.NativeClassPtr, "InputSettings");
+        		// Handles looked up by the native names they carry.
+        		NativeFieldInfoPtr_HJLdiMNrheqYyeuiEITYXzuvXsfG = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputSettings>.NativeClassPtr, "HJLdiMNrheqYyeuiEITYXzuvXsfG");
+        		NativeMethodInfoPtr_JXXmEvfBiMLpMmKuPDkXTxRgtqGe_Public_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputSettings>.NativeClassPtr, false, "JXXmEvfBiMLpMmKuPDkXTxRgtqGe", "System.Double");
+        		NativeMethodInfoPtr_zkqSkvIJAvQuOjTMznoBwNcxvHFD_Public_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputSettings>.NativeClassPtr, false, "zkqSkvIJAvQuOjTMznoBwNcxvHFD", "System.Double");
+        		NativeMethodInfoPtr_uBgvPhHigeWEXeKLkgDKnZOselLO_Public_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputSettings>.NativeClassPtr, false, "uBgvPhHigeWEXeKLkgDKnZOselLO", "System.Double");
+        		NativeMethodInfoPtr_misBbAORCGuWuPgeuMiAkRyHPNBv_Public_get_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputSettings>.NativeClassPtr, false, "misBbAORCGuWuPgeuMiAkRyHPNBv", "System.Single");
+        		NativeMethodInfoPtr_wWymnBIDwjPpgWSiVHYUnwxplUXK_Public_get_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputSettings>.NativeClassPtr, false, "wWymnBIDwjPpgWSiVHYUnwxplUXK", "System.Single");
+        		NativeMethodInfoPtr_NYrkOMUCLYOnetiFMLasBrNjkeZJ_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputSettings>.NativeClassPtr, false, "NYrkOMUCLYOnetiFMLasBrNjkeZJ", "System.Double");
+        		NativeMethodInfoPtr_vVSCdzVZFUcrmVfuUNZWdDoWMyPS_Public_get_UInt32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputSettings>.NativeClassPtr, false, "vVSCdzVZFUcrmVfuUNZWdDoWMyPS", "System.UInt32");
+        		NativeMethodInfoPtr_bsFUiHUrSZIaHcqJNqNTbpeolakK_Public_get_UInt32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputSettings>.NativeClassPtr, false, "bsFUiHUrSZIaHcqJNqNTbpeolakK", "System.UInt32");
+        		NativeMethodInfoPtr_ssjQnWEYQjICPfhfJHAPKzwRrGIkA_Public_get_UInt32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputSettings>.NativeClassPtr, false, "ssjQnWEYQjICPfhfJHAPKzwRrGIkA", "System.UInt32");
+        		NativeFieldInfoPtr_ZizIVyFqtlJlrofWiGRXcfNGPAMyA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputSettings>.NativeClassPtr, "ZizIVyFqtlJlrofWiGRXcfNGPAMyA");
+        		NativeFieldInfoPtr_aGwoJWEolfdEgDSdwMYRnmlCKjNz = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputSettings>.NativeClassPtr, "aGwoJWEolfdEgDSdwMYRnmlCKjNz");
+        		NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputSettings>.NativeClassPtr, false, ".ctor", "System.Void");
+        		NativeMethodInfoPtr_VAuvIhqYHqRmRBxcPaaFPciNbjyAA_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputSettings>.NativeClassPtr, false, "VAuvIhqYHqRmRBxcPaaFPciNbjyAA", "System.Void");
+        		NativeMethodInfoPtr_FsufujInSdEOGGxmdeuTJVquqMTWA_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputSettings>.NativeClassPtr, false, "FsufujInSdEOGGxmdeuTJVquqMTWA", "System.Void");
+        		NativeFieldInfoPtr_EXYEqBluCZrOAnnvEjawepMcahmM = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputSettings>.NativeClassPtr, "EXYEqBluCZrOAnnvEjawepMcahmM");
+        		// Handles that the members read and no lookup set: looked up by the names they carry.
+        		currentEntryFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InputSettings>.NativeClassPtr, "currentEntry");
+        	}
+
             public unsafe global::Il2CppRewired.Utils.Classes.Utility.StopwatchBase Timer
             {
                 get
