@@ -32,4 +32,28 @@ public unsafe class Part025PlayerTests
         helper.State = group;
         Assert.Equal(group.Pointer, helper.State.Pointer);
     }
+
+    [Fact]
+    public void GenericMapQueryAndConflictHelperResolveByName()
+    {
+        // GetAllMaps<T> closes the generic definition that MapHelper looks up by name.
+        var maps = new Player.ControllerHelper.MapHelper(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr));
+        var results = new Il2CppSystem.Collections.Generic.List<ControllerMap>();
+        IntPtr listArg = IntPtr.Zero, mapsSelf = IntPtr.Zero;
+        NativeHost.SetBody(NativeHost.Method<Player.ControllerHelper.MapHelper>("GetAllMaps_Public_Int32_List_1_T_0"), (self, args) =>
+        {
+            mapsSelf = self;
+            listArg = (IntPtr)args[0];
+            return NativeHost.Box(2);
+        });
+        Assert.Equal(2, maps.GetAllMaps<ControllerMap>(results));
+        Assert.Equal(maps.Pointer, mapsSelf);
+        Assert.Equal(results.Pointer, listArg);
+
+        // The conflict helper's class resolves under Player.ControllerHelper, so its fields have offsets.
+        var conflicts = new Player.ControllerHelper.ConflictCheckingHelper(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr));
+        var owner = new Player(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Player>.NativeClassPtr));
+        conflicts.PlayerOwner = owner;
+        Assert.Equal(owner.Pointer, conflicts.PlayerOwner.Pointer);
+    }
 }
