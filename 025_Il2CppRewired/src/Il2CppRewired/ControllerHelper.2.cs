@@ -25,7 +25,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         // The field offset is looked up from the native field info on every
                         // access, so this getter follows the native layout instead of assuming a
                         // fixed position.
-                        nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh);
+                        nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingInfo);
                         // il2cpp_value_box copies the struct at this address into a new boxed
                         // object, so the result is a snapshot and changes made through it never
                         // reach this field. No setter is offered for that reason.
@@ -37,14 +37,14 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA);
+                        nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index);
                         // Reads the int in place. Plain value fields need no GC write barrier,
                         // unlike the reference fields below.
                         return *(int*)address;
                     }
                     set
                     {
-                        nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA);
+                        nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index);
                         *(int*)address = value;
                     }
                 }
@@ -53,7 +53,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc);
+                        nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NextHelper);
                         // Reads the raw object reference stored in the field. Zero means the
                         // native field is null.
                         nint pointer = *(nint*)address;
@@ -70,7 +70,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         // native GC records the new reference. A plain pointer store could let the
                         // referenced object be collected or moved unseen. Passing null stores zero
                         // and clears the field.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NextHelper), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -78,7 +78,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ByoHNqCnBIlryvJKgibhRQproOEH);
+                        nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator);
                         nint pointer = *(nint*)address;
                         // A null native enumerator comes back as null, not as an empty wrapper.
                         return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<Il2CppRewired.ControllerPollingInfo>>(pointer);
@@ -88,7 +88,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                         nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // Uses the same write-barrier rule as NextHelper. Assigning null clears
                         // the native field.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ByoHNqCnBIlryvJKgibhRQproOEH), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
             }

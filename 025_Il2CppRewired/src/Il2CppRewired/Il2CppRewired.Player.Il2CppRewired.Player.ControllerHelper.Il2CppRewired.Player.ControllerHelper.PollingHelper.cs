@@ -14,6 +14,14 @@ namespace Il2CppRewired
             {
                 public sealed partial class PollingInfoEnumerator3 : Il2CppSystem.Object
                 {
+                	static PollingInfoEnumerator3()
+                	{
+                		// The nested class is found under its outer class by its managed name (its native name is not known).
+                		Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator3>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper>.NativeClassPtr, "PollingInfoEnumerator3");
+                		// Handles looked up by the names they carry.
+                		NativeFieldInfoPtr_lWFXrVbpEPrVLNJzhbAmknKTRwscA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator3>.NativeClassPtr, "lWFXrVbpEPrVLNJzhbAmknKTRwscA");
+                	}
+
                     /// <summary>
                     /// Reads the native reference field straight from memory at this object's
                     /// address plus the field offset. A zero pointer comes back as null. The setter

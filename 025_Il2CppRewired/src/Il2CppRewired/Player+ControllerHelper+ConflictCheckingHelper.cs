@@ -12,7 +12,6 @@ namespace Il2CppRewired {
                 /// can be invoked.
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_ahUuzJLiBFlYymxagPyZzctWrPt_Private_Boolean_ControllerType_Int32___Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___0<T> {
-                    private static readonly nint NativeMethodInfoPtr_ahUuzJLiBFlYymxagPyZzctWrPt_Private_Boolean_ControllerType_Int32___Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___0;
 
                     /// <summary>
                     /// MakeGenericMethod takes exactly one Type here because the method has a
@@ -29,7 +28,6 @@ namespace Il2CppRewired {
                 /// another T would invoke a different native method.
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_ahUuzJLiBFlYymxagPyZzctWrPt_Private_Boolean_ControllerType_Int32___ActionElementMap_Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___0<T> {
-                    private static readonly nint NativeMethodInfoPtr_ahUuzJLiBFlYymxagPyZzctWrPt_Private_Boolean_ControllerType_Int32___ActionElementMap_Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___0;
 
                     internal static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ahUuzJLiBFlYymxagPyZzctWrPt_Private_Boolean_ControllerType_Int32___ActionElementMap_Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___0, Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
                 }
@@ -38,7 +36,6 @@ namespace Il2CppRewired {
                 /// call it serves.
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_ahUuzJLiBFlYymxagPyZzctWrPt_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___0<T> {
-                    private static readonly nint NativeMethodInfoPtr_ahUuzJLiBFlYymxagPyZzctWrPt_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___0;
 
                     internal static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ahUuzJLiBFlYymxagPyZzctWrPt_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___0, Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
                 }
@@ -47,7 +44,6 @@ namespace Il2CppRewired {
                 /// above, with the same one-type-argument steps.
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_YiroufHFgkvrrYsLsQbHqmBtaBtG_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32___Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___0<T> {
-                    private static readonly nint NativeMethodInfoPtr_YiroufHFgkvrrYsLsQbHqmBtaBtG_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32___Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___0;
 
                     internal static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_YiroufHFgkvrrYsLsQbHqmBtaBtG_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32___Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___0, Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
                 }
@@ -56,7 +52,6 @@ namespace Il2CppRewired {
                 /// nothing with the neighbouring stores, even for an identical T.
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_YiroufHFgkvrrYsLsQbHqmBtaBtG_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32___ActionElementMap_Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___0<T> {
-                    private static readonly nint NativeMethodInfoPtr_YiroufHFgkvrrYsLsQbHqmBtaBtG_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32___ActionElementMap_Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___0;
 
                     internal static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_YiroufHFgkvrrYsLsQbHqmBtaBtG_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32___ActionElementMap_Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___0, Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
                 }
@@ -65,7 +60,6 @@ namespace Il2CppRewired {
                 /// calls, and later accesses only read the static field.
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_YiroufHFgkvrrYsLsQbHqmBtaBtG_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___0<T> {
-                    private static readonly nint NativeMethodInfoPtr_YiroufHFgkvrrYsLsQbHqmBtaBtG_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___0;
 
                     internal static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_YiroufHFgkvrrYsLsQbHqmBtaBtG_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___0, Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
                 }
@@ -74,7 +68,6 @@ namespace Il2CppRewired {
                 /// argument T.
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_BdvbHzOMJOLBRPTKOsLLGMZHSGLH_Private_Int32_ControllerType_Int32___Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___0<T> {
-                    private static readonly nint NativeMethodInfoPtr_BdvbHzOMJOLBRPTKOsLLGMZHSGLH_Private_Int32_ControllerType_Int32___Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___0;
 
                     internal static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_BdvbHzOMJOLBRPTKOsLLGMZHSGLH_Private_Int32_ControllerType_Int32___Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___0, Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
                 }
@@ -83,7 +76,6 @@ namespace Il2CppRewired {
                 /// is passed to il2cpp_method_get_object.
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_BdvbHzOMJOLBRPTKOsLLGMZHSGLH_Private_Int32_ControllerType_Int32___ActionElementMap_Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___0<T> {
-                    private static readonly nint NativeMethodInfoPtr_BdvbHzOMJOLBRPTKOsLLGMZHSGLH_Private_Int32_ControllerType_Int32___ActionElementMap_Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___0;
 
                     internal static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_BdvbHzOMJOLBRPTKOsLLGMZHSGLH_Private_Int32_ControllerType_Int32___ActionElementMap_Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___0, Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
                 }
@@ -92,7 +84,6 @@ namespace Il2CppRewired {
                 /// initialized.
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_BdvbHzOMJOLBRPTKOsLLGMZHSGLH_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___0<T> {
-                    private static readonly nint NativeMethodInfoPtr_BdvbHzOMJOLBRPTKOsLLGMZHSGLH_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___0;
 
                     internal static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_BdvbHzOMJOLBRPTKOsLLGMZHSGLH_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___0, Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
                 }
@@ -101,7 +92,6 @@ namespace Il2CppRewired {
                 /// steps as the stores above.
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_FUZXaieULrfkxWNeFBsPTbfqVMRL_Private_Int32_ControllerType_Int32___Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___List_1_ActionElementMap_0<T> {
-                    private static readonly nint NativeMethodInfoPtr_FUZXaieULrfkxWNeFBsPTbfqVMRL_Private_Int32_ControllerType_Int32___Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___List_1_ActionElementMap_0;
 
                     internal static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_FUZXaieULrfkxWNeFBsPTbfqVMRL_Private_Int32_ControllerType_Int32___Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___List_1_ActionElementMap_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
                 }
@@ -110,12 +100,10 @@ namespace Il2CppRewired {
                 /// pointer built for one type argument must not be used for another.
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_FUZXaieULrfkxWNeFBsPTbfqVMRL_Private_Int32_ControllerType_Int32___ActionElementMap_Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___List_1_ActionElementMap_0<T> {
-                    private static readonly nint NativeMethodInfoPtr_FUZXaieULrfkxWNeFBsPTbfqVMRL_Private_Int32_ControllerType_Int32___ActionElementMap_Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___List_1_ActionElementMap_0;
 
                     internal static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_FUZXaieULrfkxWNeFBsPTbfqVMRL_Private_Int32_ControllerType_Int32___ActionElementMap_Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___List_1_ActionElementMap_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
                 }
                 private sealed class MethodInfoStoreGeneric_FUZXaieULrfkxWNeFBsPTbfqVMRL_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___List_1_ActionElementMap_0<T> {
-                    private static readonly nint NativeMethodInfoPtr_FUZXaieULrfkxWNeFBsPTbfqVMRL_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_NVJMXgPQZLFitmBiISNtrkROccmV_1___List_1_ActionElementMap_0;
 
                     /// <summary>
                     /// The open method pointer named here must belong to ConflictCheckingHelper,

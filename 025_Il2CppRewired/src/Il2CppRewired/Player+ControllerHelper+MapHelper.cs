@@ -17,7 +17,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						// Finds the field address by adding the runtime field offset to the
 						// object's native address. The NotNull conversion throws if this wrapper
 						// no longer has a native object behind it.
-						IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator.NativeFieldInfoPtr_cSEkRgciizayklpCqbhFosPHvrAs));
+						IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator.NativeFieldInfoPtr_Controller));
 						IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 						global::Il2CppRewired.Player.ControllerHelper.ControllerData result;
 						// A zero reference stays null. Any other value is mapped to a managed
@@ -39,7 +39,7 @@ public sealed partial class Player : Il2CppSystem.Object
 						// collector sees the new reference. A plain pointer write here could let
 						// the referenced object be collected or moved unnoticed. A null value is
 						// stored as a zero pointer.
-						global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator.NativeFieldInfoPtr_cSEkRgciizayklpCqbhFosPHvrAs)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+						global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator.NativeFieldInfoPtr_Controller)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
 					}
 				}
 
@@ -48,12 +48,12 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						// Value-type fields are read straight from memory at the resolved offset.
-						IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator.NativeFieldInfoPtr_YqzeNFCMrNdEXAPCwukmmnAnrhnWA));
+						IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator.NativeFieldInfoPtr_Priority));
 						return *(int*)(void*)intPtr;
 					}
 					set
 					{
-						*(int*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator.NativeFieldInfoPtr_YqzeNFCMrNdEXAPCwukmmnAnrhnWA)) = value;
+						*(int*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator.NativeFieldInfoPtr_Priority)) = value;
 					}
 				}
 
@@ -61,12 +61,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator.NativeFieldInfoPtr_zKUeHNcYTtIbEMTsaaQvpQMJfPyFb));
+						IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator.NativeFieldInfoPtr_Index2));
 						return *(int*)(void*)intPtr;
 					}
 					set
 					{
-						*(int*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator.NativeFieldInfoPtr_zKUeHNcYTtIbEMTsaaQvpQMJfPyFb)) = value;
+						*(int*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator.NativeFieldInfoPtr_Index2)) = value;
 					}
 				}
 
@@ -101,12 +101,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator.NativeFieldInfoPtr_coVOkATxnAKYYwLMThqKylVfaeGN));
+						IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator.NativeFieldInfoPtr_Flags));
 						return *(int*)(void*)intPtr;
 					}
 					set
 					{
-						*(int*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator.NativeFieldInfoPtr_coVOkATxnAKYYwLMThqKylVfaeGN)) = value;
+						*(int*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator.NativeFieldInfoPtr_Flags)) = value;
 					}
 				}
 
@@ -114,12 +114,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator.NativeFieldInfoPtr_uDUIffKNCAMTyuNUqMgncFZIAAwgB));
+						IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator.NativeFieldInfoPtr_Version));
 						return *(int*)(void*)intPtr;
 					}
 					set
 					{
-						*(int*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator.NativeFieldInfoPtr_uDUIffKNCAMTyuNUqMgncFZIAAwgB)) = value;
+						*(int*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator.NativeFieldInfoPtr_Version)) = value;
 					}
 				}
 			}

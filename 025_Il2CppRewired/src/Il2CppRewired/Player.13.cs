@@ -97,6 +97,8 @@ public sealed partial class Player : Il2CppSystem.Object
             		NativeFieldInfoPtr_aOSWAyKIuigrWLVsCJQQlMJuRMqN = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2>.NativeClassPtr, "aOSWAyKIuigrWLVsCJQQlMJuRMqN");
             		NativeFieldInfoPtr_JhhdMSwnbvJoBarIuwsetzsReere = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2>.NativeClassPtr, "JhhdMSwnbvJoBarIuwsetzsReere");
             		NativeFieldInfoPtr_ZzYFNPAvyWAxkEEkaTummHdYwOeuB = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2>.NativeClassPtr, "ZzYFNPAvyWAxkEEkaTummHdYwOeuB");
+            		// Handles that the members read and no lookup set: looked up by the names they carry.
+            		elementIndexFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2>.NativeClassPtr, "elementIndex");
             	}
 
                 /// <summary>

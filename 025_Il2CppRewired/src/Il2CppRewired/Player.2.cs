@@ -316,6 +316,9 @@ namespace Il2CppRewired
         	// Handles that the members read and no lookup set: looked up by the native names they carry.
         	NativeMethodInfoPtr_FsufujInSdEOGGxmdeuTJVquqMTWA_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, false, "FsufujInSdEOGGxmdeuTJVquqMTWA", "System.Void");
         	NativeMethodInfoPtr_TsGxKDrXtsYfTRmMAvEnIiJFHNXT_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, false, "TsGxKDrXtsYfTRmMAvEnIiJFHNXT", "System.Void");
+        	// Handles that the members read and no lookup set: looked up by the names they carry.
+        	NativeMethodInfoPtr_SzMDwBjONVYpIlVKYMdemgqrTsdE_Internal_set_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, false, "SzMDwBjONVYpIlVKYMdemgqrTsdE", "System.Void", "System.String");
+        	NativeMethodInfoPtr_wxWYiGmosYAokpjbNCPfglbDmbmj_Internal_set_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, false, "wxWYiGmosYAokpjbNCPfglbDmbmj", "System.Void", "System.String");
         }
     }
 }

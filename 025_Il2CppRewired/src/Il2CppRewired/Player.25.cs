@@ -21,7 +21,6 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_AddEmptyMap_Public_Void_Int32_String_String_0<T>
                 {
-                    private static readonly IntPtr NativeMethodInfoPtr_AddEmptyMap_Public_Void_Int32_String_String_0;
 
                     /// <summary>
                     /// The initializer runs once for each closed type T, on first use of Pointer,
@@ -44,7 +43,6 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_RemoveMap_Public_Void_Int32_Int32_0<T>
                 {
-                    private static readonly IntPtr NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_Int32_0;
 
                     /// <summary>
                     /// The type argument array has exactly one element, matching the single generic
@@ -62,7 +60,6 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_RemoveMap_Public_Void_Int32_Int32_Int32_0<T>
                 {
-                    private static readonly IntPtr NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_Int32_Int32_0;
 
                     /// <summary>
                     /// Only the source handle differs from the two-int RemoveMap store. Keep the
@@ -80,7 +77,6 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_RemoveMap_Public_Void_Int32_String_String_0<T>
                 {
-                    private static readonly IntPtr NativeMethodInfoPtr_RemoveMap_Public_Void_Int32_String_String_0;
 
                     /// <summary>
                     /// A handle for the wrong overload here would not fail at lookup. It would only
@@ -97,7 +93,6 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_ClearMaps_Public_Void_Boolean_0<T>
                 {
-                    private static readonly IntPtr NativeMethodInfoPtr_ClearMaps_Public_Void_Boolean_0;
 
                     /// <summary>
                     /// Il2CppObjectBaseToPtrNotNull throws on a null result from MakeGenericMethod
@@ -115,7 +110,6 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_ClearMapsInCategory_Public_Void_Int32_Boolean_0<T>
                 {
-                    private static readonly IntPtr NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Boolean_0;
 
                     /// <summary>
                     /// The owning class pointer passed to il2cpp_method_get_object is always
@@ -132,7 +126,6 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_ClearMapsInCategory_Public_Void_String_Boolean_0<T>
                 {
-                    private static readonly IntPtr NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_Boolean_0;
 
                     internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_Boolean_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[]
                     {
@@ -145,7 +138,6 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_ClearMapsInCategory_Public_Void_Int32_Int32_Boolean_0<T>
                 {
-                    private static readonly IntPtr NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Int32_Boolean_0;
 
                     internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_Int32_Int32_Boolean_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[]
                     {
@@ -158,7 +150,6 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_ClearMapsInCategory_Public_Void_String_String_Boolean_0<T>
                 {
-                    private static readonly IntPtr NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_String_Boolean_0;
 
                     internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ClearMapsInCategory_Public_Void_String_String_Boolean_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[]
                     {
@@ -171,7 +162,6 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_ClearMapsInLayout_Public_Void_Int32_Boolean_0<T>
                 {
-                    private static readonly IntPtr NativeMethodInfoPtr_ClearMapsInLayout_Public_Void_Int32_Boolean_0;
 
                     internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ClearMapsInLayout_Public_Void_Int32_Boolean_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[]
                     {
@@ -184,7 +174,6 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_ClearMapsInLayout_Public_Void_String_Boolean_0<T>
                 {
-                    private static readonly IntPtr NativeMethodInfoPtr_ClearMapsInLayout_Public_Void_String_Boolean_0;
 
                     internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ClearMapsInLayout_Public_Void_String_Boolean_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[]
                     {
@@ -197,7 +186,6 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_ClearMapsForController_Public_Void_Int32_Boolean_0<T>
                 {
-                    private static readonly IntPtr NativeMethodInfoPtr_ClearMapsForController_Public_Void_Int32_Boolean_0;
 
                     internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ClearMapsForController_Public_Void_Int32_Boolean_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[]
                     {
@@ -210,7 +198,6 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_ClearMapsForController_Public_Void_Int32_Int32_Boolean_0<T>
                 {
-                    private static readonly IntPtr NativeMethodInfoPtr_ClearMapsForController_Public_Void_Int32_Int32_Boolean_0;
 
                     internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ClearMapsForController_Public_Void_Int32_Int32_Boolean_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[]
                     {
@@ -223,7 +210,6 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_ClearMapsForController_Public_Void_Int32_String_Boolean_0<T>
                 {
-                    private static readonly IntPtr NativeMethodInfoPtr_ClearMapsForController_Public_Void_Int32_String_Boolean_0;
 
                     internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ClearMapsForController_Public_Void_Int32_String_Boolean_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[]
                     {
@@ -236,7 +222,6 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_ClearMapsForControllerInLayout_Public_Void_Int32_Int32_Boolean_0<T>
                 {
-                    private static readonly IntPtr NativeMethodInfoPtr_ClearMapsForControllerInLayout_Public_Void_Int32_Int32_Boolean_0;
 
                     internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ClearMapsForControllerInLayout_Public_Void_Int32_Int32_Boolean_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[]
                     {
@@ -249,7 +234,6 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_ClearMapsForControllerInLayout_Public_Void_Int32_String_Boolean_0<T>
                 {
-                    private static readonly IntPtr NativeMethodInfoPtr_ClearMapsForControllerInLayout_Public_Void_Int32_String_Boolean_0;
 
                     internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ClearMapsForControllerInLayout_Public_Void_Int32_String_Boolean_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[]
                     {
@@ -263,7 +247,6 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_GetMapSaveData_Public_Il2CppArrayBase_1_T_Int32_Boolean_0<T>
                 {
-                    private static readonly IntPtr NativeMethodInfoPtr_GetMapSaveData_Public_Il2CppArrayBase_1_T_Int32_Boolean_0;
 
                     /// <summary>
                     /// The cached pointer is tied to T. Reusing it for another element type would
@@ -281,7 +264,6 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_GetAllMapSaveData_Public_Il2CppArrayBase_1_T_Boolean_0<T>
                 {
-                    private static readonly IntPtr NativeMethodInfoPtr_GetAllMapSaveData_Public_Il2CppArrayBase_1_T_Boolean_0;
 
                     internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetAllMapSaveData_Public_Il2CppArrayBase_1_T_Boolean_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[]
                     {
@@ -297,6 +279,14 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class PrivateHelperMethodStore<T_1>
                 {
+                	static PrivateHelperMethodStore()
+                	{
+                		// The nested class is found under its outer class by its managed name (its native name is not known).
+                		Il2CppInterop.Runtime.Il2CppClassPointerStore<PrivateHelperMethodStore<T_1>>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, "PrivateHelperMethodStore");
+                		// Handles looked up by the names they carry.
+                		NativeMethodInfoPtr_ekxyVHGIJzFMMwjCnzJxLfkIPQPC_Private_dihEUrQNipaQPCsNLTCSpSRxZCCBA_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PrivateHelperMethodStore<T_1>>.NativeClassPtr, false, "ekxyVHGIJzFMMwjCnzJxLfkIPQPC", "Rewired.dihEUrQNipaQPCsNLTCSpSRxZCCBA");
+                	}
+
                     private static readonly IntPtr NativeMethodInfoPtr_ekxyVHGIJzFMMwjCnzJxLfkIPQPC_Private_dihEUrQNipaQPCsNLTCSpSRxZCCBA_0;
 
                     /// <summary>
@@ -315,7 +305,6 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_dKwZqHDpvPyVxluFLCOpfuvhSYoC_Private_IList_1___Int32_0<T_1>
                 {
-                    private static readonly IntPtr NativeMethodInfoPtr_dKwZqHDpvPyVxluFLCOpfuvhSYoC_Private_IList_1___Int32_0;
 
                     internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_dKwZqHDpvPyVxluFLCOpfuvhSYoC_Private_IList_1___Int32_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[]
                     {
@@ -329,7 +318,6 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_dKwZqHDpvPyVxluFLCOpfuvhSYoC_Private_IList_1___Controller_0<T_1>
                 {
-                    private static readonly IntPtr NativeMethodInfoPtr_dKwZqHDpvPyVxluFLCOpfuvhSYoC_Private_IList_1___Controller_0;
 
                     /// <summary>
                     /// Swapping this handle with the int overload's still passes lookup, because
@@ -348,7 +336,6 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_LrENarodUunLyJqWUoqbjBXZEZgV_Private_Il2CppArrayBase_1___Int32_Boolean_0<T_1>
                 {
-                    private static readonly IntPtr NativeMethodInfoPtr_LrENarodUunLyJqWUoqbjBXZEZgV_Private_Il2CppArrayBase_1___Int32_Boolean_0;
 
                     internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_LrENarodUunLyJqWUoqbjBXZEZgV_Private_Il2CppArrayBase_1___Int32_Boolean_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[]
                     {
@@ -362,7 +349,6 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_PKIOqdpDSuhiDhZkevwmhConcYRFA_Private_Il2CppArrayBase_1___Boolean_0<T_1>
                 {
-                    private static readonly IntPtr NativeMethodInfoPtr_PKIOqdpDSuhiDhZkevwmhConcYRFA_Private_Il2CppArrayBase_1___Boolean_0;
 
                     internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_PKIOqdpDSuhiDhZkevwmhConcYRFA_Private_Il2CppArrayBase_1___Boolean_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[]
                     {
@@ -376,7 +362,6 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class MethodInfoStoreGeneric_VrVFQbtxevGyXcZIQXrDzoJOWMOj_Private_IEnumerable_1___Int32_Int32_0<T_1>
                 {
-                    private static readonly IntPtr NativeMethodInfoPtr_VrVFQbtxevGyXcZIQXrDzoJOWMOj_Private_IEnumerable_1___Int32_Int32_0;
 
                     /// <summary>
                     /// As with every store here, the pointer is resolved once per T_1 on first

@@ -14,6 +14,16 @@ namespace Il2CppRewired
             {
                 public sealed partial class ControllerMapHolder<T> : Il2CppSystem.Object where T : Il2CppRewired.ControllerMap
                 {
+                	static ControllerMapHolder()
+                	{
+                		// The nested class is found under its outer class by its managed name (its native name is not known).
+                		Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapHolder<T>>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, "ControllerMapHolder");
+                		// Handles looked up by the names they carry.
+                		NativeFieldInfoPtr_Id = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapHolder<T>>.NativeClassPtr, "Id");
+                		NativeFieldInfoPtr_Maps = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapHolder<T>>.NativeClassPtr, "Maps");
+                		NativeFieldInfoPtr_Version = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapHolder<T>>.NativeClassPtr, "Version");
+                	}
+
                     /// <summary>
                     /// Native field handles. Because they are readonly statics of a generic class,
                     /// each closed ControllerMapHolder type keeps its own copy, assignable only by

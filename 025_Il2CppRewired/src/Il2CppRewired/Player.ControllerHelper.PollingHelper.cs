@@ -93,7 +93,7 @@ namespace Il2CppRewired
                         nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // The offset is looked up on every access rather than cached, and the
                         // reference is read as a bare native pointer.
-                        nint fieldValue = *(nint*) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(Il2CppRewired.Player.ControllerHelper.PollingHelper.NativeFieldInfoPtr_pAnlPHssPWhELmWfyCJGNCqrSUfI));
+                        nint fieldValue = *(nint*) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(Il2CppRewired.Player.ControllerHelper.PollingHelper.NativeFieldInfoPtr_OwningPlayer));
                         // A zero pointer is the native null and maps to a managed null. Any other
                         // value goes through the pool, so the same native object keeps one managed
                         // wrapper.
@@ -106,7 +106,7 @@ namespace Il2CppRewired
                         // Reference stores must go through the GC write barrier; a plain pointer
                         // write could let the native collector miss the new reference and free an
                         // object that is still in use.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(Il2CppRewired.Player.ControllerHelper.PollingHelper.NativeFieldInfoPtr_pAnlPHssPWhELmWfyCJGNCqrSUfI)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(Il2CppRewired.Player.ControllerHelper.PollingHelper.NativeFieldInfoPtr_OwningPlayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -118,7 +118,7 @@ namespace Il2CppRewired
                     get
                     {
                         nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        nint fieldValue = *(nint*) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(Il2CppRewired.Player.ControllerHelper.PollingHelper.NativeFieldInfoPtr_RmJWEGjvDhjDPAaKbvYAOKLsNdUK));
+                        nint fieldValue = *(nint*) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(Il2CppRewired.Player.ControllerHelper.PollingHelper.NativeFieldInfoPtr_ParentHelper));
                         return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Player.ControllerHelper>(fieldValue);
                     }
                     // Assigning null clears the native field; there is no check that the helper
@@ -126,7 +126,7 @@ namespace Il2CppRewired
                     set
                     {
                         nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(Il2CppRewired.Player.ControllerHelper.PollingHelper.NativeFieldInfoPtr_RmJWEGjvDhjDPAaKbvYAOKLsNdUK)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(Il2CppRewired.Player.ControllerHelper.PollingHelper.NativeFieldInfoPtr_ParentHelper)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -139,13 +139,13 @@ namespace Il2CppRewired
                     get
                     {
                         nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        return *(int*) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(Il2CppRewired.Player.ControllerHelper.PollingHelper.NativeFieldInfoPtr_qyzkTZQhpgblFfmcXOHnRYWaEPVt));
+                        return *(int*) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(Il2CppRewired.Player.ControllerHelper.PollingHelper.NativeFieldInfoPtr_PollingState));
                     }
                     // Written in place; game code reading the field sees the new tick at once.
                     set
                     {
                         nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        *(int*) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(Il2CppRewired.Player.ControllerHelper.PollingHelper.NativeFieldInfoPtr_qyzkTZQhpgblFfmcXOHnRYWaEPVt)) = value;
+                        *(int*) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(Il2CppRewired.Player.ControllerHelper.PollingHelper.NativeFieldInfoPtr_PollingState)) = value;
                     }
                 }
 

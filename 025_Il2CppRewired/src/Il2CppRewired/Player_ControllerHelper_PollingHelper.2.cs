@@ -179,7 +179,7 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            nint num = (nint)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ByoHNqCnBIlryvJKgibhRQproOEH));
+                            nint num = (nint)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator));
                             // This reads the stored native pointer. Zero means no enumerator and
                             // maps to null below.
                             nint intPtr = *(nint*)(ulong)num;
@@ -197,7 +197,7 @@ namespace Il2CppRewired
                         set
                         {
                             nint obj = base.Pointer;
-                            nint num = (nint)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ByoHNqCnBIlryvJKgibhRQproOEH));
+                            nint num = (nint)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator));
                             // This is a reference field, so the store must go through the GC write
                             // barrier; a plain pointer write could let the collector miss the new
                             // object. Passing null stores zero.
@@ -213,7 +213,7 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            nint num = (nint)((byte*)(void*)base.Pointer + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh));
+                            nint num = (nint)((byte*)(void*)base.Pointer + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingInfo));
                             // Boxing copies the struct out of the field into a new object. Changes
                             // made through the returned wrapper do not write back into this field.
                             nint intPtr = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, num);
@@ -224,7 +224,7 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            nint ptr = (nint)((byte*)(void*)base.Pointer + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA));
+                            nint ptr = (nint)((byte*)(void*)base.Pointer + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingIntervalMs));
                             // This is a plain int read at the field offset with no barrier, since
                             // it holds no reference. No range is checked here or in the setter.
                             return *(int*)(void*)ptr;
@@ -233,7 +233,7 @@ namespace Il2CppRewired
                         {
                             // This writes the raw int; any value, including zero or negatives, is
                             // stored unchecked.
-                            nint ptr = (nint)((byte*)(void*)base.Pointer + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA));
+                            nint ptr = (nint)((byte*)(void*)base.Pointer + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingIntervalMs));
                             *(int*)(void*)ptr = value;
                         }
                     }
@@ -241,12 +241,12 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            nint ptr = (nint)((byte*)(void*)base.Pointer + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FJNDQxjdrJIoOIdWnoBuGEBXhNlS));
+                            nint ptr = (nint)((byte*)(void*)base.Pointer + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TimeoutMs));
                             return *(int*)(void*)ptr;
                         }
                         set
                         {
-                            nint ptr = (nint)((byte*)(void*)base.Pointer + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FJNDQxjdrJIoOIdWnoBuGEBXhNlS));
+                            nint ptr = (nint)((byte*)(void*)base.Pointer + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TimeoutMs));
                             *(int*)(void*)ptr = value;
                         }
                     }
@@ -254,12 +254,12 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            nint ptr = (nint)((byte*)(void*)base.Pointer + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZzYFNPAvyWAxkEEkaTummHdYwOeuB));
+                            nint ptr = (nint)((byte*)(void*)base.Pointer + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RetryCount));
                             return *(int*)(void*)ptr;
                         }
                         set
                         {
-                            nint ptr = (nint)((byte*)(void*)base.Pointer + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZzYFNPAvyWAxkEEkaTummHdYwOeuB));
+                            nint ptr = (nint)((byte*)(void*)base.Pointer + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RetryCount));
                             *(int*)(void*)ptr = value;
                         }
                     }
@@ -270,7 +270,7 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            nint ptr = (nint)((byte*)(void*)base.Pointer + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc));
+                            nint ptr = (nint)((byte*)(void*)base.Pointer + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerHelper));
                             nint mPtr = ((IntPtr*)(void*)ptr)[0];
                             Player.ControllerHelper.PollingHelper result;
                             // A zero pointer means no owning helper is set, and null is returned
@@ -288,7 +288,7 @@ namespace Il2CppRewired
                         set
                         {
                             nint obj = base.Pointer;
-                            nint ptr = (nint)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc));
+                            nint ptr = (nint)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerHelper));
                             // This goes through the write barrier for the same reason as
                             // Enumerator: it holds an object reference that the collector must
                             // track.

@@ -135,6 +135,8 @@ namespace Il2CppRewired
 					// This is the last token in the consecutive run; any new native method on this
 					// class needs its own lookup added here, before the first call through it.
 					NativeMethodInfoPtr_DisableCustomControllerElementAssignmentConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100668761);
+					// Handles that the members read and no lookup set: looked up by the names they carry.
+					NativeFieldInfoPtr_Instance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, "Instance");
 				}
 			}
 		}

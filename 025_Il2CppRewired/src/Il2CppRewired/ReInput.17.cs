@@ -17,6 +17,29 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		{
 			public sealed partial class ElementAssignmentConflictEnumerator2 : Il2CppSystem.Object
 			{
+				static ElementAssignmentConflictEnumerator2()
+				{
+					// The nested class is found under its outer class by its managed name (its native name is not known).
+					Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, "ElementAssignmentConflictEnumerator2");
+					// Handles looked up by the names they carry.
+					NativeFieldInfoPtr_CandidateCheck = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "CandidateCheck");
+					NativeFieldInfoPtr_ConflictEnumerator = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "ConflictEnumerator");
+					NativeFieldInfoPtr_ConflictIndex = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "ConflictIndex");
+					NativeFieldInfoPtr_CurrentConflict = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "CurrentConflict");
+					NativeFieldInfoPtr_CurrentIndex = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "CurrentIndex");
+					NativeFieldInfoPtr_HasConflict = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "HasConflict");
+					NativeFieldInfoPtr_IsCancelled = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "IsCancelled");
+					NativeFieldInfoPtr_IsExhausted = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "IsExhausted");
+					NativeFieldInfoPtr_IsFirstPass = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "IsFirstPass");
+					NativeFieldInfoPtr_IsSwapped = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "IsSwapped");
+					NativeFieldInfoPtr_ShouldRecheck = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "ShouldRecheck");
+					NativeFieldInfoPtr_TotalCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "TotalCount");
+					NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Rewired.ElementAssignmentConflictInfo>.GetEnumerator", "System.Collections.Generic.IEnumerator<Rewired.ElementAssignmentConflictInfo>");
+					NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+					conflictCheckFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "conflictCheck");
+					playersFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ElementAssignmentConflictEnumerator2>.NativeClassPtr, "players");
+				}
+
 				/// <summary>
 				/// Native field handles. Every property turns one of these into an offset at access
 				/// time, so reads and writes follow the layout the runtime reports.

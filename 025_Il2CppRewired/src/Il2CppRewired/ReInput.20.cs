@@ -13,6 +13,24 @@ namespace Il2CppRewired
 			{
 				public sealed partial class ConflictCheckState : Il2CppSystem.Object
 				{
+					static ConflictCheckState()
+					{
+						// The nested class is found under its outer class by its managed name (its native name is not known).
+						Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, "ConflictCheckState");
+						// Handles looked up by the names they carry.
+						NativeFieldInfoPtr_AllowDuplicateBindings = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "AllowDuplicateBindings");
+						NativeFieldInfoPtr_AllowEmptyAssignments = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "AllowEmptyAssignments");
+						NativeFieldInfoPtr_ClearOnReset = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "ClearOnReset");
+						NativeFieldInfoPtr_ConflictCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "ConflictCount");
+						NativeFieldInfoPtr_ConflictInfos = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "ConflictInfos");
+						NativeFieldInfoPtr_ConflictingPlayers = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "ConflictingPlayers");
+						NativeFieldInfoPtr_IgnoreSameElement = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "IgnoreSameElement");
+						NativeFieldInfoPtr_PrimaryConflictCheck = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "PrimaryConflictCheck");
+						NativeFieldInfoPtr_ReportAllConflicts = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "ReportAllConflicts");
+						NativeFieldInfoPtr_SecondaryConflictCheck = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "SecondaryConflictCheck");
+						NativeFieldInfoPtr_SkipPlayerCheck = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckState>.NativeClassPtr, "SkipPlayerCheck");
+					}
+
 
 					/// <summary>
 					/// Handles to the native fields, resolved once per type. Each accessor asks for

@@ -90,6 +90,23 @@ namespace Il2CppRewired
                 
                 public sealed partial class ConflictCheckData : Il2CppSystem.Object
                 {
+                	static ConflictCheckData()
+                	{
+                		// The nested class is found under its outer class by its managed name (its native name is not known).
+                		Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, "ConflictCheckData");
+                		// Handles looked up by the names they carry.
+                		NativeFieldInfoPtr_FzIVTGhzUTGOFrTTjTkmrAASaOaE = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData>.NativeClassPtr, "FzIVTGhzUTGOFrTTjTkmrAASaOaE");
+                		NativeFieldInfoPtr_LDsvsUfzphTqhhCPxAqOuxCHffBjA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData>.NativeClassPtr, "LDsvsUfzphTqhhCPxAqOuxCHffBjA");
+                		NativeFieldInfoPtr_RLGuEtHhnpkNTschRMXjLvdzHeDJ = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData>.NativeClassPtr, "RLGuEtHhnpkNTschRMXjLvdzHeDJ");
+                		NativeFieldInfoPtr_aOSWAyKIuigrWLVsCJQQlMJuRMqN = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData>.NativeClassPtr, "aOSWAyKIuigrWLVsCJQQlMJuRMqN");
+                		NativeFieldInfoPtr_cUHnHuPPzJGrqrGnKazYcdkwAwUp = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData>.NativeClassPtr, "cUHnHuPPzJGrqrGnKazYcdkwAwUp");
+                		NativeFieldInfoPtr_hdMbhGEqhvEklqAGHkyXTyUedWxPA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData>.NativeClassPtr, "hdMbhGEqhvEklqAGHkyXTyUedWxPA");
+                		NativeFieldInfoPtr_ktIOzXLpGHhroWqdLsvaLJACCNeb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData>.NativeClassPtr, "ktIOzXLpGHhroWqdLsvaLJACCNeb");
+                		NativeFieldInfoPtr_lFcnhoIfNBbtZrqkYbPdaIkPgEhRA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData>.NativeClassPtr, "lFcnhoIfNBbtZrqkYbPdaIkPgEhRA");
+                		NativeFieldInfoPtr_ulWNJZyyEnulSVWHBNgbhCDfRPIO = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData>.NativeClassPtr, "ulWNJZyyEnulSVWHBNgbhCDfRPIO");
+                		PlayersToCheckFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData>.NativeClassPtr, "PlayersToCheck");
+                	}
+
                     /// <summary>
                     /// These handles are static readonly, so only the static initialiser can assign
                     /// them. Each field or method access for ConflictCheckData passes one of them

@@ -61,7 +61,6 @@ namespace Il2CppRewired
 
             private sealed unsafe class MethodInfoStoreGeneric_GetController_Public_T_Int32_0<T>
             {
-                private static readonly IntPtr NativeMethodInfoPtr_GetController_Public_T_Int32_0;
 
                 /// <summary>
                 /// C# creates one static field per closed generic type, so the generic method is
@@ -74,7 +73,6 @@ namespace Il2CppRewired
 
             private sealed unsafe class MethodInfoStoreGeneric_GetControllerTemplates_Public_IList_1_TInterface_0<TInterface>
             {
-                private static readonly IntPtr NativeMethodInfoPtr_GetControllerTemplates_Public_IList_1_TInterface_0;
 
                 /// <summary>
                 /// This resolves once per TInterface, as above, using the native class of the
@@ -85,7 +83,6 @@ namespace Il2CppRewired
 
             private sealed unsafe class MethodInfoStoreGeneric_GetLastActiveController_Public_T_0<T>
             {
-                private static readonly IntPtr NativeMethodInfoPtr_GetLastActiveController_Public_T_0;
 
                 /// <summary>
                 /// This resolves once per T, as above, for the overload that takes no player or

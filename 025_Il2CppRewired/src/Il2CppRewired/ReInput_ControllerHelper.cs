@@ -275,6 +275,10 @@ namespace Il2CppRewired
                 NativeMethodInfoPtr_GetAnyButtonPrev_Public_Boolean_ControllerType_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100668459);
                 NativeMethodInfoPtr_AutoAssignJoystick_Public_Boolean_Joystick_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100668460);
                 NativeMethodInfoPtr_AutoAssignJoysticks_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100668461);
+            	// Handles that the members read and no lookup set: looked up by the names they carry.
+            	NativeMethodInfoPtr_GetController_Public_T_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper>.NativeClassPtr, true, "GetController", "T", "System.Int32");
+            	NativeMethodInfoPtr_GetControllerTemplates_Public_IList_1_TInterface_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper>.NativeClassPtr, true, "GetControllerTemplates", "System.Collections.Generic.IList<TInterface>");
+            	NativeMethodInfoPtr_GetLastActiveController_Public_T_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper>.NativeClassPtr, true, "GetLastActiveController", "T");
             }
         }
     }
