@@ -92,8 +92,8 @@ namespace Il2CppRewired
                 {
                 	static ConflictCheckData()
                 	{
-                		// The nested class is found under its outer class by its managed name (its native name is not known).
-                		Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, "ConflictCheckData");
+                		// Its fields are those of the conflict enumerator that ElementAssignmentConflictEnumerator resolves, so it resolves that nested class.
+                		Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, "JUyFGFUAjdQrqATBnxfzeaovCGzr");
                 		// Handles looked up by the names they carry.
                 		NativeFieldInfoPtr_FzIVTGhzUTGOFrTTjTkmrAASaOaE = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData>.NativeClassPtr, "FzIVTGhzUTGOFrTTjTkmrAASaOaE");
                 		NativeFieldInfoPtr_LDsvsUfzphTqhhCPxAqOuxCHffBjA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData>.NativeClassPtr, "LDsvsUfzphTqhhCPxAqOuxCHffBjA");
@@ -104,7 +104,7 @@ namespace Il2CppRewired
                 		NativeFieldInfoPtr_ktIOzXLpGHhroWqdLsvaLJACCNeb = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData>.NativeClassPtr, "ktIOzXLpGHhroWqdLsvaLJACCNeb");
                 		NativeFieldInfoPtr_lFcnhoIfNBbtZrqkYbPdaIkPgEhRA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData>.NativeClassPtr, "lFcnhoIfNBbtZrqkYbPdaIkPgEhRA");
                 		NativeFieldInfoPtr_ulWNJZyyEnulSVWHBNgbhCDfRPIO = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData>.NativeClassPtr, "ulWNJZyyEnulSVWHBNgbhCDfRPIO");
-                		PlayersToCheckFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData>.NativeClassPtr, "PlayersToCheck");
+                		PlayersToCheckFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData>.NativeClassPtr, "xxGwKTLfuxfhPWQsrhNSzuPIBlob");
                 	}
 
                     /// <summary>
