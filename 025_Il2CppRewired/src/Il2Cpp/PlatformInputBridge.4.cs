@@ -8,6 +8,10 @@ public unsafe partial class PlatformInputBridge : Il2CppRewired.PlatformInputMan
 {
 	public partial class ControllerData : Il2CppSystem.Object
 	{
+		public ControllerData(nint pointer) : base(pointer)
+		{
+		}
+
 		private static readonly nint NativeMethodInfoPtr_ApplyBridgedController;
 		private static readonly nint NativeMethodInfoPtr_ApplyHardwareInfo;
 		private static readonly nint NativeMethodInfoPtr_BuildName;
@@ -46,6 +50,12 @@ public unsafe partial class PlatformInputBridge : Il2CppRewired.PlatformInputMan
 		private static readonly System.IntPtr NativeFieldInfoPtr_ProductId;
 		private static readonly System.IntPtr NativeFieldInfoPtr_SlotIndex;
 		private static readonly System.IntPtr NativeFieldInfoPtr_VendorId;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Attach_Public_Void_ControllerData_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ClearCache_Private_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetHardwareInfo_Private_BridgedControllerHWInfo_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Reset2_Public_Void_0;
 
 		/// <summary>
 		/// Static constructor that binds this managed wrapper to its native IL2CPP class once, on
@@ -172,6 +182,12 @@ public unsafe partial class PlatformInputBridge : Il2CppRewired.PlatformInputMan
 			NativeFieldInfoPtr_ProductId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerData>.NativeClassPtr, "ProductId");
 			NativeFieldInfoPtr_SlotIndex = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerData>.NativeClassPtr, "SlotIndex");
 			NativeFieldInfoPtr_VendorId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerData>.NativeClassPtr, "VendorId");
+			// No metadata tokens are known for these handles, so they are looked up by name.
+			NativeMethodInfoPtr_Attach_Public_Void_ControllerData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerData>.NativeClassPtr, false, "Attach", "Void", "ControllerData");
+			NativeMethodInfoPtr_Cleanup_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerData>.NativeClassPtr, false, "Cleanup", "Void");
+			NativeMethodInfoPtr_ClearCache_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerData>.NativeClassPtr, false, "ClearCache", "Void");
+			NativeMethodInfoPtr_GetHardwareInfo_Private_BridgedControllerHWInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerData>.NativeClassPtr, false, "GetHardwareInfo", "BridgedControllerHWInfo");
+			NativeMethodInfoPtr_Reset2_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerData>.NativeClassPtr, false, "Reset2", "Void");
 		}
 	}
 }

@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-namespace Il2CppRewired
+namespace Il2CppRewired.Utils.Classes.Data
 {
     /// <summary>
     /// Proxy of the native class NativeBuffer. Only the class pointer is resolved here; the parts wrap it and pass it on.
@@ -10,7 +10,7 @@ namespace Il2CppRewired
     {
         static NativeBuffer()
         {
-            Il2CppClassPointerStore<NativeBuffer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "NativeBuffer");
+            Il2CppClassPointerStore<NativeBuffer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Utils.Classes.Data", "NativeBuffer");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeBuffer>.NativeClassPtr);
         }
 
