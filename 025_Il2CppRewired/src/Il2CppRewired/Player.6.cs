@@ -45,14 +45,14 @@ namespace Il2CppRewired
         {
             get
             {
-                var ptr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fANRCJbfGJRcFIeRCmKgMDeDdxuHA);
+                var ptr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive);
                 return *(bool*) ptr;
             }
             set
             {
                 // Plain value fields need no write barrier, so a direct store at the field offset
                 // is enough.
-                var ptr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fANRCJbfGJRcFIeRCmKgMDeDdxuHA);
+                var ptr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive);
                 *(bool*) ptr = value;
             }
         }
@@ -61,12 +61,12 @@ namespace Il2CppRewired
         {
             get
             {
-                var ptr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aNKgpGcjcHcaSYnXVDHTivuvoLixA);
+                var ptr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index);
                 return *(int*) ptr;
             }
             set
             {
-                var ptr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aNKgpGcjcHcaSYnXVDHTivuvoLixA);
+                var ptr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index);
                 *(int*) ptr = value;
             }
         }
@@ -75,7 +75,7 @@ namespace Il2CppRewired
         {
             get
             {
-                var ptr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NlJtXhAcLzjlfGojTnhmaoRKsKwlb);
+                var ptr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Label);
                 // The native string is converted to a new managed string on each read, so repeated
                 // reads return separate copies.
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ptr);
@@ -83,7 +83,7 @@ namespace Il2CppRewired
             set
             {
                 var obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NlJtXhAcLzjlfGojTnhmaoRKsKwlb);
+                var ptr = obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Label);
                 // The managed string becomes a new native string first, and that native object is
                 // what the field keeps; later changes on the managed side are not reflected.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(obj, ptr, IL2CPP.ManagedStringToIl2Cpp(value));
@@ -94,13 +94,13 @@ namespace Il2CppRewired
         {
             get
             {
-                var ptr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unzxgcTibVLgLeOhGrRfTZTylpGq);
+                var ptr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Description);
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ptr);
             }
             set
             {
                 var obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ptr = obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unzxgcTibVLgLeOhGrRfTZTylpGq);
+                var ptr = obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Description);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(obj, ptr, IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
@@ -109,12 +109,12 @@ namespace Il2CppRewired
         {
             get
             {
-                var ptr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QDUCsjaQGxneYTzcEHRdoSplEEVcb);
+                var ptr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReady);
                 return *(bool*) ptr;
             }
             set
             {
-                var ptr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QDUCsjaQGxneYTzcEHRdoSplEEVcb);
+                var ptr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsReady);
                 *(bool*) ptr = value;
             }
         }
