@@ -16,6 +16,8 @@ public sealed unsafe partial class Player
             public sealed partial class ConflictInfoEnumerator4<@_> : Il2CppSystem.Object
                 where @_ : ControllerMap
             {
+                private static readonly System.IntPtr NativeFieldInfoPtr09;
+
                 static ConflictInfoEnumerator4()
                 {
                     // The nested type is open generic with arity one (the `1 suffix), so it is

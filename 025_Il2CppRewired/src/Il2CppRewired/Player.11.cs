@@ -102,11 +102,11 @@ namespace Il2CppRewired
                     {
                         get
                         {
-                            // SecondaryMapOffset is passed to il2cpp_field_get_offset like every
+                            // The map field after PrimaryMap is passed to il2cpp_field_get_offset like every
                             // other handle here, so it holds a native field handle, not a byte
                             // offset. Adding it straight to the object pointer would skip the
                             // lookup and read the wrong address.
-                            return IL2CPP.PointerToValueGeneric<TMap>((IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SecondaryMapOffset)), true, false);
+                            return IL2CPP.PointerToValueGeneric<TMap>((IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kQpsXGkeHFYYxmomzIjPkBjbOdSf)), true, false);
                         }
                     }
 

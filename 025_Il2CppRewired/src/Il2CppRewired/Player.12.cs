@@ -120,9 +120,9 @@ namespace Il2CppRewired {
 
                     public unsafe _ Map {
                         get {
-                            // This reads at the offset held in SecondaryMapOffset. Like
+                            // This reads the map field that follows Controller. Like
                             // Controller, it has no setter.
-                            return IL2CPP.PointerToValueGeneric<_>((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator4<_>.SecondaryMapOffset)), true, false);
+                            return IL2CPP.PointerToValueGeneric<_>((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ConflictInfoEnumerator4<_>.NativeFieldInfoPtr09)), true, false);
                         }
                     }
 
