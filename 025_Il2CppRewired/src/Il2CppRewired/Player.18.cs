@@ -74,6 +74,7 @@ namespace Il2CppRewired
                 private static readonly System.IntPtr NativeMethodInfoPtr_LrENarodUunLyJqWUoqbjBXZEZgV_Private_Il2CppArrayBase_1___Int32_Boolean_0;
                 private static readonly System.IntPtr NativeMethodInfoPtr_PKIOqdpDSuhiDhZkevwmhConcYRFA_Private_Il2CppArrayBase_1___Boolean_0;
                 private static readonly System.IntPtr NativeMethodInfoPtr_VrVFQbtxevGyXcZIQXrDzoJOWMOj_Private_IEnumerable_1___Int32_Int32_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_ekxyVHGIJzFMMwjCnzJxLfkIPQPC_Private_dihEUrQNipaQPCsNLTCSpSRxZCCBA_0;
                 static MapHelper()
                 {
                     Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper>.NativeClassPtr, "MapHelper");
@@ -145,6 +146,7 @@ namespace Il2CppRewired
                 	NativeMethodInfoPtr_LrENarodUunLyJqWUoqbjBXZEZgV_Private_Il2CppArrayBase_1___Int32_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, true, "LrENarodUunLyJqWUoqbjBXZEZgV", "Rewired.Il2CppArrayBase<System.Int32>", "System.Boolean");
                 	NativeMethodInfoPtr_PKIOqdpDSuhiDhZkevwmhConcYRFA_Private_Il2CppArrayBase_1___Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, true, "PKIOqdpDSuhiDhZkevwmhConcYRFA", "Rewired.Il2CppArrayBase<System.Boolean>");
                 	NativeMethodInfoPtr_VrVFQbtxevGyXcZIQXrDzoJOWMOj_Private_IEnumerable_1___Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, true, "VrVFQbtxevGyXcZIQXrDzoJOWMOj", "System.Collections.Generic.IEnumerable<System.Int32>", "System.Int32");
+                	NativeMethodInfoPtr_ekxyVHGIJzFMMwjCnzJxLfkIPQPC_Private_dihEUrQNipaQPCsNLTCSpSRxZCCBA_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, true, "ekxyVHGIJzFMMwjCnzJxLfkIPQPC", "Rewired.dihEUrQNipaQPCsNLTCSpSRxZCCBA");
                 }
 
                 [Il2CppInterop.Common.Attributes.CallerCount(0)]

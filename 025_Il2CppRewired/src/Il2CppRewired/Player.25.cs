@@ -279,16 +279,6 @@ namespace Il2CppRewired
                 /// </summary>
                 private sealed class PrivateHelperMethodStore<T_1>
                 {
-                	static PrivateHelperMethodStore()
-                	{
-                		// The nested class is found under its outer class by its managed name (its native name is not known).
-                		Il2CppInterop.Runtime.Il2CppClassPointerStore<PrivateHelperMethodStore<T_1>>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, "PrivateHelperMethodStore");
-                		// Handles looked up by the names they carry.
-                		NativeMethodInfoPtr_ekxyVHGIJzFMMwjCnzJxLfkIPQPC_Private_dihEUrQNipaQPCsNLTCSpSRxZCCBA_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PrivateHelperMethodStore<T_1>>.NativeClassPtr, false, "ekxyVHGIJzFMMwjCnzJxLfkIPQPC", "Rewired.dihEUrQNipaQPCsNLTCSpSRxZCCBA");
-                	}
-
-                    private static readonly IntPtr NativeMethodInfoPtr_ekxyVHGIJzFMMwjCnzJxLfkIPQPC_Private_dihEUrQNipaQPCsNLTCSpSRxZCCBA_0;
-
                     /// <summary>
                     /// T_1 plays the same role as T in the public stores. Only the parameter name
                     /// differs, and each closed T_1 still gets its own cached pointer.
