@@ -1,3 +1,4 @@
+using Il2Cpp;
 using System.Collections.Generic;
 using Il2CppAnimancer;
 using Il2CppCysharp.Threading.Tasks;
@@ -93,7 +94,7 @@ public partial class CGPreviewUI : CanvasUIPanel
 		}
 	}
 
-	protected override void OnInit()
+	public override void OnInit()
 	{
 		base.OnInit();
 		InputManager.instance.ChangeActionMap(UIType.CGPreviewUI);
@@ -106,20 +107,20 @@ public partial class CGPreviewUI : CanvasUIPanel
 		_mask.GetComponent<MouseButton>().onRelease.AddListener(() => OnInput("switch"));
 	}
 
-	protected override Animator GetAnimator()
+	public override Animator GetAnimator()
 	{
 		Animator animator = _animancerComponent.Animator ?? gameObject.GetComponent<Animator>() ?? gameObject.AddComponent<Animator>();
 		animator.logWarnings = false;
 		return animator;
 	}
 
-	protected override void OnOpen()
+	public override void OnOpen()
 	{
 		base.OnOpen();
 		OnOpenTask().Forget();
 	}
 
-	protected override void OnClose()
+	public override void OnClose()
 	{
 		base.OnClose();
 		_evcgTextures.Clear();
@@ -254,7 +255,7 @@ public partial class CGPreviewUI : CanvasUIPanel
 		_evcgConfigs = configs;
 	}
 
-	protected override void OnInput(string eventTrigger)
+	public override void OnInput(string eventTrigger)
 	{
 		StaticDebug.LogConsole("[CGPreview]  TRIGGER = " + eventTrigger);
 

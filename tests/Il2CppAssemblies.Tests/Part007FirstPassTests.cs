@@ -85,4 +85,15 @@ public unsafe class Part007FirstPassTests
         setting.Init();
         Assert.Equal("crit", initialised);
     }
+
+    [Fact]
+    public void HotasTemplateReadsItsStickTriggerFromTheNativeGetter()
+    {
+        var template = new Il2CppRewired.HOTASTemplate(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppRewired.HOTASTemplate>.NativeClassPtr));
+        var trigger = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppRewired.IControllerTemplateButton>.NativeClassPtr);
+        IntPtr seen = IntPtr.Zero;
+        NativeHost.SetBody(NativeHost.Method<Il2CppRewired.HOTASTemplate>("Rewired_IHOTASTemplate_get_stickTrigger"), (self, args) => { seen = self; return trigger; });
+        Assert.Equal(trigger, template.StickTrigger.Pointer);
+        Assert.Equal(template.Pointer, seen);
+    }
 }

@@ -32,4 +32,63 @@ public unsafe class Part025PlayerTests
         helper.State = group;
         Assert.Equal(group.Pointer, helper.State.Pointer);
     }
+
+    [Fact]
+    public void GenericMapQueryAndConflictHelperResolveByName()
+    {
+        // GetAllMaps<T> closes the generic definition that MapHelper looks up by name.
+        var maps = new Player.ControllerHelper.MapHelper(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr));
+        var results = new Il2CppSystem.Collections.Generic.List<ControllerMap>();
+        IntPtr listArg = IntPtr.Zero, mapsSelf = IntPtr.Zero;
+        NativeHost.SetBody(NativeHost.Method<Player.ControllerHelper.MapHelper>("GetAllMaps_Public_Int32_List_1_T_0"), (self, args) =>
+        {
+            mapsSelf = self;
+            listArg = (IntPtr)args[0];
+            return NativeHost.Box(2);
+        });
+        Assert.Equal(2, maps.GetAllMaps<ControllerMap>(results));
+        Assert.Equal(maps.Pointer, mapsSelf);
+        Assert.Equal(results.Pointer, listArg);
+
+        // The conflict helper's class resolves under Player.ControllerHelper, so its fields have offsets.
+        var conflicts = new Player.ControllerHelper.ConflictCheckingHelper(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr));
+        var owner = new Player(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Player>.NativeClassPtr));
+        conflicts.PlayerOwner = owner;
+        Assert.Equal(owner.Pointer, conflicts.PlayerOwner.Pointer);
+    }
+
+    [Fact]
+    public void HatHandsBackItsDirectionButton()
+    {
+        // Hat's getters call through Hat's own handles, resolved under Controller's class.
+        var hat = new Controller.Hat(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Controller.Hat>.NativeClassPtr));
+        var up = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Controller.Button>.NativeClassPtr);
+        IntPtr seen = IntPtr.Zero;
+        NativeHost.SetBody(NativeHost.Method<Controller.Hat>("get_buttonUp"), (self, args) => { seen = self; return up; });
+        Assert.Equal(up, hat.buttonUp.Pointer);
+        Assert.Equal(hat.Pointer, seen);
+    }
+
+    [Fact]
+    public void UserDataKeepsItsCountersAndRemapsThroughTheGenericNativeMethod()
+    {
+        var data = new Il2CppRewired.Data.UserData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppRewired.Data.UserData>.NativeClassPtr));
+        data.keyboardMapIdCounter = 7;
+        data.mouseMapIdCounter = 2;
+        Assert.Equal(7, data.keyboardMapIdCounter);
+
+        // ApplyRemap<T> runs the native generic method closed over T.
+        var source = new Il2CppSystem.Collections.Generic.IList<InputAction>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.IList<InputAction>>.NativeClassPtr));
+        var target = new Il2CppSystem.Collections.Generic.IList<InputAction>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.IList<InputAction>>.NativeClassPtr));
+        IntPtr seenSource = IntPtr.Zero, seenTarget = IntPtr.Zero;
+        NativeHost.SetBody(NativeHost.Method<Il2CppRewired.Data.UserData.Records>("ApplyRemap"), (self, args) =>
+        {
+            seenSource = (IntPtr)args[0];
+            seenTarget = (IntPtr)args[1];
+            return IntPtr.Zero;
+        });
+        Il2CppRewired.Data.UserData.Records.ApplyRemap(source, target, null, null);
+        Assert.Equal(source.Pointer, seenSource);
+        Assert.Equal(target.Pointer, seenTarget);
+    }
 }

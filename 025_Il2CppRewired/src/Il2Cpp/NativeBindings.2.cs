@@ -12,7 +12,6 @@ public partial class NativeBindings : Il2CppSystem.Object
     private static readonly IntPtr NativeFieldInfoPtr_kfeJnuooCpPgniQYVrswONTPnCzF;
     private static readonly IntPtr NativeMethodInfoPtr_GbhexxTnOYOfNOHDyKakRZKtMJQd_Public_Static_Int32_0;
     private static readonly IntPtr NativeMethodInfoPtr_XKoqOcnrUYFWJOkxPUiGxvBBgcMV_Public_Static_Int32_0;
-    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_dJVjwQINugMiBWHJCcCAWebraAoHA_Public_Static_Int32_String_0;
     private static readonly IntPtr NativeMethodInfoPtr_mrkihThKhaBBEethBaFYEZRTtFFe_Public_Static_IntPtr_0;
 
@@ -99,7 +98,7 @@ public partial class NativeBindings : Il2CppSystem.Object
             Platform result = default(Platform);
             // Copies the static field's current value into result. This is read on every access
             // and never cached.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AFqELYYIkztkgjNQPErodbzITvIi, &result);
+            IL2CPP.il2cpp_field_static_get_value(FieldInfoPointer1, &result);
             return result;
         }
     }
@@ -110,7 +109,7 @@ public partial class NativeBindings : Il2CppSystem.Object
         {
             int result = default(int);
             // Read on every get, so it reflects the native static field's value at that moment.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_kfeJnuooCpPgniQYVrswONTPnCzF, &result);
+            IL2CPP.il2cpp_field_static_get_value(FieldInfoPointer2, &result);
             return result;
         }
     }
@@ -304,5 +303,10 @@ public partial class NativeBindings : Il2CppSystem.Object
         private static readonly IntPtr extraFieldPtr2;
 
         private static readonly IntPtr extraFieldPtr3;
+
+        public PlatformDescriptor(IntPtr pointer)
+            : base(pointer)
+        {
+        }
     }
 }
