@@ -10,13 +10,13 @@ namespace Il2Cpp;
 
 public partial class InputDataBlock : Il2CppSystem.Object
 {
-    public sealed partial class ContainerState : Il2CppSystem.Object
+    public sealed partial class cSYKUNXBviAxyePEWldppunDvucr : Il2CppSystem.Object
     {
         public unsafe InputDataBlock Container
         {
             get
             {
-                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDataBlock.ContainerState.containerFieldPtr);
+                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDataBlock.cSYKUNXBviAxyePEWldppunDvucr.containerFieldPtr);
                 IntPtr value = *(IntPtr*)(void*)num;
                 // A zero native pointer maps to null; any other value yields the pooled wrapper
                 // for that object.
@@ -27,7 +27,7 @@ public partial class InputDataBlock : Il2CppSystem.Object
                 // The write barrier lets the native garbage collector see the new reference; a
                 // plain pointer store would bypass it. Assigning null stores a zero pointer, which
                 // the getter reads back as null.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDataBlock.ContainerState.containerFieldPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDataBlock.cSYKUNXBviAxyePEWldppunDvucr.containerFieldPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -35,14 +35,14 @@ public partial class InputDataBlock : Il2CppSystem.Object
         {
             get
             {
-                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDataBlock.ContainerState.NativeFieldInfoPtr_cRqNPApwdywUXulWTOxcuojWxeR);
+                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputDataBlock.cSYKUNXBviAxyePEWldppunDvucr.isActiveFieldPtr);
                 // The flag is one native byte: any non-zero value reads as true, and the setter
                 // writes only 1 or 0.
                 return *(byte*)(void*)num != 0;
             }
             set
             {
-                *(byte*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(InputDataBlock.ContainerState.NativeFieldInfoPtr_cRqNPApwdywUXulWTOxcuojWxeR))) = (value ? ((byte)1) : ((byte)0));
+                *(byte*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(InputDataBlock.cSYKUNXBviAxyePEWldppunDvucr.isActiveFieldPtr))) = (value ? ((byte)1) : ((byte)0));
             }
         }
     }

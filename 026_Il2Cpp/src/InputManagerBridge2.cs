@@ -42,6 +42,10 @@ namespace Il2Cpp
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
+        public InputManagerBridge2(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Runs once per process, before any instance or static member is used. Every pointer below
         /// depends on the class pointer resolved first, so the order of these steps matters.

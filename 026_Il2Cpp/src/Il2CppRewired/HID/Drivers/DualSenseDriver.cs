@@ -277,6 +277,13 @@ public partial class DualSenseDriver : HIDDeviceDriver
     private static readonly IntPtr NativeFieldInfoPtr_RightTriggerForce;
     private static readonly IntPtr NativeFieldInfoPtr_TouchpadTimestamp;
     private static readonly IntPtr NativeFieldInfoPtr_TriggerEffectMode2;
+    private static readonly IntPtr lightBarEnabledFieldInfo;
+    private static readonly IntPtr microphoneLevelFieldInfo;
+    private static readonly IntPtr outputReportFieldInfo;
+    private static readonly IntPtr playerLedBrightnessFieldInfo;
+    private static readonly IntPtr triggerEffectsFieldInfo;
+    private static readonly IntPtr triggerForceFieldInfo;
+    private static readonly IntPtr triggerStatesFieldInfo;
     private static readonly IntPtr NativeFieldInfoPtr_UpdateCounter;
 
     static DualSenseDriver()
@@ -510,5 +517,13 @@ public partial class DualSenseDriver : HIDDeviceDriver
         NativeFieldInfoPtr_TouchpadTimestamp = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "TouchpadTimestamp");
         NativeFieldInfoPtr_TriggerEffectMode2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "TriggerEffectMode2");
         NativeFieldInfoPtr_UpdateCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "UpdateCounter");
+        lightBarEnabledFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "lightBarEnabled");
+        microphoneLevelFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "microphoneLevel");
+        outputReportFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "outputReport");
+        playerLedBrightnessFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "playerLedBrightness");
+        triggerEffectsFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "triggerEffects");
+        triggerForceFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "triggerForce");
+        triggerStatesFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "triggerStates");
+        sharedCrcTableFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "sharedCrcTable");
     }
 }
