@@ -104,4 +104,29 @@ public unsafe class Part026WindowsInputTests
         Assert.Equal(extension, baseDriver.CreateControllerExtension().Pointer);
         Assert.Equal(native, createdFor);
     }
+
+    [Fact]
+    public void InputManagerBridgeAnswersThroughPlatformInputManagersVirtualMembers()
+    {
+        // The bridge's class (and the controller proxy nested in it) resolve only through the
+        // static constructor its pieces lacked; a caller holds it as the base PlatformInputManager.
+        IntPtr native = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputManagerBridge>.NativeClassPtr);
+        IntPtr primary = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputManagerBridge>.NativeClassPtr);
+        IntPtr askedOf = IntPtr.Zero;
+        NativeHost.SetBody(NativeHost.Method<InputManagerBridge>("get_primaryInputManager"), (self, args) =>
+        {
+            askedOf = self;
+            return primary;
+        });
+        PlatformInputManager manager = new InputManagerBridge(native);
+        Assert.Equal(primary, manager.primaryInputManager.Pointer);
+        Assert.Equal(native, askedOf);
+
+        var controller = new InputManagerBridge.BridgedControllerProxy(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputManagerBridge.BridgedControllerProxy>.NativeClassPtr));
+        controller.IsEnabled = true;
+        Assert.True(controller.IsEnabled);
+        NativeHost.SetBody(NativeHost.Method<InputManagerBridge.BridgedControllerProxy>("get_rewiredId"), (self, args) =>
+            NativeHost.Box(self == controller.Pointer ? 7 : -1));
+        Assert.Equal(7, controller.rewiredId);
+    }
 }
