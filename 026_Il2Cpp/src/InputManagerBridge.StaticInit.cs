@@ -44,10 +44,20 @@ public partial class InputManagerBridge
     private static readonly IntPtr NativeMethodInfoPtr_khdOtJhRvCzdDFiVMGdcEEfJCaOCA_Private_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_qQfaJqepEBrlkhViZdrUQtcaeplr_Private_Boolean_0;
 
+    private static readonly IntPtr NativeFieldPointer01;
+    private static readonly IntPtr NativeFieldPointer05;
+    private static readonly IntPtr NativeFieldPointer08;
+    private static readonly IntPtr NativeFieldPointer09;
+
     static InputManagerBridge()
     {
         Il2CppClassPointerStore<InputManagerBridge>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "InputManagerBridge");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputManagerBridge>.NativeClassPtr);
+        // The numbered field handles that InputManagerBridge.2.cs reads carry no native name: looked up under the properties' names.
+        NativeFieldPointer01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputManagerBridge>.NativeClassPtr, "ControllerMaps");
+        NativeFieldPointer05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputManagerBridge>.NativeClassPtr, "ObservedValue");
+        NativeFieldPointer08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputManagerBridge>.NativeClassPtr, "IsInitialized");
+        NativeFieldPointer09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputManagerBridge>.NativeClassPtr, "AutoUpdate");
         NativeFieldInfoPtr_FENtlKPDDeGiAkCGJoexIwihRaYE = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputManagerBridge>.NativeClassPtr, "FENtlKPDDeGiAkCGJoexIwihRaYE");
         NativeFieldInfoPtr_GXqizDBZanGkOjabYekxzepCjjOn = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputManagerBridge>.NativeClassPtr, "GXqizDBZanGkOjabYekxzepCjjOn");
         NativeFieldInfoPtr_MyMvJiBMuVryJnyPrTNuUeBJaaun = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputManagerBridge>.NativeClassPtr, "MyMvJiBMuVryJnyPrTNuUeBJaaun");
