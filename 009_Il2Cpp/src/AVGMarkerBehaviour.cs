@@ -34,6 +34,9 @@ public class AVGMarkerBehaviour : PlayableBehaviour
     //当前标记点
     public MarkerBehaviourMarker _currMarker;
 
+    /// <summary>Wraps a native playable behaviour.</summary>
+    public AVGMarkerBehaviour(IntPtr pointer) : base(pointer) { }
+
     /// <summary>
     /// 第一帧播放
     /// </summary>

@@ -30,7 +30,7 @@ namespace UnityEngine.Timeline
         public MarkerTrack markerTrack => StandIn.Call<MarkerTrack>(this, "get_markerTrack");
     }
 
-    public class MarkerTrack : TrackAsset
+    public partial class MarkerTrack : TrackAsset
     {
         static MarkerTrack()
         {

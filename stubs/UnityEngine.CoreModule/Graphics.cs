@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public sealed class Camera : Behaviour
+    public sealed partial class Camera : Behaviour
     {
         static Camera()
         {

@@ -155,7 +155,7 @@ namespace UnityEngine.Rendering
         }
     }
 
-    public class CommandBuffer : Il2CppSystem.Object
+    public partial class CommandBuffer : Il2CppSystem.Object
     {
         static CommandBuffer()
         {

@@ -590,6 +590,8 @@ public class BaseBehaviour : UnityEngine.MonoBehaviour
 
 	private static readonly nint NativeMethodInfoPtr_Release_Public_Virtual_New_Void_0;
 
+	private static readonly nint NativeMethodInfoPtr_Activate_Public_Void_0;
+
 	private static readonly nint NativeMethodInfoPtr_OnReturn_Public_Virtual_New_Void_0;
 
 	private static readonly nint NativeMethodInfoPtr_UnscaledWaitFor_Public_Static_IEnumerator_Single_0;
@@ -663,6 +665,18 @@ public class BaseBehaviour : UnityEngine.MonoBehaviour
 		NativeMethodInfoPtr_Assign_Protected_Void_byref_ObjectPoolStack_1_T_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBehaviour>.NativeClassPtr, 100666839);
 		NativeMethodInfoPtr_WaitWhen_Public_IEnumerator_Func_1_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBehaviour>.NativeClassPtr, 100666840);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBehaviour>.NativeClassPtr, 100666841);
+		// Activate's token is not known: it is looked up by name.
+		NativeMethodInfoPtr_Activate_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseBehaviour>.NativeClassPtr, false, "Activate", "System.Void");
+	}
+
+	/// <summary>
+	/// Forwards to the native Activate, which UiStartRoot calls when its start screen is shown.
+	/// </summary>
+	public unsafe void Activate()
+	{
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Activate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

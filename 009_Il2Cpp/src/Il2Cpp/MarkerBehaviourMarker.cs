@@ -29,6 +29,28 @@ public unsafe class MarkerBehaviourMarker : UnityEngine.Timeline.Marker
     }
     
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__changeStateType;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_CallbackAVGEvents_Public_Void_0;
+
+    /// <summary>
+    /// When the marker's events fire: AVGMarkerBehaviour calls them ahead of the marker for BeforeArrive.
+    /// </summary>
+    public ChangeStateType _changeStateType
+    {
+        get => *(ChangeStateType*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__changeStateType));
+        set => *(ChangeStateType*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__changeStateType)) = value;
+    }
+
+    /// <summary>
+    /// Runs the marker's AVG events natively.
+    /// </summary>
+    public void CallbackAVGEvents()
+    {
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallbackAVGEvents_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
     
     /// <summary>
     /// Wraps an existing native object without running its constructor.
@@ -42,5 +64,8 @@ public unsafe class MarkerBehaviourMarker : UnityEngine.Timeline.Marker
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<MarkerBehaviourMarker>.NativeClassPtr);
         NativeMethodInfoPtr_Execute_Public_Abstract_Virtual_New_Void_PlayableDirector_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<MarkerBehaviourMarker>.NativeClassPtr, 100664160);
         NativeMethodInfoPtr__ctor_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<MarkerBehaviourMarker>.NativeClassPtr, 100664161);
+        // The field and CallbackAVGEvents have no known token: they are looked up by name.
+        NativeFieldInfoPtr__changeStateType = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MarkerBehaviourMarker>.NativeClassPtr, "_changeStateType");
+        NativeMethodInfoPtr_CallbackAVGEvents_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MarkerBehaviourMarker>.NativeClassPtr, false, "CallbackAVGEvents", "System.Void");
     }
 }

@@ -2,6 +2,7 @@
 
 using Il2CppCysharp.Threading.Tasks;
 using Il2CppRewired;
+using Il2CppValnonex.Service;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
@@ -33,13 +34,16 @@ public class UiStartRoot : BaseBehaviour
     public static readonly int FixPointOut = Animator.StringToHash("FixPointOut");
     public static readonly int KaleidoToBlack = Animator.StringToHash("KaleidoToBlack");
 
+    /// <summary>Wraps a native UiStartRoot (LogoScene._uiStartRoot).</summary>
+    public UiStartRoot(System.IntPtr pointer) : base(pointer) { }
+
     public async UniTaskVoid ActivateUiStart()
     {
         uiStart.SetActive(true);
         Activate();
         // Polled once per frame; nothing below runs until a button is pressed, and no timeout
         // applies.
-        await UniTask.WaitUntil(() => inputSystem.AnyButton());
+        await UniTask.WaitUntil(() => InputService.GetAnyButton());
         fixPointAnimator.SetTrigger(FixPointOut);
         // Delays are in milliseconds: 500 after the marker leaves, then 1100 more, so the fade
         // starts about 1.6 seconds after the press.

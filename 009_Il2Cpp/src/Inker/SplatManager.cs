@@ -28,6 +28,8 @@ public class SplatManager : MonoBehaviour
    ComputeBuffer splatBuffer;
    public const int numThreads = 8;
    public Vector3Int numThreadGroups;
+   /// <summary>Wraps a native SplatManager component.</summary>
+   public SplatManager(IntPtr pointer) : base(pointer) { }
    private void Awake(){
 
    }
