@@ -1,5 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppRewired;
 using Il2CppValnonex.Service;
 using Xunit;
 
@@ -31,5 +32,24 @@ public unsafe class Part009InputServiceTests
         });
         data.Reset();
         Assert.Equal(data.Pointer, self);
+    }
+
+    [Fact]
+    public void AxisQueryReachesPlayerZeroThroughThePlayerHelper()
+    {
+        var helper = new PlayerHelper(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerHelper>.NativeClassPtr));
+        var player = new Player(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Player>.NativeClassPtr));
+        NativeHost.SetBody(NativeHost.Method<ReInput>("get_players"), (s, args) => helper.Pointer);
+        int? playerId = null;
+        NativeHost.SetBody(NativeHost.Method<PlayerHelper>("GetPlayer"), (s, args) =>
+        {
+            playerId = s == helper.Pointer ? *(int*)args[0] : -1;
+            return player.Pointer;
+        });
+        NativeHost.SetBody(NativeHost.Method<Player>("GetAxisRaw_Public_Single_String_0"), (s, args) =>
+            NativeHost.Box(s == player.Pointer && IL2CPP.Il2CppStringToManaged((IntPtr)args[0]) == "Move" ? 0.5f : -1f));
+
+        Assert.Equal(0.5f, InputService.GetAxisRaw("Move"));
+        Assert.Equal(0, playerId);
     }
 }
