@@ -106,6 +106,20 @@ public unsafe class Part026WindowsInputTests
     }
 
     [Fact]
+    public void DualSenseBatteryLevelReadsItsOwnFieldUntilDeviceControlsAreAttached()
+    {
+        IntPtr klass = Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr;
+        IntPtr driver = IL2CPP.il2cpp_object_new(klass), controls = IL2CPP.il2cpp_object_new(klass);
+        float* Battery(IntPtr obj) => (float*)((byte*)obj + IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(klass, "_battery")));
+        *Battery(driver) = 0.25f;
+        *Battery(controls) = 0.75f;
+        Assert.Equal(0.25f, new DualSenseDriver(driver).BatteryLevel);
+
+        *(IntPtr*)((byte*)driver + IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(klass, "_deviceControls"))) = controls;
+        Assert.Equal(0.75f, new DualSenseDriver(driver).BatteryLevel);
+    }
+
+    [Fact]
     public void InputManagerBridgeAnswersThroughPlatformInputManagersVirtualMembers()
     {
         // The bridge's class (and the controller proxy nested in it) resolve only through the

@@ -525,5 +525,30 @@ public partial class DualSenseDriver : HIDDeviceDriver
         triggerForceFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "triggerForce");
         triggerStatesFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "triggerStates");
         sharedCrcTableFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "sharedCrcTable");
+        // The state fields that the getters of DualSenseDriver.2.cs read, by the names they carry.
+        NativeFieldInfoPtr__isVibrating = IL2CPP.GetIl2CppField(classPtr, "_isVibrating");
+        NativeFieldInfoPtr__battery = IL2CPP.GetIl2CppField(classPtr, "_battery");
+        NativeFieldInfoPtr__batteryCharging = IL2CPP.GetIl2CppField(classPtr, "_batteryCharging");
+        NativeFieldInfoPtr__leftMotor = IL2CPP.GetIl2CppField(classPtr, "_leftMotor");
+        NativeFieldInfoPtr__rightMotor = IL2CPP.GetIl2CppField(classPtr, "_rightMotor");
+        NativeFieldInfoPtr__lightColorR = IL2CPP.GetIl2CppField(classPtr, "_lightColorR");
+        NativeFieldInfoPtr__lightColorG = IL2CPP.GetIl2CppField(classPtr, "_lightColorG");
+        NativeFieldInfoPtr__lightColorB = IL2CPP.GetIl2CppField(classPtr, "_lightColorB");
+        NativeFieldInfoPtr__lightFlashOnDuration = IL2CPP.GetIl2CppField(classPtr, "_lightFlashOnDuration");
+        NativeFieldInfoPtr__lightFlashOffDuration = IL2CPP.GetIl2CppField(classPtr, "_lightFlashOffDuration");
+        NativeFieldInfoPtr__microphoneLightMode = IL2CPP.GetIl2CppField(classPtr, "_microphoneLightMode");
+        NativeFieldInfoPtr__otherLightBrightness = IL2CPP.GetIl2CppField(classPtr, "_otherLightBrightness");
+        NativeFieldInfoPtr__playerLights = IL2CPP.GetIl2CppField(classPtr, "_playerLights");
+        NativeFieldInfoPtr__accelerometerValue = IL2CPP.GetIl2CppField(classPtr, "_accelerometerValue");
+        NativeFieldInfoPtr__accelerometerValueRaw = IL2CPP.GetIl2CppField(classPtr, "_accelerometerValueRaw");
+        NativeFieldInfoPtr__gyroscopeValue = IL2CPP.GetIl2CppField(classPtr, "_gyroscopeValue");
+        NativeFieldInfoPtr__gyroscopeValueRaw = IL2CPP.GetIl2CppField(classPtr, "_gyroscopeValueRaw");
+        NativeFieldInfoPtr__lastGyroscopeValue = IL2CPP.GetIl2CppField(classPtr, "_lastGyroscopeValue");
+        NativeFieldInfoPtr__lastGyroscopeValueRaw = IL2CPP.GetIl2CppField(classPtr, "_lastGyroscopeValueRaw");
+        NativeFieldInfoPtr__orientation = IL2CPP.GetIl2CppField(classPtr, "_orientation");
+        NativeFieldInfoPtr__triggerEffectStates = IL2CPP.GetIl2CppField(classPtr, "_triggerEffectStates");
+        NativeFieldInfoPtr__vendorId = IL2CPP.GetIl2CppField(classPtr, "_vendorId");
+        NativeFieldInfoPtr__deviceControls = IL2CPP.GetIl2CppField(classPtr, "_deviceControls");
+        NativeFieldInfoPtr__touches = IL2CPP.GetIl2CppField(classPtr, "_touches");
     }
 }
