@@ -32,10 +32,10 @@ public unsafe class Part025BridgeTests
         data.Priority = 5;
         other.Priority = 9;
         Assert.Equal(5, data.Priority);
-        NativeHost.SetBody(NativeHost.Method<PlatformInputBridge.ControllerData>("BuildName"), (self, args) =>
+        NativeHost.SetBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.ControllerData>.NativeClassPtr, false, "GetDisplayName", "String"), (self, args) =>
             IL2CPP.ManagedStringToIl2Cpp("Pad " + new PlatformInputBridge.ControllerData(self).Priority));
         Assert.Equal("Pad 5", data.GetDisplayName());
-        NativeHost.SetBody(NativeHost.Method<PlatformInputBridge.ControllerData>("CompareByIndex"), (self, args) =>
+        NativeHost.SetBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.ControllerData>.NativeClassPtr, false, "CompareByPriority", "Int32", "ControllerData", "ControllerData"), (self, args) =>
             NativeHost.Box(new PlatformInputBridge.ControllerData((IntPtr)args[0]).Priority - new PlatformInputBridge.ControllerData((IntPtr)args[1]).Priority));
         Assert.Equal(-4, PlatformInputBridge.ControllerData.CompareByPriority(data, other));
     }

@@ -53,6 +53,17 @@ public unsafe partial class PlatformInputBridge : Il2CppRewired.PlatformInputMan
 		private static readonly System.IntPtr NativeMethodInfoPtr_GetHardwareInfo_Private_BridgedControllerHWInfo_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_Reset2_Public_Void_0;
 
+		// The handles PlatformInputBridge.6.cs reads; no token is known for them, so they (and .3's GetAxisValue) are looked up by name.
+		private static readonly nint NativeMethodHandle_IsButtonDown;
+		private static readonly nint NativeMethodHandle_Refresh;
+		private static readonly nint NativeMethodHandle_GetDisplayName;
+		private static readonly nint NativeMethodHandle_ApplyHardwareInfo;
+		private static readonly nint NativeMethodHandle_ApplyController;
+		private static readonly nint NativeMethodHandle_Reset;
+		private static readonly nint NativeMethodHandle_GetHats;
+		private static readonly nint NativeMethodHandle_CompareByPriority;
+		private static readonly nint NativeMethodHandle_CompareByInstanceId;
+
 		/// <summary>
 		/// Static constructor that binds this managed wrapper to its native IL2CPP class once, on
 		/// first use of the type. Every handle below is resolved against the class pointer stored
@@ -179,6 +190,16 @@ public unsafe partial class PlatformInputBridge : Il2CppRewired.PlatformInputMan
 			NativeFieldInfoPtr_SlotIndex = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerData>.NativeClassPtr, "SlotIndex");
 			NativeFieldInfoPtr_VendorId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerData>.NativeClassPtr, "VendorId");
 			// No metadata tokens are known for these handles, so they are looked up by name.
+			NativeMethodHandle_IsButtonDown = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, false, "IsButtonDown", "Boolean", "Button");
+			NativeMethodHandle_Refresh = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, false, "Refresh", "Void");
+			NativeMethodHandle_GetDisplayName = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, false, "GetDisplayName", "String");
+			NativeMethodHandle_ApplyHardwareInfo = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, false, "ApplyHardwareInfo", "Void", "BridgedControllerHWInfo");
+			NativeMethodHandle_ApplyController = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, false, "ApplyController", "Void", "BridgedController");
+			NativeMethodHandle_Reset = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, false, "Reset", "Void");
+			NativeMethodHandle_GetHats = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, false, "GetHats", "UnknownControllerHat[]");
+			NativeMethodHandle_CompareByPriority = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, false, "CompareByPriority", "Int32", "ControllerData", "ControllerData");
+			NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, false, "GetAxisValue", "Single", "Axis");
+			NativeMethodHandle_CompareByInstanceId = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, false, "CompareByInstanceId", "Int32", "ControllerData", "ControllerData");
 			NativeMethodInfoPtr_Attach_Public_Void_ControllerData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerData>.NativeClassPtr, false, "Attach", "Void", "ControllerData");
 			NativeMethodInfoPtr_Cleanup_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerData>.NativeClassPtr, false, "Cleanup", "Void");
 			NativeMethodInfoPtr_ClearCache_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerData>.NativeClassPtr, false, "ClearCache", "Void");

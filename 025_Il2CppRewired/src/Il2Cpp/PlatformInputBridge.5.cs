@@ -354,7 +354,7 @@ public partial class PlatformInputBridge : global::Il2CppRewired.PlatformInputMa
 			IntPtr value = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)axis);
-			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadAxis, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
+			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
 			// The float comes back boxed and is read from the unboxed payload. Reading it with
 			// another width would misread the value.

@@ -207,7 +207,7 @@ namespace Il2Cpp
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(button);
                 // The native call stores any thrown managed exception in exception rather than
                 // unwinding through this frame.
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadButton, self, (void**)args, out exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodHandle_IsButtonDown, self, (void**)args, out exception);
                 // This must run before the result is touched, because after a native exception the
                 // result pointer is not a valid return value.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -223,7 +223,7 @@ namespace Il2Cpp
                 nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 // There are no arguments, so null is passed for the argument array.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateElements, self, null, out exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodHandle_Refresh, self, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -233,7 +233,7 @@ namespace Il2Cpp
             {
                 nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildName, self, null, out exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodHandle_GetDisplayName, self, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The returned native string is converted to a new managed string. Later changes
                 // to the record do not affect it.
@@ -250,7 +250,7 @@ namespace Il2Cpp
                 // A null hardwareInfo is passed on as a zero pointer. The native routine decides
                 // how to handle it.
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(hardwareInfo);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyHardwareInfo, self, (void**)args, out exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodHandle_ApplyHardwareInfo, self, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -262,7 +262,7 @@ namespace Il2Cpp
                 nint exception = default;
                 nint* args = stackalloc nint[1];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyBridgedController, self, (void**)args, out exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodHandle_ApplyController, self, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -271,7 +271,7 @@ namespace Il2Cpp
             {
                 nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateHats, self, null, out exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodHandle_Reset, self, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -281,7 +281,7 @@ namespace Il2Cpp
             {
                 nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateUnknownHats, self, null, out exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodHandle_GetHats, self, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero result gives null rather than an empty array.
                 return result == 0 ? null : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppRewired.UnknownControllerHat>>(result);
@@ -296,7 +296,7 @@ namespace Il2Cpp
                 args[1] = IL2CPP.Il2CppObjectBaseToPtr(right);
                 // It is static, so zero is passed as the instance. Either argument may be null and
                 // is passed as zero.
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareByIndex, 0, (void**)args, out exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodHandle_CompareByPriority, 0, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The int result is boxed, like the bool in IsButtonDown, and is read after the
                 // exception check.
@@ -310,7 +310,7 @@ namespace Il2Cpp
                 nint* args = stackalloc nint[2];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(left);
                 args[1] = IL2CPP.Il2CppObjectBaseToPtr(right);
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareById, 0, (void**)args, out exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodHandle_CompareByInstanceId, 0, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
