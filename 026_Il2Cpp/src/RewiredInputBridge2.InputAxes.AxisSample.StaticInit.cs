@@ -1,5 +1,4 @@
-// Static constructor of RewiredInputBridge2.InputAxes.AxisSample: no piece resolved its class pointer and handles, so they are
-// looked up here by the names its pieces use (rule 5).
+// Static constructor of RewiredInputBridge2.InputAxes.AxisSample: its class pointer and handles, looked up by the names its pieces use.
 using System;
 using Il2CppInterop.Runtime;
 

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 
 namespace Il2Cpp
 {
-    // Nested classes of the bridge that its pieces use and no piece declares (PLAN.md rule 2). Each
+    // Nested classes of the bridge that its pieces use. Each
     // resolves its native class inside the bridge's class, as the other nested types do.
     public partial class RewiredInputBridge2
     {
