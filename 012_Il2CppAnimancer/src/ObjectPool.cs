@@ -239,6 +239,17 @@ namespace Il2CppAnimancer
             private static readonly nint NativeMethodInfoPtr_AcquireList_Public_Static_IDisposable_byref_List_1_T_0;
             private static readonly nint NativeMethodInfoPtr_AcquireSet_Public_Static_IDisposable_byref_HashSet_1_T_0;
 
+            static Disposable()
+            {
+                // Nested in ObjectPool. The tokens are not known, so the methods are looked up by name
+                // and signature.
+                Il2CppClassPointerStore<Disposable>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Animancer.dll", "Animancer", "ObjectPool"), "Disposable");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Disposable>.NativeClassPtr);
+                NativeMethodInfoPtr_Acquire_Public_Static_IDisposable_byref_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Disposable>.NativeClassPtr, true, "Acquire", "System.IDisposable", "T&");
+                NativeMethodInfoPtr_AcquireList_Public_Static_IDisposable_byref_List_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Disposable>.NativeClassPtr, true, "AcquireList", "System.IDisposable", "System.Collections.Generic.List<T>&");
+                NativeMethodInfoPtr_AcquireSet_Public_Static_IDisposable_byref_HashSet_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Disposable>.NativeClassPtr, true, "AcquireSet", "System.IDisposable", "System.Collections.Generic.HashSet<T>&");
+            }
+
             public Disposable(nint pointer) : base(pointer)
             {
             }
