@@ -120,6 +120,16 @@ public unsafe class Part026WindowsInputTests
     }
 
     [Fact]
+    public void DualSenseLightSettingsSetAsDriverFieldsReadBackThroughTheStateGetters()
+    {
+        var driver = new DualSenseDriver(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr));
+        driver.MicrophoneLightMode = (DualSenseMicrophoneLightMode)2;
+        driver.PlayerLightFlags = (DualSensePlayerLightFlags)0b10101;
+        Assert.Equal((DualSenseMicrophoneLightMode)2, driver.microphoneLightMode);
+        Assert.Equal((DualSensePlayerLightFlags)0b10101, driver.playerLights);
+    }
+
+    [Fact]
     public void InputManagerBridgeAnswersThroughPlatformInputManagersVirtualMembers()
     {
         // The bridge's class (and the controller proxy nested in it) resolve only through the

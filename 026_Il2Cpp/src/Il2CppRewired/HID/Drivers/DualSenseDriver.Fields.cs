@@ -12,7 +12,9 @@ namespace Il2CppRewired.HID.Drivers;
 /// native object at that field's offset, as the other pieces' properties do; the proxy keeps no
 /// copy of its own. A property's type is the one its getter returns or assigns, and only the
 /// fields that piece assigns have a setter. _deviceControls is typed as the driver itself: its one
-/// use asks for a reference with a float BatteryLevel, which this class gives.
+/// use asks for a reference with a float BatteryLevel, which this class gives. _microphoneLightMode
+/// and _playerLights are the fields that DualSenseDriver.4.cs reads and writes as MicrophoneLightMode
+/// and PlayerLightFlags, so they read through those handles.
 /// </summary>
 public partial class DualSenseDriver : HIDDeviceDriver
 {
@@ -26,9 +28,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
 	private static readonly IntPtr NativeFieldInfoPtr__lightColorB;
 	private static readonly IntPtr NativeFieldInfoPtr__lightFlashOnDuration;
 	private static readonly IntPtr NativeFieldInfoPtr__lightFlashOffDuration;
-	private static readonly IntPtr NativeFieldInfoPtr__microphoneLightMode;
 	private static readonly IntPtr NativeFieldInfoPtr__otherLightBrightness;
-	private static readonly IntPtr NativeFieldInfoPtr__playerLights;
 	private static readonly IntPtr NativeFieldInfoPtr__accelerometerValue;
 	private static readonly IntPtr NativeFieldInfoPtr__accelerometerValueRaw;
 	private static readonly IntPtr NativeFieldInfoPtr__gyroscopeValue;
@@ -81,11 +81,11 @@ public partial class DualSenseDriver : HIDDeviceDriver
 		set { *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lightFlashOffDuration)) = value; }
 	}
 
-	private unsafe DualSenseMicrophoneLightMode _microphoneLightMode => *(DualSenseMicrophoneLightMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__microphoneLightMode));
+	private unsafe DualSenseMicrophoneLightMode _microphoneLightMode => *(DualSenseMicrophoneLightMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MicrophoneLightMode));
 
 	private unsafe DualSenseOtherLightBrightness _otherLightBrightness => *(DualSenseOtherLightBrightness*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__otherLightBrightness));
 
-	private unsafe DualSensePlayerLightFlags _playerLights => *(DualSensePlayerLightFlags*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__playerLights));
+	private unsafe DualSensePlayerLightFlags _playerLights => *(DualSensePlayerLightFlags*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerLightFlags));
 
 	private unsafe Vector3 _accelerometerValue => *(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__accelerometerValue));
 

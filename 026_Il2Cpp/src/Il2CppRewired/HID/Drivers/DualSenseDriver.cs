@@ -536,9 +536,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
         NativeFieldInfoPtr__lightColorB = IL2CPP.GetIl2CppField(classPtr, "_lightColorB");
         NativeFieldInfoPtr__lightFlashOnDuration = IL2CPP.GetIl2CppField(classPtr, "_lightFlashOnDuration");
         NativeFieldInfoPtr__lightFlashOffDuration = IL2CPP.GetIl2CppField(classPtr, "_lightFlashOffDuration");
-        NativeFieldInfoPtr__microphoneLightMode = IL2CPP.GetIl2CppField(classPtr, "_microphoneLightMode");
         NativeFieldInfoPtr__otherLightBrightness = IL2CPP.GetIl2CppField(classPtr, "_otherLightBrightness");
-        NativeFieldInfoPtr__playerLights = IL2CPP.GetIl2CppField(classPtr, "_playerLights");
         NativeFieldInfoPtr__accelerometerValue = IL2CPP.GetIl2CppField(classPtr, "_accelerometerValue");
         NativeFieldInfoPtr__accelerometerValueRaw = IL2CPP.GetIl2CppField(classPtr, "_accelerometerValueRaw");
         NativeFieldInfoPtr__gyroscopeValue = IL2CPP.GetIl2CppField(classPtr, "_gyroscopeValue");
