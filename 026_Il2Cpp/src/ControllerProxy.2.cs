@@ -137,6 +137,16 @@ namespace Il2Cpp
                 NativeFieldInfoPtr_neRrKGYcaGnuQyXMbiLpugAbNaOD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "neRrKGYcaGnuQyXMbiLpugAbNaOD");
                 NativeFieldInfoPtr_uVSsycRRVQaOZPMjUyWtXFmHdfPk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "uVSsycRRVQaOZPMjUyWtXFmHdfPk");
                 NativeFieldInfoPtr_DjVCHEMuaOagRuwpOCGnCjTSSTDmA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "DjVCHEMuaOagRuwpOCGnCjTSSTDmA");
+                // ControllerProxy.cs numbers these fields 01 to 34 in the order above and gives its
+                // named handles their slots (device 05, index 10, instanceId 12, productId 16,
+                // isEnabled 22, nativeFloatValues 26, nativeExtensionData 33): one handle each.
+                deviceFieldInfo = NativeFieldInfoPtr_lLhJiPqcBiBaQBxUnsJpugqFHSqfA;
+                indexFieldInfo = NativeFieldInfoPtr_NAwFfnqSXEQqgOqestuHQQxpjgDo;
+                instanceIdFieldInfo = NativeFieldInfoPtr_QoVWLZwhHjfBElTNLiJnYAMNYHxw;
+                productIdFieldInfo = NativeFieldInfoPtr_WcVtugiijmQlJwQJdWfCmJxVWqED;
+                isEnabledFieldInfo = NativeFieldInfoPtr_pOzrKvLPboZDcwMPJIpZfholKuxAA;
+                nativeFloatValuesFieldPtr = NativeFieldInfoPtr_ZvFTvqvADXNkMkFjYjhmUuJkcJWr;
+                nativeExtensionDataFieldPtr = NativeFieldInfoPtr_uVSsycRRVQaOZPMjUyWtXFmHdfPk;
                 // Methods are resolved by metadata token rather than by name. Several native
                 // methods share a name and differ only in their parameters, so a name lookup could
                 // not tell them apart. The tokens run one after another from here to the end of

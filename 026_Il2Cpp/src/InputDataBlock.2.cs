@@ -343,5 +343,56 @@ public partial class InputDataBlock : Il2CppSystem.Object
         private static readonly nint NativeMethodInfoPtr_gDdRoDVMRzoqGilbHwqkBCdJXcgr_Public_Virtual_Final_New_Boolean_lBrBbiSYtlPcRnXftKrOETHUaicC_Int32_0;
         private static readonly nint NativeMethodInfoPtr_EZzUkDDeUCPemmwAlcxHGCecZjQj_Private_Static_Il2CppStructArray_1_Byte_Int32_0;
         private static readonly nint NativeMethodInfoPtr_tjEtNdWMAgqGzuPeazDJEBVEmvoW_Private_Static_Il2CppStructArray_1_Byte_Int32_0;
+
+        // Its native nested name is not known: the class is looked up under its proxy name, the
+        // handles that its members read by the names they carry.
+        static DeviceDescriptor()
+        {
+            Il2CppClassPointerStore<DeviceDescriptor>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InputDataBlock>.NativeClassPtr, "DeviceDescriptor");
+            nint classPtr = Il2CppClassPointerStore<DeviceDescriptor>.NativeClassPtr;
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeFieldInfoPtr_VoWfhLfqYNBgjpzlsTTVbdDyMTmu = IL2CPP.GetIl2CppField(classPtr, "VoWfhLfqYNBgjpzlsTTVbdDyMTmu");
+            NativeFieldInfoPtr_sfGOBKYdHNigVHtRAQcSklfYLFhN = IL2CPP.GetIl2CppField(classPtr, "sfGOBKYdHNigVHtRAQcSklfYLFhN");
+            NativeFieldInfoPtr_YFmhuaHSUpEJegJQLJnyeNvTbwOEA = IL2CPP.GetIl2CppField(classPtr, "YFmhuaHSUpEJegJQLJnyeNvTbwOEA");
+            NativeFieldInfoPtr_KdgVnXpNWXZWShAeyidfiIWXiowC = IL2CPP.GetIl2CppField(classPtr, "KdgVnXpNWXZWShAeyidfiIWXiowC");
+            NativeFieldInfoPtr_UnBWhMZVteiDCbalCOjdgJYaDUvq = IL2CPP.GetIl2CppField(classPtr, "UnBWhMZVteiDCbalCOjdgJYaDUvq");
+            NativeFieldInfoPtr_EhfcxRBIPAJryjlxoflByeLXCZMc = IL2CPP.GetIl2CppField(classPtr, "EhfcxRBIPAJryjlxoflByeLXCZMc");
+            NativeFieldInfoPtr_qKhxbcvTECzVThICFBpJDDhtqHbK = IL2CPP.GetIl2CppField(classPtr, "qKhxbcvTECzVThICFBpJDDhtqHbK");
+            NativeFieldInfoPtr_zVZPNylDDJCNdxEWkCqFuIJwvIgd = IL2CPP.GetIl2CppField(classPtr, "zVZPNylDDJCNdxEWkCqFuIJwvIgd");
+            NativeFieldInfoPtr_cvgLvkoFhDrdqNzXeKGayujxozHH = IL2CPP.GetIl2CppField(classPtr, "cvgLvkoFhDrdqNzXeKGayujxozHH");
+            NativeFieldInfoPtr_QtoRrlsZQrzXdbPcAlfbWuEjtRCG = IL2CPP.GetIl2CppField(classPtr, "QtoRrlsZQrzXdbPcAlfbWuEjtRCG");
+            NativeFieldInfoPtr_RHPBHgFCHHwoxxFmpdSOHGeYYQLMA = IL2CPP.GetIl2CppField(classPtr, "RHPBHgFCHHwoxxFmpdSOHGeYYQLMA");
+            NativeFieldInfoPtr_CLoexARpVSCqjfJspJjTenMRcwRG = IL2CPP.GetIl2CppField(classPtr, "CLoexARpVSCqjfJspJjTenMRcwRG");
+            NativeFieldInfoPtr_sjZetisiIigrzBDgkIylKGWURsBQ = IL2CPP.GetIl2CppField(classPtr, "sjZetisiIigrzBDgkIylKGWURsBQ");
+            NativeFieldInfoPtr_GKxPjmDbzhsAqGkTDPEtqOyOvANV = IL2CPP.GetIl2CppField(classPtr, "GKxPjmDbzhsAqGkTDPEtqOyOvANV");
+            NativeFieldInfoPtr_xOxRilVnDUFzZiXuAbKAeTvbxiYLA = IL2CPP.GetIl2CppField(classPtr, "xOxRilVnDUFzZiXuAbKAeTvbxiYLA");
+            NativeFieldInfoPtr_tSXrfeaNjvjLjPeyDYYCeggylCXg = IL2CPP.GetIl2CppField(classPtr, "tSXrfeaNjvjLjPeyDYYCeggylCXg");
+            NativeFieldInfoPtr_hgFbeUpJggoCSZHHlzUReaFNUTgj = IL2CPP.GetIl2CppField(classPtr, "hgFbeUpJggoCSZHHlzUReaFNUTgj");
+            NativeFieldInfoPtr_oNjBvMbWHDXmEmXTbEZmXqMfCavO = IL2CPP.GetIl2CppField(classPtr, "oNjBvMbWHDXmEmXTbEZmXqMfCavO");
+            NativeFieldInfoPtr_roHODztrotbQRJMkbPZwEHdOLVWP = IL2CPP.GetIl2CppField(classPtr, "roHODztrotbQRJMkbPZwEHdOLVWP");
+            NativeFieldInfoPtr_QwqgeQAzsJVdjAbAHOkSpnrAuuZOA = IL2CPP.GetIl2CppField(classPtr, "QwqgeQAzsJVdjAbAHOkSpnrAuuZOA");
+            NativeFieldInfoPtr_kajtVronZYTiFbkeLlJlYiTfeRiD = IL2CPP.GetIl2CppField(classPtr, "kajtVronZYTiFbkeLlJlYiTfeRiD");
+            NativeMethodInfoPtr_qwmDctJcfirAVExoECfJORVGsCdoc_Public_Virtual_Final_New_get_IntPtr_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_qwmDctJcfirAVExoECfJORVGsCdoc", "IntPtr");
+            NativeMethodInfoPtr_NOKInVNUjxcYrwXUCcMSgEbQMCVH_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_NOKInVNUjxcYrwXUCcMSgEbQMCVH", "Boolean");
+            NativeMethodInfoPtr_AZEDRcmpiViVYcaEYbraowDjFnEgA_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_AZEDRcmpiViVYcaEYbraowDjFnEgA", "Boolean");
+            NativeMethodInfoPtr_OzXsCfXqcQDEgIGQrEuIeAlsMoVnA_Public_Virtual_Final_New_get_wVSDGrBxRHbZkrOviEmnIaBUtnNLA_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_OzXsCfXqcQDEgIGQrEuIeAlsMoVnA", "wVSDGrBxRHbZkrOviEmnIaBUtnNLA");
+            NativeMethodInfoPtr_cGCELfjULyKwSqBFSaTFtFpjOtIO_Public_Virtual_Final_New_get_SUsFNsgSMTPfLmujWJqUiEjRLtmsA_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_cGCELfjULyKwSqBFSaTFtFpjOtIO", "SUsFNsgSMTPfLmujWJqUiEjRLtmsA");
+            NativeMethodInfoPtr_sKkjOUvkXxDxXzQlbJlwfmnmzXkB_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_sKkjOUvkXxDxXzQlbJlwfmnmzXkB", "String");
+            NativeMethodInfoPtr_jJpmfVncMvHDLHPBmnlrMSshWpHX_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_jJpmfVncMvHDLHPBmnlrMSshWpHX", "Boolean");
+            NativeMethodInfoPtr_diwhMoFaghZpXHIhmesPEsEXcBVk_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "diwhMoFaghZpXHIhmesPEsEXcBVk", "Void");
+            NativeMethodInfoPtr_JnAuRckdEKQrIpKAiZgwRjcvASay_Public_Virtual_Final_New_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "JnAuRckdEKQrIpKAiZgwRjcvASay", "String");
+            NativeMethodInfoPtr_NSCQpEOXglDVEyAlxuUIPTLZOCne_Public_Virtual_Final_New_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "NSCQpEOXglDVEyAlxuUIPTLZOCne", "String");
+            NativeMethodInfoPtr_gFPhuFlQsZeFSIuVdbbUQstRxKii_Public_Virtual_Final_New_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "gFPhuFlQsZeFSIuVdbbUQstRxKii", "String");
+            NativeMethodInfoPtr_jSCgwXaKPutOSHZdpVniXtJROje_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_DmkatMgzvQLXyYmlbZPojDtkUoQu_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_jSCgwXaKPutOSHZdpVniXtJROje", "Il2CppReferenceArray`1<DmkatMgzvQLXyYmlbZPojDtkUoQu>");
+            NativeMethodInfoPtr_QjppcxEdKOcBnFeQZVkAtGlvlsWPA_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_yEgikxRhKNAMRPXRLDSndsKZodrN_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_QjppcxEdKOcBnFeQZVkAtGlvlsWPA", "Il2CppReferenceArray`1<yEgikxRhKNAMRPXRLDSndsKZodrN>");
+            NativeMethodInfoPtr_kFhHfVGVJeVnCgZOikfRqwkiVjOFA_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_kFhHfVGVJeVnCgZOikfRqwkiVjOFA", "String");
+            NativeMethodInfoPtr_RbhxKzvjFJCxkECGKWyDEuPPgUvSA_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_RbhxKzvjFJCxkECGKWyDEuPPgUvSA", "String");
+            NativeMethodInfoPtr_CPFjGbjQGuGBeoHFccOPHeurwDvy_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_CPFjGbjQGuGBeoHFccOPHeurwDvy", "Int32");
+            NativeMethodInfoPtr_SpUKzxEtnzLHwNuEhGLAnuyxanTR_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_SpUKzxEtnzLHwNuEhGLAnuyxanTR", "Int32");
+            NativeMethodInfoPtr_YRBZLSVDwwPvruWVZOCfGyBsdsrR_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_YRBZLSVDwwPvruWVZOCfGyBsdsrR", "Boolean");
+            NativeMethodInfoPtr_zriJzMIDmMhAqmmHfaqQnJSWmfMo_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_zriJzMIDmMhAqmmHfaqQnJSWmfMo", "String");
+            NativeMethodInfoPtr_NvXSeRFjLvIlfGEHuYWAJAhbsetu_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_NvXSeRFjLvIlfGEHuYWAJAhbsetu", "Boolean");
+            NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Dispose", "Void");
+        }
     }
 }

@@ -138,6 +138,11 @@ namespace Il2Cpp
                 NativeMethodInfoSlot27 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664106);
                 NativeMethodInfoSlot28 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664107);
                 NativeMethodInfoSlot29 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664108);
+                // InputManagerBridge.6.cs declares the same slots in this order under the names its
+                // members read: the mapping field is slot 01, the paused field 07 and Dispose method 24.
+                nativeMappingField = NativeFieldInfoSlot01;
+                nativePausedField = NativeFieldInfoSlot07;
+                NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = NativeMethodInfoPtr_Dispose;
                 NativeFieldInfoPtr_BfIsEymOnnzsWtmCLGMoABZWDwTNA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "BfIsEymOnnzsWtmCLGMoABZWDwTNA");
                 NativeFieldInfoPtr_BtUEcKlrxBbKyfnWrFQceMzacNXqB = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "BtUEcKlrxBbKyfnWrFQceMzacNXqB");
                 NativeFieldInfoPtr_DjVCHEMuaOagRuwpOCGnCjTSSTDmA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "DjVCHEMuaOagRuwpOCGnCjTSSTDmA");

@@ -146,6 +146,13 @@ public unsafe partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputMan
             // Like the other field handles, this one depends only on the class pointer set above.
             // That makes the order of these field lookups free to change.
             NativeFieldInfoPtr_IsEnabled = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, "DjVCHEMuaOagRuwpOCGnCjTSSTDmA");
+            // RewiredInputBridge2.4.cs lists this class's fields in the order of the lookups above
+            // (flagArrayPtr 26, joystickMapResolverFieldInfo 28); its named handles are the slots
+            // they stand at, one handle each.
+            priorityFieldInfo = NativeFieldInfoPtr_Slot10;
+            instanceIdFieldInfo = NativeFieldInfoPtr_Slot11;
+            isEnabledFieldInfo = NativeFieldInfoPtr_Slot15;
+            maxValueFieldInfo = NativeFieldInfoPtr_Slot18;
             // From here on, methods are resolved by metadata token instead of by name. That avoids
             // ambiguity between overloads. Each value is an ECMA-335 MethodDef token: the top byte
             // 0x06 marks the method table and the low bits give the row. For example, 100663697 is

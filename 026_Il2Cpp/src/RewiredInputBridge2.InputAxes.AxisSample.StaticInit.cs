@@ -73,6 +73,8 @@ public partial class RewiredInputBridge2
                 NativeFieldInfoPtr_yTalxbtOoOlHShGslyhRtHFSaEcAA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisSample>.NativeClassPtr, "yTalxbtOoOlHShGslyhRtHFSaEcAA");
                 NativeFieldInfoPtr_yolEiMeoKTHEEtFlWsAwBUbZuNci = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisSample>.NativeClassPtr, "yolEiMeoKTHEEtFlWsAwBUbZuNci");
                 NativeMethodInfoPtr_hPYTiJxXFaNlptnxOaxQHFOBmZpT_Public_Void_NDzcdcPLxKvrzbqRATdpFhZfeeVT_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisSample>.NativeClassPtr, false, "hPYTiJxXFaNlptnxOaxQHFOBmZpT", "Void", "NDzcdcPLxKvrzbqRATdpFhZfeeVT");
+                HorizontalFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisSample>.NativeClassPtr, "Horizontal");
+                SensitivityFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisSample>.NativeClassPtr, "Sensitivity");
             }
         }
     }
