@@ -12,6 +12,12 @@ public partial class ControllerBridge : Il2CppRewired.PlatformInputManager
 {
     public partial class InputSourceKind : Il2CppSystem.Object
     {
+        // Its native nested name is not known: the class is looked up under its proxy name.
+        static InputSourceKind()
+        {
+            Il2CppClassPointerStore<InputSourceKind>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "InputSourceKind");
+        }
+
         public partial class JoystickRecord : Il2CppSystem.Object
         {
             private static readonly IntPtr codeFieldPtr;

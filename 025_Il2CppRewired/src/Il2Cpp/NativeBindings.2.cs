@@ -304,6 +304,12 @@ public partial class NativeBindings : Il2CppSystem.Object
 
         private static readonly IntPtr extraFieldPtr3;
 
+        // Its native nested name is not known: the class is looked up under its proxy name.
+        static PlatformDescriptor()
+        {
+            Il2CppClassPointerStore<PlatformDescriptor>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NativeBindings>.NativeClassPtr, "PlatformDescriptor");
+        }
+
         public PlatformDescriptor(IntPtr pointer)
             : base(pointer)
         {

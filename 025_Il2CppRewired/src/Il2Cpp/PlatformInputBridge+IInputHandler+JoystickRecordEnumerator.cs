@@ -251,6 +251,14 @@ public partial class PlatformInputBridge : Il2CppRewired.PlatformInputManager
                 nativeEnumeratorFieldPtr8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "WbajgVkaWrfweNeHxxTywzMrLGaX");
                 nativeEnumeratorFieldPtr9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "admBVkMVeLKybohPcBHdGidVgVWv");
                 nativeEnumeratorFieldPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "RLGuEtHhnpkNTschRMXjLvdzHeDJ");
+                // PlatformInputBridge.8.cs reads the same fields under their native names.
+                NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA = nativeEnumeratorFieldPtr3;
+                NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc = nativeEnumeratorFieldPtr4;
+                NativeFieldInfoPtr_fomFMyGUMVfrGwCRQdxwADwygGZM = nativeEnumeratorFieldPtr6;
+                NativeFieldInfoPtr_eMlXIkAOyUWMSJUjrvNdwNGHObOu = nativeEnumeratorFieldPtr7;
+                NativeFieldInfoPtr_WbajgVkaWrfweNeHxxTywzMrLGaX = nativeEnumeratorFieldPtr8;
+                NativeFieldInfoPtr_admBVkMVeLKybohPcBHdGidVgVWv = nativeEnumeratorFieldPtr9;
+                NativeFieldInfoPtr_RLGuEtHhnpkNTschRMXjLvdzHeDJ = nativeEnumeratorFieldPtr10;
                 // Methods are resolved by metadata token, not by name. A token that no longer
                 // matches the native assembly yields the wrong method or none.
                 NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, 100669377);
