@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using Il2CppInspectorGadgets;
 using Il2CppInspectorGadgets.Attributes;
+using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Xunit;
@@ -40,5 +42,39 @@ public unsafe class Part017InspectorGadgetsTests
         });
         _ = new ToolbarAttribute("Low", "High");
         Assert.Equal(new[] { "Low", "High" }, labels);
+    }
+
+    // Two stack types of a caller's own over the part's generic stack proxy.
+    [OriginalName("Tests.dll", "", "Indent")]
+    public sealed class Indent : SimpleStaticLazyStack<Indent, int> { }
+
+    [OriginalName("Tests.dll", "", "Label")]
+    public sealed class Label : SimpleStaticLazyStack<Label, int> { }
+
+    [Fact]
+    public void EachStackTypeKeepsItsOwnNodesAndANewNodesHookSeesItselfAsCurrent()
+    {
+        // Increment builds a native node and runs its native OnIncrement once the node is on the stack.
+        var seen = new List<(IntPtr self, IntPtr current, int height)>();
+        NativeHost.SetBody(NativeHost.Method(typeof(SimpleStaticLazyStack<Indent, int>), "OnIncrement"), (s, args) =>
+        {
+            seen.Add((s, Indent.GetCurrent().Pointer, Indent.StackHeight));
+            return IntPtr.Zero;
+        });
+        var outer = Indent.Increment();
+        var inner = Indent.Increment();
+        Assert.Equal(new[] { (outer.Pointer, outer.Pointer, 0), (inner.Pointer, inner.Pointer, 1) }, seen);
+
+        Assert.Equal(-1, Label.StackHeight);
+        var label = Label.Increment();
+        Assert.Equal((0, label), (Label.StackHeight, Label.GetCurrent()));
+        Assert.Same(inner, Indent.GetCurrent());
+
+        // Popping goes back to the node below; popping an empty stack leaves it empty, at height -1.
+        Indent.Decrement();
+        Assert.Equal((0, outer), (Indent.StackHeight, Indent.GetCurrent()));
+        Indent.Decrement();
+        Indent.Decrement();
+        Assert.Equal((-1, (Indent)null), (Indent.StackHeight, Indent.GetCurrent()));
     }
 }
