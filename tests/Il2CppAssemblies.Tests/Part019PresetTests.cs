@@ -1,3 +1,5 @@
+using System;
+using System.Reflection;
 using Il2CppInterop.Runtime;
 using Il2CppLeTai.Asset.TranslucentImage.Demo;
 using UnityEngine;
@@ -5,19 +7,30 @@ using Xunit;
 
 namespace Il2CppAssemblies.Tests;
 
-public class Part019PresetTests
+public unsafe class Part019PresetTests
 {
     [Fact]
-    public void ANativePresetReadsBackEveryField()
+    public void APresetAsTheGameLaysItOutReadsThroughTheStructAndThroughItsFieldHandles()
     {
-        var boxed = NativeHost.Box(new Preset { platform = RuntimePlatform.Android, size = 4.5f, iteration = 3, downsample = 1, maxUpdateRate = 30f });
+        Assert.Equal(IL2CPP.GetIl2CppClass("LeTai.TranslucentImage.Demo.dll", "LeTai.Asset.TranslucentImage.Demo", "Preset"), Il2CppClassPointerStore<Preset>.NativeClassPtr);
+        // The game's preset: platform, size, iteration, downsample and maxUpdateRate, 4 bytes each in that order.
+        var boxed = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Preset>.NativeClassPtr);
+        var value = (byte*)IL2CPP.il2cpp_object_unbox(boxed);
+        *(RuntimePlatform*)value = RuntimePlatform.Android;
+        *(float*)(value + 4) = 4.5f;
+        *(int*)(value + 8) = 3;
+        *(int*)(value + 12) = 1;
+        *(float*)(value + 16) = 30f;
 
-        Assert.Equal(IL2CPP.GetIl2CppClass("LeTai.TranslucentImage.Demo.dll", "LeTai.Asset.TranslucentImage.Demo", "Preset"), IL2CPP.il2cpp_object_get_class(boxed));
-        var preset = IL2CPP.PointerToValueGeneric<Preset>(boxed, false, true);
-        Assert.Equal(RuntimePlatform.Android, preset.platform);
-        Assert.Equal(4.5f, preset.size);
-        Assert.Equal(3, preset.iteration);
-        Assert.Equal(1, preset.downsample);
-        Assert.Equal(30f, preset.maxUpdateRate);
+        var preset = *(Preset*)value;
+        Assert.Equal((RuntimePlatform.Android, 4.5f, 3, 1, 30f), (preset.platform, preset.size, preset.iteration, preset.downsample, preset.maxUpdateRate));
+
+        // Each field handle that Preset resolves finds its own field in the native object.
+        byte* At(string field) => (byte*)boxed + IL2CPP.il2cpp_field_get_offset((IntPtr)typeof(Preset).GetField("NativeFieldInfoPtr_" + field, BindingFlags.NonPublic | BindingFlags.Static)!.GetValue(null)!);
+        Assert.Equal(RuntimePlatform.Android, *(RuntimePlatform*)At("platform"));
+        Assert.Equal(4.5f, *(float*)At("size"));
+        Assert.Equal(3, *(int*)At("iteration"));
+        Assert.Equal(1, *(int*)At("downsample"));
+        Assert.Equal(30f, *(float*)At("maxUpdateRate"));
     }
 }
