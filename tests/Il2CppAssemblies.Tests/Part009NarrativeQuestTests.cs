@@ -33,13 +33,16 @@ public class Part009NarrativeQuestTests
     [Fact]
     public unsafe void QuestUiShowsTheQuestThatTheExpiryEventCarries()
     {
-        // The expiry channel is closed over the native QuestBase class; the quest panel is handed
-        // a unit and a quest.
+        // A caller hands each quest that the native expiry channel dispatches to the quest panel.
         var listener = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EventListner<QuestBase>>.NativeClassPtr);
         NativeHost.SetBody(NativeHost.Method<QuestEvent>("get_Event_OnQuestExpireChanged"), (self, args) => listener);
-        Assert.Equal(listener, QuestEvent.Event_OnQuestExpireChanged.Pointer);
-
-        var quest = new QuestBase(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<QuestBase>.NativeClassPtr));
+        IntPtr registered = IntPtr.Zero;
+        NativeHost.SetBody(NativeHost.Method<EventListner<QuestBase>>("Regist_Public_Void_EventValueDel"), (self, args) =>
+        {
+            Assert.Equal(listener, self);
+            registered = (IntPtr)args[0];
+            return IntPtr.Zero;
+        });
         var unit = new QuestUIUnit(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<QuestUIUnit>.NativeClassPtr));
         var ui = new QuestUI(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<QuestUI>.NativeClassPtr));
         IntPtr shownUnit = IntPtr.Zero, shownQuest = IntPtr.Zero;
@@ -49,8 +52,12 @@ public class Part009NarrativeQuestTests
             shownQuest = (IntPtr)args[1];
             return IntPtr.Zero;
         });
-        ui.SetUnit(unit, quest);
-        Assert.Equal(unit.Pointer, shownUnit);
-        Assert.Equal(quest.Pointer, shownQuest);
+        QuestEvent.Event_OnQuestExpireChanged.Regist((Action<QuestBase>)(quest => ui.SetUnit(unit, quest)));
+
+        // The game dispatches an expired quest to the registered delegate.
+        var expired = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<QuestBase>.NativeClassPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeHost.Method<EventListner<QuestBase>.EventValueDel>("Invoke"), registered, (void**)&expired, out var exception);
+        Assert.Equal(IntPtr.Zero, exception);
+        Assert.Equal((unit.Pointer, expired), (shownUnit, shownQuest));
     }
 }
