@@ -12,8 +12,9 @@ public class Part009AdditionCommandTests
     [Fact]
     public unsafe void AddBlessNotchSetsTheSkillPlansBlessValueAndMarksItselfDone()
     {
-        // The managed command, executed through the base Command as the flowchart runs it, reaches
-        // the native skill plan's shared instance and hands it the notch count.
+        // A caller executes the managed command through its base Command (a managed virtual call; the
+        // native flowchart can't reach a managed subclass): it hands the native skill plan's shared
+        // instance the notch count.
         var plan = new ACTIONPLAN_Skill(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ACTIONPLAN_Skill>.NativeClassPtr));
         NativeHost.SetBody(NativeHost.Method<ACTIONPLAN_Skill>("get_GetInstance"), (s, args) => plan.Pointer);
         IntPtr self = IntPtr.Zero;
