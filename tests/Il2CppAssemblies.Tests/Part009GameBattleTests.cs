@@ -1,6 +1,7 @@
 using System;
 using Il2Cpp;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Xunit;
 
@@ -45,5 +46,22 @@ public unsafe class Part009GameBattleTests
         });
         bless.Reset();
         Assert.Equal(bless.Pointer, resetSelf);
+    }
+
+    [Fact]
+    public void ConfigBlessLevelTableIsTheGamesField()
+    {
+        var config = new Config(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Config>.NativeClassPtr));
+        NativeHost.SetBody(NativeHost.Method<ScriptableSingleton<Config>>("get_Instance"), (self, args) => config.Pointer);
+        var slot = (IntPtr*)(config.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Config>.NativeClassPtr, "blessLevelConfigs")));
+
+        // The game's table reads back through the singleton's proxy, and a table set there is what the game holds.
+        var table = new Il2CppReferenceArray<BlessLevelConfig>(2);
+        *slot = table.Pointer;
+        Assert.Equal(table.Pointer, Config.Instance.blessLevelConfigs.Pointer);
+        var replaced = new Il2CppReferenceArray<BlessLevelConfig>(1);
+        Config.Instance.blessLevelConfigs = replaced;
+        Assert.Equal(replaced.Pointer, *slot);
+        Assert.Null(Config.Instance._BlessLevelConfigDic_k__BackingField);
     }
 }

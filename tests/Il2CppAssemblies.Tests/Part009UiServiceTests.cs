@@ -37,4 +37,18 @@ public unsafe class Part009UiServiceTests
         dialog.closed();
         Assert.Equal("old;A;old;", calls);
     }
+
+    [Fact]
+    public void GetTranslationAsksTheGameForTheTerm()
+    {
+        string term = null;
+        NativeHost.SetBody(NativeHost.Method(typeof(LocService), "GetTranslation_Public_Static_String_String_0"), (s, args) =>
+        {
+            term = IL2CPP.Il2CppStringToManaged((IntPtr)args[0]);
+            return IL2CPP.ManagedStringToIl2Cpp("Bless level");
+        });
+
+        Assert.Equal("Bless level", LocService.GetTranslation("UI/BlessLevel"));
+        Assert.Equal("UI/BlessLevel", term);
+    }
 }

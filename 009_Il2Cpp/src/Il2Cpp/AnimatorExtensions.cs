@@ -6,12 +6,17 @@ namespace Il2Cpp;
 public static class AnimatorExtensions
 {
 	/// <summary>
-	/// Holds one native method handle for each generic instantiation; the pointer stays zero until
-	/// something fills it.
+	/// Holds one native method handle for each generic instantiation: the open native method closed
+	/// over the native classes of TThis, TArg0 and TReturn.
 	/// </summary>
 	private sealed class MethodInfoStoreGeneric_BuildFastOpenMemberDelegate_Private_Static_Func_3_TThis_TArg0_TReturn_String_0<TThis, TArg0, TReturn>
 	{
-		internal static nint Pointer;
+		internal static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_BuildFastOpenMemberDelegate_Private_Static_Func_3_TThis_TArg0_TReturn_String_0, Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AnimatorExtensions"))).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+		{
+			Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TThis>.NativeClassPtr)),
+			Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TArg0>.NativeClassPtr)),
+			Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TReturn>.NativeClassPtr))
+		}))));
 	}
 
 	private static readonly nint NativeFieldInfoPtr__getCurrentStateName;
@@ -27,6 +32,18 @@ public static class AnimatorExtensions
 	private static readonly nint NativeMethodInfoPtr_GetNextStateName_Public_Static_String_Animator_Int32_0;
 
 	private static readonly nint NativeMethodInfoPtr_ResolveHash_Public_Static_String_Animator_Int32_0;
+
+	static AnimatorExtensions()
+	{
+		// A static class cannot be a type argument, so its class pointer stays local; no token is
+		// known, so the generic method is looked up by name and signature.
+		nint klass = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AnimatorExtensions");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(klass);
+		NativeFieldInfoPtr__getCurrentStateName = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "_getCurrentStateName");
+		NativeFieldInfoPtr__getNextStateName = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "_getNextStateName");
+		NativeFieldInfoPtr__resolveHash = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(klass, "_resolveHash");
+		NativeMethodInfoPtr_BuildFastOpenMemberDelegate_Private_Static_Func_3_TThis_TArg0_TReturn_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, true, "BuildFastOpenMemberDelegate", "System.Func`3<TThis,TArg0,TReturn>", "System.String");
+	}
 
 	public static unsafe Il2CppSystem.Func<UnityEngine.Animator, int, string> _getCurrentStateName
 	{
@@ -97,8 +114,7 @@ public static class AnimatorExtensions
 		nint exceptionPtr = default(nint);
 		nint* args = stackalloc nint[1];
 		*args = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(methodName);
-		// A static method is called with a zero instance pointer; if the handle for this
-		// instantiation was never set, the call uses a zero handle.
+		// A static method is called with a zero instance pointer.
 		nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_BuildFastOpenMemberDelegate_Private_Static_Func_3_TThis_TArg0_TReturn_String_0<TThis, TArg0, TReturn>.Pointer, 0, (void**)args, out exceptionPtr);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		nint delegatePtr = resultPtr;

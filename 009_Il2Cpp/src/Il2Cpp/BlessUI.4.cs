@@ -334,5 +334,11 @@ public partial class BlessUI : CanvasUIPanel
         private static readonly IntPtr NativeFieldInfoPtr_newMat;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr__ChangeMat_b__0_Internal_Void_0;
+
+        static __c__DisplayClass60_0()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass60_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<BlessUI>.NativeClassPtr, "<>c__DisplayClass60_0");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass60_0>.NativeClassPtr);
+        }
     }
 }

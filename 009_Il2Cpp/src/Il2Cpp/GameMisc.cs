@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.U2D;
 using System.Text.RegularExpressions;
+using Il2CppInterop.Runtime;
 
 namespace Il2Cpp;
 
@@ -47,4 +48,18 @@ public class GameMisc : ScriptableSingleton<GameMisc>
 	public static string textKey;
 	public static string textJoystick;
 	public static string placeholder;
+
+	static GameMisc()
+	{
+		Il2CppClassPointerStore<GameMisc>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GameMisc");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GameMisc>.NativeClassPtr);
+	}
+
+	public GameMisc() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameMisc>.NativeClassPtr))
+	{
+	}
+
+	public GameMisc(IntPtr pointer) : base(pointer)
+	{
+	}
 }

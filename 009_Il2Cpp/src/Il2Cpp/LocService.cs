@@ -51,6 +51,30 @@ public static class LocService
 
     private static readonly nint NativeMethodInfoPtr_SetTMPStyle_Public_Static_Void_TextMeshProUGUI_String_0;
 
+    static LocService()
+    {
+        // A static class cannot be a type argument, so its class pointer stays local; no piece
+        // carries the method tokens, so the methods are looked up by name and signature.
+        IntPtr klass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LocService");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeFieldInfoPtr_tmpStyles = IL2CPP.GetIl2CppField(klass, "tmpStyles");
+        NativeFieldInfoPtr_searchTermLoc = IL2CPP.GetIl2CppField(klass, "searchTermLoc");
+        NativeMethodInfoPtr_Load_Public_Static_UniTask_0 = IL2CPP.GetIl2CppMethod(klass, false, "Load", "Cysharp.Threading.Tasks.UniTask");
+        NativeMethodInfoPtr_LoadText_Private_Static_UniTask_0 = IL2CPP.GetIl2CppMethod(klass, false, "LoadText", "Cysharp.Threading.Tasks.UniTask");
+        NativeMethodInfoPtr_LoadTMPPreset_Private_Static_UniTask_0 = IL2CPP.GetIl2CppMethod(klass, false, "LoadTMPPreset", "Cysharp.Threading.Tasks.UniTask");
+        NativeMethodInfoPtr_get_CurrentLanguage_Public_Static_get_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_CurrentLanguage", "System.String");
+        NativeMethodInfoPtr_set_CurrentLanguage_Public_Static_set_Void_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "set_CurrentLanguage", "System.Void", "System.String");
+        NativeMethodInfoPtr_GetTranslation_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetTranslation", "System.String", "System.String");
+        NativeMethodInfoPtr_GetTranslationWithCombine_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetTranslationWithCombine", "System.String", "System.String");
+        NativeMethodInfoPtr_ReplaceToTranslation_Private_Static_String_Match_0 = IL2CPP.GetIl2CppMethod(klass, false, "ReplaceToTranslation", "System.String", "System.Text.RegularExpressions.Match");
+        NativeMethodInfoPtr_GetTranslation_Public_Static_String_String_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetTranslation", "System.String", "System.String", "System.String");
+        NativeMethodInfoPtr_GetTranslatedObject_Public_Static_T_String_0 = IL2CPP.GetIl2CppMethod(klass, true, "GetTranslatedObject", "T", "System.String");
+        NativeMethodInfoPtr_HasLanguage_Public_Static_Boolean_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "HasLanguage", "System.Boolean", "System.String");
+        NativeMethodInfoPtr_SetTranslation_Public_Static_Localize_MonoBehaviour_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "SetTranslation", "I2.Loc.Localize", "UnityEngine.MonoBehaviour", "System.String");
+        NativeMethodInfoPtr_GeSignalColon_Public_Static_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GeSignalColon", "System.String");
+        NativeMethodInfoPtr_SetTMPStyle_Public_Static_Void_TextMeshProUGUI_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "SetTMPStyle", "System.Void", "TMPro.TextMeshProUGUI", "System.String");
+    }
+
     public unsafe static Il2CppCysharp.Threading.Tasks.UniTask Load()
     {
         nint exc;
@@ -262,6 +286,18 @@ public static class LocService
 
         private static readonly nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 
+        static _Load_d__1()
+        {
+            IntPtr klass = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LocService"), "<Load>d__1");
+            Il2CppClassPointerStore<_Load_d__1>.NativeClassPtr = klass;
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(klass, "<>1__state");
+            NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(klass, "<>t__builder");
+            NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(klass, "<>u__1");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "MoveNext", "System.Void");
+            NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(klass, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
+        }
+
         public unsafe void MoveNext()
         {
             // Throws early if this wrapper has no native object, before any argument is prepared.
@@ -354,6 +390,18 @@ public static class LocService
 
         private static readonly nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 
+        static _LoadText_d__2()
+        {
+            IntPtr klass = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LocService"), "<LoadText>d__2");
+            Il2CppClassPointerStore<_LoadText_d__2>.NativeClassPtr = klass;
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(klass, "<>1__state");
+            NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(klass, "<>t__builder");
+            NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(klass, "<>u__1");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "MoveNext", "System.Void");
+            NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(klass, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
+        }
+
         public unsafe void MoveNext()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -430,6 +478,18 @@ public static class LocService
 
         private static readonly nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 
+        static _LoadTMPPreset_d__3()
+        {
+            IntPtr klass = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LocService"), "<LoadTMPPreset>d__3");
+            Il2CppClassPointerStore<_LoadTMPPreset_d__3>.NativeClassPtr = klass;
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(klass, "<>1__state");
+            NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(klass, "<>t__builder");
+            NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(klass, "<>u__1");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "MoveNext", "System.Void");
+            NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(klass, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
+        }
+
         public unsafe void MoveNext()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -494,6 +554,6 @@ public static class LocService
     /// </summary>
     private sealed class MethodInfoStoreGeneric_GetTranslatedObject_Public_Static_T_String_0<T>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetTranslatedObject_Public_Static_T_String_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LocService"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 }

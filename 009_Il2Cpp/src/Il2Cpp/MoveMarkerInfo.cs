@@ -3,6 +3,7 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
 using Il2CppDG.Tweening;
+using Il2CppInterop.Runtime;
 
 namespace Il2Cpp;
 
@@ -19,4 +20,18 @@ public class MoveMarkerInfo : TimelineMarkerInfo
     /// </summary>
     public Ease curve;
     public Vector3 defaultRelativeDes;
+
+    static MoveMarkerInfo()
+    {
+        Il2CppClassPointerStore<MoveMarkerInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MoveMarkerInfo");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MoveMarkerInfo>.NativeClassPtr);
+    }
+
+    public MoveMarkerInfo() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MoveMarkerInfo>.NativeClassPtr))
+    {
+    }
+
+    public MoveMarkerInfo(IntPtr pointer) : base(pointer)
+    {
+    }
 }

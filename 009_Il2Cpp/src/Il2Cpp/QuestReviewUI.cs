@@ -268,4 +268,93 @@ public unsafe partial class QuestReviewUI : UIPanel
     /// native object relies on it to set the native field defaults.
     /// </summary>
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    /// <summary>
+    /// Binds the class, then the handles that the members of the other pieces read: fields by their
+    /// native names, methods by the name and signature each handle's name spells (no piece carries
+    /// their tokens). The nested types find their classes through this class pointer.
+    /// </summary>
+    static QuestReviewUI()
+    {
+        nint classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "QuestReviewUI");
+        Il2CppClassPointerStore<QuestReviewUI>.NativeClassPtr = classPtr;
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeFieldInfoPtr_BlessAtlas = IL2CPP.GetIl2CppField(classPtr, "BlessAtlas");
+        NativeFieldInfoPtr_QuestReviewAtlas = IL2CPP.GetIl2CppField(classPtr, "QuestReviewAtlas");
+        NativeFieldInfoPtr_PortraitAtlas = IL2CPP.GetIl2CppField(classPtr, "PortraitAtlas");
+        NativeFieldInfoPtr_DetailSwitchTime = IL2CPP.GetIl2CppField(classPtr, "DetailSwitchTime");
+        NativeFieldInfoPtr_EvtOnHideMenu = IL2CPP.GetIl2CppField(classPtr, "EvtOnHideMenu");
+        NativeFieldInfoPtr__questDetail = IL2CPP.GetIl2CppField(classPtr, "_questDetail");
+        NativeFieldInfoPtr__mapSystem = IL2CPP.GetIl2CppField(classPtr, "_mapSystem");
+        NativeFieldInfoPtr__questTotalCount = IL2CPP.GetIl2CppField(classPtr, "_questTotalCount");
+        NativeFieldInfoPtr__blessInfo = IL2CPP.GetIl2CppField(classPtr, "_blessInfo");
+        NativeFieldInfoPtr__questMenu = IL2CPP.GetIl2CppField(classPtr, "_questMenu");
+        NativeFieldInfoPtr__scroll_Chapter = IL2CPP.GetIl2CppField(classPtr, "_scroll_Chapter");
+        NativeFieldInfoPtr__scroll_Character = IL2CPP.GetIl2CppField(classPtr, "_scroll_Character");
+        NativeFieldInfoPtr__scroll_Level = IL2CPP.GetIl2CppField(classPtr, "_scroll_Level");
+        NativeFieldInfoPtr__canvasGroup_Chapter = IL2CPP.GetIl2CppField(classPtr, "_canvasGroup_Chapter");
+        NativeFieldInfoPtr__canvasGroup_Character = IL2CPP.GetIl2CppField(classPtr, "_canvasGroup_Character");
+        NativeFieldInfoPtr__canvasGroup_Level = IL2CPP.GetIl2CppField(classPtr, "_canvasGroup_Level");
+        NativeFieldInfoPtr__animacer = IL2CPP.GetIl2CppField(classPtr, "_animacer");
+        NativeFieldInfoPtr__tog_Chapter = IL2CPP.GetIl2CppField(classPtr, "_tog_Chapter");
+        NativeFieldInfoPtr__tog_Character = IL2CPP.GetIl2CppField(classPtr, "_tog_Character");
+        NativeFieldInfoPtr__tog_Level = IL2CPP.GetIl2CppField(classPtr, "_tog_Level");
+        NativeFieldInfoPtr__loc_TogChapter = IL2CPP.GetIl2CppField(classPtr, "_loc_TogChapter");
+        NativeFieldInfoPtr__loc_TogCharacter = IL2CPP.GetIl2CppField(classPtr, "_loc_TogCharacter");
+        NativeFieldInfoPtr__loc_TogLevel = IL2CPP.GetIl2CppField(classPtr, "_loc_TogLevel");
+        NativeFieldInfoPtr__menu_Chapter = IL2CPP.GetIl2CppField(classPtr, "_menu_Chapter");
+        NativeFieldInfoPtr__menu_Character = IL2CPP.GetIl2CppField(classPtr, "_menu_Character");
+        NativeFieldInfoPtr__menu_Level = IL2CPP.GetIl2CppField(classPtr, "_menu_Level");
+        NativeFieldInfoPtr__afterStoryEntry = IL2CPP.GetIl2CppField(classPtr, "_afterStoryEntry");
+        NativeFieldInfoPtr__unit_Select = IL2CPP.GetIl2CppField(classPtr, "_unit_Select");
+        NativeFieldInfoPtr__isShowDetail = IL2CPP.GetIl2CppField(classPtr, "_isShowDetail");
+        NativeFieldInfoPtr__isOpeningDetail = IL2CPP.GetIl2CppField(classPtr, "_isOpeningDetail");
+        NativeFieldInfoPtr__isClosingDetail = IL2CPP.GetIl2CppField(classPtr, "_isClosingDetail");
+        NativeFieldInfoPtr__isBlessPreview = IL2CPP.GetIl2CppField(classPtr, "_isBlessPreview");
+        NativeFieldInfoPtr__currentReviewType = IL2CPP.GetIl2CppField(classPtr, "_currentReviewType");
+        NativeFieldInfoPtr__aniName_EnterDetail = IL2CPP.GetIl2CppField(classPtr, "_aniName_EnterDetail");
+        NativeFieldInfoPtr__aniName_ExitDetail = IL2CPP.GetIl2CppField(classPtr, "_aniName_ExitDetail");
+        NativeFieldInfoPtr__aniName_HideDetail = IL2CPP.GetIl2CppField(classPtr, "_aniName_HideDetail");
+        NativeFieldInfoPtr__cacheAnimacerState = IL2CPP.GetIl2CppField(classPtr, "_cacheAnimacerState");
+        NativeFieldInfoPtr__dicQuestUnit = IL2CPP.GetIl2CppField(classPtr, "_dicQuestUnit");
+        NativeFieldInfoPtr__dicLevelUnit = IL2CPP.GetIl2CppField(classPtr, "_dicLevelUnit");
+        NativeFieldInfoPtr__listQuest = IL2CPP.GetIl2CppField(classPtr, "_listQuest");
+        NativeFieldInfoPtr__listQuestUnlock = IL2CPP.GetIl2CppField(classPtr, "_listQuestUnlock");
+        NativeFieldInfoPtr__colorTogOff = IL2CPP.GetIl2CppField(classPtr, "_colorTogOff");
+        NativeFieldInfoPtr__colorTogOn = IL2CPP.GetIl2CppField(classPtr, "_colorTogOn");
+        NativeFieldInfoPtr__enumReviewCount = IL2CPP.GetIl2CppField(classPtr, "_enumReviewCount");
+        NativeMethodInfoPtr_OnRelease_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnRelease", "System.Void");
+        NativeMethodInfoPtr_AddEvts_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AddEvts", "System.Void");
+        NativeMethodInfoPtr_RemoveEvts_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RemoveEvts", "System.Void");
+        NativeMethodInfoPtr_OnOpen_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnOpen", "System.Void");
+        NativeMethodInfoPtr_OnClose_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnClose", "System.Void");
+        NativeMethodInfoPtr_OnInput_Protected_Virtual_Void_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnInput", "System.Void", "System.String");
+        NativeMethodInfoPtr_GetAnimator_Protected_Virtual_Animator_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetAnimator", "UnityEngine.Animator");
+        NativeMethodInfoPtr_SetContent_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetContent", "System.Void", "System.String");
+        NativeMethodInfoPtr_SetUnit_Private_Void_QuestBase_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetUnit", "System.Void", "Valnonex.Quest.QuestBase");
+        NativeMethodInfoPtr_SetUnit_Private_Void_LevelInfoConfig_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetUnit", "System.Void", "LevelInfoConfig");
+        NativeMethodInfoPtr_OnActive_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnActive", "System.Void");
+        NativeMethodInfoPtr_UnlockQuestTask_Public_UniTask_String_Action_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "UnlockQuestTask", "Cysharp.Threading.Tasks.UniTask", "System.String", "System.Action");
+        NativeMethodInfoPtr_NowQuestChangedTask_Private_UniTask_String_String_Action_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "NowQuestChangedTask", "Cysharp.Threading.Tasks.UniTask", "System.String", "System.String", "System.Action");
+        NativeMethodInfoPtr_SetTotalContent_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetTotalContent", "System.Void");
+        NativeMethodInfoPtr_OnQuestClicked_Private_Void_QuestUnitBase_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnQuestClicked", "System.Void", "QuestUnitBase", "System.String");
+        NativeMethodInfoPtr_OnQuestSelect_Private_Void_QuestUnitBase_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnQuestSelect", "System.Void", "QuestUnitBase", "System.String");
+        NativeMethodInfoPtr_OnQuestDeselected_Private_Void_QuestUnitBase_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnQuestDeselected", "System.Void", "QuestUnitBase", "System.String");
+        NativeMethodInfoPtr_OnNowQuestChanged_Private_Void_String_String_Action_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnNowQuestChanged", "System.Void", "System.String", "System.String", "System.Action");
+        NativeMethodInfoPtr_OnSwitchDetailFinished_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnSwitchDetailFinished", "System.Void");
+        NativeMethodInfoPtr_RemoveEnterDetailEvent_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RemoveEnterDetailEvent", "System.Void");
+        NativeMethodInfoPtr_OnDetailExit_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnDetailExit", "System.Void");
+        NativeMethodInfoPtr_StartWrite_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "StartWrite", "System.Void");
+        NativeMethodInfoPtr_Select_Private_Void_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Select", "System.Void", "System.String");
+        NativeMethodInfoPtr_NextGroup_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "NextGroup", "System.Void");
+        NativeMethodInfoPtr_LastGroup_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "LastGroup", "System.Void");
+        NativeMethodInfoPtr_CheckTargetPos_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CheckTargetPos", "System.Void");
+        NativeMethodInfoPtr_OnEnterPreview_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnEnterPreview", "System.Void");
+        NativeMethodInfoPtr_OnExitPreview_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnExitPreview", "System.Void");
+        NativeMethodInfoPtr_CallAVGKeyword_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CallAVGKeyword", "System.Void");
+        NativeMethodInfoPtr_CallBattle_Private_Void_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CallBattle", "System.Void", "System.String");
+        NativeMethodInfoPtr_OnTogPointerEnter_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnTogPointerEnter", "System.Void");
+        NativeMethodInfoPtr_OnTogPointerClick_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnTogPointerClick", "System.Void");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
+    }
 }

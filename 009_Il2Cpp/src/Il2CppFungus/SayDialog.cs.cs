@@ -19,6 +19,12 @@ public partial class SayDialog : BaseBehaviour
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr__FadeOutInNameByAlpha_b__0_Internal_Void_0;
+
+		static __c__DisplayClass115_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass115_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SayDialog>.NativeClassPtr, "<>c__DisplayClass115_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass115_0>.NativeClassPtr);
+		}
 	}
 
 	/// <summary>

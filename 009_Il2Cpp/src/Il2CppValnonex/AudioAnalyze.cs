@@ -20,6 +20,16 @@ public static class AudioAnalyze
 
     private static readonly nint NativeMethodInfoPtr_ClipCurrentVolume_Public_Static_Single_AudioSource_Il2CppStructArray_1_Single_0;
 
+    static AudioAnalyze()
+    {
+        // A static class cannot be a type argument, so its class pointer stays local; no token is
+        // known, so the methods are looked up by name and signature.
+        IntPtr klass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Valnonex", "AudioAnalyze");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeMethodInfoPtr_ClipCurrentVolume_Public_Static_Single_AudioSource_0 = IL2CPP.GetIl2CppMethod(klass, false, "ClipCurrentVolume", "System.Single", "UnityEngine.AudioSource");
+        NativeMethodInfoPtr_ClipCurrentVolume_Public_Static_Single_AudioSource_Il2CppStructArray_1_Single_0 = IL2CPP.GetIl2CppMethod(klass, false, "ClipCurrentVolume", "System.Single", "UnityEngine.AudioSource", "System.Single[]");
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 315397, XrefRangeEnd = 315416, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe static float ClipCurrentVolume(this AudioSource audioSource)

@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using Il2CppInterop.Runtime;
 using Object = UnityEngine.Object;
 namespace Il2CppFungus.Addition
 {
@@ -20,6 +21,20 @@ namespace Il2CppFungus.Addition
         public float saturation;
         public float psychological;
         public bool colorCurves;
+
+        static CameraState()
+        {
+            Il2CppClassPointerStore<CameraState>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Fungus.Addition", "CameraState");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CameraState>.NativeClassPtr);
+        }
+
+        public CameraState() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CameraState>.NativeClassPtr))
+        {
+        }
+
+        public CameraState(IntPtr pointer) : base(pointer)
+        {
+        }
 
         /// <summary>
         /// Writes the captured values back onto the camera at cameraIndex. Nothing happens when the

@@ -17,6 +17,16 @@ public static class CameraExtensions
     private static readonly nint NativeFieldInfoPtr__NumLayers;
     private static readonly nint NativeMethodInfoPtr_GetCullingLayers_Public_Static_List_1_String_Camera_0;
 
+    static CameraExtensions()
+    {
+        // A static class cannot be a type argument, so its class pointer stays local; no token is
+        // known, so the method is looked up by name and signature.
+        IntPtr klass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Valnonex.Core", "CameraExtensions");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeFieldInfoPtr__NumLayers = IL2CPP.GetIl2CppField(klass, "_NumLayers");
+        NativeMethodInfoPtr_GetCullingLayers_Public_Static_List_1_String_Camera_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetCullingLayers", "System.Collections.Generic.List`1<System.String>", "UnityEngine.Camera");
+    }
+
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 334147, XrefRangeEnd = 334158,
         MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L), CallerCount(0)]
     public static unsafe global::Il2CppSystem.Collections.Generic.List<global::System.String> GetCullingLayers(this Camera cam)

@@ -23,5 +23,14 @@ namespace Il2CppValnonex.Core
         }
 
         private static readonly nint NativeMethodInfoPtr_Start_Public_Static_CoroutineHandler_IEnumerator_0;
+
+        static CoroutineEx()
+        {
+            // A static class cannot be a type argument, so its class pointer stays local; no token
+            // is known, so the method is looked up by name and signature.
+            IntPtr klass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Valnonex.Core", "CoroutineEx");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_Start_Public_Static_CoroutineHandler_IEnumerator_0 = IL2CPP.GetIl2CppMethod(klass, false, "Start", "Valnonex.Core.CoroutineHandler", "System.Collections.IEnumerator");
+        }
     }
 }

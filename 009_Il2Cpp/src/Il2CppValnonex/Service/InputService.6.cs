@@ -237,6 +237,12 @@ namespace Il2CppValnonex.Service
                 private static readonly IntPtr NativeMethodInfoPtr__GetEmulate_b__50_0_Internal_Boolean_InputEmulateData_0;
 
                 private static readonly IntPtr NativeMethodInfoPtr__SetEmulate_b__51_0_Internal_Boolean_InputEmulateData_0;
+
+                static __c()
+                {
+                    Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InputService.ServiceData>.NativeClassPtr, "<>c");
+                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+                }
             }
         }
     }

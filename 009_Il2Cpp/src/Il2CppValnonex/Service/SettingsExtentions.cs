@@ -10,6 +10,19 @@ public static class SettingsExtentions
     private static readonly nint NativeMethodInfoPtr_GetAutoPendingTimeByString_Public_Static_Single_String_0;
     private static readonly nint NativeMethodInfoPtr_GetAutoWriterTimeByString_Public_Static_Single_String_0;
     private static readonly nint NativeMethodInfoPtr_GetAvgAutoPendingTime_Public_Static_Single_0;
+
+    static SettingsExtentions()
+    {
+        // A static class cannot be a type argument, so its class pointer stays local; no token is
+        // known, so the methods are looked up by name and signature.
+        IntPtr klass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Valnonex.Service", "SettingsExtentions");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeFieldInfoPtr_AvgAutoPendingTimeVoiceOver = IL2CPP.GetIl2CppField(klass, "AvgAutoPendingTimeVoiceOver");
+        NativeMethodInfoPtr_GetAutoPendingTimeByString_Public_Static_Single_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetAutoPendingTimeByString", "System.Single", "System.String");
+        NativeMethodInfoPtr_GetAutoWriterTimeByString_Public_Static_Single_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetAutoWriterTimeByString", "System.Single", "System.String");
+        NativeMethodInfoPtr_GetAvgAutoPendingTime_Public_Static_Single_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetAvgAutoPendingTime", "System.Single");
+    }
+
     [CallerCount(2)]
     [CachedScanResults(RefRangeStart = 325934, RefRangeEnd = 325936, XrefRangeStart = 325899, XrefRangeEnd = 325934, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe float GetAutoPendingTimeByString(this string txt)

@@ -1,10 +1,21 @@
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.Universal;
+using Il2CppInterop.Runtime;
 namespace Il2CppValnonex.Rendering;
 
 public class ValnonexAvgDofPass : ScriptableRenderPass
 {
+    static ValnonexAvgDofPass()
+    {
+        Il2CppClassPointerStore<ValnonexAvgDofPass>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Valnonex.Rendering", "ValnonexAvgDofPass");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ValnonexAvgDofPass>.NativeClassPtr);
+    }
+
+    public ValnonexAvgDofPass(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     /// <summary>
     /// The settings and tag are stored as given, with no checks, so null or empty values are
     /// accepted.
