@@ -12,6 +12,14 @@ public partial class ControllerBridge : Il2CppRewired.PlatformInputManager
 {
     public partial class InputSourceKind : Il2CppSystem.Object
     {
+        static InputSourceKind()
+        {
+            // The outer class of JoystickRecord and JoystickRecordEnumerator, found under ControllerBridge
+            // by its managed name (its native name is not known).
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<InputSourceKind>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, "InputSourceKind");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputSourceKind>.NativeClassPtr);
+        }
+
         public partial class JoystickRecord : Il2CppSystem.Object
         {
             private static readonly IntPtr codeFieldPtr;

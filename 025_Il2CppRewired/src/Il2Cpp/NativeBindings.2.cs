@@ -304,6 +304,13 @@ public partial class NativeBindings : Il2CppSystem.Object
 
         private static readonly IntPtr extraFieldPtr3;
 
+        static PlatformDescriptor()
+        {
+            // Found under NativeBindings by its managed name (its native name is not known).
+            Il2CppClassPointerStore<PlatformDescriptor>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NativeBindings>.NativeClassPtr, "PlatformDescriptor");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlatformDescriptor>.NativeClassPtr);
+        }
+
         public PlatformDescriptor(IntPtr pointer)
             : base(pointer)
         {

@@ -251,6 +251,14 @@ public partial class PlatformInputBridge : Il2CppRewired.PlatformInputManager
                 nativeEnumeratorFieldPtr8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "WbajgVkaWrfweNeHxxTywzMrLGaX");
                 nativeEnumeratorFieldPtr9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "admBVkMVeLKybohPcBHdGidVgVWv");
                 nativeEnumeratorFieldPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "RLGuEtHhnpkNTschRMXjLvdzHeDJ");
+                // The handles that the other piece's field properties read, under the native names.
+                NativeFieldInfoPtr_RLGuEtHhnpkNTschRMXjLvdzHeDJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "RLGuEtHhnpkNTschRMXjLvdzHeDJ");
+                NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "WJTibvJpxodoDFynTOXYdlIflNZzA");
+                NativeFieldInfoPtr_WbajgVkaWrfweNeHxxTywzMrLGaX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "WbajgVkaWrfweNeHxxTywzMrLGaX");
+                NativeFieldInfoPtr_admBVkMVeLKybohPcBHdGidVgVWv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "admBVkMVeLKybohPcBHdGidVgVWv");
+                NativeFieldInfoPtr_eMlXIkAOyUWMSJUjrvNdwNGHObOu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "eMlXIkAOyUWMSJUjrvNdwNGHObOu");
+                NativeFieldInfoPtr_fomFMyGUMVfrGwCRQdxwADwygGZM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "fomFMyGUMVfrGwCRQdxwADwygGZM");
+                NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "peibzyHcjhVqliojFCyNGagiaFDAc");
                 // Methods are resolved by metadata token, not by name. A token that no longer
                 // matches the native assembly yields the wrong method or none.
                 NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, 100669377);

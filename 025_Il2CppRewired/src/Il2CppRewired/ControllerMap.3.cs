@@ -15,6 +15,15 @@ namespace Il2CppRewired
 			private static readonly IntPtr NativeFieldInfoPtr_fhtuctjEgOsIWvEYadDuOzFSjyDq;
 			private static readonly IntPtr NativeFieldInfoPtr_ktIOzXLpGHhroWqdLsvaLJACCNeb;
 
+			static AssignmentState()
+			{
+				Il2CppClassPointerStore<ControllerMap.AssignmentState>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerMap>.NativeClassPtr, "AssignmentState");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerMap.AssignmentState>.NativeClassPtr);
+				NativeFieldInfoPtr_RLGuEtHhnpkNTschRMXjLvdzHeDJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMap.AssignmentState>.NativeClassPtr, "RLGuEtHhnpkNTschRMXjLvdzHeDJ");
+				NativeFieldInfoPtr_fhtuctjEgOsIWvEYadDuOzFSjyDq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMap.AssignmentState>.NativeClassPtr, "fhtuctjEgOsIWvEYadDuOzFSjyDq");
+				NativeFieldInfoPtr_ktIOzXLpGHhroWqdLsvaLJACCNeb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMap.AssignmentState>.NativeClassPtr, "ktIOzXLpGHhroWqdLsvaLJACCNeb");
+			}
+
 			public unsafe ElementAssignmentConflictCheck ConflictCheck
 			{
 				get

@@ -6,6 +6,13 @@ public sealed unsafe partial class InputMapper : Il2CppSystem.Object
 {
     public partial class AssignmentConflictChecker : Il2CppSystem.Object
     {
+        static AssignmentConflictChecker()
+        {
+            // The outer class of MappingTarget: its nested lookup reads this pointer.
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<AssignmentConflictChecker>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "AssignmentConflictChecker");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<AssignmentConflictChecker>.NativeClassPtr);
+        }
+
         public partial class MappingTarget : Il2CppSystem.Object
         {
             private static readonly System.IntPtr currentPlayerFieldPtr;

@@ -145,6 +145,11 @@ public sealed unsafe partial class InputMapper : Il2CppSystem.Object
 			NativeMethodInfoPtr_mzGNBXWMFbyLCfLZuBPTErUfMiOjb_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Options>.NativeClassPtr, 100666836);
 			NativeMethodInfoPtr_Copy_Public_Static_Void_Options_Options_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Options>.NativeClassPtr, 100666837);
 		}
+
+		public Options(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// The value-type getters below all follow the same pattern: check the instance, invoke the
 		/// native getter with no arguments, rethrow any native exception, then unbox the result.

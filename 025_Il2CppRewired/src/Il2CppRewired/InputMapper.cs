@@ -100,6 +100,10 @@ namespace Il2CppRewired {
             NativeMethodInfoPtr_StartInternal_Private_Boolean_Context_Options_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, 100666702);
         }
         
+        public InputMapper(IntPtr pointer) : base(pointer)
+        {
+        }
+        
         /// <summary>
         /// Static getter for the shared mapper instance; it passes IntPtr.Zero as the target
         /// because the native method is static.

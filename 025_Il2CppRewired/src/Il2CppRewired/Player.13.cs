@@ -69,6 +69,12 @@ public sealed partial class Player : Il2CppSystem.Object
                 private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
 
                 private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+                static WEZnMDROSPoVStLcleafHmyBenEib()
+                {
+                    Il2CppInterop.Runtime.Il2CppClassPointerStore<WEZnMDROSPoVStLcleafHmyBenEib>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "WEZnMDROSPoVStLcleafHmyBenEib");
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<WEZnMDROSPoVStLcleafHmyBenEib>.NativeClassPtr);
+                }
             }
 
             public sealed partial class ConflictInfoEnumerator2 : Il2CppSystem.Object

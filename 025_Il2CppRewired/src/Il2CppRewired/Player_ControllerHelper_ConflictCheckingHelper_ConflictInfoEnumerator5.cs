@@ -43,6 +43,8 @@ public sealed partial class Player : Il2CppSystem.Object
 					NativeFieldInfoPtr_LDsvsUfzphTqhhCPxAqOuxCHffBjA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5>.NativeClassPtr, "LDsvsUfzphTqhhCPxAqOuxCHffBjA");
 					NativeFieldInfoPtr_aOSWAyKIuigrWLVsCJQQlMJuRMqN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5>.NativeClassPtr, "aOSWAyKIuigrWLVsCJQQlMJuRMqN");
 					NativeFieldInfoPtr_FbPtJVsKEUGdFhJzJikrukmFmMPnA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5>.NativeClassPtr, "FbPtJVsKEUGdFhJzJikrukmFmMPnA");
+					// RetryCount's handle: the other piece declares this field under that name.
+					nativeRetryCountFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5>.NativeClassPtr, "FbPtJVsKEUGdFhJzJikrukmFmMPnA");
 					NativeFieldInfoPtr_JhhdMSwnbvJoBarIuwsetzsReere = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator5>.NativeClassPtr, "JhhdMSwnbvJoBarIuwsetzsReere");
 					// Methods are looked up by metadata token rather than by name, so these
 					// numbers must match the loaded game assembly exactly; a token pointing at

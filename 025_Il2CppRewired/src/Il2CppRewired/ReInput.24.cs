@@ -327,6 +327,12 @@ namespace Il2CppRewired
 
         public partial class BoolWatcherGroup : Il2CppSystem.Object
         {
+            static BoolWatcherGroup()
+            {
+                Il2CppClassPointerStore<BoolWatcherGroup>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "BoolWatcherGroup");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BoolWatcherGroup>.NativeClassPtr);
+            }
+
             private static readonly System.IntPtr BoolWatcherAFieldInfo;
 
             private static readonly System.IntPtr Field2FieldInfo;

@@ -9,6 +9,14 @@ namespace Il2CppRewired.ComponentControls
 {
     public sealed partial class TouchJoystick : TouchInteractable
     {
+        static TouchJoystick()
+        {
+            // The outer class of DelegateCache, JoystickStateIterator and the handler interfaces:
+            // their nested lookups read this pointer.
+            Il2CppClassPointerStore<TouchJoystick>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.ComponentControls", "TouchJoystick");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TouchJoystick>.NativeClassPtr);
+        }
+
         public TouchJoystick(System.IntPtr pointer) : base(pointer)
         {
         }
@@ -42,13 +50,6 @@ namespace Il2CppRewired.ComponentControls
                 TouchJoystick.DelegateCache.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TouchJoystick.DelegateCache>.NativeClassPtr, 100673870);
                 TouchJoystick.DelegateCache.NativeMethodInfoPtr_EJOoOuFRkTvRJSPyWpOTqUjHUqiP_Internal_Void_IValueChangedHandler_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TouchJoystick.DelegateCache>.NativeClassPtr, 100673871);
                 TouchJoystick.DelegateCache.NativeMethodInfoPtr_lMZboYXrcAioZEgAwLMwbKeHFJnDB_Internal_Void_IStickPositionChangedHandler_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TouchJoystick.DelegateCache>.NativeClassPtr, 100673872);
-                // No metadata tokens are known for these handles, so they are looked up by name.
-                NativeFieldInfoPtr___9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, "__9");
-                NativeFieldInfoPtr___9__277_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, "__9__277_0");
-                NativeFieldInfoPtr___9__280_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, "__9__280_0");
-                NativeMethodInfoPtr_EJOoOuFRkTvRJSPyWpOTqUjHUqiP_Internal_Void_IValueChangedHandler_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, false, "EJOoOuFRkTvRJSPyWpOTqUjHUqiP", "Void", "IValueChangedHandler", "Vector2");
-                NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, false, "_ctor", "Void");
-                NativeMethodInfoPtr_lMZboYXrcAioZEgAwLMwbKeHFJnDB_Internal_Void_IStickPositionChangedHandler_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateCache>.NativeClassPtr, false, "lMZboYXrcAioZEgAwLMwbKeHFJnDB", "Void", "IStickPositionChangedHandler", "Vector2");
             }
 
             public unsafe static TouchJoystick.DelegateCache Singleton

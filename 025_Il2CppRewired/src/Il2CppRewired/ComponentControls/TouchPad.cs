@@ -11,6 +11,14 @@ namespace Il2CppRewired.ComponentControls
 {
 	public sealed partial class TouchPad : TouchInteractable
 	{
+		static TouchPad()
+		{
+			// The outer class of the sample buffer and the event handlers: their nested lookups
+			// read this pointer.
+			Il2CppClassPointerStore<TouchPad>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.ComponentControls", "TouchPad");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TouchPad>.NativeClassPtr);
+		}
+
 		public TouchPad(System.IntPtr pointer) : base(pointer)
 		{
 		}
@@ -52,17 +60,6 @@ namespace Il2CppRewired.ComponentControls
 				TouchPad.ubtuzDQibXkrCzIcxLYZQvgMdINb.NativeMethodInfoPtr_hLjSJFyavHRYsUXpTsDUVqJKYYUH_Private_Static_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TouchPad.ubtuzDQibXkrCzIcxLYZQvgMdINb>.NativeClassPtr, 100673972);
 				TouchPad.ubtuzDQibXkrCzIcxLYZQvgMdINb.NativeMethodInfoPtr_KbwFQgCYXIRIcxdrezkqtFnRsoQc_Private_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TouchPad.ubtuzDQibXkrCzIcxLYZQvgMdINb>.NativeClassPtr, 100673973);
 				TouchPad.ubtuzDQibXkrCzIcxLYZQvgMdINb.NativeMethodInfoPtr_KLSLjIlkYyDJIQmatTaQpOAuUlfJ_Private_Static_Boolean_UInt32_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TouchPad.ubtuzDQibXkrCzIcxLYZQvgMdINb>.NativeClassPtr, 100673974);
-				// No metadata tokens are known for these handles, so they are looked up by name.
-				NativeFieldInfoPtr_ALILhyhjqHddlHjYJCnwwPnyRLnS = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ubtuzDQibXkrCzIcxLYZQvgMdINb>.NativeClassPtr, "ALILhyhjqHddlHjYJCnwwPnyRLnS");
-				NativeFieldInfoPtr_EFHvzWuKIjmTPYcuCVxZibzQlKA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ubtuzDQibXkrCzIcxLYZQvgMdINb>.NativeClassPtr, "EFHvzWuKIjmTPYcuCVxZibzQlKA");
-				NativeFieldInfoPtr_dOfEHXAUpaflAjkPaBdCwgJndydOB = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ubtuzDQibXkrCzIcxLYZQvgMdINb>.NativeClassPtr, "dOfEHXAUpaflAjkPaBdCwgJndydOB");
-				NativeMethodInfoPtr_BOETfGKpNcjaHNUpZuSEILJidabs_Public_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ubtuzDQibXkrCzIcxLYZQvgMdINb>.NativeClassPtr, false, "BOETfGKpNcjaHNUpZuSEILJidabs", "Vector2");
-				NativeMethodInfoPtr_KLSLjIlkYyDJIQmatTaQpOAuUlfJ_Private_Static_Boolean_UInt32_UInt32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ubtuzDQibXkrCzIcxLYZQvgMdINb>.NativeClassPtr, false, "KLSLjIlkYyDJIQmatTaQpOAuUlfJ", "Boolean", "UInt32", "UInt32");
-				NativeMethodInfoPtr_KbwFQgCYXIRIcxdrezkqtFnRsoQc_Private_Int32_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ubtuzDQibXkrCzIcxLYZQvgMdINb>.NativeClassPtr, false, "KbwFQgCYXIRIcxdrezkqtFnRsoQc", "Int32", "Int32", "Int32");
-				NativeMethodInfoPtr_PyflnEMJipnYOIktxkgEjSPUYpGI_Public_Void_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ubtuzDQibXkrCzIcxLYZQvgMdINb>.NativeClassPtr, false, "PyflnEMJipnYOIktxkgEjSPUYpGI", "Void", "Single", "Single");
-				NativeMethodInfoPtr_VfznKEGlWoEOzICzyuPBEOKQZdSwA_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ubtuzDQibXkrCzIcxLYZQvgMdINb>.NativeClassPtr, false, "VfznKEGlWoEOzICzyuPBEOKQZdSwA", "Void");
-				NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ubtuzDQibXkrCzIcxLYZQvgMdINb>.NativeClassPtr, false, "_ctor", "Void", "Int32");
-				NativeMethodInfoPtr_hLjSJFyavHRYsUXpTsDUVqJKYYUH_Private_Static_Int32_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ubtuzDQibXkrCzIcxLYZQvgMdINb>.NativeClassPtr, false, "hLjSJFyavHRYsUXpTsDUVqJKYYUH", "Int32", "Int32", "Int32");
 			}
 
 			public class Sample : Il2CppSystem.Object

@@ -240,6 +240,12 @@ public abstract partial class Records : Il2CppSystem.Object {
 		private unsafe static readonly nint NativeMethodInfoPtr_VIVbxYVfGbIyroMxzdqxSXhCcnrF_Internal_Int32_ControllerMap_Editor_0;
 		private unsafe static readonly nint NativeMethodInfoPtr_snoEiJZgSnvFAmrjbiVcJtFaKYJK_Internal_String_ControllerMap_Editor_0;
 		private unsafe static readonly nint NativeMethodInfoPtr_BFwMGLAdhXbsDdOHIKbLhkJeDzvAB_Internal_Int32_ActionElementMap_IList_1_ActionElementMap_0;
+
+		static CallbackCache()
+		{
+			Il2CppClassPointerStore<UserData.Records.CallbackCache>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UserData.Records>.NativeClassPtr, "CallbackCache");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UserData.Records.CallbackCache>.NativeClassPtr);
+		}
 	}
 }
 }

@@ -304,6 +304,12 @@ public sealed partial class UserData : Il2CppSystem.Object
             NativeFieldInfoPtr_SecondaryText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.InputCategoryCollection2>.NativeClassPtr, "bdUQAGaNYQMjSvJNwMzEAZVvVPZc");
             NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.InputCategoryCollection2>.NativeClassPtr, "peibzyHcjhVqliojFCyNGagiaFDAc");
             NativeFieldInfoPtr_ThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.InputCategoryCollection2>.NativeClassPtr, "FbPtJVsKEUGdFhJzJikrukmFmMPnA");
+            // The handles that the field properties of the other piece read, under the native names.
+            NativeFieldInfoPtr_IUdKLZdyyxjQtdlseduwfNipCPtS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.InputCategoryCollection2>.NativeClassPtr, "IUdKLZdyyxjQtdlseduwfNipCPtS");
+            NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.InputCategoryCollection2>.NativeClassPtr, "WJTibvJpxodoDFynTOXYdlIflNZzA");
+            NativeFieldInfoPtr_nsMwpviuFGuouhaUkIOrruQDPRaK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.InputCategoryCollection2>.NativeClassPtr, "nsMwpviuFGuouhaUkIOrruQDPRaK");
+            NativeFieldInfoPtr_pRSLoCgYjweRMqlKDSoSlYokjdzh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.InputCategoryCollection2>.NativeClassPtr, "pRSLoCgYjweRMqlKDSoSlYokjdzh");
+            NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.InputCategoryCollection2>.NativeClassPtr, "peibzyHcjhVqliojFCyNGagiaFDAc");
             // The tokens run consecutively from the constructor through both GetEnumerator
             // methods, in the same order as the declarations above.
             NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.InputCategoryCollection2>.NativeClassPtr, 100670769);

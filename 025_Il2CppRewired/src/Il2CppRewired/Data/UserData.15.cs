@@ -279,6 +279,7 @@ namespace Il2CppRewired.Data
 				UserData.Profile.NativeFieldInfoPtr_Label = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.Profile>.NativeClassPtr, "IUdKLZdyyxjQtdlseduwfNipCPtS");
 				UserData.Profile.categoryNameFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.Profile>.NativeClassPtr, "bdUQAGaNYQMjSvJNwMzEAZVvVPZc");
 				UserData.Profile.NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.Profile>.NativeClassPtr, "peibzyHcjhVqliojFCyNGagiaFDAc");
+				UserData.Profile.NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.Profile>.NativeClassPtr, "peibzyHcjhVqliojFCyNGagiaFDAc");
 				UserData.Profile.indexFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UserData.Profile>.NativeClassPtr, "FbPtJVsKEUGdFhJzJikrukmFmMPnA");
 				// Method handles are resolved by metadata token, not by name. They hold only while
 				// the loaded game metadata keeps these same tokens.

@@ -222,6 +222,7 @@ namespace Il2CppRewired.InputManagers
 					InputRouteMode.Record.buttonCountFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Record>.NativeClassPtr, "PBGItQzmmKlSYZFgAGZPKjBtFggcA");
 					InputRouteMode.Record.axisCountFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Record>.NativeClassPtr, "TfydMVZMnxaAmUUpsXGhpgPPGePx");
 					InputRouteMode.Record.extraValueFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Record>.NativeClassPtr, "ECHYEvBPgSPzECRAUcaltwopYbNl");
+					InputRouteMode.Record.NativeFieldInfoPtr_ECHYEvBPgSPzECRAUcaltwopYbNl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Record>.NativeClassPtr, "ECHYEvBPgSPzECRAUcaltwopYbNl");
 					InputRouteMode.Record.NativeMethodInfoPtr__ctor_Public_Void_Int32_Nullable_1_Int64_String_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Record>.NativeClassPtr, 100669586);
 					InputRouteMode.Record.entryMatchPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Record>.NativeClassPtr, 100669587);
 				}

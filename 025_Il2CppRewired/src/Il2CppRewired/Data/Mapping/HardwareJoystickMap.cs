@@ -426,6 +426,14 @@ namespace Il2CppRewired.Data.Mapping {
             }
 
             public sealed partial class ButtonBaseInfoCache : Il2CppSystem.Object {
+                static ButtonBaseInfoCache() {
+                    Il2CppClassPointerStore<ButtonBaseInfoCache>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(
+                        Il2CppClassPointerStore<Platform_DirectInput_Base>.NativeClassPtr,
+                        "ButtonBaseInfoCache");
+                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ButtonBaseInfoCache>
+                        .NativeClassPtr);
+                }
+
                 /// <summary>
                 /// These handles are only declared here. They must be filled with runtime lookups
                 /// before any member of this class reads a field or invokes a method, because zero
