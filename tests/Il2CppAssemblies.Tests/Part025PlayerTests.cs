@@ -91,4 +91,25 @@ public unsafe class Part025PlayerTests
         Assert.Equal(source.Pointer, seenSource);
         Assert.Equal(target.Pointer, seenTarget);
     }
+
+    [Fact]
+    public void InputMapperDefaultHandsBackTheSharedMapperAndItsOptions()
+    {
+        // Default is a static getter: the host answers with the shared mapper, called on no object.
+        var mapperPtr = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputMapper>.NativeClassPtr);
+        IntPtr defaultSelf = (IntPtr)1;
+        NativeHost.SetBody(NativeHost.Method<InputMapper>("get_Default"), (self, args) => { defaultSelf = self; return mapperPtr; });
+        var mapper = InputMapper.Default;
+        Assert.Equal(mapperPtr, mapper.Pointer);
+        Assert.Equal(IntPtr.Zero, defaultSelf);
+
+        // The options set on it reach the host, and come back wrapped as InputMapper.Options.
+        var options = new InputMapper.Options(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputMapper.Options>.NativeClassPtr));
+        IntPtr setSelf = IntPtr.Zero, setArg = IntPtr.Zero;
+        NativeHost.SetBody(NativeHost.Method<InputMapper>("set_options"), (self, args) => { setSelf = self; setArg = (IntPtr)args[0]; return IntPtr.Zero; });
+        NativeHost.SetBody(NativeHost.Method<InputMapper>("get_options"), (self, args) => self == mapperPtr ? setArg : IntPtr.Zero);
+        mapper.options = options;
+        Assert.Equal(mapperPtr, setSelf);
+        Assert.Equal(options.Pointer, mapper.options.Pointer);
+    }
 }
