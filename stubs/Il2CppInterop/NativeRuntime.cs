@@ -157,7 +157,7 @@ internal static unsafe class NativeRuntime
         return (true, IntPtr.Size);
     }
 
-    private static string Sanitize(string name) => new(name.Select(c => char.IsLetterOrDigit(c) || c == '_' ? c : '_').ToArray());
+    internal static string Sanitize(string name) => new(name.Select(c => char.IsLetterOrDigit(c) || c == '_' ? c : '_').ToArray());
 
     private static Type FieldType(NativeClass k, string name)
     {
@@ -426,6 +426,23 @@ internal static unsafe class NativeRuntime
         lock (Sync) ManagedDelegates[obj] = managed;
         return obj;
     }
+
+    /// <summary>The managed delegate that a native delegate was made from, or null.</summary>
+    internal static Delegate ManagedDelegate(IntPtr obj)
+    {
+        lock (Sync) return ManagedDelegates.GetValueOrDefault(obj);
+    }
+
+    /// <summary>The method handles that a proxy resolved under a name: its static
+    /// NativeMethodInfoPtr_{name} field, or else each field that starts with NativeMethodInfoPtr_{name}_.</summary>
+    internal static IntPtr[] ProxyMethods(Type proxy, string name)
+    {
+        RuntimeHelpers.RunClassConstructor(proxy.TypeHandle);
+        const BindingFlags flags = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+        var fields = proxy.GetFields(flags).Where(f => f.Name == "NativeMethodInfoPtr_" + name).ToArray();
+        if (fields.Length == 0) fields = proxy.GetFields(flags).Where(f => f.Name.StartsWith("NativeMethodInfoPtr_" + name + "_", StringComparison.Ordinal)).ToArray();
+        return fields.Select(f => (IntPtr)f.GetValue(null)!).ToArray();
+    }
 }
 
 /// <summary>The host's side of the stand-in runtime: what the game would do natively. The example and
@@ -445,12 +462,9 @@ public static class NativeHost
 
     public static IntPtr Method(Type proxy, string name)
     {
-        RuntimeHelpers.RunClassConstructor(proxy.TypeHandle);
-        const BindingFlags flags = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
-        var fields = proxy.GetFields(flags).Where(f => f.Name == "NativeMethodInfoPtr_" + name).ToArray();
-        if (fields.Length == 0) fields = proxy.GetFields(flags).Where(f => f.Name.StartsWith("NativeMethodInfoPtr_" + name + "_", StringComparison.Ordinal)).ToArray();
-        if (fields.Length != 1) throw new ArgumentException($"{proxy.Name} has {fields.Length} method handles named {name}");
-        return (IntPtr)fields[0].GetValue(null)!;
+        var handles = NativeRuntime.ProxyMethods(proxy, name);
+        if (handles.Length != 1) throw new ArgumentException($"{proxy.Name} has {handles.Length} method handles named {name}");
+        return handles[0];
     }
 
     /// <summary>Boxes a value as the native side returns it.</summary>

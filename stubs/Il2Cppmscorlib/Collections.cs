@@ -1,6 +1,7 @@
 // Stand-in for mscorlib's non-generic collections as the interop layer sees them
 // (Il2CppSystem.Collections): native interfaces are proxy classes (as the interop layer makes them);
-// every member calls its native method by name through the stand-in runtime.
+// every member calls its native method by name through the stand-in runtime, except where a managed
+// enumerator stands behind the native one.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -15,9 +16,16 @@ namespace Il2CppSystem.Collections
 
         public IEnumerator(IntPtr pointer) : base(pointer) { }
 
-        public Object Current => StandIn.Call<Object>(this, "get_Current");
+        /// <summary>A managed enumerator as a native one (a coroutine handed to the engine): MoveNext and
+        /// Current answer from it.</summary>
+        internal IEnumerator(System.Collections.IEnumerator managed)
+            : this(StandIn.NewObject(Il2CppClassPointerStore<IEnumerator>.NativeClassPtr, managed)) { }
 
-        public bool MoveNext() => StandIn.Call<bool>(this, "MoveNext");
+        private System.Collections.IEnumerator Managed => StandIn.Managed<System.Collections.IEnumerator>(this);
+
+        public Object Current => Managed is { } managed ? managed.Current as Object : StandIn.Call<Object>(this, "get_Current");
+
+        public bool MoveNext() => Managed?.MoveNext() ?? StandIn.Call<bool>(this, "MoveNext");
     }
 
     public class IEnumerable : Object

@@ -100,7 +100,11 @@ namespace Il2CppSystem
 
         public Func(IntPtr pointer) : base(pointer) { }
 
-        public TResult Invoke(T arg1) => StandIn.Call<TResult>(this, "Invoke", arg1);
+        /// <summary>A plain managed argument (no proxy, string or value) has no native form: a delegate made
+        /// from a managed one gets it as itself.</summary>
+        public TResult Invoke(T arg1) =>
+            arg1 is not (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase or string or System.ValueType) && NativeRuntime.ManagedDelegate(Pointer) is System.Func<T, TResult> managed
+                ? managed(arg1) : StandIn.Call<TResult>(this, "Invoke", arg1);
 
         public static implicit operator Func<T, TResult>(System.Func<T, TResult> a) => DelegateSupport.ConvertDelegate<Func<T, TResult>>(a);
     }

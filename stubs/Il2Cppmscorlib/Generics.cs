@@ -1,7 +1,9 @@
 // Stand-in for mscorlib's generic classes as the interop layer sees them (Il2CppSystem.*): each
 // closed type registers its own native class, the definition closed over its arguments' classes.
-// Native interfaces are proxy classes (as the interop layer makes them); every member calls its
-// native method by name through the stand-in runtime.
+// Native interfaces are proxy classes (as the interop layer makes them); their members call their
+// native methods by name through the stand-in runtime. List and Dictionary do their work by handing
+// on to System.Collections.Generic: one managed collection behind each native one, so that a proxy
+// and plain code see the same items.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -29,9 +31,15 @@ namespace Il2CppSystem.Collections.Generic
 
         public IEnumerator(IntPtr pointer) : base(pointer) { }
 
-        public T Current => StandIn.Call<T>(this, "get_Current");
+        /// <summary>A managed enumerator as a native one: MoveNext and Current answer from it.</summary>
+        internal IEnumerator(System.Collections.Generic.IEnumerator<T> managed)
+            : this(StandIn.NewObject(Il2CppClassPointerStore<IEnumerator<T>>.NativeClassPtr, managed)) { }
 
-        public bool MoveNext() => StandIn.Call<bool>(this, "MoveNext");
+        private System.Collections.Generic.IEnumerator<T> Managed => StandIn.Managed<System.Collections.Generic.IEnumerator<T>>(this);
+
+        public T Current => Managed is { } managed ? managed.Current : StandIn.Call<T>(this, "get_Current");
+
+        public bool MoveNext() => Managed?.MoveNext() ?? StandIn.Call<bool>(this, "MoveNext");
     }
 
     public class IEnumerable<T> : Object
@@ -125,9 +133,15 @@ namespace Il2CppSystem.Collections.Generic
 
         public KeyValuePair(IntPtr pointer) : base(pointer) { }
 
-        public TKey Key => StandIn.Call<TKey>(this, "get_Key");
+        /// <summary>A pair of a dictionary's items, as its enumerator hands it out.</summary>
+        internal KeyValuePair(System.Collections.Generic.KeyValuePair<TKey, TValue> pair)
+            : this(StandIn.NewObject<System.Collections.Generic.KeyValuePair<TKey, TValue>?>(Il2CppClassPointerStore<KeyValuePair<TKey, TValue>>.NativeClassPtr, pair)) { }
 
-        public TValue Value => StandIn.Call<TValue>(this, "get_Value");
+        private System.Collections.Generic.KeyValuePair<TKey, TValue>? Managed => StandIn.Managed<System.Collections.Generic.KeyValuePair<TKey, TValue>?>(this);
+
+        public TKey Key => Managed is { } pair ? pair.Key : StandIn.Call<TKey>(this, "get_Key");
+
+        public TValue Value => Managed is { } pair ? pair.Value : StandIn.Call<TValue>(this, "get_Value");
     }
 
     public class List<T> : Object
@@ -141,21 +155,23 @@ namespace Il2CppSystem.Collections.Generic
 
         public List() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<List<T>>.NativeClassPtr)) { }
 
+        private System.Collections.Generic.List<T> Items => StandIn.Managed(this, () => new System.Collections.Generic.List<T>());
+
         public T this[int index]
         {
-            get => StandIn.Call<T>(this, "get_Item", index);
-            set => StandIn.Call(this, "set_Item", index, value);
+            get => Items[index];
+            set => Items[index] = value;
         }
 
-        public int Count => StandIn.Call<int>(this, "get_Count");
+        public int Count => Items.Count;
 
-        public void Add(T item) => StandIn.Call(this, "Add", item);
+        public void Add(T item) => Items.Add(item);
 
-        public void Clear() => StandIn.Call(this, "Clear");
+        public void Clear() => Items.Clear();
 
-        public bool Remove(T item) => StandIn.Call<bool>(this, "Remove", item);
+        public bool Remove(T item) => Items.Remove(item);
 
-        public Enumerator GetEnumerator() => StandIn.Call<Enumerator>(this, "GetEnumerator");
+        public Enumerator GetEnumerator() => new(Items.GetEnumerator());
 
         public sealed class Enumerator : ValueType
         {
@@ -166,11 +182,15 @@ namespace Il2CppSystem.Collections.Generic
 
             public Enumerator(IntPtr pointer) : base(pointer) { }
 
-            public T Current => StandIn.Call<T>(this, "get_Current");
+            internal Enumerator(System.Collections.Generic.IEnumerator<T> items) : this(StandIn.NewObject(Il2CppClassPointerStore<Enumerator>.NativeClassPtr, items)) { }
 
-            public bool MoveNext() => StandIn.Call<bool>(this, "MoveNext");
+            private System.Collections.Generic.IEnumerator<T> Items => StandIn.Managed<System.Collections.Generic.IEnumerator<T>>(this);
 
-            public void Dispose() => StandIn.Call(this, "Dispose");
+            public T Current => Items.Current;
+
+            public bool MoveNext() => Items.MoveNext();
+
+            public void Dispose() => Items.Dispose();
         }
     }
 
@@ -185,36 +205,31 @@ namespace Il2CppSystem.Collections.Generic
 
         public Dictionary() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr)) { }
 
+        private System.Collections.Generic.Dictionary<TKey, TValue> Items => StandIn.Managed(this, () => new System.Collections.Generic.Dictionary<TKey, TValue>());
+
         public TValue this[TKey key]
         {
-            get => StandIn.Call<TValue>(this, "get_Item", key);
-            set => StandIn.Call(this, "set_Item", key, value);
+            get => Items[key];
+            set => Items[key] = value;
         }
 
-        public int Count => StandIn.Call<int>(this, "get_Count");
+        public int Count => Items.Count;
 
-        public KeyCollection Keys => StandIn.Call<KeyCollection>(this, "get_Keys");
+        public KeyCollection Keys => new(Items.Keys);
 
-        public ValueCollection Values => StandIn.Call<ValueCollection>(this, "get_Values");
+        public ValueCollection Values => new(Items.Values);
 
-        public void Add(TKey key, TValue value) => StandIn.Call(this, "Add", key, value);
+        public void Add(TKey key, TValue value) => Items.Add(key, value);
 
-        public void Clear() => StandIn.Call(this, "Clear");
+        public void Clear() => Items.Clear();
 
-        public bool ContainsKey(TKey key) => StandIn.Call<bool>(this, "ContainsKey", key);
+        public bool ContainsKey(TKey key) => Items.ContainsKey(key);
 
-        public bool Remove(TKey key) => StandIn.Call<bool>(this, "Remove", key);
+        public bool Remove(TKey key) => Items.Remove(key);
 
-        /// <summary>The native method writes the value through its out argument: the stand-in reads it
-        /// back as get_Item when the key is there.</summary>
-        public bool TryGetValue(TKey key, out TValue value)
-        {
-            var found = ContainsKey(key);
-            value = found ? this[key] : default;
-            return found;
-        }
+        public bool TryGetValue(TKey key, out TValue value) => Items.TryGetValue(key, out value);
 
-        public Enumerator GetEnumerator() => StandIn.Call<Enumerator>(this, "GetEnumerator");
+        public Enumerator GetEnumerator() => new(Items.GetEnumerator());
 
         public sealed class Enumerator : ValueType
         {
@@ -225,11 +240,17 @@ namespace Il2CppSystem.Collections.Generic
 
             public Enumerator(IntPtr pointer) : base(pointer) { }
 
-            public KeyValuePair<TKey, TValue> Current => StandIn.Call<KeyValuePair<TKey, TValue>>(this, "get_Current");
+            internal Enumerator(System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<TKey, TValue>> items)
+                : this(StandIn.NewObject(Il2CppClassPointerStore<Enumerator>.NativeClassPtr, items)) { }
 
-            public bool MoveNext() => StandIn.Call<bool>(this, "MoveNext");
+            private System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<TKey, TValue>> Items =>
+                StandIn.Managed<System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<TKey, TValue>>>(this);
 
-            public void Dispose() => StandIn.Call(this, "Dispose");
+            public KeyValuePair<TKey, TValue> Current => new(Items.Current);
+
+            public bool MoveNext() => Items.MoveNext();
+
+            public void Dispose() => Items.Dispose();
         }
 
         public sealed partial class KeyCollection : Object
@@ -241,9 +262,13 @@ namespace Il2CppSystem.Collections.Generic
 
             public KeyCollection(IntPtr pointer) : base(pointer) { }
 
-            public int Count => StandIn.Call<int>(this, "get_Count");
+            internal KeyCollection(System.Collections.Generic.Dictionary<TKey, TValue>.KeyCollection keys) : this(StandIn.NewObject(Il2CppClassPointerStore<KeyCollection>.NativeClassPtr, keys)) { }
 
-            public IEnumerator<TKey> GetEnumerator() => StandIn.Call<IEnumerator<TKey>>(this, "GetEnumerator");
+            private System.Collections.Generic.Dictionary<TKey, TValue>.KeyCollection Items => StandIn.Managed<System.Collections.Generic.Dictionary<TKey, TValue>.KeyCollection>(this);
+
+            public int Count => Items.Count;
+
+            public IEnumerator<TKey> GetEnumerator() => new(Items.GetEnumerator());
         }
 
         public sealed class ValueCollection : Object
@@ -255,9 +280,13 @@ namespace Il2CppSystem.Collections.Generic
 
             public ValueCollection(IntPtr pointer) : base(pointer) { }
 
-            public int Count => StandIn.Call<int>(this, "get_Count");
+            internal ValueCollection(System.Collections.Generic.Dictionary<TKey, TValue>.ValueCollection values) : this(StandIn.NewObject(Il2CppClassPointerStore<ValueCollection>.NativeClassPtr, values)) { }
 
-            public IEnumerator<TValue> GetEnumerator() => StandIn.Call<IEnumerator<TValue>>(this, "GetEnumerator");
+            private System.Collections.Generic.Dictionary<TKey, TValue>.ValueCollection Items => StandIn.Managed<System.Collections.Generic.Dictionary<TKey, TValue>.ValueCollection>(this);
+
+            public int Count => Items.Count;
+
+            public IEnumerator<TValue> GetEnumerator() => new(Items.GetEnumerator());
         }
     }
 }

@@ -7,6 +7,7 @@ namespace Il2CppSystem
 {
     public partial class Exception
     {
-        public Exception(string message) : this() => StandIn.Call(this, ".ctor", message);
+        /// <summary>A native exception that keeps its message where the runtime's own exceptions keep theirs.</summary>
+        public Exception(string message) : this(NativeRuntime.NewException(message)) => StandIn.Call(this, ".ctor", message);
     }
 }

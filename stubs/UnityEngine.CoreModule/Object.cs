@@ -8,7 +8,9 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
+#pragma warning disable CS0660, CS0661 // Equals and GetHashCode are Il2CppSystem.Object's: by native object, as == is
     public class Object : Il2CppSystem.Object
+#pragma warning restore CS0660, CS0661
     {
         static Object()
         {
@@ -18,6 +20,11 @@ namespace UnityEngine
         public Object(IntPtr pointer) : base(pointer) { }
 
         private static IntPtr Class => Il2CppClassPointerStore<Object>.NativeClassPtr;
+
+        /// <summary>Engine objects compare by native object; a null wrapper equals a zero pointer.</summary>
+        public static bool operator ==(Object x, Object y) => IL2CPP.Il2CppObjectBaseToPtr(x) == IL2CPP.Il2CppObjectBaseToPtr(y);
+
+        public static bool operator !=(Object x, Object y) => !(x == y);
 
         /// <summary>The native System.Type of a proxy class, as the engine's type-taking methods want it.</summary>
         internal static Il2CppSystem.Type TypeOf<T>() => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr));
@@ -138,9 +145,8 @@ namespace UnityEngine
 
         public MonoBehaviour(IntPtr pointer) : base(pointer) { }
 
-        /// <summary>Starts a coroutine on the native side. The stand-in engine does not step frames, and a
-        /// managed iterator has no native form here, so the native method gets the request without it.</summary>
-        public Coroutine StartCoroutine(System.Collections.IEnumerator routine) => StandIn.Call<Coroutine>(this, "StartCoroutine", (object)null);
+        /// <summary>Starts a coroutine on the native side, which steps the routine as a native IEnumerator.</summary>
+        public Coroutine StartCoroutine(System.Collections.IEnumerator routine) => StandIn.Call<Coroutine>(this, "StartCoroutine", new Il2CppSystem.Collections.IEnumerator(routine));
 
         public Coroutine StartCoroutine(string methodName) => StandIn.Call<Coroutine>(this, "StartCoroutine", methodName);
 
