@@ -90,4 +90,22 @@ public class Part009FlowchartCommandTests
         NativeHost.SetBody(NativeHost.Method<StageData>("get_CurrStageState"), (s, args) => stage.Pointer);
         Assert.Equal(stage.Pointer, stageData.CurrStageState.Pointer);
     }
+
+    [Fact]
+    public unsafe void StageStateReusesTheBackgroundStateItMadeAndReleasesWhatItHolds()
+    {
+        var released = new System.Collections.Generic.List<IntPtr>();
+        NativeHost.SetBody(NativeHost.Method<BGState>("Release"), (s, args) => { released.Add(s); return IntPtr.Zero; });
+
+        var stage = new StageState();
+        var forest = stage.GetOrCreateBGState("forest");
+        var shore = stage.GetOrCreateBGState("shore");
+        Assert.Equal(forest.Pointer, stage.GetOrCreateBGState("forest").Pointer);
+        Assert.NotEqual(forest.Pointer, shore.Pointer);
+
+        stage.Release();
+        Assert.Equal(new[] { forest.Pointer, shore.Pointer }, released);
+        // Released, it holds no state: forest's next one is new.
+        Assert.NotEqual(forest.Pointer, stage.GetOrCreateBGState("forest").Pointer);
+    }
 }

@@ -31,4 +31,36 @@ public unsafe class Part016GpuInstancerTests
         handler.Awake();
         Assert.Equal(handler.Pointer, awoken);
     }
+
+    [Fact]
+    public void AddRemoveAtRuntimeStepsAsItsIteratorsMoveNextSaysWhenCalledAsIEnumerator()
+    {
+        // The host's iterator for the coroutine: MoveNext counts its state up and yields its owner
+        // until the third step.
+        var adder = new AddRuntimeCreatedGameObjects();
+        NativeHost.SetBody(NativeHost.Method<AddRuntimeCreatedGameObjects>("AddRemoveAtRuntime"), (s, args) =>
+        {
+            var made = new AddRuntimeCreatedGameObjects._AddRemoveAtRuntime_d__6(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AddRuntimeCreatedGameObjects._AddRemoveAtRuntime_d__6>.NativeClassPtr));
+            made.__4__this = new AddRuntimeCreatedGameObjects(s);
+            return made.Pointer;
+        });
+        NativeHost.SetBody(NativeHost.Method<AddRuntimeCreatedGameObjects._AddRemoveAtRuntime_d__6>("MoveNext"), (s, args) =>
+        {
+            var iterator = new AddRuntimeCreatedGameObjects._AddRemoveAtRuntime_d__6(s);
+            iterator.__2__current = iterator.__4__this;
+            return NativeHost.Box(++iterator.__1__state < 3);
+        });
+        NativeHost.SetBody(NativeHost.Method<AddRuntimeCreatedGameObjects._AddRemoveAtRuntime_d__6>("System_Collections_IEnumerator_get_Current"),
+            (s, args) => new AddRuntimeCreatedGameObjects._AddRemoveAtRuntime_d__6(s).__2__current.Pointer);
+
+        Il2CppSystem.Collections.IEnumerator routine = adder.AddRemoveAtRuntime();
+        var steps = 0;
+        while (routine.MoveNext())
+        {
+            steps++;
+            Assert.Equal(adder.Pointer, routine.Current.Pointer);
+        }
+
+        Assert.Equal(2, steps);
+    }
 }

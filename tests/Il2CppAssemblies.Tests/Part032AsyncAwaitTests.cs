@@ -13,8 +13,14 @@ public class Part032AsyncAwaitTests
         counter[0]++;
     }
 
+    private static async UniTask WaitThenFail()
+    {
+        await UniTask.Delay(250);
+        throw new InvalidOperationException("save slot 3 is locked");
+    }
+
     [Fact]
-    public unsafe void AManagedAsyncMethodResumesThroughTheNativeAwaiterAndCompletesTheTaskItHandedOut()
+    public unsafe void AManagedAsyncMethodResumesThroughTheNativeAwaiterAndCompletesOrFaultsTheTaskItHandedOut()
     {
         var delayTask = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UniTask>.NativeClassPtr);
         var nativeAwaiter = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UniTask.Awaiter>.NativeClassPtr);
@@ -28,6 +34,8 @@ public class Part032AsyncAwaitTests
         NativeHost.SetBody(NativeHost.Method<UniTaskCompletionSource>("_ctor"), (self, args) => { promise = self; return IntPtr.Zero; });
         NativeHost.SetBody(NativeHost.Method<UniTaskCompletionSource>("get_Task"), (self, args) => promiseTask);
         NativeHost.SetBody(NativeHost.Method<UniTaskCompletionSource>("TrySetResult"), (self, args) => { completed = self; return NativeHost.Box(true); });
+        string failure = null;
+        NativeHost.SetBody(NativeHost.Method<UniTaskCompletionSource>("TrySetException"), (self, args) => { failure = new Il2CppException((IntPtr)args[0]).Message; return NativeHost.Box(true); });
         var counter = new int[1];
 
         var task = WaitThenCount(counter);
@@ -45,5 +53,10 @@ public class Part032AsyncAwaitTests
         Assert.Equal(1, counter[0]);
         Assert.NotEqual(IntPtr.Zero, promise);
         Assert.Equal(promise, completed);
+
+        // One that throws after its await faults its promise with its own message.
+        WaitThenFail();
+        new Il2CppSystem.Action(continuation).Invoke();
+        Assert.Equal("save slot 3 is locked", failure);
     }
 }
