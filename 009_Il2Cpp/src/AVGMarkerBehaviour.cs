@@ -58,10 +58,13 @@ public class AVGMarkerBehaviour : PlayableBehaviour
         var currinfo = this._markerInfos.FirstOrDefault(i =>
             (!i.IsExecute) && (this._playableDirector.time + 0.016f >= i.Marker.time));
 
-        // A marker found here stays current every frame, since IsExecute is never set in this
-        // class; BeforeArrive events then fire again on each later frame.
+        // A marker found here is flagged as executed so its events fire once and later markers
+        // can be reached.
         if (currinfo.Marker != null) {
             _currMarker = currinfo.Marker;
+            var currIndex = this._markerInfos.FindIndex(i => i.Marker == currinfo.Marker);
+            currinfo.IsExecute = true;
+            this._markerInfos[currIndex] = currinfo;
             if (currinfo.Marker._changeStateType == ChangeStateType.BeforeArrive) {
                 _currMarker.CallbackAVGEvents();
             }
@@ -87,9 +90,8 @@ public class AVGMarkerBehaviour : PlayableBehaviour
             {
                 //在模板状态，该播放
                 var markers = markerclips.markerTrack.GetMarkers().OrderBy(i=>i.time);
-                // Markers that are not MarkerBehaviourMarker become null entries, which the
-                // per-frame search and IsNearMarker then dereference.
-                _markerInfos = markers.Select(i => new MarkerInfo() { Marker = (i as MarkerBehaviourMarker) }).ToList();
+                // Only MarkerBehaviourMarker markers are gathered; other marker types are skipped.
+                _markerInfos = markers.OfType<MarkerBehaviourMarker>().Select(i => new MarkerInfo() { Marker = i }).ToList();
             }
         }
 

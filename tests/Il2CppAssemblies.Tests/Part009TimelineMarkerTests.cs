@@ -41,8 +41,9 @@ public unsafe class Part009TimelineMarkerTests
         Assert.Equal(new[] { early.Pointer }, fired);
         Assert.Equal(early.Pointer, behaviour._currMarker.Pointer);
 
-        // Markers are gathered once a playback.
+        // Markers are gathered once a playback; the next frame fires the later marker, not the executed one again.
         behaviour.PrepareFrame(default, default);
         Assert.Equal(1, gathered);
+        Assert.Equal(new[] { early.Pointer, late.Pointer }, fired);
     }
 }
