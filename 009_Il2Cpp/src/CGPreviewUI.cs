@@ -27,6 +27,8 @@ public partial class CGPreviewUI : CanvasUIPanel
 
 	private List<Texture> _evcgPartTextures = new List<Texture>();
 
+	private List<Texture> _evcgExtraTextures = new List<Texture>();
+
 	private List<EVCGConfig> _evcgConfigs;
 
 	private AnimancerComponent _animancerComponent;
@@ -123,7 +125,22 @@ public partial class CGPreviewUI : CanvasUIPanel
 	public override void OnClose()
 	{
 		base.OnClose();
+		foreach (Texture texture in _evcgTextures)
+		{
+			if (texture != null)
+			{
+				Addressables.Release(texture);
+			}
+		}
+		foreach (Texture texture in _evcgExtraTextures)
+		{
+			if (texture != null)
+			{
+				Addressables.Release(texture);
+			}
+		}
 		_evcgTextures.Clear();
+		_evcgExtraTextures.Clear();
 		_evcgPartTextures.Clear();
 	}
 
@@ -134,16 +151,16 @@ public partial class CGPreviewUI : CanvasUIPanel
 		foreach (EVCGConfig item in _evcgConfigs)
 		{
 			// A missing asset adds null rather than being skipped, so _evcgTextures stays
-			// index-aligned with _evcgConfigs. The "a", "b" and numbered loads are awaited but
-			// their results are not kept.
+			// index-aligned with _evcgConfigs. The "a", "b" and numbered loads are awaited and
+			// their results are kept only so they can be released on close.
 			_evcgTextures.Add(await TryLoad<Texture>(item.filePath.Replace(".png", "")));
-			await TryLoad<Texture>(item.filePath.Replace(".png", "") + "a");
-			await TryLoad<Texture>(item.filePath.Replace(".png", "") + "b");
+			_evcgExtraTextures.Add(await TryLoad<Texture>(item.filePath.Replace(".png", "") + "a"));
+			_evcgExtraTextures.Add(await TryLoad<Texture>(item.filePath.Replace(".png", "") + "b"));
 			for (int j = 0; j < item.descriptionFileCount; j++)
 			{
-				await TryLoad<Texture>(item.filePath.Replace(".png", "") + j);
-				await TryLoad<Texture>(item.filePath.Replace(".png", "") + j + "a");
-				await TryLoad<Texture>(item.filePath.Replace(".png", "") + j + "b");
+				_evcgExtraTextures.Add(await TryLoad<Texture>(item.filePath.Replace(".png", "") + j));
+				_evcgExtraTextures.Add(await TryLoad<Texture>(item.filePath.Replace(".png", "") + j + "a"));
+				_evcgExtraTextures.Add(await TryLoad<Texture>(item.filePath.Replace(".png", "") + j + "b"));
 			}
 		}
 		if (_evcgTextures.Count > 0)
@@ -177,10 +194,10 @@ public partial class CGPreviewUI : CanvasUIPanel
 
 	private void UpdateUI()
 	{
+		SetTexture();
 		SetTextureSize();
 		_isHideUI = false;
 		ShowUI();
-		SetTexture();
 	}
 
 	private void SetTextureSize()
