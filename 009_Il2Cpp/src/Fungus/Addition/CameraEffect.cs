@@ -176,7 +176,7 @@ namespace Il2CppFungus.Addition
                     if (enable)
                     {
                         volumeProfile.TryGet<Psychological>(out var psychological);
-                        psychologicalTween = DOVirtual.Float(psychological.psychological.value, 0, Duration, x => psychological.psychological.value =psychological.psychological.value - x).SetEase(Ease.InOutSine);
+                        psychologicalTween = DOVirtual.Float(psychological.psychological.value, 0, Duration, x => psychological.psychological.value = x).SetEase(Ease.InOutSine);
                         sequence.Append(psychologicalTween);
                     }
 
