@@ -38,9 +38,9 @@ namespace Il2CppFungus.Addition
                 externalLoader.TextTable.Add(highlightTextID, new TextKnot());
             }
             
-            // The other flowchart is preloaded only when no text line is shown first; with a text
-            // ID set, the jump runs only if it was loaded some other way.
-            if (!string.IsNullOrEmpty(toAVGBlock) && textID == null) 
+            // The other flowchart is preloaded whenever a target block is set, whether or not a
+            // text line is shown first.
+            if (!string.IsNullOrEmpty(toAVGBlock)) 
             {
                 Parse();
                 if (string.IsNullOrEmpty(fc) || string.IsNullOrEmpty(blks)) return;
