@@ -11,8 +11,20 @@ namespace Il2CppFungus
 		public string NoBlcck;
 		public override void OnExecute()
 		{
-            // An empty LeftList counts as no active enemy, so the no block runs.
-            if (MyEnemyController.LeftList.Any(i => i.gameObject.active))
+            // The count of active enemies in LeftList is compared with number; an empty LeftList counts as zero.
+            int count = MyEnemyController.LeftList.Count(i => i.gameObject.active);
+            bool result;
+            switch (compareOperator)
+            {
+                case CompareOperator.Equals: result = count == number; break;
+                case CompareOperator.NotEquals: result = count != number; break;
+                case CompareOperator.LessThan: result = count < number; break;
+                case CompareOperator.GreaterThan: result = count > number; break;
+                case CompareOperator.LessThanOrEquals: result = count <= number; break;
+                case CompareOperator.GreaterThanOrEquals: result = count >= number; break;
+                default: result = false; break;
+            }
+            if (result)
             {
                 ExecuteBlock(YesBlcck);
             }
