@@ -70,7 +70,8 @@ namespace Il2CppFungus
                 {
                     foreach (var item in finalActors)
                     {
-                        item.gameObject.SetActive(false);
+                        if (item != null)
+                            item.gameObject.SetActive(false);
                         // Hides one actor per frame, so a list of n actors delays completion by n
                         // frames.
                         yield return null;
@@ -204,11 +205,12 @@ namespace Il2CppFungus
                 {
                     var item = ItemDropHand.GetChild(0);
                     item.gameObject.SetActive(false);
-                    foreach (Transform t in Character.transform.FindChildByExactName("back_weapon"))
-                    {
-                        if (t.transform.FindChildByExactName("VisualEffects") == null) continue;
-                        t.transform.FindChildByExactName("VisualEffects").gameObject.SetActive(false);
-                    }
+                    if (Character.transform.FindChildByExactName("back_weapon") != null)
+                        foreach (Transform t in Character.transform.FindChildByExactName("back_weapon"))
+                        {
+                            if (t.transform.FindChildByExactName("VisualEffects") == null) continue;
+                            t.transform.FindChildByExactName("VisualEffects").gameObject.SetActive(false);
+                        }
                     var Instantiateditem = GameObject.Instantiate(item.gameObject);
                     Instantiateditem.transform.localPosition = Vector3.zero;
                     Instantiateditem.transform.localEulerAngles = new Vector3(0, 0, -180);
