@@ -332,7 +332,7 @@ public class DataMonitor : Il2CppSystem.Object
         voidPtrArray[2] = (void*) &spawntime;
         voidPtrArray[3] = (void*) &despawntime;
         voidPtrArray[4] = (void*) &recyletime;
-        IL2CPP.il2cpp_runtime_invoke(DataMonitor.MoniorLogData.NativeMethodInfoPtr__ctor_Public_Void_String_String_Int32_Int32_Int32_0, ((Il2CppObjectBase) this).Pointer, voidPtrArray, out IntPtr exc);
+        IL2CPP.il2cpp_runtime_invoke(DataMonitor.MoniorLogData.NativeMethodInfoPtr__ctor_Public_Void_String_String_Int32_Int32_Int32_0, IL2CPP.il2cpp_object_unbox(((Il2CppObjectBase) this).Pointer), voidPtrArray, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
     }
