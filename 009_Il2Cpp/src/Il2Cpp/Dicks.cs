@@ -294,19 +294,19 @@ namespace Il2Cpp
 		private static readonly IntPtr NativeMethodInfoPtr_Get_Public_Static_T_Type_0;
 
 		/// <summary>
-		/// Holds the pointer for Get closed over T; it is built lazily on first use, after the
+		/// Holds the pointer for Get closed over T1; it is built lazily on first use, after the
 		/// outer static constructor has resolved the open method.
 		/// </summary>
-		private sealed class MethodInfoStoreGeneric_Get_Public_Static_T_0
+		private sealed class MethodInfoStoreGeneric_Get_Public_Static_T_0<T1>
 		{
 			/// <summary>
-			/// The open generic method is turned into a reflection object, closed over T, and
+			/// The open generic method is turned into a reflection object, closed over T1, and
 			/// converted back to a native method pointer that can be invoked.
 			/// </summary>
 			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(AttributeCache<T>.NativeMethodInfoPtr_Get_Public_Static_T_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<AttributeCache<T>>.NativeClassPtr)))
 				.MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[]
 				{
-					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr))
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T1>.NativeClassPtr))
 				}))));
 		}
 
@@ -337,7 +337,7 @@ namespace Il2Cpp
 			System.IntPtr exception;
 			void** parms = null;
 			// Static methods are invoked with a zero instance pointer.
-			var __result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Get_Public_Static_T_0.Pointer, IntPtr.Zero, parms, out exception);
+			var __result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Get_Public_Static_T_0<T1>.Pointer, IntPtr.Zero, parms, out exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 
 			return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(__result, false, true);
