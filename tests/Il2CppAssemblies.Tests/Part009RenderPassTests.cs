@@ -57,8 +57,8 @@ public unsafe class Part009RenderPassTests
             new Il2CppSystem.Type((IntPtr)args[0]).TypeHandle.value == IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Renderer>.NativeClassPtr) ? renderer : meshFilter);
         var material = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Material>.NativeClassPtr);
         var materialSets = 0;
-        NativeHost.SetBody(StandIn.Method(Il2CppClassPointerStore<MeshRenderer>.NativeClassPtr, "get_material", 0), (s, args) => material);
-        NativeHost.SetBody(StandIn.Method(Il2CppClassPointerStore<MeshRenderer>.NativeClassPtr, "set_material", 1), (s, args) =>
+        NativeHost.SetBody(StandIn.Method(Il2CppClassPointerStore<MeshRenderer>.NativeClassPtr, "get_sharedMaterial", 0), (s, args) => material);
+        NativeHost.SetBody(StandIn.Method(Il2CppClassPointerStore<MeshRenderer>.NativeClassPtr, "set_sharedMaterial", 1), (s, args) =>
         {
             materialSets++;
             material = (IntPtr)args[0];

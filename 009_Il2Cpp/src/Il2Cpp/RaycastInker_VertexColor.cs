@@ -21,11 +21,11 @@ namespace Il2Cpp
                 {
                     return;
                 }
-                // Renderer.material creates a per-renderer instance, so the splat material is
-                // assigned only when it differs.
-                if (splatMaterial != null && splatMaterial != component.material)
+                // Renderer.material would create a per-renderer instance, so the shared material is
+                // compared and the splat material assigned only when it differs.
+                if (splatMaterial != null && splatMaterial != component.sharedMaterial)
                 {
-                    component.material = splatMaterial;
+                    component.sharedMaterial = splatMaterial;
                 }
                 ApplyVertexColor(component2.mesh, raycastHit.point, color, lerpColor, raycastHit.collider.transform, splatMaterial);
             }
