@@ -45,25 +45,26 @@ namespace Il2CppFungus.Addition
             CameraManager cameraManager = this.stageCamera.CameraManager;
             if (cameraManager != null)
             {
-                // The indexer requires cameraIndex to be present in cameraMap, unlike Reset, which
-                // skips the capture when the key is missing.
-                var cameraMan = cameraManager.cameraMap[this.cameraIndex];
-                var transform = cameraMan.transform;
-                transform.position= position;
-                // Only the z rotation is restored; x and y are forced to zero, so any pitch or yaw
-                // set on the camera since the snapshot is dropped.
-                transform.eulerAngles = new Vector3(0, 0, this.angle);
-                cameraMan.circle=circle;
-                cameraMan.leftOblique=leftOblique;
-                cameraMan.rightOblique=rightOblique;
-                cameraMan.horizontal=horizontal;
-                cameraMan.vertical=vertical;
-                cameraMan.noiseBigNess=noiseBigNess;
-                cameraMan.nope=oldMovieEnable;
-                cameraMan.strength=distortStrength;
-                cameraMan.saturation=saturation;
-                cameraMan.psychological=psychological;
-                cameraMan.curves=colorCurves;
+                // Like Reset, the camera values are skipped when cameraIndex is missing from cameraMap.
+                if (cameraManager.cameraMap.TryGetValue(this.cameraIndex, out CameraMan cameraMan))
+                {
+                    var transform = cameraMan.transform;
+                    transform.position= position;
+                    // Only the z rotation is restored; x and y are forced to zero, so any pitch or yaw
+                    // set on the camera since the snapshot is dropped.
+                    transform.eulerAngles = new Vector3(0, 0, this.angle);
+                    cameraMan.circle=circle;
+                    cameraMan.leftOblique=leftOblique;
+                    cameraMan.rightOblique=rightOblique;
+                    cameraMan.horizontal=horizontal;
+                    cameraMan.vertical=vertical;
+                    cameraMan.noiseBigNess=noiseBigNess;
+                    cameraMan.nope=oldMovieEnable;
+                    cameraMan.strength=distortStrength;
+                    cameraMan.saturation=saturation;
+                    cameraMan.psychological=psychological;
+                    cameraMan.curves=colorCurves;
+                }
                 // The restored camera becomes the active one on the manager, the same as
                 // RefreshIndex does after Reset.
                 cameraManager.activeCameraIndex=this.cameraIndex;
