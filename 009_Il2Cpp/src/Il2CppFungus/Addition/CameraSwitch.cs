@@ -53,9 +53,10 @@ namespace Il2CppFungus.Addition
                 // the list slot keeps its previous camera.
                 if (wSModel.modelSprite.spritePath == mName) 
                 {
-                    // stageCameras must already hold an entry at index m_CameraID, because this
-                    // overwrites that slot rather than adding one.
-                    stageCameras[m_CameraID] = wSModel.GetComponent<StageCamera>();
+                    // The slot at index m_CameraID is overwritten only when it already exists;
+                    // no entry is added.
+                    if (stageCameras != null && m_CameraID < stageCameras.Count)
+                        stageCameras[m_CameraID] = wSModel.GetComponent<StageCamera>();
                     Debug.Log("角色：" + mName + " 对应 " + "摄像机id:" + m_CameraID);
                     break;
                 }
