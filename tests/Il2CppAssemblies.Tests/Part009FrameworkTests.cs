@@ -88,7 +88,16 @@ public unsafe class Part009FrameworkTests
         while (routine.MoveNext()) frames++;
         Assert.Equal(2, frames);
         Assert.Equal(1, timeups);
-        Assert.Equal(coroutine, stopped);
+        Assert.Equal(IntPtr.Zero, stopped);
         Assert.False(timer.IsRunning);
+
+        // A timeup handler that starts the timer again keeps the new countdown running.
+        timer.timeup = () => timer.Start();
+        timer.Start();
+        var first = routine;
+        while (first.MoveNext()) { }
+        Assert.NotSame(first, routine);
+        Assert.True(timer.IsRunning);
+        Assert.Equal(IntPtr.Zero, stopped);
     }
 }

@@ -56,10 +56,10 @@ public class CoroutineTimer {
 			currentTime += Time.deltaTime;
 		}
 
-		timeup?.Invoke();
+		// Clears the handle so IsRunning reads false when timeup runs.
+		timer = null;
 
-		// Clears the handle so IsRunning reads false after timeup has run.
-		Stop();
+		timeup?.Invoke();
 
 		yield break;
 	}
