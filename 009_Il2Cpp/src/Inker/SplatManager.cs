@@ -69,6 +69,7 @@ public class SplatManager : MonoBehaviour
       tran.localEulerAngles = new Vector3(0, 0, 180);
       inst.backgroundColor = new Color(0, 0, 0, 0.0f);
       inst.clearFlags = CameraClearFlags.SolidColor;
+      inst.orthographic = true;
       // Half the target width makes the orthographic view span rtSize.x world units, so one texel
       // covers one unit.
       inst.orthographicSize = rtSize.x / 2f;
