@@ -107,10 +107,13 @@ public static class MyUtilityTool
                 formatTags.Append(m.Value);
         }
 
-        foreach (var item in formatTags.ToString())
+        var index = 0;
+        foreach (Match item in Regex.Matches(formatTags.ToString(), @"<byte\d+>"))
         {
-            format = format.Replace(item.ToString(), "{" + formatTags.ToString().IndexOf(item) + "}");
+            format = format.Replace(item.Value, "{" + index++ + "}");
         }
+
+        GUIUtility.systemCopyBuffer = string.Format(format, args);
     }
 
     #endregion

@@ -68,6 +68,22 @@ namespace UnityEngine
         public GUILayoutOption(IntPtr pointer) : base(pointer) { }
     }
 
+    public class GUIUtility : Il2CppSystem.Object
+    {
+        static GUIUtility()
+        {
+            Il2CppClassPointerStore<GUIUtility>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.IMGUIModule.dll", "UnityEngine", "GUIUtility");
+        }
+
+        public GUIUtility(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>The system clipboard, written by its native setter.</summary>
+        public static string systemCopyBuffer
+        {
+            set => StandIn.CallStatic(Il2CppClassPointerStore<GUIUtility>.NativeClassPtr, "set_systemCopyBuffer", value);
+        }
+    }
+
     public sealed class Event : Il2CppSystem.Object
     {
         static Event()
