@@ -115,7 +115,7 @@ namespace Il2CppValnonex.Profiling
 
         public void ToggleFrameTimeOnly() => _showingType = _showingType == ProfilerStatsShowingType.FrameTimeOnly ? ProfilerStatsShowingType.All : ProfilerStatsShowingType.FrameTimeOnly;
 
-        private void OnGUI() => textBox.gameObject.SetActive(enabledInHierarchy);
+        private void OnGUI() { if (textBox) textBox.gameObject.SetActive(enabledInHierarchy); }
 
         private void AddWrapper(ProfilerRecorderWrapper wrapper) => _wrappers.Add(wrapper);
 
