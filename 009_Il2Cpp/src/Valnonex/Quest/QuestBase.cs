@@ -213,9 +213,9 @@ namespace Il2CppValnonex.Quest
                 SetState(EQuestState.Failed);
             }
 
-            // This check does not read the current state, so with all success conditions true it
-            // sets Success whatever the state is, even one just set to Failed above.
-            if (_dicCondition_Success != null
+            // Success is only set from Unlock, once all success conditions are true.
+            if (Quest.vp_Quest.GetState(QuestID) == EQuestState.Unlock
+                    && _dicCondition_Success != null
                     && ConditionJudge(_dicCondition_Success))
             {
                 OnQuestSuccess();
@@ -275,7 +275,7 @@ namespace Il2CppValnonex.Quest
         void OnExpiredQuestFinished(QuestBase quest) 
         {
             //可能该任务在游戏中过期，但是用户未接受，不用修改数据库
-            if (Quest.vp_Quest.GetState(quest.QuestID) == null)
+            if (Quest.vp_Quest.GetState(quest.QuestID) == EQuestState.None)
                 return;
 
             //状态切换为过期
