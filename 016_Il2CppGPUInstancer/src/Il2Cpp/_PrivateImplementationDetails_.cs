@@ -117,9 +117,9 @@ namespace Il2Cpp
 
         /// <summary>
         /// The nested type name gives the block size, 16 bytes here. The struct declares no fields,
-        /// so the managed struct does not carry that size.
+        /// so the explicit layout size carries that size.
         /// </summary>
-        [StructLayout(LayoutKind.Explicit)]
+        [StructLayout(LayoutKind.Explicit, Size = 16)]
         [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=16")]
         public struct ValueTypeNPrivateSealed0
         {
@@ -132,7 +132,7 @@ namespace Il2Cpp
         /// <summary>
         /// The nested type name gives the block size, 24 bytes here.
         /// </summary>
-        [StructLayout(LayoutKind.Explicit)]
+        [StructLayout(LayoutKind.Explicit, Size = 24)]
         [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=24")]
         public struct ValueTypeNPrivateSealed1
         {
@@ -146,7 +146,7 @@ namespace Il2Cpp
         /// The nested type name gives the block size, 64 bytes here. Two of the static data
         /// properties above use this type.
         /// </summary>
-        [StructLayout(LayoutKind.Explicit)]
+        [StructLayout(LayoutKind.Explicit, Size = 64)]
         [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=64")]
         public struct ValueTypeNPrivateSealed2
         {
