@@ -331,6 +331,7 @@ public class ControllerPoller : Il2CppSystem.Object
 		// Every handle in this constructor is resolved against this class pointer. If the class is
 		// not found here, all later field reads and method calls on ControllerPoller fail.
 		Il2CppClassPointerStore<ControllerPoller>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "uYYKVEKVBKaavHbpsoLuiZoPrlMF");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerPoller>.NativeClassPtr);
 		ControllerPoller.NativeFieldInfoPtr_ExtraData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPoller>.NativeClassPtr, "mMDzTRHiPEsBxnVGzhLVXKnCjuuP");
 		ControllerPoller.NativeFieldInfoPtr_UpdateLoopData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPoller>.NativeClassPtr, "IpzSVQqdkCtUXizeqAQhdQAkEFlX");
 		ControllerPoller.NativeFieldInfoPtr_ActiveHardwareMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPoller>.NativeClassPtr, "CqgKYNemjgRFtIFyZkYNvWAMiZep");
