@@ -100,6 +100,7 @@ namespace Il2Cpp
             // Must run first: every field and method lookup below resolves against this class
             // pointer, and reordering would make them look up against zero.
             Il2CppInterop.Runtime.Il2CppClassPointerStore<HidDeviceCatalog>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "GoCDyHjcdnyzvOBVGbfUticNUTiT");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<HidDeviceCatalog>.NativeClassPtr);
             HidDeviceCatalog.NativeFieldInfoPtr_HidClassGuid = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HidDeviceCatalog>.NativeClassPtr, "HoAiCcqFADuDduPnKoMvXozqWfRd");
             HidDeviceCatalog.NativeFieldInfoPtr_Devices = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HidDeviceCatalog>.NativeClassPtr, "OoAhSvBfntRDrYRTwftXDChPsVsC");
             HidDeviceCatalog.NativeFieldInfoPtr_Records = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HidDeviceCatalog>.NativeClassPtr, "SeNwHdQMkqcBFGJYUGkVQpdRabbMA");
