@@ -52,6 +52,7 @@ public sealed class GenericCollectionFormatter<TCollection, TElement> : BaseForm
             Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TCollection>.NativeClassPtr)),
             Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TElement>.NativeClassPtr))
         })).TypeHandle.value);
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GenericCollectionFormatter<TCollection, TElement>>.NativeClassPtr);
         // The field is found by name and the methods by metadata token, all on the closed class.
         NativeFieldInfoPtr_valueReaderWriter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GenericCollectionFormatter<TCollection, TElement>>.NativeClassPtr, "valueReaderWriter");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GenericCollectionFormatter<TCollection, TElement>>.NativeClassPtr, 100663957);
