@@ -28,7 +28,7 @@ namespace Il2Cpp
             NativeMethodInfoPtr_ComputeStringHash_Internal_Static_UInt32_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, 100665054);
         }
 
-        [StructLayout(LayoutKind.Explicit)]
+        [StructLayout(LayoutKind.Explicit, Size = 256)]
         [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=256")]
         public struct ValueTypeNPrivateSealedUnique
         {
