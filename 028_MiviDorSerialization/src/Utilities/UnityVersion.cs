@@ -20,9 +20,10 @@ namespace MiviDor.Serialization.Utilities
 
         static UnityVersion()
         {
-            // No native class initialization is requested here, so Major and Minor return whatever
-            // the native fields hold at the time of the call.
+            // Native class initialization is requested here, so Major and Minor read the fields
+            // after the native static constructor has run.
             Il2CppClassPointerStore<UnityVersion>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sirenix.Serialization.dll", "Sirenix.Serialization.Utilities", "UnityVersion");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityVersion>.NativeClassPtr);
             NativeFieldInfoPtr_Major = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityVersion>.NativeClassPtr, "Major");
             NativeFieldInfoPtr_Minor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityVersion>.NativeClassPtr, "Minor");
             NativeMethodInfoPtr_EnsureLoaded_Private_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UnityVersion>.NativeClassPtr, 100665044);
