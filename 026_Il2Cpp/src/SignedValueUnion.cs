@@ -71,6 +71,7 @@ public struct SignedValueUnion
 		// No class init call is made here, unlike the pair and quad types, so native static values
 		// read through IsReady and StatusCode depend on the native side having set them up.
 		Il2CppClassPointerStore<SignedValueUnion>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "TsPiWnQbZrbkEAsVOhhdDWBBYbypB");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SignedValueUnion>.NativeClassPtr);
 		NativeFieldInfoPtr_IntValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SignedValueUnion>.NativeClassPtr, "XptlxjFFJmIykafYfMLtVUiVRJDk");
 		NativeFieldInfoPtr_LongValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SignedValueUnion>.NativeClassPtr, "AuXjSsUITnDihbzOtfciqdqEFndaA");
 		NativeFieldInfoPtr_PointerValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SignedValueUnion>.NativeClassPtr, "YsFffOtpsqnTgXFBSAHtgfQkfBldA");

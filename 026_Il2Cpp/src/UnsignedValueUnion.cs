@@ -72,6 +72,7 @@ public struct UnsignedValueUnion
 		// The field names match those used by SignedValueUnion, so each native type declares its
 		// own fields under those same names and each lookup stays tied to its own class pointer.
 		Il2CppClassPointerStore<UnsignedValueUnion>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "YkRtOglizHqVGbiQtaZCwfpIBWZT");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnsignedValueUnion>.NativeClassPtr);
 		// Resolved by name on this type's own class pointer; looking it up on the signed type
 		// would return a different field.
 		NativeFieldInfoPtr_UnsignedIntValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnsignedValueUnion>.NativeClassPtr, "XptlxjFFJmIykafYfMLtVUiVRJDk");

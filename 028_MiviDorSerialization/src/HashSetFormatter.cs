@@ -50,6 +50,7 @@ public class HashSetFormatter<T> : BaseFormatter<HashSet<T>>
         {
             Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
         })).TypeHandle.value);
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HashSetFormatter<T>>.NativeClassPtr);
         NativeFieldInfoPtr_TSerializer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HashSetFormatter<T>>.NativeClassPtr, "TSerializer");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HashSetFormatter<T>>.NativeClassPtr, 100663962);
         NativeMethodInfoPtr_GetUninitializedObject_Protected_Virtual_HashSet_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HashSetFormatter<T>>.NativeClassPtr, 100663963);

@@ -20,6 +20,7 @@ public class ListFormatter<T> : BaseFormatter<List<T>>
     static ListFormatter()
     {
         Il2CppClassPointerStore<ListFormatter<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(global::Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Sirenix.Serialization.dll", "Sirenix.Serialization", "ListFormatter`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ListFormatter<T>>.NativeClassPtr);
         // The field is found by name, unlike the methods, which are found by token.
         ListFormatter<T>.NativeFieldInfoPtr_TSerializer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ListFormatter<T>>.NativeClassPtr, "TSerializer");
         ListFormatter<T>.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ListFormatter<T>>.NativeClassPtr, 100663976);

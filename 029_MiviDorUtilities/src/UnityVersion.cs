@@ -20,6 +20,7 @@ public abstract class UnityVersion : Il2CppSystem.Object
 	static UnityVersion()
 	{
 		Il2CppClassPointerStore<UnityVersion>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sirenix.Utilities.dll", "Sirenix.Utilities", "UnityVersion");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityVersion>.NativeClassPtr);
 		NativeFieldInfoPtr_Major = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityVersion>.NativeClassPtr, "Major");
 		NativeFieldInfoPtr_Minor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityVersion>.NativeClassPtr, "Minor");
 		NativeMethodInfoPtr_EnsureLoaded_Private_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UnityVersion>.NativeClassPtr, 100664236u);

@@ -27,6 +27,7 @@ public class LocalizeTarget_LocalizableChildrenSwitcher : Il2Cpp.LocalizeTargetI
 	static LocalizeTarget_LocalizableChildrenSwitcher()
 	{
 		Il2CppClassPointerStore<LocalizeTarget_LocalizableChildrenSwitcher>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Valnonex.Localization", "LocalizeTarget_LocalizableChildrenSwitcher");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LocalizeTarget_LocalizableChildrenSwitcher>.NativeClassPtr);
 		// Field handles are looked up by name, so a renamed native field leaves the handle zero
 		// and the static properties below unusable.
 		LocalizeTarget_LocalizableChildrenSwitcher.NativeFieldInfoPtr__EmptyTerm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LocalizeTarget_LocalizableChildrenSwitcher>.NativeClassPtr, "_EmptyTerm");
