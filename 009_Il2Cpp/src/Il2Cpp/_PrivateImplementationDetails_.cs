@@ -218,10 +218,10 @@ public sealed unsafe class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	}
 
 	/// <summary>
-	/// The size in the native type name gives the table's byte length, for example 12 bytes for
-	/// this struct; the explicit layout declares no fields.
+	/// The size in the native type name gives the table's byte length, 6 bytes for this struct,
+	/// and the explicit layout carries that size; it declares no fields.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 6)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=6")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -233,7 +233,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 12)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=12")]
 	public struct ValueTypeNPrivateSealed1
 	{
@@ -243,7 +243,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 16)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=16")]
 	public struct ValueTypeNPrivateSealed2
 	{
@@ -253,7 +253,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 20)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=20")]
 	public struct ValueTypeNPrivateSealed3
 	{
@@ -263,7 +263,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 24)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=24")]
 	public struct ValueTypeNPrivateSealed4
 	{
@@ -273,7 +273,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 40)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=40")]
 	public struct ValueTypeNPrivateSealed5
 	{
@@ -283,7 +283,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 128)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=128")]
 	public struct ValueTypeNPrivateSealed6
 	{

@@ -33,7 +33,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
     
-    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit, Size = 1024)]
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1024")]
     public struct ValueTypeNPrivateSealedUnique
     {
