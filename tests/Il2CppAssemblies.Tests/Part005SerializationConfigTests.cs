@@ -1,6 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
-using MiviDor.Serialization;
+using Il2CppSirenix.Serialization;
 using Xunit;
 
 namespace Il2CppAssemblies.Tests;

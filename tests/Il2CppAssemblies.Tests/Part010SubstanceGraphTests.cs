@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
-using TellaNex.Substance;
-using TellaNex.Substance.Runtime;
+using Il2CppAdobe.Substance;
+using Il2CppAdobe.Substance.Runtime;
 using Xunit;
 
 namespace Il2CppAssemblies.Tests;

@@ -1,6 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
-using MiviDor.OdinInspector;
+using Il2CppSirenix.OdinInspector;
 using Xunit;
 
 namespace Il2CppAssemblies.Tests;

@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using MiviDor.Utilities;
+using Il2CppSirenix.Utilities;
 using Xunit;
 
 namespace Il2CppAssemblies.Tests;

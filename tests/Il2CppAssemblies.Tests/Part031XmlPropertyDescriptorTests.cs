@@ -2,7 +2,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppSystem.Xml.Linq;
 using Xunit;
-using ZendeNo.Internal.Xml.Linq.ComponentModel;
+using Il2CppMS.Internal.Xml.Linq.ComponentModel;
 
 namespace Il2CppAssemblies.Tests;
 

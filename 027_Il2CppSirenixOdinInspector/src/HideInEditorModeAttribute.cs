@@ -1,0 +1,38 @@
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using System;
+
+namespace Il2CppSirenix.OdinInspector;
+
+/// <summary>
+/// Data-less native attribute wrapper; only construction and class resolution are exposed.
+/// </summary>
+public class HideInEditorModeAttribute : Il2CppSystem.Attribute
+{
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	[CallerCount(512)]
+	[CachedScanResults(RefRangeStart = 25777, RefRangeEnd = 26289, XrefRangeStart = 25777, XrefRangeEnd = 26289, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe HideInEditorModeAttribute()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HideInEditorModeAttribute>.NativeClassPtr))
+	{
+		IntPtr exc = default(IntPtr);
+		void* intPtr = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public HideInEditorModeAttribute(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	static HideInEditorModeAttribute()
+	{
+		// The class pointer must be set and initialized before the constructor token is resolved
+		// against it.
+		Il2CppClassPointerStore<HideInEditorModeAttribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sirenix.OdinInspector.Attributes.dll", "Sirenix.OdinInspector", "HideInEditorModeAttribute");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HideInEditorModeAttribute>.NativeClassPtr);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HideInEditorModeAttribute>.NativeClassPtr, 100663479);
+	}
+}
