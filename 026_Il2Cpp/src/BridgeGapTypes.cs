@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 
 // Classes of Rewired_Windows.dll that the bridge, poller, catalog and gamepad files use and no part
-// declares (PLAN.md rules 2 and 3). Each resolves its native class as its neighbours do; a class
+// declares. Each resolves its native class as its neighbours do; a class
 // holds only the members that the part's files call. Value types are copied whole; none of their
 // fields is named by the part.
 namespace Il2Cpp

@@ -2,7 +2,7 @@ using System;
 using Il2CppInterop.Runtime;
 
 // Classes of Rewired_Windows.dll that the device, poller and bridge files wrap and pass on, and no
-// part declares (PLAN.md rule 3). Only the class pointers are resolved; no member of them is called.
+// part declares. Only the class pointers are resolved; no member of them is called.
 namespace Il2Cpp
 {
     public class InputDevice2 : Il2CppSystem.Object

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-// Classes of Rewired_Windows.dll that the part's files use and no part declares (PLAN.md rule 3).
+// Classes of Rewired_Windows.dll that the part's files use and no part declares.
 // Each resolves its native class as its neighbours do; a class holds only the members that the
 // part's files call. Value types that the files copy whole keep the size their neighbours' layouts
 // give them (a comment beside the using field says so); none of their fields is named by the part.

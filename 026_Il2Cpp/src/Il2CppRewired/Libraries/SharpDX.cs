@@ -1,7 +1,7 @@
 using Il2CppInterop.Common.Attributes;
 
 // Enums of the SharpDX input wrappers that Rewired_Windows.dll carries (namespaces Rewired.Libraries.SharpDX.*),
-// used by the part's raw-input, XInput and DirectInput records and held nowhere (PLAN.md rule 3).
+// used by the part's raw-input, XInput and DirectInput records and held nowhere.
 // The part reads and writes them as whole 4-byte values and names none of their members.
 namespace Il2CppRewired.Libraries.SharpDX.RawInput
 {

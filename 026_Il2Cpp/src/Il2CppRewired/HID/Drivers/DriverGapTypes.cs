@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 
-// Types of Rewired_Windows.dll that the HID drivers use and no part declares (PLAN.md rule 3):
+// Types of Rewired_Windows.dll that the HID drivers use and no part declares:
 // the DualSense light and trigger-effect types beside the drivers, and the touch and connection
 // types the drivers name under their native names. Only what the drivers call is here.
 namespace Il2CppRewired.HID.Drivers

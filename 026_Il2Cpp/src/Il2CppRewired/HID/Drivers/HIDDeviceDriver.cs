@@ -5,7 +5,7 @@ namespace Il2CppRewired.HID.Drivers
 {
     /// <summary>
     /// Proxy of the native base class of the HID drivers (DualSense, DualShock 4, Switch), with the
-    /// nested types that the drivers and the device stream use (PLAN.md rule 3). Only the class
+    /// nested types that the drivers and the device stream use. Only the class
     /// pointers are resolved here; the drivers wrap and pass these on.
     /// </summary>
     public class HIDDeviceDriver : Il2CppSystem.Object
