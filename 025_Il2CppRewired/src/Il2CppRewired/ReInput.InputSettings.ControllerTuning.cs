@@ -45,7 +45,7 @@ public abstract unsafe partial class ReInput
                 NativeFieldInfoPtr_nMPKTxaUxonredlGBPXSCLnWHRrS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTuning>.NativeClassPtr, "nMPKTxaUxonredlGBPXSCLnWHRrS");
                 NativeFieldInfoPtr_rYUadaELJpihkTrqViRIBtIzZMUU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTuning>.NativeClassPtr, "rYUadaELJpihkTrqViRIBtIzZMUU");
                 NativeFieldInfoPtr_ifduUJoPiIiMwgdlcWzbNALFOHho = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTuning>.NativeClassPtr, "ifduUJoPiIiMwgdlcWzbNALFOHho");
-                // The float field that FirstFloat (in ReInput.24.cs) reads and writes.
+                // The float field that FirstFloat (in ReInput.ControllerTuningStopwatchFactoryUnityTouchAndBoolWatcherGroup.cs) reads and writes.
                 HiddenFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTuning>.NativeClassPtr, "JmwCvOExkNyPVWcnjuDkkFQcdNAbb");
                 NativeFieldInfoPtr_kJMPzskpqtWvRtoXlnxwmmcRCOoy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTuning>.NativeClassPtr, "kJMPzskpqtWvRtoXlnxwmmcRCOoy");
                 // Methods are found by metadata token, not by name, so these numbers must match
