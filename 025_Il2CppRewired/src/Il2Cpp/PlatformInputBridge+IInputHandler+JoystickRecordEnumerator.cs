@@ -251,7 +251,7 @@ public partial class PlatformInputBridge : Il2CppRewired.PlatformInputManager
                 nativeEnumeratorFieldPtr8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "WbajgVkaWrfweNeHxxTywzMrLGaX");
                 nativeEnumeratorFieldPtr9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "admBVkMVeLKybohPcBHdGidVgVWv");
                 nativeEnumeratorFieldPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "RLGuEtHhnpkNTschRMXjLvdzHeDJ");
-                // PlatformInputBridge.8.cs reads the same fields under their native names.
+                // PlatformInputBridge.JoystickRecordEnumeratorFieldsAndMatchMode.cs reads the same fields under their native names.
                 NativeFieldInfoPtr_WJTibvJpxodoDFynTOXYdlIflNZzA = nativeEnumeratorFieldPtr3;
                 NativeFieldInfoPtr_peibzyHcjhVqliojFCyNGagiaFDAc = nativeEnumeratorFieldPtr4;
                 NativeFieldInfoPtr_fomFMyGUMVfrGwCRQdxwADwygGZM = nativeEnumeratorFieldPtr6;

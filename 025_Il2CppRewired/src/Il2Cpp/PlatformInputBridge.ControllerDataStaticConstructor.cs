@@ -53,7 +53,7 @@ public unsafe partial class PlatformInputBridge : Il2CppRewired.PlatformInputMan
 		private static readonly System.IntPtr NativeMethodInfoPtr_GetHardwareInfo_Private_BridgedControllerHWInfo_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_Reset2_Public_Void_0;
 
-		// The handles PlatformInputBridge.6.cs reads; no token is known for them, so they (and .3's GetAxisValue) are looked up by name.
+		// The handles PlatformInputBridge.ControllerDataFieldsAndByNameMethods.cs reads; no token is known for them, so they (and PlatformInputBridge.FieldsAndControllerDataHandles.cs's GetAxisValue) are looked up by name.
 		private static readonly nint NativeMethodHandle_IsButtonDown;
 		private static readonly nint NativeMethodHandle_Refresh;
 		private static readonly nint NativeMethodHandle_GetDisplayName;
