@@ -6,7 +6,7 @@ namespace Il2CppRewired;
 public partial class Controller : Il2CppSystem.Object
 {
     // Class pointers, handles and wrapping constructors of the element types whose members
-    // Controller.2.cs and Controller.Button.cs hold.
+    // Controller.AxisBehaviour.cs and Controller.Button.cs hold.
     public sealed partial class Axis
     {
         static Axis()
