@@ -6,7 +6,7 @@ namespace Il2CppRewired.Data;
 public sealed partial class UserData
 {
     // Class pointers, field lookups and wrapping constructors of nested types whose properties
-    // UserData.13.cs, .15, .18 and .20 hold. The native type names are not known;
+    // UserData.InputLayoutHolderAndEditorMapPair.cs, UserData.InputSettingsAndProfile.cs, UserData.IntSourceAndInputCategoryEnumerator.cs and UserData.ActionRecordAndInputMapCategoryEnumerator.cs hold. The native type names are not known;
     // each is looked up by its proxy name, its fields by the native names the properties read
     // (ActionRecord's Order, whose native name is not known, by its proxy name).
     public sealed partial class InputLayoutHolder
