@@ -2,7 +2,7 @@ using Il2CppInterop.Common.Attributes;
 
 namespace Il2Cpp;
 
-// DeviceInfo's nested flags enum, used by DeviceInfo.2.cs and not held in the part.
+// DeviceInfo's nested flags enum, used by DeviceInfo.CapabilitiesAndStaticInit.cs and not held in the part.
 public partial class DeviceInfo
 {
     /// <summary>

@@ -181,7 +181,7 @@ namespace Il2Cpp
         private static System.IntPtr NativeMethodInfoPtr_get_Description;
         private static System.IntPtr NativeMethodInfoPtr_TryGetPidVid;
         /// <summary>
-        /// Runs once from the static constructor (DeviceInfo.2.cs), after the native class is bound
+        /// Runs once from the static constructor (DeviceInfo.CapabilitiesAndStaticInit.cs), after the native class is bound
         /// and initialized: resolves each method by token. The tokens must match the loaded native assembly, or the pointers
         /// resolve to the wrong method or none.
         /// </summary>
