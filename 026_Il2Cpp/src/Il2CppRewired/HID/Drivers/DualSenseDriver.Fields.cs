@@ -7,13 +7,13 @@ using UnityEngine;
 namespace Il2CppRewired.HID.Drivers;
 
 /// <summary>
-/// The native fields that the state getters of DualSenseDriver.2.cs read and write. Each handle is
+/// The native fields that the state getters of DualSenseDriver.StateGetters.cs read and write. Each handle is
 /// looked up in the static constructor by the name the getters use, and each property reads the
 /// native object at that field's offset, as the other pieces' properties do; the proxy keeps no
 /// copy of its own. A property's type is the one its getter returns or assigns, and only the
 /// fields that piece assigns have a setter. _deviceControls is typed as the driver itself: its one
 /// use asks for a reference with a float BatteryLevel, which this class gives. _microphoneLightMode
-/// and _playerLights are the fields that DualSenseDriver.4.cs reads and writes as MicrophoneLightMode
+/// and _playerLights are the fields that DualSenseDriver.StateFields.cs reads and writes as MicrophoneLightMode
 /// and PlayerLightFlags, so they read through those handles.
 /// </summary>
 public partial class DualSenseDriver : HIDDeviceDriver

@@ -525,7 +525,7 @@ public partial class DualSenseDriver : HIDDeviceDriver
         triggerForceFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "triggerForce");
         triggerStatesFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "triggerStates");
         sharedCrcTableFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DualSenseDriver>.NativeClassPtr, "sharedCrcTable");
-        // The state fields that the getters of DualSenseDriver.2.cs read, by the names they carry.
+        // The state fields that the getters of DualSenseDriver.StateGetters.cs read, by the names they carry.
         NativeFieldInfoPtr__isVibrating = IL2CPP.GetIl2CppField(classPtr, "_isVibrating");
         NativeFieldInfoPtr__battery = IL2CPP.GetIl2CppField(classPtr, "_battery");
         NativeFieldInfoPtr__batteryCharging = IL2CPP.GetIl2CppField(classPtr, "_batteryCharging");
