@@ -52,7 +52,7 @@ public partial class InputManagerBridge
     {
         Il2CppClassPointerStore<InputManagerBridge>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "InputManagerBridge");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputManagerBridge>.NativeClassPtr);
-        // The numbered field handles that InputManagerBridge.2.cs reads carry no native name: looked up under the properties' names.
+        // The numbered field handles that InputManagerBridge.Fields.cs reads carry no native name: looked up under the properties' names.
         NativeFieldPointer01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputManagerBridge>.NativeClassPtr, "ControllerMaps");
         NativeFieldPointer05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputManagerBridge>.NativeClassPtr, "ObservedValue");
         NativeFieldPointer08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputManagerBridge>.NativeClassPtr, "IsInitialized");

@@ -138,7 +138,7 @@ namespace Il2Cpp
                 NativeMethodInfoSlot27 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664106);
                 NativeMethodInfoSlot28 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664107);
                 NativeMethodInfoSlot29 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664108);
-                // InputManagerBridge.6.cs declares the same slots in this order under the names its
+                // InputManagerBridge.InputProfileAndBridgeHandles.cs declares the same slots in this order under the names its
                 // members read: the mapping field is slot 01, the paused field 07 and Dispose method 24.
                 nativeMappingField = NativeFieldInfoSlot01;
                 nativePausedField = NativeFieldInfoSlot07;
