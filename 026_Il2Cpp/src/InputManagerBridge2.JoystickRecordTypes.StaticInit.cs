@@ -6,7 +6,7 @@ namespace Il2Cpp
     public partial class InputManagerBridge2
     {
         // Class pointers, field handles and (IntPtr) constructors of the nested record types that
-        // InputManagerBridge2.2.cs reads. Their native nested names are not known:
+        // InputManagerBridge2.JoystickRecordTypes.RecordFieldsAndEnumerator.cs reads. Their native nested names are not known:
         // the classes are looked up under their proxy names, the fields under their properties' names.
         public partial class JoystickRecordTypes
         {
