@@ -146,7 +146,7 @@ public unsafe partial class RewiredInputBridge2 : Il2CppRewired.PlatformInputMan
             // Like the other field handles, this one depends only on the class pointer set above.
             // That makes the order of these field lookups free to change.
             NativeFieldInfoPtr_IsEnabled = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedController>.NativeClassPtr, "DjVCHEMuaOagRuwpOCGnCjTSSTDmA");
-            // RewiredInputBridge2.4.cs lists this class's fields in the order of the lookups above
+            // RewiredInputBridge2.FieldsAndControllerHandles.cs lists this class's fields in the order of the lookups above
             // (flagArrayPtr 26, joystickMapResolverFieldInfo 28); its named handles are the slots
             // they stand at, one handle each.
             priorityFieldInfo = NativeFieldInfoPtr_Slot10;
