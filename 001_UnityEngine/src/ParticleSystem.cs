@@ -326,10 +326,10 @@ namespace UnityEngine
             // One slot for the single trailData argument; the array lives only for this call, so
             // the native side must not keep the pointer.
             System.IntPtr* intPtr = stackalloc System.IntPtr[1];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(trailData);
+            *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(trailData));
             System.IntPtr intPtr2 = default;
-            // The argument array holds the native pointer of trailData, taken from the wrapper in
-            // the line above.
+            // The argument array holds the address of trailData's value data (the unboxed native
+            // struct), taken from the wrapper in the line above.
             IL2CPP.il2cpp_runtime_invoke(ParticleSystem.NativeMethodInfoPtr_SetTrails_Injected_Private_Void_byref_Trails_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
             // Any exception from the native call is rethrown here; nothing is returned.
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);

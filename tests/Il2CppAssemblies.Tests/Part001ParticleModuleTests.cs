@@ -41,5 +41,12 @@ public unsafe class Part001ParticleModuleTests
 
         Assert.Equal(1.5f, ParticleSystem.SizeOverLifetimeModule.get_sizeMultiplier_Injected(ref module));
         Assert.Equal(native.Pointer, injectedModule);
+
+        // Trail data passed by reference reaches the host as the struct's value data.
+        var trails = new ParticleSystem.Trails(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ParticleSystem.Trails>.NativeClassPtr));
+        IntPtr trailArg = IntPtr.Zero;
+        NativeHost.SetBody(NativeHost.Method<ParticleSystem>("SetTrails_Injected"), (self, args) => { trailArg = (IntPtr)args[0]; return IntPtr.Zero; });
+        system.SetTrails_Injected(ref trails);
+        Assert.Equal(IL2CPP.il2cpp_object_unbox(trails.Pointer), trailArg);
     }
 }
