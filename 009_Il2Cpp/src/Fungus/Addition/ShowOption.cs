@@ -158,8 +158,9 @@ namespace Il2CppFungus.Addition
 
         private bool CheckOptions()
         {
-            // Whether the lookup succeeds is ignored, so an unknown or missing condition leaves
-            // result false and the choice does nothing.
+            // An option without a condition can always be chosen; whether the lookup succeeds is
+            // ignored, so an unknown condition leaves result false and the choice does nothing.
+            if (string.IsNullOrEmpty(onCondition)) return true;
             DataManager.Instance.TryGetBool(onCondition, out bool result);
             return result;
         }
