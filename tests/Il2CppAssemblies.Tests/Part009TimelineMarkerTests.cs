@@ -46,4 +46,15 @@ public unsafe class Part009TimelineMarkerTests
         Assert.Equal(1, gathered);
         Assert.Equal(new[] { early.Pointer, late.Pointer }, fired);
     }
+
+    [Fact]
+    public void AnHpChangeInfoKeepsItsTypeAndDeltaInTheNativePayload()
+    {
+        var info = new ChangeHpInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ChangeHpInfo>.NativeClassPtr)) { type = HPChangeType.Heal, delta = 12.5f };
+
+        // The marker hands its payload out as a new wrapper of the same native object.
+        var payload = new ChangeHpInfo(info.Pointer);
+        Assert.Equal(HPChangeType.Heal, payload.type);
+        Assert.Equal(12.5f, payload.delta);
+    }
 }
