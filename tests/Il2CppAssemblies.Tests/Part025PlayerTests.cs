@@ -50,6 +50,12 @@ public unsafe class Part025PlayerTests
         Assert.Equal(maps.Pointer, mapsSelf);
         Assert.Equal(results.Pointer, listArg);
 
+        // ToArray<TOther> runs the collection's own generic method, closed over another map type.
+        var collection = new Il2Cpp.ControllerMapCollection<ControllerMap>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2Cpp.ControllerMapCollection<ControllerMap>>.NativeClassPtr));
+        var joystickMaps = new Il2CppSystem.Collections.Generic.IList<JoystickMap>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.IList<JoystickMap>>.NativeClassPtr));
+        NativeHost.SetBody(NativeHost.Method<Il2Cpp.ControllerMapCollection<ControllerMap>>("ToArray_Private_Virtual_Final_New_IList_1___0"), (self, args) => self == collection.Pointer ? joystickMaps.Pointer : IntPtr.Zero);
+        Assert.Equal(joystickMaps.Pointer, collection.ToArray<JoystickMap>()?.Pointer);
+
         // The conflict helper's class resolves under Player.ControllerHelper, so its fields have offsets.
         var conflicts = new Player.ControllerHelper.ConflictCheckingHelper(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr));
         var owner = new Player(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Player>.NativeClassPtr));

@@ -126,10 +126,10 @@ namespace Il2Cpp
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = null;
-            // The invoke goes through the closed-method store of ControllerMapCollection<TOther>,
-            // not this type's own handle. That store's static initialiser runs on first use, so
-            // the first call with a given TOther pays the cost of closing the method.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<TOther>.MethodInfoStoreGeneric_ToArray_Private_Virtual_Final_New_IList_1___0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            // The invoke goes through this type's own method closed over TOther. That store's
+            // static initialiser runs on first use, so the first call with a given TOther pays
+            // the cost of closing the method.
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T>.MethodInfoStoreGeneric_ToArray_Private_Virtual_Final_New_IList_1___0<TOther>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr value = intPtr2;
             return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<TOther>>(value) : null;
@@ -862,14 +862,14 @@ namespace Il2Cpp
             }
         }
 
-        private sealed class MethodInfoStoreGeneric_ToArray_Private_Virtual_Final_New_IList_1___0
+        private sealed class MethodInfoStoreGeneric_ToArray_Private_Virtual_Final_New_IList_1___0<TOther>
         {
             /// <summary>
-            /// The generic method is closed over T on first access to this nested class. That runs
-            /// once per closed outer type, and the resulting native method pointer is reused for
-            /// every later call.
+            /// The generic method is closed over TOther on first access to this nested class. That
+            /// runs once per closed outer type and TOther, and the resulting native method pointer
+            /// is reused for every later call.
             /// </summary>
-            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ControllerMapCollection<T>.NativeMethodInfoPtr_ToArray_Private_Virtual_Final_New_IList_1___0, Il2CppClassPointerStore<ControllerMapCollection<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ControllerMapCollection<T>.NativeMethodInfoPtr_ToArray_Private_Virtual_Final_New_IList_1___0, Il2CppClassPointerStore<ControllerMapCollection<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TOther>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_GetMapsFor_Private_Virtual_Final_New_Int32_Int32_List_1___Boolean_0
