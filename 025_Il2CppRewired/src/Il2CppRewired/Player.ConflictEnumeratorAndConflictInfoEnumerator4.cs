@@ -306,8 +306,9 @@ namespace Il2CppRewired
                     private static readonly IntPtr NativeFieldInfoPtr_byfiXcYlGTmlkDpoUjorHpNENPjt;
 
                     /// <summary>
-                    /// This is a field handle like its neighbours, despite the name. Accessors pass
-                    /// it to il2cpp_field_get_offset before doing any pointer arithmetic.
+                    /// This is a field handle like its neighbours, despite the name. Nothing sets or
+                    /// reads it: Map reads NativeFieldInfoPtr09, the map field the static
+                    /// constructor resolves.
                     /// </summary>
                     private static readonly IntPtr SecondaryMapOffset;
 
