@@ -43,7 +43,7 @@ namespace Il2Cpp
         }
         /// <summary>
         /// Virtual here, unlike the other getters, so a subclass may override it; the native getter
-        /// still runs through the runtime invoke.
+        /// is resolved on the object's own class before the runtime invoke.
         /// </summary>
         public virtual unsafe bool IsEnabled
         {
@@ -56,7 +56,7 @@ namespace Il2Cpp
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr ex = default;
                 System.IntPtr* param = null;
-                System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEnabled, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out ex);
+                System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsEnabled), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out ex);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
                 // The native runtime boxes value-type returns, so the bool is read from the
                 // unboxed payload; reading it with another width would misread the value.

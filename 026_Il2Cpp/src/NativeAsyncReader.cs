@@ -276,7 +276,7 @@ namespace Il2Cpp
         }
 
         /// <summary>
-        /// The method pointer is invoked directly, with no virtual lookup on the object.
+        /// Resolved through the object's virtual table, so a native override is the one that runs.
         /// </summary>
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 806974, RefRangeEnd = 806975, XrefRangeStart = 806970, XrefRangeEnd = 806974, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -284,7 +284,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 

@@ -153,4 +153,23 @@ public unsafe class Part026WindowsInputTests
             NativeHost.Box(self == controller.Pointer ? 7 : -1));
         Assert.Equal(7, controller.rewiredId);
     }
+
+    [Fact]
+    public void DeviceInfoAndReaderVirtualMembersRunTheObjectsNativeOverride()
+    {
+        IntPtr info = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DeviceInfo>.NativeClassPtr);
+        NativeHost.Override(Il2CppClassPointerStore<DeviceInfo>.NativeClassPtr, NativeHost.Method<DeviceInfo>("get_IsEnabled"), (self, args) =>
+            NativeHost.Box(self == info));
+        Assert.True(new DeviceInfo(info).IsEnabled);
+
+        IntPtr reader = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NativeAsyncReader>.NativeClassPtr);
+        NativeHost.Override(Il2CppClassPointerStore<NativeAsyncReader>.NativeClassPtr, NativeHost.Method<NativeAsyncReader>("Dispose"), (self, args) =>
+        {
+            new NativeAsyncReader(self).State = NativeAsyncReader.OperationState.FinishedSuccess;
+            return IntPtr.Zero;
+        });
+        new NativeAsyncReader(reader).Dispose();
+        Assert.Equal(NativeAsyncReader.OperationState.FinishedSuccess, new NativeAsyncReader(reader).State);
+    }
+
 }
