@@ -105,7 +105,7 @@ public class InputController : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default;
 		IntPtr* arguments = stackalloc IntPtr[1];
-		*arguments = IL2CPP.Il2CppObjectBaseToPtrNotNull(record);
+		*arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(record));
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(InputController.NativeMethodInfoPtr_GetKeyCode_Private_Static_UInt16_byref_DeviceRecord_0, IntPtr.Zero, (void**)arguments, out intPtr);
 		// The exception slot is checked before the result is unboxed, so a native failure surfaces
 		// as a managed exception rather than a read through a null result.

@@ -172,4 +172,16 @@ public unsafe class Part026WindowsInputTests
         Assert.Equal(NativeAsyncReader.OperationState.FinishedSuccess, new NativeAsyncReader(reader).State);
     }
 
+    [Fact]
+    public void GetKeyCodeHandsTheHostTheDeviceRecordsData()
+    {
+        var record = new InputController.DeviceRecord { Sequence = 0x41, ReadLength = 8 };
+        IntPtr klass = Il2CppClassPointerStore<InputController.DeviceRecord>.NativeClassPtr;
+        NativeHost.SetBody(NativeHost.Method<InputController>("GetKeyCode"), (self, args) =>
+        {
+            var seen = new InputController.DeviceRecord(IL2CPP.il2cpp_value_box(klass, (IntPtr)args[0]));
+            return NativeHost.Box((ushort)(seen.Sequence + seen.ReadLength));
+        });
+        Assert.Equal((ushort)0x49, InputController.GetKeyCode(ref record));
+    }
 }
